@@ -1,0 +1,74 @@
+using System.Collections.Specialized;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Forms
+{
+	/// <summary>
+	/// Summary description for ZenleRexSKForms.
+	/// </summary>
+	public class ZenleRexSKForms : ZenleRexProvForms
+	{
+		 /// <summary>
+		 /// Not referenced by this class; skForms stays null because the constructor never assigns
+		 /// it, so AllForms returns null.
+		 /// </summary>
+		 static string[] provSKForms = new string[]{
+			   "Saskatchewan\\5008-c-p1.tfd",
+			   "Saskatchewan\\5008-c-p2.tfd",
+			   "Saskatchewan\\5008-c-p3.tfd"};
+
+        private ZenleRexForm[] skForms;
+
+        public override ZenleRexForm[] AllForms
+        {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get{
+				return skForms;
+			}
+		}
+        public override StringCollection PrintForms
+        {
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get{
+				StringCollection sc = new StringCollection();
+              
+				// PF428 is always printed.
+				sc.Add("PF428");
+				if(this.GetValue("SK479A", "Line7") != 0)
+					sc.Add("SK479A");
+				if((PrintAll)||(this.GetValue("PS2", "Line11")) != 0)
+					sc.Add("PS2");
+				if((PrintAll)||(this.GetValue("PS11", "Line13")!= 0)
+					||(this.GetValue("PS11", "Line2")!= 0)
+					||(this.GetValue("PS11", "Line3")!= 0)
+					||(this.GetValue("PS11", "Line4")!= 0)
+					||(this.GetValue("PS11", "Line20")!= 0))
+					sc.Add("PS11");
+
+				// This check runs in both modes; when PrintAll is false it is repeated below, so
+				// SKT1237 can be added twice.
+				if(GetValue("T1237", "Line32")!= 0)
+					sc.Add("SKT1237");
+
+				// With PrintAll set, SKT1284 is omitted from the list.
+				if(PrintAll)
+					return sc;
+
+				if(GetValue("T1237", "Line32")!= 0)
+					sc.Add("SKT1237");
+
+				if((GetValue("T1284", "Line1") != 0)||
+					(GetValue("T1284", "Line2") != 0))
+					sc.Add("SKT1284");
+				
+				return sc;
+			}
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ZenleRexSKForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight):
+			base(taxEngine, tabG, deviceWidth, deviceHeight)
+		{
+        }
+        
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.CompilerServices;
+namespace RenvoVio.TaxEngine
+{
+	public class AssemblyInfoAttribute : Attribute
+	{       
+		public AssemblyInfoAttribute(string str)
+		{
+		}
+	}
+}

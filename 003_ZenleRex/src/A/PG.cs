@@ -1,0 +1,76 @@
+using System;
+using System.Drawing;
+using System.Drawing.Text;
+using System.Drawing.Printing;
+using System.Drawing.Imaging;
+using System.Drawing.Drawing2D;
+using System.Runtime.InteropServices;
+
+namespace A
+{
+    public sealed class PG
+    {
+        private const int PHYSICALOFFSETX = 112;
+        private const int PHYSICALOFFSETY = 113;
+        private const int PHYSICALWIDTH = 110;
+        private const int PHYSICALHEIGHT = 111;
+        private const int HORZRES = 8;
+        private const int VERTRES = 10;
+
+        public readonly System.Drawing.Rectangle G;
+        public readonly int H;
+        public readonly int I;
+        public readonly int J;
+        public readonly int K;
+        public readonly int L;
+        public readonly int M;
+
+        [DllImport("gdi32.dll")]
+        private static extern int GetDeviceCaps(IntPtr hdc, int index);
+
+        /// <summary>
+        /// Turns device pixels into hundredths of an inch: pixels * 100 / dpi. At 600 dpi, an
+        /// offset of 150 pixels becomes 25.
+        /// </summary>
+        public PG(System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            IntPtr hdc = e.Graphics.GetHdc();
+            this.H = GetDeviceCaps(hdc, PHYSICALOFFSETX);
+            this.I = GetDeviceCaps(hdc, PHYSICALOFFSETY);
+            this.J = GetDeviceCaps(hdc, PHYSICALWIDTH);
+            this.K = GetDeviceCaps(hdc, PHYSICALHEIGHT);
+            this.L = GetDeviceCaps(hdc, HORZRES);
+            this.M = GetDeviceCaps(hdc, VERTRES);
+            e.Graphics.ReleaseHdc(hdc);
+
+            this.L = (int)((this.H + this.L * 100.0) / e.Graphics.DpiX);
+            this.M = (int)((this.I + this.M * 100.0) / e.Graphics.DpiY);
+
+            this.H = (int)(this.H * 100.0 / e.Graphics.DpiX);
+            this.I = (int)(this.I * 100.0 / e.Graphics.DpiY);
+            this.J = (int)(this.J * 100.0 / e.Graphics.DpiX);
+            this.K = (int)(this.K * 100.0 / e.Graphics.DpiY);
+            this.G = e.MarginBounds;
+            // Moves the margin rectangle by the unprintable offset so it is measured from the
+            // printable corner, where the print Graphics origin sits.
+            this.G.Offset(-this.H, -this.I);
+        }
+
+        /// <summary>
+        /// A PDF page has no unprintable edge, so the offsets are zero. Sizes come from the page in
+        /// points.
+        /// </summary>
+        public PG(QG page)
+        {
+            this.L = (int)page.C.Width;
+            this.M = (int)page.C.Height;
+            this.H = 0;
+            this.I = 0;
+            this.J = (int)page.C.Width;
+            this.K = (int)page.C.Height;
+            // 612 x 792 points at 72 points per inch is 8.5 x 11 inches, whatever size the page
+            // is.
+            this.G = new Rectangle(0, 0, 612, 792); // 8.5 x 11 inches
+        }
+    }
+}

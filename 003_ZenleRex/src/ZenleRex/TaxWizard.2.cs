@@ -1,0 +1,748 @@
+namespace ZenleRex
+{
+	using System;
+	using System.Windows.Forms;
+	using System.Drawing.Imaging;
+	using ZenleRex.TaxEngine;
+	using ZenleRex.Graphics;
+	using Crownwood.Magic.Controls;
+
+	public partial class TaxWizard : System.Windows.Forms.Form
+	{
+		private void OptionCheckBox_CheckedChanged(object sender, System.EventArgs e)
+		{
+			// The dependent control is shown only while the option is checked.
+			this.AKhsuKnI32.Visible = this.ui.Checked;
+		}
+
+		private void YearTextBox_TextChanged(object sender, System.EventArgs e)
+		{
+			// A complete four-digit year moves focus to the next field.
+			if (this.rsmSHLoADa.Text.Length == 4)
+			{
+				this.op7SBQdbDG.Focus();
+				this.SbKw4GZ60g();
+			}
+		}
+
+		private void Wizard_WizardPageLeave(WizardPage page, Crownwood.Magic.Controls.WizardControl wizard)
+		{
+			// Leaving the personal info page saves it, so moving in either direction keeps the
+			// edits.
+			if (page == this.YQlcYPrgt7)
+			{
+				this.SavePersonalInfo(null, null);
+			}
+		}
+
+		private void Wizard_Finish(object sender, System.EventArgs e)
+		{
+			this.Hide();
+		}
+
+		private void PersonalInfo_Changed(object sender, System.EventArgs e)
+		{
+			this.ValidatePersonalInfo();
+		}
+
+		private void ValidatePersonalInfo()
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1556))
+			{
+				return;
+			}
+			// Next starts disabled and is enabled only by the single full-success path below.
+			// Every early return leaves it off.
+			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			// One of the three name-changed options must be chosen before the rest is checked.
+			if (!this.LAm8pI9e5U.Checked && !this.FAT8a0c3OY.Checked && !this.JgFssIvjum.Checked)
+			{
+				return;
+			}
+			if (this.wbEcbfR0y4.Text.Length == 0 || this.ss.Text.Length == 0 || this.ZCXKQW8OKk.Text.Length != 3 || this.RFEKjvNh0t.Text.Length != 3 || this.XitKCeT5SI.Text.Length != 3)
+			{
+				return;
+			}
+			// SIN already saved on this return. It is compared with the typed one so an unchanged
+			// SIN never counts as a duplicate of itself.
+			int num = Convert.ToInt32(this.AafcWW1PC7().GetData("UserInfo", "SIN"));
+			int num2 = Convert.ToInt32(this.ZCXKQW8OKk.Text + this.RFEKjvNh0t.Text + this.XitKCeT5SI.Text);
+			// A SIN held by another return is rejected, except the linked spouse's own SIN. In
+			// that case the method returns with Next still disabled and no error shown.
+			if (num != num2 && this.AafcWW1PC7().SinExists(num2))
+			{
+				if (this.oVNKqB1oFH && Convert.ToInt32(this.AafcWW1PC7().GetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SIN")) == num2)
+				{
+					return;
+				}
+				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1055);
+				// All three SIN groups are cleared together and focus returns to the first, so the
+				// user retypes the whole number.
+				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
+				this.ZCXKQW8OKk.Focus();
+			}
+			else if (num2 == 0 || !TaxFormText.CheckMod10(num2))
+			{
+				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
+				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
+				this.ZCXKQW8OKk.Focus();
+			}
+			else if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.nYYSTjh9so.SelectedIndex != -1 && this.su.SelectedIndex != -1)
+			{
+				int num3 = Convert.ToInt32(this.Vv2Kwx9Qw6.Text);
+				// Birth year must fall between 1900 and the tax year, inclusive. Any other value
+				// clears the year field.
+				if (num3 >= 1900 && num3 <= TaxEngineManager.TAX_YEAR)
+				{
+					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+					return;
+				}
+				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1004);
+				this.Vv2Kwx9Qw6.Text = "";
+			}
+		}
+
+		private void SinTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1560))
+			{
+				return;
+			}
+			if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
+			{
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true;
+			}
+			if (sender.Equals(this.ZCXKQW8OKk))
+			{
+				// KeyPress runs before the character reaches the box, so a length of 2 means this
+				// key fills the third digit and focus moves to the next group.
+				if (this.ZCXKQW8OKk.Text.Length == 2)
+				{
+					this.RFEKjvNh0t.Focus();
+				}
+			}
+			else if (sender.Equals(this.RFEKjvNh0t))
+			{
+				if (this.RFEKjvNh0t.Text.Length == 2)
+				{
+					this.XitKCeT5SI.Focus();
+				}
+			}
+			else if (sender.Equals(this.XitKCeT5SI) && this.XitKCeT5SI.Text.Length == 2 && this.Vv2Kwx9Qw6.Text.Length != 4)
+			{
+				this.Vv2Kwx9Qw6.Focus();
+			}
+			this.ValidatePersonalInfo();
+		}
+
+		private void PersonalInfo_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			this.ValidatePersonalInfo();
+		}
+
+		private void Wizard_Close(object sender, System.EventArgs e)
+		{
+			this.Hide();
+		}
+
+		private void Wizard_NextClick(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1564))
+			{
+				return;
+			}
+			try
+			{
+				int num = this.rXRcVJXEAI.SelectedIndex;
+				int num2;
+				// Walk forward past every page whose Tag is "N", stopping at the first untagged
+				// page or the last page. With Next pressed on page 2 of 6 and pages 3 and 4 tagged
+				// "N", num ends at 5.
+				do
+				{
+					num2 = num;
+					num = num2 + 1;
+				}
+				while (num2 < this.rXRcVJXEAI.WizardPages.Count - 1 && this.rXRcVJXEAI.WizardPages[num].Tag != null && this.rXRcVJXEAI.WizardPages[num].Tag.Equals("N"));
+				// Next from this page always goes back to page 1 instead of onward.
+				if (this.rXRcVJXEAI.SelectedIndex == this.rXRcVJXEAI.WizardPages.IndexOf(this.qeCSRmFRYp))
+				{
+					e.Cancel = true;
+					this.rXRcVJXEAI.SelectedIndex = 1;
+				}
+				else if (num != this.rXRcVJXEAI.SelectedIndex + 1)
+				{
+					e.Cancel = true;
+					this.rXRcVJXEAI.SelectedIndex = num;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void Wizard_BackClick(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			try
+			{
+				int num = this.rXRcVJXEAI.SelectedIndex;
+				int num2;
+				// Mirror of the Next walk: step back past pages tagged "N", stopping at page 0.
+				do
+				{
+					num2 = num;
+					num = num2 - 1;
+				}
+				while (num2 > 0 && this.rXRcVJXEAI.WizardPages[num].Tag != null && this.rXRcVJXEAI.WizardPages[num].Tag.Equals("N"));
+				// As with Next, the default one-page move is kept unless pages were skipped.
+				if (num != this.rXRcVJXEAI.SelectedIndex - 1)
+				{
+					e.Cancel = true;
+					this.rXRcVJXEAI.SelectedIndex = num;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void Wizard_CancelClick(object sender, System.EventArgs e)
+		{
+			string text = "Are you sure you want to Cancel and dismiss your changes";
+			if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.Francais)
+			{
+				text = "Êtes vous sure que vous voulez annuler et perdre vos changements";
+			}
+			if (MessageBox.Show(text, "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, MessageBoxButtons.YesNo) == DialogResult.Yes)
+			{
+				// This flag stops both save methods from writing the cancelled edits as the wizard
+				// hides.
+				this.UQ8K7T55tu = true;
+				this.Hide();
+			}
+		}
+
+		private void IgnoredEventA(object sender, System.EventArgs e)
+		{
+		}
+
+		private void IgnoredEventB(object sender, System.EventArgs e)
+		{
+		}
+
+		private void PersonalInfoPage_Enter(object sender, System.EventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1568))
+			{
+				// Guard so repeated Enter events do not reload fields over the user's edits. It is
+				// cleared when the page is saved.
+				if (this.cWLQteSHjL)
+				{
+					return;
+				}
+				this.cWLQteSHjL = true;
+				if (this.WUCKPNdgYF)
+				{
+					this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.No;
+				}
+				else
+				{
+					this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.Yes;
+				}
+				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+				if (this.oVNKqB1oFH)
+				{
+					this.rXRcVJXEAI.EnableBackButton = WizardControl.Status.No;
+				}
+				this.wbEcbfR0y4.Text = this.AafcWW1PC7().GetData("UserInfo", "FirstName").ToString();
+				this.ss.Text = this.AafcWW1PC7().GetData("UserInfo", "LastName").ToString();
+				if (this.wbEcbfR0y4.Text.Length != 0)
+				{
+					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+					{
+						this.Text = "ZenleRex Quick Start Wizard - " + this.wbEcbfR0y4.Text + " " + this.ss.Text;
+					}
+					else
+					{
+						this.Text = "ZenleRex assistant du début - " + this.wbEcbfR0y4.Text + " " + this.ss.Text;
+					}
+				}
+				this.to.Text = this.AafcWW1PC7().GetData("UserInfo", "Initial").ToString();
+				string a = this.AafcWW1PC7().GetData("UserInfo", "NameChanged").ToString();
+				if (a.Equals("Yes"))
+				{
+					this.LAm8pI9e5U.Checked = true;
+				}
+				else if (a.Equals("No"))
+				{
+					this.FAT8a0c3OY.Checked = true;
+				}
+				else if (a.Equals("NA"))
+				{
+					this.JgFssIvjum.Checked = true;
+				}
+				else
+				{
+					this.LAm8pI9e5U.Checked = false;
+					this.FAT8a0c3OY.Checked = false;
+					this.JgFssIvjum.Checked = false;
+				}
+				this.yP88VcwYIW.SelectedIndex = this.yP88VcwYIW.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "Title"));
+				int num = Convert.ToInt32(this.AafcWW1PC7().GetData("UserInfo", "SIN"));
+				string text = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
+				// A stored SIN of 555555555 or 0 is treated as not entered and shown as empty
+				// fields.
+				if (num == 555555555 || num == 0)
+				{
+					this.ZCXKQW8OKk.Text = "";
+					this.RFEKjvNh0t.Text = "";
+					this.XitKCeT5SI.Text = "";
+				}
+				else
+				{
+					string text2 = Convert.ToString(num);
+					// The SIN is held as an int, so a leading zero is lost. For example, 12345678
+					// is padded to "012345678" and split into 012, 345 and 678.
+					if (text2.Length == 8)
+					{
+						text2 = "0" + text2;
+					}
+					if (text2.Length == 9)
+					{
+						this.ZCXKQW8OKk.Text = text2.Substring(0, 3);
+						this.RFEKjvNh0t.Text = text2.Substring(3, 3);
+						this.XitKCeT5SI.Text = text2.Substring(6, 3);
+					}
+				}
+				// Date of birth is stored as yyyyMMdd. The month and day lists are zero-based, so
+				// "19800315" selects month index 2 and day index 14.
+				if (text.Length == 8)
+				{
+					this.Vv2Kwx9Qw6.Text = text.Substring(0, 4);
+					int num2 = Convert.ToInt32(text.Substring(4, 2));
+					int num3 = Convert.ToInt32(text.Substring(6, 2));
+					this.nYYSTjh9so.SelectedIndex = num2 - 1;
+					this.su.SelectedIndex = num3 - 1;
+				}
+				// Next is enabled on entry only when both names and all three SIN groups hold
+				// something. Their validity is rechecked by ValidatePersonalInfo.
+				if (this.wbEcbfR0y4.Text.Length == 0 || this.ss.Text.Length == 0 || this.ZCXKQW8OKk.Text.Length == 0 || this.RFEKjvNh0t.Text.Length == 0 || this.XitKCeT5SI.Text.Length == 0)
+				{
+					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+				}
+				else
+				{
+					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				}
+				// Snapshot of the loaded values. SavePersonalInfo writes names and SIN only when
+				// they differ from it, which also limits spouse updates to real changes.
+				this.SANKELyu0r = this.wbEcbfR0y4.Text;
+				this.Yc4KU4Ucu7 = this.ss.Text;
+				this.sv = num;
+			}
+		}
+
+		private void SetWizardTitle(string firstName, string lastName)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1572))
+			{
+				string caption = " assistant du début - ";
+				if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+				{
+					caption = " Quick Start Wizard - ";
+				}
+				this.Text = this.rXRcVJXEAI.Title = "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + caption + firstName + " " + lastName;
+			}
+		}
+
+		private void SavePersonalInfo(object sender, System.EventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1576))
+			{
+				return;
+			}
+			// Reset the load guard so the next visit to the page reloads from the return.
+			this.cWLQteSHjL = false;
+			// After a confirmed cancel nothing is written to the return.
+			if (this.UQ8K7T55tu)
+			{
+				return;
+			}
+			this.Cursor = Cursors.WaitCursor;
+			this.SetWizardTitle(this.wbEcbfR0y4.Text, this.ss.Text);
+			if (this.ZCXKQW8OKk.Text.Length != 0 || this.RFEKjvNh0t.Text.Length != 0 || this.XitKCeT5SI.Text.Length != 0)
+			{
+				string text = this.ZCXKQW8OKk.Text + this.RFEKjvNh0t.Text + this.XitKCeT5SI.Text;
+				// Nine digits fit in an int because 999,999,999 is below Int32.MaxValue.
+				int num = Convert.ToInt32(text);
+				if (text.Length != 9 || num == 0 || !TaxFormText.CheckMod10(num))
+				{
+					this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
+				}
+				else if (this.sv != num)
+				{
+					// Set when the SIN, birth date or December 31 residence changes.
+					this.sw = true;
+					// The SIN is copied to the spouse return's SpouseSIN only when the returns are
+					// linked and a spouse id exists.
+					this.AafcWW1PC7().SIN = num;
+					this.AafcWW1PC7().SetData("UserInfo", "SIN", 0, num);
+					this.AafcWW1PC7().SIN = num;
+					this.sv = num;
+					if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+					{
+						this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseSIN", 0, num);
+					}
+				}
+			}
+			if (!this.SANKELyu0r.Equals(this.wbEcbfR0y4.Text))
+			{
+				this.AafcWW1PC7().SetData("UserInfo", "FirstName", 0, this.wbEcbfR0y4.Text);
+				if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+				{
+					this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.wbEcbfR0y4.Text);
+				}
+			}
+			if (!this.Yc4KU4Ucu7.Equals(this.ss.Text))
+			{
+				this.AafcWW1PC7().SetData("UserInfo", "LastName", 0, this.ss.Text);
+				if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+				{
+					this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseLastName", 0, this.ss.Text);
+				}
+			}
+			this.AafcWW1PC7().SetData("UserInfo", "Initial", 0, this.to.Text);
+			if (this.LAm8pI9e5U.Checked)
+			{
+				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "Yes");
+			}
+			else if (this.FAT8a0c3OY.Checked)
+			{
+				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "No");
+			}
+			else
+			{
+				// When neither Yes nor No is checked, "NA" is stored. This matches the three
+				// values the page reads back on entry.
+				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "NA");
+			}
+			if (this.yP88VcwYIW.SelectedIndex != -1)
+			{
+				this.AafcWW1PC7().SetData("UserInfo", "Title", 0, this.yP88VcwYIW.SelectedItem);
+			}
+			if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.nYYSTjh9so.SelectedIndex != -1 && this.su.SelectedIndex != -1)
+			{
+				// Month and day are written as two digits: index 2 becomes "03" and index 11
+				// becomes "12", giving the yyyyMMdd form the page reads back.
+				string text2 = ((this.nYYSTjh9so.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.nYYSTjh9so.SelectedIndex + 1);
+				string text3 = ((this.su.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.su.SelectedIndex + 1);
+				string text4 = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
+				string text5 = this.Vv2Kwx9Qw6.Text + text2 + text3;
+				// Birth date is written, and copied to the spouse, only when it differs from the
+				// stored value.
+				if (!text5.Equals(text4))
+				{
+					this.AafcWW1PC7().SetData("UserInfo", "DateOfBirth", 0, text5);
+					this.sw = true;
+					if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+					{
+						this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseDOB", 0, text5);
+					}
+				}
+			}
+			this.Cursor = Cursors.Default;
+		}
+
+		private void SaveAddressInfo(object sender, System.EventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.UQ8K7T55tu && this.PVCKe2VlR0.SelectedItem != null)
+			{
+				// Clear the address load guard so the next visit reloads from the return.
+				this.us = false;
+				try
+				{
+					this.Cursor = Cursors.WaitCursor;
+					// The Tag set here decides whether the Next and Back walks skip this page. It
+					// is shown only for Northwest Territories or Newfoundland and Labrador, with
+					// both the English and French item texts checked.
+					if (!this.PVCKe2VlR0.SelectedItem.Equals("Northwest Territories") && !this.PVCKe2VlR0.SelectedItem.Equals("Newfoundland and Labrador") && !this.PVCKe2VlR0.SelectedItem.Equals("Territoires du Nord-Ouest") && !this.PVCKe2VlR0.SelectedItem.Equals("Terre-Neuve-et-Labrador"))
+					{
+						this.Jyl8zVF1R6.Tag = "N";
+					}
+					else
+					{
+						this.Jyl8zVF1R6.Tag = "Y";
+					}
+					this.AafcWW1PC7().SetData("UserInfo", "City", 0, this.J4yK97Y1dJ.Text);
+					this.AafcWW1PC7().SetData("UserInfo", "StreetNo", 0, this.FWGKLQ843u.Text);
+					this.AafcWW1PC7().SetData("UserInfo", "PoBox", 0, this.syj8fUg602.Text);
+					this.AafcWW1PC7().SetData("UserInfo", "RR", 0, this.T9bFpo37wI.Text);
+					this.AafcWW1PC7().SetData("UserInfo", "CareOf", 0, this.Cu6sEBnbx1.Text);
+					this.AafcWW1PC7().SetData("UserInfo", "ProvTerr", 0, this.HPGKB0dp5S.SelectedItem);
+					// The postal code is kept only when both three-character halves are full.
+					// Otherwise the stored code is blanked.
+					if (this.pMCKyUs57X.Text.Length == 3 && this.tg.Text.Length == 3)
+					{
+						string text = this.pMCKyUs57X.Text + this.tg.Text;
+						this.AafcWW1PC7().SetData("UserInfo", "PostalCode", 0, text);
+					}
+					else
+					{
+						this.AafcWW1PC7().SetData("UserInfo", "PostalCode", 0, "");
+					}
+					// A phone is written only when all three parts are complete. Partial input
+					// leaves the stored number unchanged.
+					if (this.sP08w7o5JM.Text.Length == 3 && this.tf.Text.Length == 3 && this.ZHe8c7NfIe.Text.Length == 4)
+					{
+						string text2 = this.sP08w7o5JM.Text + this.tf.Text + this.ZHe8c7NfIe.Text;
+						this.AafcWW1PC7().SetData("UserInfo", "PhoneHome", 0, text2);
+					}
+					if (this.ps08tQuNJ6.Text.Length == 3 && this.K32KMuaZdR.Text.Length == 3 && this.bO18KslOds.Text.Length == 4)
+					{
+						string text3 = this.ps08tQuNJ6.Text + this.K32KMuaZdR.Text + this.bO18KslOds.Text;
+						this.AafcWW1PC7().SetData("UserInfo", "PhoneWork", 0, text3);
+					}
+					// December 31 residence is shared with the linked spouse return. Current and
+					// self residence are not.
+					if (this.PVCKe2VlR0.SelectedIndex != -1 && !this.PVCKe2VlR0.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")))
+					{
+						this.AafcWW1PC7().SetData("UserInfo", "ResDec31", 0, this.PVCKe2VlR0.SelectedItem);
+						if (this.AafcWW1PC7().IsLinkedReturns)
+						{
+							this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "ResDec31", 0, this.PVCKe2VlR0.SelectedItem);
+						}
+						this.sw = true;
+					}
+					if (this.ta.SelectedIndex != -1 && !this.ta.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResCur")))
+					{
+						this.AafcWW1PC7().SetData("UserInfo", "ResCur", 0, this.ta.SelectedItem);
+					}
+					if (this.DjBKXHiqPN.SelectedIndex != -1 && !this.DjBKXHiqPN.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")))
+					{
+						this.AafcWW1PC7().SetData("UserInfo", "ResSelf", 0, this.DjBKXHiqPN.SelectedItem);
+					}
+					this.Cursor = Cursors.Default;
+				}
+				catch (System.Exception)
+				{
+					this.Cursor = Cursors.Default;
+				}
+			}
+		}
+
+		private void UpdateAddressNextButton()
+		{
+			if (this.PVCKe2VlR0.SelectedIndex != -1)
+			{
+				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+			}
+			else
+			{
+				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			}
+		}
+
+		private void AddressPage_Enter(object sender, System.EventArgs e)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1584))
+			{
+				return;
+			}
+			if (this.us)
+			{
+				return;
+			}
+			this.us = true;
+			if (this.WUCKPNdgYF)
+			{
+				this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.No;
+			}
+			else
+			{
+				this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.Yes;
+			}
+			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			this.FWGKLQ843u.Text = this.AafcWW1PC7().GetData("UserInfo", "StreetNo").ToString();
+			this.syj8fUg602.Text = this.AafcWW1PC7().GetData("UserInfo", "PoBox").ToString();
+			this.Cu6sEBnbx1.Text = this.AafcWW1PC7().GetData("UserInfo", "CareOf").ToString();
+			this.T9bFpo37wI.Text = this.AafcWW1PC7().GetData("UserInfo", "RR").ToString();
+			this.J4yK97Y1dJ.Text = this.AafcWW1PC7().GetData("UserInfo", "City").ToString();
+			// An empty city or an unmatched province falls back to the defaults in EfileSettings,
+			// when settings exist.
+			if (this.J4yK97Y1dJ.Text.Length == 0 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			{
+				this.J4yK97Y1dJ.Text = global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultCity;
+			}
+			this.HPGKB0dp5S.SelectedIndex = this.HPGKB0dp5S.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "ProvTerr"));
+			if (this.HPGKB0dp5S.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			{
+				this.HPGKB0dp5S.SelectedIndex = this.HPGKB0dp5S.Items.IndexOf(this.AafcWW1PC7().ProvicialSymbol(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+			}
+			string text = this.AafcWW1PC7().GetData("UserInfo", "PostalCode").ToString();
+			// Postal code and phones are split only when the stored length is exact: 6 characters
+			// for the postal code, 10 for a phone. Other values leave the boxes as they were.
+			if (text.Length == 6)
+			{
+				this.pMCKyUs57X.Text = text.Substring(0, 3);
+				this.tg.Text = text.Substring(3, 3);
+			}
+			text = this.AafcWW1PC7().GetData("UserInfo", "PhoneHome").ToString();
+			if (text.Length == 10)
+			{
+				this.sP08w7o5JM.Text = text.Substring(0, 3);
+				this.tf.Text = text.Substring(3, 3);
+				this.ZHe8c7NfIe.Text = text.Substring(6, 4);
+			}
+			text = this.AafcWW1PC7().GetData("UserInfo", "PhoneWork").ToString();
+			if (text.Length == 10)
+			{
+				this.ps08tQuNJ6.Text = text.Substring(0, 3);
+				this.K32KMuaZdR.Text = text.Substring(3, 3);
+				this.bO18KslOds.Text = text.Substring(6, 4);
+			}
+			// Stored residence values pass through vt before matching the list items. An unmatched
+			// value leaves the list unselected and Next disabled.
+			this.PVCKe2VlR0.SelectedIndex = this.PVCKe2VlR0.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")));
+			if (this.PVCKe2VlR0.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			{
+				this.PVCKe2VlR0.SelectedIndex = this.PVCKe2VlR0.Items.IndexOf(this.vt(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+			}
+			this.ta.SelectedIndex = this.ta.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResCur")));
+			this.DjBKXHiqPN.SelectedIndex = this.DjBKXHiqPN.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")));
+			this.UpdateAddressNextButton();
+		}
+
+		private void UpdateStatusNextButton()
+		{
+			// With nothing selected, the Next state is left as it is.
+			if (this.kiBsmngQFq.SelectedIndex == -1)
+			{
+				return;
+			}
+			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			// Status index 2 or above enables Next at once. Indexes 0 and 1 also need the text box
+			// filled or the checkbox checked.
+			if (this.kiBsmngQFq.SelectedIndex > 1)
+			{
+				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				return;
+			}
+			if (this.kiBsmngQFq.SelectedIndex != -1)
+			{
+				if (this.uQaK2Dh8ue.Text.Length == 0 && !this.qkpS8VlRgG.Checked)
+				{
+					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+					return;
+				}
+				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+			}
+		}
+
+		public bool ValidAddress(string inAddress)
+		{
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1588))
+			{
+				return false;
+			}
+			// Expects a non-empty string. The first and last characters must be letters or digits,
+			// and '#' and '&' may not appear anywhere.
+			char[] array = inAddress.ToCharArray();
+			int num = array.Length - 1;
+			if (!((char.IsLetter(array[num]) || char.IsNumber(array[num])) && (char.IsLetter(array[0]) || char.IsNumber(array[0]))))
+			{
+				return false;
+			}
+			for (int num2 = 0; num2 <= num; num2++)
+			{
+				if (array[num2] == '#')
+				{
+					return false;
+				}
+				if (array[num2] == '&')
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		private bool IsValidName(string name)
+		{
+			char[] array = default(char[]);
+			int num = default(int);
+			int num2 = default(int);
+			if (!Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1592))
+			{
+				// Expects a non-empty string. A name must start with a letter and end with a
+				// letter or a period, with no digits, slashes or '&'.
+				array = name.ToCharArray();
+				num = array.Length - 1;
+				if (!char.IsLetter(array[num]) && array[num] != '.' || !char.IsLetter(array[0]))
+				{
+					return false;
+				}
+				num2 = 0;
+			}
+			for (; num2 <= num; num2++)
+			{
+				if (char.IsNumber(array[num2]))
+				{
+					return false;
+				}
+				if (array[num2] == '\\' || array[num2] == '/')
+				{
+					return false;
+				}
+				if (array[num2] == '&')
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// True when the string has no '&amp;'. An empty string returns true.
+		/// </summary>
+		private bool HasNoAmpersand(string value)
+		{
+			char[] array = value.ToCharArray();
+			int num = array.Length - 1;
+			int num2 = 0;
+			while (num2 <= num)
+			{
+				if (array[num2] == '&')
+				{
+					return false;
+				}
+				num2++;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// True when the string has no '\', '/' or '&amp;'. An empty string returns true.
+		/// </summary>
+		private bool HasNoSlashOrAmpersand(string value)
+		{
+			char[] array = value.ToCharArray();
+			int num = array.Length - 1;
+			for (int num2 = 0; num2 <= num; num2++)
+			{
+				if (array[num2] == '\\' || array[num2] == '/')
+				{
+					return false;
+				}
+				if (array[num2] == '&')
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+	}
+}

@@ -1,0 +1,583 @@
+namespace ZenleRex {
+	using System;
+	using System.Collections.Specialized;
+	using System.Drawing;
+	using System.Windows.Forms;
+
+	using Crownwood.Magic.Controls;
+	using ZenleRex.TaxEngine;
+
+	public partial class TaxWizard : System.Windows.Forms.Form{
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void UpdateSpouseSection(TaxEngineManager e){
+			e.SetData("UserInfo","SpouseFirstName",0,GetProvFedIn().GetData("UserInfo","FirstName"));
+			e.SetData("UserInfo","SpouseLastName",0, GetProvFedIn().GetData("UserInfo","LastName"));
+			e.SetData("UserInfo","SpouseSIN",0, GetProvFedIn().GetData("UserInfo","SIN"));
+			e.SetData("UserInfo","SpouseDOB",0,GetProvFedIn().GetData("UserInfo","DateOfBirth"));
+			if (WUCKPNdgYF){
+				e.SetData("UserInfo","MaritalStatus",0,GetProvFedIn().GetData("UserInfo","MaritalStatus"));
+				e.SetData("UserInfo","LinkedReturn",0,"No");
+				e.SetData("UserInfo","LinkedReturn",0,"Yes");
+				e.SetData("UserInfo","StreetNo",0, GetProvFedIn().GetData("UserInfo","StreetNo"));
+				e.SetData("UserInfo","CareOf",0, GetProvFedIn().GetData("UserInfo","CareOf"));					
+				e.SetData("UserInfo","PoBox",0, GetProvFedIn().GetData("UserInfo","PoBox"));						
+				e.SetData("UserInfo","City",0, GetProvFedIn().GetData("UserInfo","City"));
+				e.SetData("UserInfo","ProvTerr",0, GetProvFedIn().GetData("UserInfo","ProvTerr"));
+				e.SetData("UserInfo","PostalCode",0, GetProvFedIn().GetData("UserInfo","PostalCode"));
+				e.SetData("UserInfo","PhoneHome",0,GetProvFedIn().GetData("UserInfo","PhoneHome"));
+				e.SetData("UserInfo","ResDec31",0,GetProvFedIn().GetData("UserInfo","ResDec31"));
+				e.SetData("UserInfo","ResCur",0,GetProvFedIn().GetData("UserInfo","ResCur"));
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void UpdateMaritalStatus(Object sender, System.EventArgs e){
+				f76QPLWeyj=false;
+				if (UQ8K7T55tu)
+					return;
+				// Only list indexes 0 and 1 keep spouse details. Every other status hides the
+				// spouse pages.
+				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
+					this.wGgcafX88e.Tag="N";
+					this.McmSVywE5B.Tag="N";
+					this.qeCSRmFRYp.Tag="N";
+				}
+				else{
+					if (ui.Checked){
+						this.wGgcafX88e.Tag="N";
+						this.sr.Tag="N";
+						this.McmSVywE5B.Tag="Y";
+						if (!oVNKqB1oFH && WUCKPNdgYF)
+							this.qeCSRmFRYp.Tag="Y";
+						else{
+							this.qeCSRmFRYp.Tag="N";
+							rXRcVJXEAI.EnableBackButton=WizardControl.Status.Yes;
+						}
+					}
+					else{
+						this.wGgcafX88e.Tag="Y";
+						this.sr.Tag="Y";
+						this.qeCSRmFRYp.Tag="N";
+						this.McmSVywE5B.Tag="N";
+					}
+				}
+
+				if (kiBsmngQFq.SelectedIndex!=-1){
+					string oldMaritalStatus =GetProvFedIn().GetData("UserInfo","MaritalStatus").ToString();
+					// Marital status is stored as the list index plus one, as a string, so index 0
+					// is stored as "1".
+					string newMaritalStatus = Convert.ToString(kiBsmngQFq.SelectedIndex+1);
+					// The flag is set only on a real change, so reselecting the same status does
+					// not mark the return as modified.
+					if (!newMaritalStatus.Equals(oldMaritalStatus)){
+						GetProvFedIn().SetData("UserInfo","MaritalStatus",0,newMaritalStatus);
+						sw=true;
+					}
+				}
+				if (this.Dfdsh6Ukrn.Checked)
+					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"Yes");
+				else
+					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"No");
+				// For statuses without a spouse, all spouse fields are wiped and the return is
+				// unlinked. The early return skips the Netfile answer below, which is cleared here
+				// instead.
+				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
+					GetProvFedIn().SetData("UserInfo","SpouseSelfEmployed",0,"nil");
+					GetProvFedIn().SetData("UserInfo","SpouceNetIncome",0,0.0);					
+					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,"");
+					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,"");
+					GetProvFedIn().SetData("UserInfo","SpouseSIN",0,0);
+					GetProvFedIn().SetData("UserInfo","SpouseDOB",0,"");
+					GetProvFedIn().SetData("Netfile","L5527_1",0,"");
+					GetProvFedIn().IsLinkedReturns = false;
+					return;
+				}
+				else{
+					if (xvrSIg9ptp.Text.Length!=0 && !IsLetter(xvrSIg9ptp.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,xvrSIg9ptp.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,xvrSIg9ptp.Text);
+					if (KVaS2JEYYS.Text.Length!=0 && !IsLetter(KVaS2JEYYS.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,KVaS2JEYYS.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,KVaS2JEYYS.Text);
+					string newDOB="";
+					if (rsmSHLoADa.Text.Length==4 && op7SBQdbDG.SelectedIndex!=-1 && T9MSAikXcn.SelectedIndex!=-1) {
+						// The date is built as yyyymmdd from zero-based list indexes, padding
+						// single digits. For example, year "1980" with month index 2 and day index
+						// 8 gives "19800309".
+						newDOB = rsmSHLoADa.Text + ((op7SBQdbDG.SelectedIndex<9) ? "0" : "") + Convert.ToString(op7SBQdbDG.SelectedIndex+1) +  ((T9MSAikXcn.SelectedIndex<9) ? "0" : "") + Convert.ToString(T9MSAikXcn.SelectedIndex+1);
+						// The tables are refreshed only when the date actually differs from the
+						// stored value, so an unchanged date does not trigger recalculation.
+						if (!newDOB.Equals(((Object)GetProvFedIn().GetData("UserInfo","SpouseDOB")).ToString()) ){
+							sw=true;
+							GetProvFedIn().SetData("UserInfo","SpouseDOB",0,newDOB);
+							//the following two updates have been added to make sure that the same rules as in tax engine are followed
+							GetProvFedIn().RefreshTable("PS2");
+							GetProvFedIn().RefreshTable("UserSchedule2");
+						}
+					}
+					
+					if (KYySX51q8t.Text.Length!=0 || YRfSWZum1w.Text.Length!=0 || lgVS6eNkSv.Text.Length!=0){
+						// The SIN is the three boxes joined together. It is stored only when
+						// exactly 9 digits result. Any other length raises a warning and puts
+						// focus back on the first box.
+						string sp_SIN = KYySX51q8t.Text + YRfSWZum1w.Text + lgVS6eNkSv.Text;
+						int SIN = Convert.ToInt32(sp_SIN);
+						if (sp_SIN.Length==9)
+							GetProvFedIn().SetData("UserInfo","SpouseSIN",0,SIN);
+						
+						if (sp_SIN.Length != 9){
+							GetProvFedIn().ReportError(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SIN);
+							KYySX51q8t.Focus();
+						}
+						else if (ui.Checked){
+							int pId = GetProvFedIn().SpouseReturnId;
+							// A new spouse return is created only when none exists yet and the
+							// flag allows it. Otherwise the existing spouse return id is reused,
+							// so repeated visits never create a second spouse return.
+							if (!oVNKqB1oFH && pId==-1){
+								pId = GetProvFedIn().NewSpouseReturn();
+							}
+							else
+								pId = GetProvFedIn().SpouseReturnId;
+							GetProvFedIn().SetData("UserInfo","LinkedReturn",0,"Yes");
+							GetProvFedIn().SetData("UserInfo","ThemeCL",0,Sncsk0Lwys.BackColor.ToArgb());
+							// The spouse engine gets the SIN both as data and through its SIN
+							// property.
+							TaxEngineManager eSpouse = TaxApplication.EngineForId(pId);
+							eSpouse.SetData("UserInfo","SIN",0,SIN);
+							eSpouse.SIN = SIN;
+							GetProvFedIn().SetData(pId,"UserInfo","FirstName",0,xvrSIg9ptp.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","LastName",0,KVaS2JEYYS.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","DateOfBirth",0,newDOB);
+							GetProvFedIn().SetData(pId,"UserInfo","ThemeCL",0,gX7sl3NGxb.BackColor.ToArgb());
+							// After the spouse's own identity is set, this return's details are
+							// copied into the spouse return as its spouse, which makes the link go
+							// both ways.
+							UpdateSpouseSection(eSpouse);
+						}
+						else {
+							GetProvFedIn().IsLinkedReturns = false;
+							GetProvFedIn().SetData("UserInfo","LinkedReturn",0,"No");
+						}
+					}
+					else{
+						GetProvFedIn().SetData("UserInfo","SpouseSIN",0,0);	
+					}
+				}
+				string value = this.naGS9niGBB.Checked ? "Yes" : "No";
+				GetProvFedIn().SetData("Netfile","L5527_1",0,value);
+				GetProvFedIn().RefreshTable("NETFILE");
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void MaritalStatus_Entering(Object sender, System.EventArgs e){
+			// The guard makes entry run once. It is cleared again in the matching Leaving handler.
+			if (this.QQXQhM71jc)
+				return;
+			QQXQhM71jc=true;
+			this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.No;
+		}
+		 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void MaritalStatus_Leaving(Object sender, System.EventArgs e){
+			QQXQhM71jc=false;
+			if (UQ8K7T55tu)
+				return;
+			// When the flag is set, leaving this page switches the wizard to the spouse return.
+			if (WUCKPNdgYF){
+				this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.Yes;
+				GetProvFedIn().ActivateSpouseReturn();
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DateOfBirth_Entering(Object sender, System.EventArgs e){
+			if (dTRQTjP6KE)
+				return;
+			dTRQTjP6KE=true;
+			this.rXRcVJXEAI.EnableBackButton=WizardControl.Status.No;
+			this.rXRcVJXEAI.EnableFinishButton=WizardControl.Status.No;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DateOfBirth_Leaving(Object sender, System.EventArgs e){
+			dTRQTjP6KE=false;
+			if (UQ8K7T55tu)
+				return;
+			// After switching to the spouse return, the flags are flipped and the marital status
+			// controls are disabled, so the spouse return cannot be created or the status changed
+			// a second time.
+			if (WUCKPNdgYF){
+				GetProvFedIn().ActivateSpouseReturn();
+				UpdateTextBoxes(GetProvFedIn().GetString("UserInfo","FirstName"),GetProvFedIn().GetString("UserInfo","LastName"));
+				oVNKqB1oFH=true;
+				WUCKPNdgYF=false;
+				kiBsmngQFq.Enabled=false;
+				PVCKe2VlR0.Enabled=false;
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void FinishBtn_OnClick(Object sender, System.EventArgs e){
+			FinishWizard();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public bool ImportReturn(){
+			StringCollection recents = TaxApplication.LastYearRecentReturns;
+			if (recents.Count!=0){
+				string[] fileParts;			
+				string first = recents[0];
+				// Each recent-return entry is pipe-separated, and its second part is the file
+				// path. It is split into folder and file name to preselect the last used file in
+				// the dialog.
+				fileParts = first.Split('|');
+				string file = fileParts[1];
+				tw.InitialDirectory = file.Substring(0,file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+				tw.FileName = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
+			}
+			DialogResult result = tw.ShowDialog();
+			if (result!=DialogResult.OK)
+				return false;
+			try{
+				string file = tw.FileName;
+				if (!System.IO.File.Exists(file)){
+					GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_OPEN_LAST_YEAR_FILE,file);
+					return false;
+				}
+				// The last four characters are compared in upper case, so ".tax" and ".TAX" are
+				// both checked.
+				string type = file.Substring(file.Length-4).ToUpper();
+				if (type.Equals(".TAX")){
+					System.IO.StreamReader sr = System.IO.File.OpenText(file);
+					string first = sr.ReadLine();
+					sr.Close();
+					// A .TAX file whose first line starts with this header is the wrong kind of
+					// file and is refused before import.
+					if (first.StartsWith("ISA*03*")){
+						GetProvFedIn().ReportError(TaxEngineSeverity.Warning,MSGID.MSG_WRONG_TAX_FILE);
+						return false;
+					}
+				}
+				string password="";
+				try{
+					this.Cursor = Cursors.WaitCursor;
+					GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+					this.Cursor = Cursors.Default;
+				}
+				catch(Exception e){
+					this.Cursor = Cursors.Default;
+					if (!e.Message.Equals("PASSWORD"))
+						throw e;
+					string errorMessage="";
+					// The user gets at most three password attempts. Cancel, or a failed third
+					// attempt, rethrows the original exception, which the outer handler reports as
+					// an import failure.
+					for (int i=0;i<3;i++){
+						try {
+							GetPassword getPassword = new GetPassword();
+							getPassword.ErrorMessage = errorMessage;
+							if (getPassword.ShowDialog(this)==DialogResult.Cancel)
+								throw e;
+							password = getPassword.Password;
+							this.Cursor = Cursors.WaitCursor;
+							GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+							this.Cursor = Cursors.Default;
+							break;
+						}
+						catch(Exception e2){
+							if (i==2)
+								throw e;
+							// A wrong password shows a retry message in the form language on the
+							// next prompt. Any other error stops the retries.
+							if (e2.Message.Equals("PASSWORD")){
+								if (TaxApplication.taxFormLanguage==TaxFormLanguage.French)
+									errorMessage="Le mot de passe est incorrect ou non valide";
+								else
+									errorMessage="The password is incorrect or invalid. Try again or press Cancel";
+							}
+							else
+								throw e2;
+						}
+					}
+				}
+			}
+			catch(Exception e3){
+				this.Cursor = Cursors.Default;
+				GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_IMPORT_FAILURE,e3.Message);
+				return false;
+			}
+			// On success the wizard moves forward one page.
+			rXRcVJXEAI.SelectedIndex+=1;
+			return true;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void ClearIsSelfEmployedSelection(Object sender, System.EventArgs e){
+			DjBKXHiqPN.SelectedIndex = -1;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void extraInfoPage_Changed(Crownwood.Magic.Controls.TabPage sender, Crownwood.Magic.Controls.TabPage.Property property, object value){
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void extraInfoPage_Entering(Object sender, System.EventArgs e){
+			// The federal control is rebuilt on every entry, so it always reads the current return
+			// data.
+			this.sYBSMkHTIh.Controls.Clear();
+			this.sYBSMkHTIh.Controls.Add(new FedExtraInfo(GetProvFedIn()));
+			this.wA7Syjocui.Tag="N";
+			// The provincial page is tagged "Y" only for the six provinces that
+			// InitializeExtraInfoPage builds a control for. Both lists must stay the same.
+			switch (GetProvFedIn().ProvSymbol){
+				case "ON":
+				case "MB":
+				case "NB":
+				case "NL":
+				case "NS":
+				case "PE":
+					this.wA7Syjocui.Tag="Y";
+					break;
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void InitializeExtraInfoPage(Object sender, System.EventArgs e){
+			// Clearing first ensures at most one provincial control is shown. Other provinces
+			// leave the page empty.
+			this.wA7Syjocui.Controls.Clear();
+			switch (GetProvFedIn().ProvSymbol){
+				case "ON":
+					this.wA7Syjocui.Controls.Add(new OnExtraInfo(GetProvFedIn()));
+					break;				
+				case "MB":
+					this.wA7Syjocui.Controls.Add(new MBExtraInfo(GetProvFedIn()));
+					break;
+				case "NB":
+					this.wA7Syjocui.Controls.Add(new NBExtraInfo(GetProvFedIn()));
+					break;
+				case "NL":
+					this.wA7Syjocui.Controls.Add(new NLExtraInfo(GetProvFedIn()));
+					break;
+				case "NS":
+					this.wA7Syjocui.Controls.Add(new NSExtraInfo(GetProvFedIn()));
+					break;
+				case "PE":
+					this.wA7Syjocui.Controls.Add(new PEExtraInfo(GetProvFedIn()));
+					break;
+				default:
+					break;
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void Medical_Entering(Object sender, System.EventArgs e){
+			// The guard keeps the medical control from being rebuilt until Leaving clears it.
+			if (uy)
+				return;
+			uy=true;
+			// A fresh control is created on each entry and replaces the previous one.
+			this.ur7FtrS34D.Controls.Clear();
+			this.sx = new MedicalExpensesCtl(GetProvFedIn());
+			this.sx.Location = new Point(0,0);
+			this.ur7FtrS34D.Controls.Add(this.sx);
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void Medical_Leaving(Object sender, System.EventArgs e){
+			uy=false;
+			if (UQ8K7T55tu)
+				return;
+			// Edits are written back to the return only on leaving, and not when the flag checked
+			// above makes the handler return early.
+			if (this.sx!=null)
+				this.sx.commit();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void radioButtonEligible2W_CheckedChanged(Object sender, System.EventArgs e){
+			// Checking this option clears the other two options, keeping them mutually exclusive.
+			if (!this.y95FcS4hQD.Checked)
+				return;
+			this.UGpSjoVpJ3.Checked=false;
+			this.LjjSQ1xcAs.Checked=false;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void on_rb1_CheckedChanged(Object sender, System.EventArgs e){
+			if (!this.y95FcS4hQD.Checked)
+				return;
+			this.UGpSjoVpJ3.Checked=false;
+			this.LjjSQ1xcAs.Checked=false;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void on_rb2_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.y95FcS4hQD.Checked){
+				// The other two are cleared only if one of them is set, which avoids extra change
+				// events.
+				if (this.UGpSjoVpJ3.Checked || this.LjjSQ1xcAs.Checked){
+					this.UGpSjoVpJ3.Checked=false;
+					this.LjjSQ1xcAs.Checked=false;
+				}
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void on_rb1_rb2_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.y95FcS4hQD.Checked){
+				if (this.UGpSjoVpJ3.Checked || this.LjjSQ1xcAs.Checked){
+					this.UGpSjoVpJ3.Checked=false;
+					this.LjjSQ1xcAs.Checked=false;
+				}
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void Rehab_Entering(Object sender, System.EventArgs e){
+			if (this.TVPQLM1O3H)
+				return;
+			this.TVPQLM1O3H=true;
+			Object depart = GetProvFedIn().GetData("UserInfo","DepartureDate");
+			// Departure and entry dates are stored as four-character MMDD, and the year always
+			// comes from TAX_YEAR. For example, "0715" loads as July 15 of the tax year.
+			if (depart.ToString().Length == 4){
+				int m = Convert.ToInt32(depart.ToString().Substring(0,2));
+				int d = Convert.ToInt32(depart.ToString().Substring(2,2));
+				this.XjXFgkPiIG.Checked = true;
+				this.P4AFuuZjQj.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+			}
+			else{
+				XjXFgkPiIG.Checked=false;
+				// Without a stored date, the picker is disabled until its check box is ticked.
+				P4AFuuZjQj.Enabled = false;
+			}
+			Object entry = GetProvFedIn().GetData("UserInfo","EntryDate");
+			if (entry.ToString().Length == 4){
+				int m = Convert.ToInt32(entry.ToString().Substring(0,2));
+				int d = Convert.ToInt32(entry.ToString().Substring(2,2));
+				this.RtHF4Athab.Checked = true;
+				this.MyhF0da7d6.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+			}
+			else{
+				RtHF4Athab.Checked=false;
+				MyhF0da7d6.Enabled = false;
+			}
+			Object deceased = GetProvFedIn().GetData("UserInfo","DateOfDeath");
+			// The date of death is stored as yyyymmdd and keeps its own year.
+			if (deceased.ToString().Length == 8){
+				int m = Convert.ToInt32(deceased.ToString().Substring(4,2));
+				int d = Convert.ToInt32(deceased.ToString().Substring(6,2));
+				int y = Convert.ToInt32(deceased.ToString().Substring(0,4));
+				this.UOCFRIx2dd.Checked = true;
+				this.ZkkF2afX1h.Value = new System.DateTime(y,m,d);
+			}
+			else{
+				this.UOCFRIx2dd.Checked=false;
+				ZkkF2afX1h.Enabled = false;
+			}
+			Object bankrupt = GetProvFedIn().GetData("UserInfo","DateOfBankrupt");
+			// The bankruptcy date is stored as yyyymmdd, but only month and day are read back. The
+			// year is always set to TAX_YEAR.
+			if (bankrupt.ToString().Length == 8){
+				int m = Convert.ToInt32(bankrupt.ToString().Substring(4,2));
+				int d = Convert.ToInt32(bankrupt.ToString().Substring(6,2));
+				this.XD8FkmqqsO.Checked = true;
+				this.X3QFVupvCK.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				LRkFi8waVM.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
+			}
+			else{
+				XD8FkmqqsO.Checked=false;
+				X3QFVupvCK.Enabled = false;
+				LRkFi8waVM.Text = "";
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void Rehab_Leaving(Object sender, System.EventArgs e){
+			this.TVPQLM1O3H = false;
+			string moveDate;
+			double bankIncome;
+			if (XjXFgkPiIG.Checked){
+				System.DateTime tempDate = P4AFuuZjQj.Value;
+				// Month and day are zero-padded to MMDD. For example, March 5 is saved as "0305".
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Month) + (P4AFuuZjQj.Value.Day<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Day);
+				GetProvFedIn().SetData("UserInfo","DepartureDate",0,moveDate);
+			}
+			else
+				GetProvFedIn().SetData("UserInfo","DepartureDate",0,"");
+
+			if (RtHF4Athab.Checked){
+				System.DateTime tempDate = MyhF0da7d6.Value;
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Month) + (MyhF0da7d6.Value.Day<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Day);
+				GetProvFedIn().SetData("UserInfo","EntryDate",0,moveDate);
+			}
+			else
+				GetProvFedIn().SetData("UserInfo","EntryDate",0,"");
+
+			if (UOCFRIx2dd.Checked){
+				moveDate = Convert.ToString(ZkkF2afX1h.Value.Year) + (ZkkF2afX1h.Value.Month<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Month) + (ZkkF2afX1h.Value.Day<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Day);
+				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,moveDate);
+			}
+			else
+				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,"");
+
+			if (XD8FkmqqsO.Checked){
+				// The bankruptcy year is always written from TAX_YEARST, whatever year the picker
+				// shows.
+				moveDate = TaxEngineManager.TAX_YEARST + (X3QFVupvCK.Value.Month<10?"0":"")+Convert.ToString(X3QFVupvCK.Value.Month) + (X3QFVupvCK.Value.Day<10?"0":"") + Convert.ToString(X3QFVupvCK.Value.Day);
+				GetProvFedIn().SetData("UserInfo","DateOfBankrupt",0,moveDate);
+				bankIncome = 0.0;
+				// Empty or unparsable income is saved as 0.0. TryParse leaves the value at zero
+				// when it fails.
+				if (LRkFi8waVM.Text.Length!=0)
+					double.TryParse(LRkFi8waVM.Text,out bankIncome);
+				GetProvFedIn().SetData("UserInfo","PostBankruptInc",0,bankIncome);
+			}
+			else{
+				GetProvFedIn().SetData("UserInfo","DateOfBankrupt",0,"");
+				// Without a bankruptcy, post-bankruptcy income is reset to zero so no old amount
+				// is kept.
+				GetProvFedIn().SetData("UserInfo","PostBankruptInc",0,0.0);
+			}
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DateOfDeathCb_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.UOCFRIx2dd.Checked)
+				this.ZkkF2afX1h.Enabled=true;
+			else
+				this.ZkkF2afX1h.Enabled=false;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DateOfBankruptcyCB_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.XD8FkmqqsO.Checked){
+				this.X3QFVupvCK.Enabled=true;
+				this.LRkFi8waVM.Enabled=true;
+			}
+			else{
+				this.X3QFVupvCK.Enabled=false;
+				this.LRkFi8waVM.Enabled=false;
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void EntryCB_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.RtHF4Athab.Checked)
+				this.MyhF0da7d6.Enabled=true;
+			else
+				this.MyhF0da7d6.Enabled=false;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void DepartureCB_CheckedChanged(Object sender, System.EventArgs e){
+			if (this.XjXFgkPiIG.Checked)
+				this.P4AFuuZjQj.Enabled=true;
+			else
+				this.P4AFuuZjQj.Enabled=false;
+		}
+	}
+}

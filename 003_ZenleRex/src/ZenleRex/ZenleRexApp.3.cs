@@ -1,0 +1,626 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using ZenleRex.TaxEngine;
+using ZenleRex.Graphics;
+using ZenleRex.Forms;
+using TabControl = Crownwood.Magic.Controls.TabControl;
+using TabPage = Crownwood.Magic.Controls.TabPage;
+using TabGroupLeaf = Crownwood.Magic.Controls.TabGroupLeaf;
+
+namespace ZenleRex
+{
+    public partial class ZenleRexApp : Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void CreateFedSchedulesTabGroup()
+        {
+            // add fed forms controls
+            fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix tabPageCol = new fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix(ww9wMDijZS.RootSequence[0] as TabGroupLeaf);
+
+            // Lock tab group for performance
+            ww9wMDijZS.LayoutLock = true;
+
+            // Create all the fed form objects
+            o0PwlE3tJi = new ZenleRexFedForms(nn(), tabPageCol, ng, nh);
+
+            // Init the forms controls
+            o0PwlE3tJi.InitForms();
+
+            // Only the first four entries of AllForms are marked loaded; the rest keep their
+            // loaded flag as set by InitForms.
+            for (int i = 0; i < 4; i++)
+            {
+                if (o0PwlE3tJi.AllForms[i] != null)
+                {
+                    o0PwlE3tJi.AllForms[i].loaded = true;
+                }
+            }
+
+            // Add forms controls to tabs
+            o0PwlE3tJi.AddForms();
+
+            // When provincial forms already exist they are pointed at the newly created federal
+            // forms, so the provincial set must be built before this call for the link to happen.
+            if (HriwTu59BY != null)
+            {
+                // Replace member m_fedForms to point to something that will update the two TaxFormGraphics objects
+                HriwTu59BY.ReplaceFedForms(o0PwlE3tJi);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void CreateProvTabGroup()
+        {
+            // The resident province is read from the active return and decides which provincial
+            // form set is built; both English and French names are accepted for provinces with two
+            // spellings.
+            string taxResProv = nn().GetData("UserInfo", "ResDec31").ToString();
+
+            // add prov forms controls
+            fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix tabPageCol = new fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
+
+            // Lock tab group for performance
+            QdkwddItDe.LayoutLock = true;
+
+            switch (taxResProv)
+            {
+                case "Ontario":
+                    // Create all the enabled prov form objects
+                    HriwTu59BY = new ZenleRexOnForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 5;
+                    break;
+                case "Alberta":
+                    HriwTu59BY = new ZenleRexABForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 13;
+                    break;
+                case "British Columbia":
+                case "Colombie-Britannique":
+                    HriwTu59BY = new ZenleRexBCForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 14;
+                    break;
+                case "Newfoundland and Labrador":
+                case "Terre-Neuve-et-Labrador":
+                    HriwTu59BY = new ZenleRexNLForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 17;
+                    break;
+                case "Prince Edward Island":
+                case "Île-du-Prince-Édouard":
+                    HriwTu59BY = new ZenleRexPEIForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 21;
+                    break;
+                case "Nova Scotia":
+                case "Nouvelle-Écosse":
+                    HriwTu59BY = new ZenleRexNSForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 18;
+                    break;
+                case "New Brunswick":
+                case "Nouveau-Brunswick":
+                    HriwTu59BY = new ZenleRexNBForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 16;
+                    break;
+                case "Québec":
+                    HriwTu59BY = new ZenleRexQCForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 22;
+                    break;
+                case "Manitoba":
+                    HriwTu59BY = new ZenleRexMBForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 15;
+                    break;
+                case "Saskatchewan":
+                    HriwTu59BY = new ZenleRexSKForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 23;
+                    break;
+                case "Northwest Territories":
+                case "Territoires du Nord-Ouest":
+                    HriwTu59BY = new ZenleRexNWTForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 19;
+                    break;
+                case "Yukon":
+                    HriwTu59BY = new ZenleRexYTForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 24;
+                    break;
+                case "Nunavut":
+                    HriwTu59BY = new ZenleRexNUForms(nn(), tabPageCol, ng, nh);
+                    nl.ImageIndex = 20;
+                    break;
+                default:
+                    // On an unknown province HriwTu59BY keeps its old value, so the forms
+                    // initialised below may belong to the previous province.
+                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    break;
+            }
+
+            // With no form set built, the provincial tab group is left empty.
+            if (HriwTu59BY != null)
+            {
+                HriwTu59BY.InitForms();
+                HriwTu59BY.AddForms();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ProvTabPageSizeChanged(Object sender, PaintEventArgs evt)
+        {
+            int w, h;
+
+            Panel panel = null;
+            TabPage tabPage = sender as TabPage;
+
+            panel = tabPage.Control as Panel;
+
+            if (panel == null)
+                return;
+
+            // ScaleFactor is a percentage, e.g. 150 gives 1.5; with base size 800x1000 the pages
+            // become 1200x1500.
+            float dpiScaleFactor = ScaleFactor / 100f;
+
+            // Check if the DPI settings have really changed
+            if (nk != dpiScaleFactor)
+            {
+                w = (int)(ng * dpiScaleFactor);
+                h = (int)(nh * dpiScaleFactor);
+                nk = dpiScaleFactor;
+
+                // Get the list of registered controls
+                foreach (Control control in panel.Controls)
+                {
+                    // Check the control type
+                    TaxFormPage formPage = control as TaxFormPage;
+                    if (formPage != null)
+                    {
+                        if (control.Name == "P1")
+                        {
+                            formPage.Size = new Size(w, h);
+                        }
+                        else if (control.Name == "P2")
+                        {
+                            // P2 sits directly under P1, so its top edge is the scaled page
+                            // height.
+                            formPage.Location = new Point(0, h);
+                            formPage.SetBounds(0, h, w, h);
+                            formPage.Size = new Size(w, h);
+                        }
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnFileMn(ToolStripMenuItem pages)
+        {
+            TabControl tabCtrl = null;
+
+            // Get the current displayed tab control
+            if (p0CwxZxFIW.SelectedIndex == 0)
+            {
+                if (h6fwyMyUwd.ActiveLeaf != null)
+                    tabCtrl = h6fwyMyUwd.ActiveLeaf.GroupControl as TabControl;
+            }
+            else if (p0CwxZxFIW.SelectedIndex == 1)
+            {
+                if (ww9wMDijZS.ActiveLeaf != null)
+                    tabCtrl = ww9wMDijZS.ActiveLeaf.GroupControl as TabControl;
+            }
+            else
+            {
+                if (QdkwddItDe.ActiveLeaf != null)
+                    tabCtrl = QdkwddItDe.ActiveLeaf.GroupControl as TabControl;
+            }
+
+            if (tabCtrl != null && tabCtrl.SelectedTab != null)
+            {
+                pages.DropDownItems[1].Enabled = true;
+            }
+            else
+            {
+                pages.DropDownItems[1].Enabled = false;
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnRecentProject(Object sender, EventArgs e)
+        {
+            ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
+            string fileName = menuItem.Tag as string;
+
+            // Cancelling the save prompt leaves the current return open and does not open the
+            // recent file.
+            if (CheckSaveReturn() == DialogResult.Cancel)
+                return;
+
+            FMD7qUnJp(fileName);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CreateEngine(bool skipCalc, bool skipClear)
+        {
+            // Get the provincial calculation object
+            ne = CreateTaxCalculationEngine(skipCalc, ni, skipClear);
+
+            // Update the printing mapping table
+            nn().PrintMappingTable = ne.GetProvNetFileTable();
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private TaxProcessor CreateTaxCalculationEngine(bool skipCalc, int engineIdx, bool skipClear)
+        {
+            // Create a calculation engine for the selected province
+            TaxProcessor taxProcessor = null;
+            // engineIdx lets the engine be built for a return other than the active one, as is
+            // done for a linked spouse.
+            string taxResProv = nn().GetData(engineIdx, "UserInfo", "ResDec31").ToString();
+
+            // Loading stays true while the engine is built and tables are refreshed, and is reset
+            // before returning; an exception thrown in between leaves it set.
+            nn().Loading = true;
+
+            switch (taxResProv)
+            {
+                case "Québec":
+                    taxProcessor = new QuebecTaxProcessor(nn(), engineIdx, skipCalc);
+                    break;
+                case "Manitoba":
+                    taxProcessor = new ManitobaTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Saskatchewan":
+                    taxProcessor = new SaskatchewanTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Northwest Territories":
+                case "Territoires du Nord-Ouest":
+                    taxProcessor = new NWTTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Yukon":
+                    taxProcessor = new YukonTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Nunavut":
+                    taxProcessor = new NunavutTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Ontario":
+                    taxProcessor = new OntarioTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Alberta":
+                    taxProcessor = new AlbertaTaxProcessor(nn(), engineIdx);
+                    break;
+                case "British Columbia":
+                case "Colombie-Britannique":
+                    taxProcessor = new BCTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Newfoundland and Labrador":
+                case "Terre-Neuve-et-Labrador":
+                    taxProcessor = new NewfoundlandTaxProcessor(nn(), engineIdx);
+                    break;
+                case "Prince Edward Island":
+                case "Île-du-Prince-Édouard":
+                    taxProcessor = new PEITaxProcessor(nn(), engineIdx);
+                    break;
+                case "Nova Scotia":
+                case "Nouvelle-Écosse":
+                    taxProcessor = new NovascotiaTaxProcessor(nn(), engineIdx);
+                    break;
+                case "New Brunswick":
+                case "Nouveau-Brunswick":
+                    taxProcessor = new NewBrunswickTaxProcessor(nn(), engineIdx);
+                    break;          
+                default:
+                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    break;
+            }
+
+            // Input fields are cleared only when skipClear is true.
+            if (skipClear)
+                taxProcessor.ClearInputFields();
+
+            nn().RefreshTable("UserIncome");
+            nn().RefreshReturn();
+            nn().RefreshTable("NETFILE");
+
+            nn().Loading = false;
+
+            return taxProcessor;
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnTaxFileNew(Object sender, EventArgs e)
+        {
+            if (StartPageCtrl.bn())
+            {
+                StartPageCtrl.InvokeNewReturn();
+            }
+            else
+            {
+                OnTaxFileNew();
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OnTaxFileNew()
+        {
+            CreateNewReturn(false);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void CreateNewReturn(bool import)
+        {
+            // Check if the maximum of open returns is reached
+            int nbr_return_max = GOi98OKhS();
+            string sform_max_return;
+            // OhbwPJ4TPC is compared with the limit from GOi98OKhS; reaching the limit stops here,
+            // before the user is asked to save.
+            if (OhbwPJ4TPC >= nbr_return_max)
+            {
+                sform_max_return = Convert.ToString(nbr_return_max);
+                EVwDZshxV(this, "The maximum number of returns(" + sform_max_return + ") is reached", "Le nombre maximum des déclarations(" + sform_max_return + ") est atteint", TaxEngineSeverity.STOP);
+                return;
+            }
+
+            // Check if we must save new data
+            if (CheckSaveReturn() == DialogResult.Cancel)
+                return;
+
+            // Preserve the index and SIN index so that we can restore them if the user cancels the new year
+            int prevIndex = -1;
+            // SIN 0 marks "no previous return"; together with prevIndex -1 it tells the cancel
+            // path below whether there is anything to reactivate.
+            int taxPayerSIN = 0;
+            if (nn().NumberOfReturns() != 0)
+            {
+                prevIndex = ni;
+                taxPayerSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+            }
+
+            // Change the data repository
+            ni = TaxApplication.NewReturn(true).ID;
+
+            // Create the wizard
+            TaxWizard wizard = new TaxWizard(true);
+
+            // Import the return if required
+            if (import && !wizard.ImportReturn())
+                return;
+
+            // Set the wizard as the owner of this form
+            wizard.ShowDialog(this);
+
+            // A cancelled wizard must leave no trace: the repository created for it is removed and
+            // the previously active return and index are restored, so the return limit and the
+            // open-return list stay as they were.
+            if (wizard.CancelPressed)
+            {
+                // Clear the new return
+                TaxApplication.RemoveReturnById(ni);
+
+                // Restore only when a return existed before this call; otherwise ni keeps the
+                // removed ID.
+                if ((taxPayerSIN != 0) && (prevIndex != -1))
+                {
+                    nn().Activate(taxPayerSIN);
+
+                    ni = prevIndex;
+
+                    // Display the previous year on cancelling wizard
+                    if ((nn().NumberOfReturns() != 0) && (oODwfhDtjW != null) && (oODwfhDtjW.ReturnsCount > 0))
+                    {
+                        oODwfhDtjW.Select(0);
+                    }
+                }
+
+                wizard.Dispose();
+                GC.Collect();
+
+                return;
+            }
+
+            wizard.Dispose();
+            GC.Collect();
+
+            int newSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+            string newFname = nn().GetData("UserInfo", "FirstName").ToString();
+            string newLname = nn().GetData("UserInfo", "LastName").ToString();
+
+            // A return is only registered when the wizard produced a first name, a last name and a
+            // non-zero SIN; otherwise the new repository stays without being added to the return
+            // list.
+            if (newFname.Length > 0 && newLname.Length > 0 && newSIN != 0)
+            {
+                try
+                {
+                    this.Cursor = Cursors.WaitCursor;
+
+                    kr8SWDjis();
+
+                    double spouceNetIncome = 0;
+
+                    // Check if the spouse return as been linked
+                    if (nn().IsLinkedReturns)
+                    {
+                        // The spouse must be activated first so that its own engine is built, its
+                        // SpouseSIN is filled in and its Line236 net income is read before the new
+                        // return becomes active again.
+                        int spouseDataPos = nn().SpouseReturnId;
+                        string spouceName = nn().GetData(spouseDataPos, "UserInfo", "FirstName") + " " + nn().GetData(spouseDataPos, "UserInfo", "LastName");
+
+                        int spouseSIN = Convert.ToInt32(nn().GetData(spouseDataPos, "UserInfo", "SIN"));
+                        nn().Activate(spouseSIN);
+
+                        int sinSPouce = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+
+                        // Only fill SpouseSIN when it is still 0, so an existing link on the
+                        // spouse's return is not overwritten.
+                        if (sinSPouce == 0)
+                            nn().SetData("UserInfo", "SpouseSIN", newSIN);
+
+                        oODwfhDtjW.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
+
+                        // Read while the spouse is the active return, so this is the spouse's net
+                        // income, later copied into the new return.
+                        spouceNetIncome = nn().GetValue("UserNetIncome", "Line236");
+
+                        // This runs on ne, which at this point is still the engine from before
+                        // CreateEngine below replaces it.
+                        ne.ClaimCredits(true);
+                    }
+
+                    // Activate the new ID
+                    nn().Activate(newSIN);
+
+                    // Copy the spouce net income in case of a married return
+                    if (nn().IsLinkedReturns)
+                    {
+                        // Stored on the new return so its credits can use the spouse's net income.
+                        nn().SetData("UserInfo", "SpouceNetIncome", spouceNetIncome);
+                    }
+
+                    // skipCalc is true and skipClear is false, so the new engine does not clear
+                    // the input fields the wizard just filled.
+                    CreateEngine(true, false);
+
+                    // Update the text control
+                    string taxPayerName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+                    // In the Enterprise mode the title carries no taxpayer name.
+                    Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + taxPayerName;
+
+                    // Add the file without caption, may be an import
+                    nn().RemoveFileFromHistory();
+
+                    // A linked return is attached to the spouse's entry in the list instead of
+                    // being added as a separate return.
+                    if (nn().IsLinkedReturns)
+                    {
+                        // This can only happen on a new return
+                        nn().SpouseEngineMgr.RemoveFileFromHistory();
+                        oODwfhDtjW.LinkReturn(nn().ReturnName, taxPayerName, newSIN, ne);
+                    }
+                    else
+                    {
+                        oODwfhDtjW.AddReturn(taxPayerName, newSIN, ne);
+                    }
+
+                    // Claim the provincial credits when not married
+                    if (!ne.IsMaried)
+                    {
+                        ne.ClaimProvincialCredits(true);
+                    }
+
+                    AlrwzeT5d1.Enabled = true;
+
+                    nUvsvFpvI(true);
+
+                    // Clear the file name
+                    QmAwiVxKhS = null;
+
+                    // Check if married to a linked spouse
+                    if (nn().IsLinkedReturns)
+                    {
+                        // This is the new return's own Line236, now computed by the engine created
+                        // above, compared with the spouse's value read earlier.
+                        double spouceNetIncome2 = nn().GetValue("UserNetIncome", "Line236");
+
+                        // Both values are spouceNetIncome, the spouse's own income, written to the
+                        // spouse's return under SpouseReturnId.
+                        nn().SetData(nn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome);
+
+                        // Compare income to the spouse's
+                        if (spouceNetIncome2 > spouceNetIncome)
+                        {
+                            ne.ClaimCredits(true);
+                        }
+                    }
+
+                    // Refresh the T4A table when it holds an amount
+                    if (nn().GetValue("UserT4A", "Line20") > 0)
+                    {
+                        nn().RefreshTable("UserT4A");
+                    }
+                }
+                finally
+                {
+                    // Runs even if an exception is thrown above, so the wait cursor is never left
+                    // on the form.
+                    this.Cursor = Cursors.Default;
+                    this.Refresh();
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void ErrorExit()
+        {
+            // Nothing is asked when the data is saved, or when the name fields hold "0", which the
+            // code treats as a return without a valid name.
+            if (!nn().DataSaved)
+            {
+                // Check if the return is valid
+                string fName = nn().GetData("UserInfo", "FirstName").ToString();
+                string lName = nn().GetData("UserInfo", "LastName").ToString();
+
+                if (fName.Equals("0") || lName.Equals("0"))
+                    return;
+
+                // Prompt the user
+                DialogResult result = MessageBox.Show(TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE_ON_EXIT), "ZenleRex " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                if (result == DialogResult.No)
+                    return;
+
+                // Check what to do
+                if (result == DialogResult.Yes)
+                {
+                    // With a known file name the return is saved in place; without one the user is
+                    // asked for a name.
+                    if (QmAwiVxKhS != null && QmAwiVxKhS.Length != 0)
+                    {
+                        OnTaxFileSave(null, null);
+                    }
+                    else
+                    {
+                        OnTaxFileSaveAs(null, null);
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private DialogResult CheckSaveReturn()
+        {
+            // Check if we must save new data
+            DialogResult result = DialogResult.Yes;
+
+            // The result defaults to Yes, so callers go on when there is nothing to save.
+            if (nn().DataSaved == false)
+            {
+                // Check if the return is valid
+                string fName = nn().GetData("UserInfo", "FirstName").ToString();
+                string lName = nn().GetData("UserInfo", "LastName").ToString();
+
+                if (fName.Equals("0") || lName.Equals("0"))
+                    return result;
+
+                // Prompt the user
+                result = MessageBox.Show(this, TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE), "ZenleRex " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+
+                if (result == DialogResult.Cancel)
+                    return DialogResult.Cancel;
+
+                // Check what to do
+                if (result == DialogResult.Yes)
+                {
+                    // In the Enterprise mode the return is saved directly even without a file
+                    // name.
+                    if ((QmAwiVxKhS != null && QmAwiVxKhS.Length != 0) || StartPageCtrl.bn())
+                    {
+                        OnTaxFileSave(null, null);
+                    }
+                    else
+                    {
+                        OnTaxFileSaveAs(null, null);
+                    }
+                }
+            }
+
+            return result;
+        }
+    }
+}

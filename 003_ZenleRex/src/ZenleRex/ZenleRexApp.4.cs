@@ -1,0 +1,432 @@
+using System;
+using System.IO;
+using System.Resources;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Windows.Forms;
+using Crownwood.Magic.Docking;
+using Crownwood.Magic.Controls;
+using Crownwood.Magic.Menus;
+using ZenleRex.Controls;
+using ZenleRex.TaxEngine;
+using ZenleRex.Forms;
+using System.Runtime.CompilerServices;
+
+namespace ZenleRex
+{
+	public partial class ZenleRexApp : System.Windows.Forms.Form
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void OpenTaxFile(string fileName)
+        {
+            if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1160)) return;
+
+            if (!File.Exists(fileName))
+            {
+                this.Cursor = Cursors.Default;
+                EVwDZshxV(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
+                return;
+            }
+            if (UqPcsLA0sc == null)
+                UqPcsLA0sc = new StringCollection();
+
+            foreach (string file in UqPcsLA0sc)
+            {
+                if (file.Equals(fileName))
+                    return;
+            }
+            bool is2008Return = false;
+            string password = "";
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                if (fileName != null)
+                {
+                    try
+                    {
+                        int sin = nn().SIN;  // to force the load of the application storage data
+
+                        if (true)
+                        {
+                            bool bNeedPassword = true;
+                            SQLiteDbDriver dbDriver = new SQLiteDbDriver(fileName);
+                            try
+                            {
+                                dbDriver.Open();
+                                bNeedPassword = false;
+
+                                SchemaVersion.VersionCheck(dbDriver, ProductVersionType.ZENLEREX);
+                            }
+                            catch (Exception ex)
+                            {
+#if !ZENLEREX13_0
+                                if (fileName.ToLower().EndsWith(".08t"))
+                                {
+                                    this.Cursor = Cursors.Default;
+                                    EVwDZshxV(this, "You cannot open a " + (TaxEngineManager.TAX_YEAR - 1) + " file using the " + TaxEngineManager.TAX_YEARST + " version. "
+                                                     + "You can import the " + (TaxEngineManager.TAX_YEAR - 1) + " file to " + TaxEngineManager.TAX_YEARST + " when you create a new return.",
+                                                 "Vous ne pouvez pas ouvrir un dossier " + (TaxEngineManager.TAX_YEAR - 1) + " avec la version " + TaxEngineManager.TAX_YEARST + ". "
+                                                     + "Vous pouvez importer le dossier " + (TaxEngineManager.TAX_YEAR - 1) + " quand vous créez une nouvelle déclaration"
+                                                 , TaxEngineSeverity.ERROR_SEVERITY);
+                                    return;
+                                }
+                                else if (fileName.ToLower().EndsWith(".tax"))
+                                {
+                                    EVwDZshxV(this,
+                                        "It appears that you are trying to open a Netfile .TAX file.\n" +
+                                        "You can only open a ZenleRex .09t file.\n" +
+                                        "Visit www.tax-help.example/en/docs.htm to learn more about the difference between .TAX and .09t file types"
+                                        ,
+                                        "Il s'avère que vous essayez d'ouvrir un fichier .TAX d’IMPÔTNET.\n" +
+                                        "Vous pouvez seulement ouvrir un dossier .09t de ZenleRex.\n" +
+                                        "Visitez www.tax-help.example/fr/docs.htm pour apprendre plus au sujet de la différence entre les types de fichier .TAX et .09t."
+                                        , TaxEngineSeverity.ERROR_SEVERITY);
+                                    return;
+                                }
+#endif
+                                string s = ex.Message;
+                                if (!bNeedPassword || !s.Equals("PASSWORD"))
+                                    throw;
+
+                                // Need is to prompt for a password
+                                string errormsg = "";
+                                string backup = "";
+                                while (s.Equals("PASSWORD"))
+                                {
+                                    s = "";
+                                    try
+                                    {
+                                        GetPassword getpassword = new GetPassword();
+                                        getpassword.ErrorMessage = errormsg;
+                                        getpassword.BackupFile = backup;
+                                        DialogResult click = getpassword.ShowDialog(this);
+                                        if (click == DialogResult.Cancel)
+                                            return;
+
+                                        if (click == DialogResult.Retry)   // Oops could not open main file so try the backup file
+                                            fileName = backup;
+
+                                        password = getpassword.Password;
+                                        dbDriver = new SQLiteDbDriver(fileName, password);
+                                        dbDriver.Open();
+                                    }
+                                    catch (Exception e)
+                                    {
+                                        s = e.Message;
+                                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.FORM_LANGUAGE_FR)
+                                            errormsg = "Le mot de passe est incorrect ou non valide. Essayez encore ou pressez sur Annuler. Si vous n’avez pas un mot de passe, alors votre déclaration peut être endommagé.";
+                                        else
+                                            errormsg = "The password is incorrect or invalid. Try again or press Cancel. If you did not set a password, then the return file may be corrupt.\nThis may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution";
+
+                                        string backupFullFileName = fileName + ".backup";
+                                        if (File.Exists(backupFullFileName))
+                                        {
+                                            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FORM_LANGUAGE_FR)
+                                                errormsg += "Dans ce cas vous pouvez essayer d’ouvrir le fichier de sauvegarde:";
+                                            else
+                                                errormsg += "If the file is corrupt, then you can try to load the backup file: ";
+                                            backup = backupFullFileName;
+                                        }
+                                    }
+                                }
+                            }
+
+                            if (bNeedPassword)
+                            {
+                                dbDriver = new SQLiteDbDriver(fileName, password);
+                                dbDriver.Open();
+                                SchemaVersion.VersionCheck(dbDriver, ProductVersionType.ZENLEREX);
+                            }
+                            List<UserId> userIds = dbDriver.ListUsers(null);
+
+                            if (oODwfhDtjW != null && oODwfhDtjW.SinExists(userIds[0].SIN))
+                            {
+                                this.Cursor = Cursors.Default;
+                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                dbDriver.Close();
+                                return;
+                            }
+                            ni = TaxApplication.Load(dbDriver, userIds[0]);
+                            TaxApplication.Activate(userIds[0].SIN);
+                            nn().Password = password;
+
+                            string linkedReturn = nn().GetString("UserInfo", "LinkedReturn");
+                            if (linkedReturn.Equals("Yes"))
+                                nn().IsLinkedReturns = true;
+
+                            if (nn().IsLinkedReturns)
+                            {
+                                int iSin = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                                UserId userIdSpouse = null;
+                                foreach (UserId user in userIds)
+                                {
+                                    if (user.SIN == iSin)
+                                    {
+                                        userIdSpouse = user;
+                                        break;
+                                    }
+                                }
+                                if (userIdSpouse != null)
+                                {
+                                    int tabIndex = TaxApplication.Load(dbDriver, userIdSpouse);
+                                    TaxEngineManager engine = TaxApplication.EngineForId(tabIndex);
+                                    engine.Password = password;
+                                    engine.IsLinkedReturns = true;
+                                }
+                                else
+                                {
+                                    nn().SetData("UserInfo", "LinkedReturn", "No");
+                                    nn().IsLinkedReturns = false;
+                                    EVwDZshxV(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
+                                }
+                            }
+
+                            string s5 = dbDriver.ProductType;
+                            is2008Return = (s5.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
+                        }
+                        int sin1 = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+                        int sinSpouse = -1;
+                        if (nn().IsLinkedReturns)
+                        {
+                            sinSpouse = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                        }
+                        if (oODwfhDtjW != null)
+                        {
+                            if (oODwfhDtjW.SinExists(sin1) || (sinSpouse != -1 && oODwfhDtjW.SinExists(sinSpouse)))
+                            {
+                                this.Cursor = Cursors.Default;
+                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                a2DxsY5sE(this, sin1, ne);
+                                if (!StartPageCtrl.bn())
+                                    nn().CloseDb();
+                                nn().Close();
+
+                                if (sinSpouse != -1)
+                                {
+                                    TaxEngineManager engine1 = TaxApplication.Engine(sinSpouse);
+                                    engine1.Close();
+                                }
+
+                                return;
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        this.Cursor = Cursors.Default;
+                        string extent = fileName.Substring((fileName.Length - 4)).ToUpper();
+                        if (extent.Equals(".TAX"))
+                        {
+                            EVwDZshxV(this,
+                                "It appears that you are trying to open a Netfile .TAX file.\n" +
+                                "You can only open a ZenleRex .09t file.\n" +
+                                "Visit www.tax-help.example/en/faq.htm to learn more about the difference between .TAX and .09t file types"
+                                ,
+                                "Il s'avère que vous essayez d'ouvrir un fichier .TAX d’IMPÔTNET.\n" +
+                                "Vous pouvez seulement ouvrir un dossier .09t de ZenleRex.\n" +
+                                "Visitez www.tax-help.example/fr/faq.htm pour apprendre plus au sujet de la différence entre les types de fichier .TAX et .09t."
+                                , TaxEngineSeverity.ERROR_SEVERITY);
+                        }
+                        else
+                            EVwDZshxV(this, "Failed to open " + fileName + "; error details: " + ex.Message + "\nFramework version: " + Environment.Version.ToString(), "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.ERROR_SEVERITY);
+                        return;
+                    }
+                }
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+            QmAwiVxKhS = fileName;
+            kr8SWDjis();
+
+            ZenleRexApp zzzz = this;
+
+            string userName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+
+            zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + QmAwiVxKhS;
+
+            // Add to File History
+            
+            nn().AddFileToHistory(QmAwiVxKhS);
+
+            // Add new content  to the tab
+
+            int nSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+            if (nn().IsLinkedReturns)
+            {
+                int iSpouse =  nn().SpouseReturnId;
+                string spouseName = Convert.ToString(nn().GetData(iSpouse, "UserInfo", "FirstName"))
+                                    + " " + nn().GetData(iSpouse, "UserInfo", "LastName");
+                int iSpouseSIN = Convert.ToInt32(nn().GetData(iSpouse, "UserInfo", "SIN"));
+                ni = nn().Activate(iSpouseSIN);
+
+                int currentSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                if (currentSpouseSIN != nSIN)
+                    nn().SetData("UserInfo", "SpouseSIN", nSIN);
+
+                // make sure sin. numbers match
+
+                ADyXRd49n(false, false);
+                oODwfhDtjW.AddReturn(spouseName, iSpouseSIN, ne);
+            }
+            ni = nn().Activate(nSIN);
+            ADyXRd49n(false, false);
+            if (nn().IsLinkedReturns)
+            {
+                nSIN = nn().SIN;
+                oODwfhDtjW.LinkReturn(nn().ReturnName, userName, nSIN, ne);
+
+                int iSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                TaxApplication.Activate(iSpouseSIN);
+                TaxApplication.Activate(nSIN);
+            }
+            else
+                oODwfhDtjW.AddReturn(userName, nSIN, ne);
+
+
+            AlrwzeT5d1.Enabled = true;
+            nUvsvFpvI(true);
+            BackupTaxFile(false); // NO save but backup
+
+            UqPcsLA0sc.Add(fileName);
+
+            if (is2008Return == true && !wbEwLXlCsV)
+            {
+                EVwDZshxV(this,
+                 "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported(the summary page will not contain the 2008 amounts). If this is the case, then re-create your return by importing your 2008 return again. Otherwise you can use Save As menu to create a new file and suppress this message.",
+                 "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported. If this is the case, then re-create your return by importing your 2008 return again. Otherwise use Save As menu to create a new file and suppress this message.",
+                 TaxEngineSeverity.STATUS_SEVERITY);
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void BackupTaxFile(bool bForce)
+        {
+            if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1164)) return;
+
+            if (QmAwiVxKhS == null || QmAwiVxKhS.Length == 0)
+                return;
+            // force a commit
+
+            try
+            {
+                if (bForce)
+                {
+                    SQLiteDbDriver dbDriver;
+                    if (nn().Password != null && nn().Password.Length > 0)
+                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+                    else
+                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS); ;
+                    dbDriver.Open();
+                    dbDriver.Close();
+                    dbDriver = null;
+                    GC.Collect();
+                }
+
+                // delete the previous backup file
+                string backup = QmAwiVxKhS + ".backup";
+
+                if (File.Exists(backup))
+                    File.Delete(backup);
+
+                // now try to backup the file being closed
+                File.Copy(QmAwiVxKhS, backup);    // try to make a back up
+            }
+            catch (Exception)
+            {
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnTaxFileOpen(object sender, System.EventArgs e)
+		{
+            if (StartPageCtrl.bn())
+            {
+                StartPageCtrl.InvokeOpenReturn();
+                return;
+            }
+
+			kt1wpaADmm.Filter = "(*.09t)|*.09t" ;
+			kt1wpaADmm.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
+			DialogResult result = kt1wpaADmm.ShowDialog();
+
+			if(result == DialogResult.OK)
+			{
+                OpenTaxFile(kt1wpaADmm.FileName);
+			}
+        }
+		[MethodImpl(MethodImplOptions.NoInlining)]
+        protected void OnTaxFileClose(object sender, System.EventArgs e)
+        {
+            CloseTaxFile();
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool CloseTaxFile()
+        {
+            // Query user if there is unvalidated data and exit unless user cancel
+            DialogResult ret = UwHbtp40A();
+            if (ret == DialogResult.Cancel) return false;
+
+            if (xtowWEL6lE)
+            {
+                ApplicationStorage.ReturnCounter = OhbwPJ4TPC;
+                xtowWEL6lE = false;
+            }
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                if (!StartPageCtrl.bn())
+                    nn().CloseDb();
+                nn().Close();
+                oODwfhDtjW.RemoveReturn();
+                if (UqPcsLA0sc != null)
+                {
+                    if (UqPcsLA0sc.Contains(QmAwiVxKhS))
+                        UqPcsLA0sc.Remove(QmAwiVxKhS);
+                }
+                if (nn().NumberOfReturns() == 0 || oODwfhDtjW.ReturnsCount == 0)
+                {
+                    Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
+                    // remove all tabs
+                    YfgA4nB7W();
+
+                    this.Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST;
+                    QmAwiVxKhS = "";
+                    o0PwlE3tJi = null;
+                    HriwTu59BY = null;
+                }
+                else
+                    oODwfhDtjW.Select(0);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+            }
+            return true;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool ConfirmLinkedReturn(string returnName)
+        {
+            if (nn().IsLinkedReturns == false) return false;
+
+            DialogResult result = MessageBox.Show(this, TaxEngineNLS.ErrorMessage1(MSGID.ERROR_EX133, returnName), "ZenleRex " + TaxEngineManager.TAX_YEARST,
+                                                    System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            return result == DialogResult.Yes;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ShowContentsItem(int n)
+        {
+            // switch to contents tab
+
+            p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
+
+            // check the corresponding nav button
+            nm.Checked = true;
+
+            // open the contents area
+            n0uh5uueL( qtZcS9KYkX.Controls[n], null);
+        }
+	}
+}

@@ -1,0 +1,858 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using Microsoft.Win32;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Drawing.Drawing2D;
+using System.Data;
+using FormsManager;
+using Crownwood.Magic.Docking;
+using Crownwood.Magic.Controls;
+using ZenleRex.Forms;
+using ZenleRex.TaxEngine;
+using SeriousBit.Licensing;
+
+namespace ZenleRex
+{
+	public partial class ZenleRexApp : System.Windows.Forms.Form
+	{
+		static ZenleRexApp()
+		{
+			IlPwElDb5d = true;
+			oBSw0kgAso = false;
+			wbEwLXlCsV = false;
+		}
+
+		private struct MenuText
+		{					
+			public string EnglishText;
+			public string FrenchText;
+
+			public MenuText(string englishText, string frenchText)
+			{
+				EnglishText = englishText;
+				FrenchText = frenchText;
+			}
+		}
+
+		private void ReloadReturnFromMemory()
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1216))
+			{
+				//Reinit the data from the memory
+				this.ADyXRd49n(true, true);
+
+				// Notifications stay off while the data is reloaded from memory, so listeners do
+				// not react to a half-rebuilt state.
+				nn().DisableNotification = true;
+
+				TaxFormProcessor processor = ne as TaxFormProcessor;
+				string provSymbol = processor.ProvSymbol;
+				
+				// Form FT1163 is kept in the Tax Explorer only for ON, AB and PE.
+				if(!provSymbol.Equals("ON") && !provSymbol.Equals("AB") && !provSymbol.Equals("PE")) 
+				{
+					//Remove from the Tax Explorer
+					o0PwlE3tJi.RemoveForm("FT1163");
+				}
+				
+				nn().ReInitIODbFromMemory();
+
+				nn().DisableNotification = false;
+				// The SIN is the return id used by the processors manager and ActivateReturn.
+				int returnId = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+
+				//Update the ProcessorsManager
+				oODwfhDtjW.UpdateCurrentReturn(returnId, ne);
+				// Activation must follow the manager update so it sees the current processor.
+				this.ActivateReturn(this, returnId, ne);
+			}
+		}
+
+		private void OnChangePassword_Click(object sender, System.EventArgs e)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1220))
+			{
+				return;
+			}
+
+			// The backup name is the return's file name plus ".bak", for example "a.tax" becomes
+			// "a.tax.bak".
+			string autoBackup = QmAwiVxKhS + ".bak";
+			//Backup file only if it exists
+			try
+			{
+				string oldPassword = nn().Password;
+				GetNewPassword passwordDialog = new GetNewPassword();
+				
+				passwordDialog.ShowDialog(this);
+				bool passwordChanged = false;
+				
+				// Clearing is a change only when a password was set; a non-empty password equal to
+				// the old one counts as no change and nothing is rewritten.
+				if(passwordDialog.ClearPassword && oldPassword.Length != 0)
+				{
+					//Remove 
+					nn().Password="";
+					passwordChanged = true;
+				}
+				else if(passwordDialog.Password.Length != 0 && !passwordDialog.Password.Equals(oldPassword))
+				{	//Update
+					nn().Password = passwordDialog.Password;
+					passwordChanged = true;
+				}
+
+				// A return that has never been saved to disk only gets its in-memory password
+				// changed.
+				if(passwordChanged && QmAwiVxKhS != null &&
+					QmAwiVxKhS.Length != 0 && File.Exists(QmAwiVxKhS))
+				{
+					//First save the current file
+					nn().Save();
+					
+					//Copy to the backup to restore it in case of failure
+					nn().CloseDb();
+					// The database is closed before this copy so the file can be copied and then
+					// deleted; the .bak lets the catch block restore the return if rewriting it
+					// fails.
+					File.Copy(QmAwiVxKhS, autoBackup, true);
+					
+					//Delete the file since Save As will not use the password
+					//updated.
+					File.Delete(QmAwiVxKhS);
+
+					// The return is rewritten into a fresh database opened with the new password,
+					// rather than saved over the old file, so the new password takes effect.
+					SQLiteDbDriver asNew = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+					asNew.CreateNewDb();
+					nn().SaveAsToDb(asNew);
+					
+					//Close after saving
+					nn().CloseDriverDb();
+
+					//Also save the Spouse if in linked returns
+					if(nn().IsLinkedReturns)
+					{
+						int spouseReturnId = nn().SpouseReturnId;
+
+						// -1 marks a linked return with no spouse engine to save.
+						if(spouseReturnId != -1)
+						{
+							TaxEngineManager spouseEngine = 
+								TaxApplication.EngineForId(spouseReturnId);
+							// The spouse's data goes into the same new database as the main
+							// return, so both share the file and must carry the same password.
+							spouseEngine.SaveAsToDb(asNew);
+							spouseEngine.CloseDriverDb();
+							spouseEngine.Password = passwordDialog.Password;
+						}
+					}
+				}
+			}
+			catch(Exception)
+			{
+				//Restore the old file if we have an error
+				if(!File.Exists(QmAwiVxKhS) && File.Exists(autoBackup)) 
+				{
+					File.Copy(autoBackup, QmAwiVxKhS, true);
+				}
+			}
+			finally
+			{
+				//Finally delete the backup if it exists
+				if(autoBackup != null && autoBackup.Length != 0 && File.Exists(autoBackup)) 
+				{
+					File.Delete(autoBackup);
+				}
+			}
+		}
+
+		private void RebuildTreeAndTaxExplorer()
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1224))
+			{
+				if(oODwfhDtjW != null && o0PwlE3tJi != null && HriwTu59BY != null)
+				{
+					oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+				}
+
+				if(TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				{
+					if(Rn9wqrBngT != null)
+					{
+						Rn9wqrBngT.Contents[0].FullTitle = "Explorateur d'impôts";
+					}
+				
+					ia5wCf3WcH.Checked = true;
+					F4cwmStqQJ.Checked = false;
+					AdjwU8GhDa.Text = "English";
+					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
+					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					{
+						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+						
+						if(menuItem != null)
+						{			
+							if(menuItem.Tag != null)
+							{
+								// Tag must hold a MenuText when set; any other tag type makes this
+								// cast throw.
+								MenuText menuText = (MenuText)menuItem.Tag;
+								menuItem.Text = menuText.FrenchText;
+							}
+
+							foreach(ToolStripItem subItem in menuItem.DropDownItems)
+							{
+								ToolStripMenuItem subMenuItem = subItem as ToolStripMenuItem;
+
+								if(subMenuItem != null && subMenuItem.Tag != null)
+								{
+									MenuText subMenuText = (MenuText)subMenuItem.Tag;
+									subMenuItem.Text = subMenuText.FrenchText;
+								}
+							}
+						}
+					}
+
+					nf[0].Text = "Nouveau";
+					nf[0].ToolTipText = "Créez une nouvelle déclaraction";
+					nf[1].Text = "Ouvrir";
+					nf[1].ToolTipText = "Ouvrez une déclaraction existante";
+
+					// nf[2] and later exist only when the full toolbar is built; New and Open are
+					// always present.
+					if(nf[2] != null)
+					{
+						nf[2].Text = "Enregistrer";
+						nf[2].ToolTipText = "Enregistrer votre déclaraction";
+						nf[3].Text = "Imprimer";
+						nf[3].ToolTipText = "Imprimer votre déclaraction";
+						nf[4].Text = "Assistant";
+						nf[4].ToolTipText = "Appelez l'assistant de démarage rapide";
+						nf[5].Text = "Valider";
+						nf[5].ToolTipText = "Vérifiez s'il ya des erreurs ou des \navertissements dans votre déclaraction";
+						nf[6].Text = "Formulaires";
+						nf[6].ToolTipText = "Ajoutez ou enlevez des formulaires \nde votre déclaraction";
+						if(StartPageCtrl.bn())
+						{
+							nf[7].Text = "TED";
+							nf[7].ToolTipText = "Appelez l'assistant de TED";
+						}
+						else 
+						{
+							nf[7].Text = "IMPÔTNET";
+							nf[7].ToolTipText = "Appelez l'assistant de l'IMPÔTNET";
+						}
+						nf[8].Text = "Pers. à charge";
+						nf[8].ToolTipText = "Écrivez ou modifiez les informations \nde personnes à charge";
+						nf[9].Text = "REER/RAP/REEP";
+						nf[9].ToolTipText = "Écrivez ou modifiez vos montants de REER/RAP/REEP";
+						nf[10].ToolTipText = "Allez à la page d'aide";
+						AdjwU8GhDa.ToolTipText = "Change the language to English";	
+
+						nf[11].Text = "Optimiseur";
+						nf[11].ToolTipText = "Laissez ZenleRex optimiser votre déclaration";
+					}
+				}
+				else
+				{
+					if(Rn9wqrBngT != null)
+					{
+						Rn9wqrBngT.Contents[0].FullTitle = "Tax Explorer";
+					}
+
+					ia5wCf3WcH.Checked = false;
+					F4cwmStqQJ.Checked = true;
+					AdjwU8GhDa.Text = "Français";
+					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
+
+					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					{
+						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+						
+						if(menuItem != null)
+						{
+							if(menuItem.Tag != null)
+							{
+								MenuText menuText = (MenuText)menuItem.Tag;
+								menuItem.Text = menuText.EnglishText;
+							}
+
+							foreach(ToolStripItem subItem in menuItem.DropDownItems)
+							{
+								// Unlike the French branch, any sub-item with a tag is cast, so a
+								// non-menu item with a tag must still hold a MenuText.
+								if(subItem.Tag != null)
+								{
+									MenuText subMenuText = (MenuText)subItem.Tag;
+									subItem.Text = subMenuText.EnglishText;
+								}
+							}
+						}
+					}
+
+					nf[0].Text = "New";
+					nf[1].Text = "Open";
+					nf[0].ToolTipText = "Create a new return";
+					nf[1].ToolTipText = "Open an existing return";
+
+					AdjwU8GhDa.ToolTipText = "Changez la langue en Englais";
+
+					if(nf[2] != null)
+					{
+						nf[2].Text = "Save";
+						nf[3].Text = "Print";
+						nf[4].Text = "Wizard";
+						nf[5].Text = "Validate";
+						nf[6].Text = "Forms";
+						nf[11].Text = "Optimizer";
+						if(StartPageCtrl.bn())
+						{
+							nf[7].Text = "EFILE";
+							nf[7].ToolTipText = "Invoke the EFILE wizard";
+						}
+						else 
+						{
+							nf[7].Text = "NETFILE";
+							nf[7].ToolTipText = "Invoke the NETFILE wizard";
+						}
+						nf[8].Text = "Dependants";
+						nf[9].Text = "RRSP/HBP/LLP";
+						nf[10].Text = "Help";
+						nf[2].ToolTipText = "Save your return";
+						nf[3].ToolTipText = "Print your return";
+						nf[4].ToolTipText = "Invoke the quick start wizard";
+						nf[5].ToolTipText = "Check for errors or warning in your return";
+						nf[6].ToolTipText = "Add or remove form from your return";
+						nf[8].ToolTipText = "Enter or modify your dependants info";
+						nf[9].ToolTipText = "Enter or modify your RRSP/HBL/LLP amounts";
+						nf[10].ToolTipText = "Go to the help page";	
+						nf[11].ToolTipText = "Let ZenleRex optimize your return";	
+					}	
+				
+				}
+				
+				// Panel titles are set after both branches so they follow the language in either
+				// case.
+				S3NwNkEsRs.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
+				nl.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
+				bTtwjoTMi4.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
+				eWQcwA80kQ.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
+				Ka0cc3UBvX.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
+				AAHcKSna5Z.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
+				yh9waKc9iR.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
+		
+				if(o0PwlE3tJi != null)
+				{
+					o0PwlE3tJi.UpdateLanguage(
+						TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+				}
+
+				if(HriwTu59BY != null)
+				{
+					((ZenleRexForms)HriwTu59BY).UpdateLanguage(
+							TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+				}
+
+				if(Ka0cc3UBvX.Controls.Count >= 1)
+				{
+					HelpControl helpControl = Ka0cc3UBvX.Controls[0] as HelpControl;
+					
+					if(helpControl != null && TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+					{
+						helpControl.SetHelpFile(ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
+					}
+					else if(helpControl != null)
+					{
+						string helpFile = ZenleRex.TaxEngine.ApplicationStorage.InstallDir +
+							"Support\\Help\\Overview.htm";
+						// Turns the Windows separators into the platform's, for example
+						// "Support\Help" on Windows stays as is.
+						helpFile = helpFile.Replace('\\',
+							Path.DirectorySeparatorChar);
+
+						helpControl.SetHelpFile(helpFile);
+					}
+				}
+				
+				this.Refresh();
+			}
+		}
+
+		public static ZenleRex.TaxEngine.TaxFormLanguage Language
+		{
+			get
+			{
+				return ZenleRex.TaxEngine.ApplicationStorage.Language;
+			}
+
+			set
+			{
+				ZenleRex.TaxEngine.ApplicationStorage.Language = value;
+			}
+		}
+
+		private void OnLanguage_Click(object sender, System.EventArgs e)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1228))
+			{
+				// A menu item selects a language directly; any other sender, such as the toolbar
+				// button, toggles between the two.
+				ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
+
+				if(menuItem != null)
+				{
+					if(menuItem == ia5wCf3WcH)
+					{
+						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
+					}
+					else
+					{
+						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.English;
+					}
+				}
+				else
+				{
+					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = 
+							ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? 
+								TaxFormLanguage.English : TaxFormLanguage.French;
+				}
+
+				WiEwv0s16k.IsFrench = 
+					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
+				// Storing the language in ApplicationStorage keeps it for the next start.
+				Language = ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
+				this.RebuildTreeAndTaxExplorer();
+
+				for(int index = 0; index < eWQcwA80kQ.Controls.Count; index++)
+				{
+					StartPageCtrl startPage = eWQcwA80kQ.Controls[index] as StartPageCtrl;
+					
+					if(startPage != null)
+					{
+						startPage.SetLanguage();
+					}
+				}
+
+			}
+		}
+
+		private void OnSlipButton_Click(object sender, System.EventArgs e)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1232))
+			{
+				GlassButton button = sender as GlassButton;
+				
+				if(button == null)
+				{
+					return;
+				}
+			
+				//Restore the current selected item if it exists
+				if(nj != null)
+				{
+					// The previously selected slip button is returned to its normal look before
+					// the new one is highlighted.
+					nj.ImageList = null;
+					nj.BackColor = Color.DarkBlue;
+					nj.OuterBorderColor = Color.Transparent;
+					nj.InnerBorderColor = Color.Transparent;
+				}
+
+				nj = button;
+				
+				button.ImageList = CyNwuMelwy;
+				button.ImageIndex = 9;
+				button.ImageAlign = ContentAlignment.TopLeft;
+				button.BackColor = Color.Black;
+				button.OuterBorderColor = Color.Black;
+				button.InnerBorderColor = Color.Black;
+			
+				switch(button.Text)
+				{
+					case "T4":
+						WiEwv0s16k.Show_T4(true);
+						break;
+					case "T4A":
+						WiEwv0s16k.Show_T4A(true);
+						break;
+					case "T4E":
+						WiEwv0s16k.Show_T4E(true);
+						break;
+					case "T4F":
+						WiEwv0s16k.Show_T4F(true);
+						break;
+					case "T4RSP":
+						WiEwv0s16k.Show_T4RSP(true);
+						break;
+					case "T4RIF":
+						WiEwv0s16k.Show_T4RIF(true);
+						break;
+					case "T4PS":
+						WiEwv0s16k.Show_T4PS(true);
+						break;
+					case "T4A(OAS)":
+						WiEwv0s16k.Show_T4AOAS(true);
+						break;
+					case "T4A(P)":
+						WiEwv0s16k.Show_T4AP(true);
+						break;
+					case "T5":
+						WiEwv0s16k.Show_T5(true);
+						break;
+					case "T5007":
+						WiEwv0s16k.Show_T5007(true);
+						break;
+					case "T5008":
+						WiEwv0s16k.Show_T5008(true);
+						break;
+					case "T3":
+						WiEwv0s16k.Show_T3(true);
+						break;
+					case "RC62":
+						WiEwv0s16k.Show_RC62(true);
+						break;
+					case "T5013":
+						WiEwv0s16k.Show_T5013(true);
+						break;
+					case "T10":
+						WiEwv0s16k.Show_T10(true);
+						break;
+					default:
+						// Any slip name not listed here is treated as an RL slip, whose type is
+						// passed by its text.
+						WiEwv0s16k.Show_RL(true, button.Text);
+						break;
+				}
+			}
+		}
+
+		//Activate Manager to load return
+		private void ActivateReturn(Object sender, int returnId, TaxProcessor processor)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1236))
+			{
+				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+				// Pages of the previous return are cleared before switching processors so none
+				// point at stale data.
+				ClearPages();
+				ne = processor;
+				ni = nn().Activate(returnId);
+
+				//Check if we have client to active spouse menu
+				if(!nn().IsMaried)
+				{
+					YmWwrpoxjW.Enabled = false;
+					kDTwemnOGD.Enabled = false;
+				}
+				else
+				{
+					bool isLinked = nn().IsLinkedReturns;
+					if(kDTwemnOGD != null)	
+						kDTwemnOGD.Enabled = isLinked;
+					if(YmWwrpoxjW != null)
+						YmWwrpoxjW.Enabled = !isLinked;
+				}
+			
+				CreateInitialPages();
+				
+				//Refresh for the SIN switches
+				nn().RefreshTable("UserInfo");
+
+				string firstName = ((object)nn().GetData("UserInfo", "FirstName")).ToString();
+				string lastName = ((object)nn().GetData("UserInfo", "LastName")).ToString();
+				string returnName = nn().ReturnName;
+			
+				if (StartPageCtrl.bn())
+				{
+					Text = "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName;
+				}
+				else
+				{
+					QmAwiVxKhS = nn().FileName(returnName);
+					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + QmAwiVxKhS;
+				}
+
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+			
+				//Rebuild the tree here
+				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+			
+				nUvsvFpvI(true);
+				int themeColor = nn().GetNumber("UserInfo", "ThemeCL");
+				
+				// Zero means no theme saved with the return, so the default colour is used.
+				if(themeColor != 0)
+				{
+					Crownwood.Magic.Controls.TabControl.ThemeColor = Color.FromArgb(themeColor);
+					this.Refresh();
+				}
+				else
+				{
+					Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
+					this.Refresh();
+				}
+
+				// Re-showing the selected slip type loads the slips of the newly activated return.
+				if(nj != null)
+				{
+					OnSlipButton_Click(nj, null);
+				}
+			}
+		}
+
+		private void OnOpenRequested(object sender)
+		{
+			OnTaxFileOpen(null, null);
+		}
+
+		private void OnStateChanged(object sender, bool state)
+		{
+			no(state);
+		}
+
+		private void OnOpenFileRequested(object sender, string fileName)
+		{
+			if(UwHbtp40A() == DialogResult.Cancel)
+			{
+				return;
+			}
+
+			FMD7qUnJp(fileName);
+		}
+
+		private void RefreshLinkedReturns()
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1240))
+			{
+				return;
+			}
+
+            // The main processor is saved so it can be reactivated after the spouse's income is
+            // refreshed; it ends as the current return.
+            TaxProcessor mainProcessor = ne;
+
+			int mainId = nn().GetNumber("UserInfo", "SIN");
+			int spouseId = nn().GetNumber("UserInfo", "SpouseSIN");
+
+			TaxProcessor spouseProcessor = oODwfhDtjW.GetProcessor(spouseId);
+			if(spouseProcessor != null)
+			{
+				ne = spouseProcessor;
+
+				//Now change the current manager
+				ni = nn().Activate(spouseId);
+				nn().RefreshTable("UserIncome");
+			}
+
+			//Now the main one
+			if(mainProcessor != null)
+			{
+				ne = mainProcessor;
+			
+				ni = nn().Activate(mainId);
+				nn().RefreshTable("UserIncome");
+			}
+		}
+
+		private void OnLinkedReturnsChanged(object sender)
+		{
+			RefreshLinkedReturns();	
+		}
+
+		private void OnLanguageRefresh(object sender)
+		{
+			RebuildTreeAndTaxExplorer();
+		}
+
+		private void OnStatusBarDrawItem(object sender, System.Windows.Forms.StatusBarDrawItemEventArgs e)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1244))
+			{
+				//Draw the text
+				System.Drawing.Graphics graphics = e.Graphics;
+				StatusBar statusBar = (StatusBar) sender;
+				
+				RectangleF textBounds = new RectangleF(
+					e.Bounds.X, e.Bounds.Y,
+					e.Bounds.Width, e.Bounds.Height);
+				
+				graphics.DrawRectangle(nd, e.Bounds);
+				e.Graphics.FillRectangle((Brush)hVPwbVkrCy[e.Index], e.Bounds);
+				graphics.DrawString(statusBar.Text, statusBar.Font, (Brush)qVMw3rBi0E,
+					textBounds);
+			}
+		}
+
+		private void UpdateStatusBarResult(object sender)
+		{
+			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1248))
+			{
+				try
+				{
+					string amount = ((object)nn().GetData("UserTaxResult", "Line485")).ToString();
+					if (amount.Length != 0)
+					{
+						int dotIndex = amount.IndexOf(".");
+						// Cuts to one decimal digit only when more follow, for example "123.456"
+						// becomes "123.4", while "123.4" is kept.
+						if (dotIndex > 0 && dotIndex < amount.Length - 2)
+						{
+							amount = amount.Substring(0, dotIndex + 2);
+						}
+
+						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Balance due: " + amount;
+					}
+					else
+					{
+						amount = ((object)nn().GetData("UserTaxResult", "Line484")).ToString();
+						if (amount.Length != 0)
+						{
+							int refundDotIndex = amount.IndexOf(".");
+							if (refundDotIndex > 0 && refundDotIndex < amount.Length - 2)
+							{
+								amount = amount.Substring(0, refundDotIndex + 2);
+							}
+						}
+						else
+						{
+							// With no balance due and no refund, the bar shows a refund of 0.0.
+							amount = "0.0";
+						}
+
+						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Refund: " + amount;
+					}
+				}
+				catch (Exception)
+				{
+				}
+				// Updates the bar even when reading the result threw, so it keeps its last text.
+				ALwwhyXiRE.Update();
+			}
+		}
+
+		private void OnGotoForm(object sender, string formName)
+		{
+			GotoForm(sender, formName);
+		}
+
+		private void OnConnecting(object sender, CancelEventArgs e)
+		{
+			if(!hMmC20X4p())
+			{
+				e.Cancel = true;
+			}
+		}
+
+		private void OnTabPagePaint(object sender, PaintEventArgs e)
+		{
+			//Force AutoScroll here
+			Crownwood.Magic.Controls.TabPage tabPage = sender as Crownwood.Magic.Controls.TabPage;
+			if(tabPage != null)
+			{
+				// Toggling AutoScroll off and on makes the page recompute its scroll bars.
+				tabPage.AutoScroll = false;
+				tabPage.AutoScroll = true;
+			}
+
+			// The return counter is stored once, on the first paint after the flag is set.
+			if(xtowWEL6lE)
+			{
+				ApplicationStorage.ReturnCounter = OhbwPJ4TPC;
+				xtowWEL6lE = false;
+			}
+		}
+
+		private void OnDependants_Click(object sender, System.EventArgs e)
+		{
+			DependantsInfo dependantsInfo = new DependantsInfo();
+			dependantsInfo.ShowDialog();
+		}
+
+		private void OnRRSP_Click(object sender, System.EventArgs e)
+		{
+			RRSPInfo rrspInfo = new RRSPInfo();
+			rrspInfo.ShowDialog();
+		}
+
+		private void OnOptimizer_Click(object sender, System.EventArgs e)
+		{
+			if(!TaxAnalyser.CanInvoke)
+			{
+				MessageBox.Show(this, ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((ZenleRex.TaxEngine.MSGID)242),
+					"ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+					MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
+
+			TaxAnalyser analyser = new TaxAnalyser();
+			analyser.ShowDialog();
+		}
+
+		private void OnCheckForUpdate(object sender)
+		{
+			HandleCheckForUpdate(null, null);
+		}
+
+		private void OnSlipTypeChanged(object sender, System.EventArgs e)
+		{
+			WiEwv0s16k.Clear();
+
+			if(nm.Checked)
+			{
+				CreateQCTSlipButtons();
+				return;
+			}
+			CreateFedTSlipButtons();
+		}
+
+		private void OnExit_Click(object sender, System.EventArgs e)
+		{
+			Close();
+		}
+
+		private void OnConfigureUpdates_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				Process updater = Process.Start(vTSwXSmKQ0, "/configure");
+				// Close only releases this process handle; the updater keeps running.
+				updater.Close();
+			}
+			catch(Exception)
+			{
+			}
+		}
+
+		private void OnCheckUpdatesNow_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				Process updater = Process.Start(vTSwXSmKQ0, "/checknow");
+				updater.Close();
+			}
+			catch(Exception)
+			{
+			}
+		}
+
+		private static void RunSilentUpdateCheck()
+		{
+			try
+			{
+				// Waits ten seconds before starting the silent check; this blocks the calling
+				// thread, so it must not run on the UI thread.
+				Thread.Sleep(10000);
+				Process updater = Process.Start(vTSwXSmKQ0, "/silent");
+				updater.Close();
+			}
+			catch(Exception)
+			{
+			}
+		}
+	}
+}
