@@ -243,7 +243,7 @@ namespace ZenleRex
 
         private void InitializeComponent()
         {
-            this.detailedAmountList1 = new ZenleRex.DetailedAmountList();
+            this.detailedAmountList1 = new global::ZenleRex.DetailedAmountList();
             this.fromTslips = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();

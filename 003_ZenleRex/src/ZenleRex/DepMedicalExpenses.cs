@@ -10,7 +10,7 @@ namespace ZenleRex
 	/// </summary>
 	public class DepMedicalExpenses : System.Windows.Forms.Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine_;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine_;
 		private bool isResOnt31Dec_;
 
 		#region EZUSE
@@ -48,7 +48,7 @@ namespace ZenleRex
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
-		public DepMedicalExpenses(ZenleRex.TaxEngine.TaxEngineManager taxEngine,
+		public DepMedicalExpenses(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine,
 			double valA, double valV, double valM, double valO)
 		{
 			//
@@ -199,7 +199,7 @@ namespace ZenleRex
 			this.attendLbl = new System.Windows.Forms.Label();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.descLbl = new System.Windows.Forms.Label();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.groupBox1.SuspendLayout();
 			this.groupBox2.SuspendLayout();
 			this.SuspendLayout();
@@ -545,8 +545,8 @@ namespace ZenleRex
 					double claimValue = value;
 
 					// The federal claim is the entered amount, capped at the federal limit.
-					if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpAtt)
-						claimValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpAtt;
+					if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpAtt)
+						claimValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpAtt;
 
 					tempValue = claimValue;
 					
@@ -556,8 +556,8 @@ namespace ZenleRex
 					// amount equals the federal claim.
 					if (isResOnt31Dec_)
 					{
-						if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONAtt)
-							tempValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONAtt;
+						if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONAtt)
+							tempValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONAtt;
 						else
 							tempValue = value;							
 					}
@@ -582,15 +582,15 @@ namespace ZenleRex
 
 					double claimValue = value;
 
-					if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpVan)
-						claimValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpVan;
+					if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpVan)
+						claimValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpVan;
 
 					tempValue = claimValue;
 					
 					if (isResOnt31Dec_)
 					{
-						if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONVan)
-							tempValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONVan;
+						if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONVan)
+							tempValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONVan;
 						else
 							tempValue = value;							
 					}
@@ -613,15 +613,15 @@ namespace ZenleRex
 
 					double claimValue = value;
 
-					if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpMov)
-						claimValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpMov;
+					if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpMov)
+						claimValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpMov;
 
 					tempValue = claimValue;
 					
 					if (isResOnt31Dec_)
 					{
-						if (value > ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONMov)
-							tempValue = ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONMov;
+						if (value > global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONMov)
+							tempValue = global::ZenleRex.TaxEngine.TaxGlobalContants.MedicalExpONMov;
 						else
 							tempValue = value;							
 					}
@@ -708,7 +708,7 @@ namespace ZenleRex
 		{
 			// Only the labels are translated; the numeric boxes keep their "0.0" format in both
 			// languages.
-			if( ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.FRENCH)
+			if( global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == global::ZenleRex.TaxEngine.TaxFormLanguage.FRENCH)
 			{
 				this.Text = "Frais médicaux";
 				fedClmLbl.Text = "Demande Federal";

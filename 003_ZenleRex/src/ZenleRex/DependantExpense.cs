@@ -76,7 +76,7 @@ namespace ZenleRex
 			this.orgText = new System.Windows.Forms.TextBox();
 			this.expText = new System.Windows.Forms.TextBox();
 			this.label1 = new System.Windows.Forms.Label();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.groupBox1.SuspendLayout();
 			this.SuspendLayout();
 			// 

@@ -70,7 +70,7 @@ namespace ZenleRex
 			this.nameList = new System.Windows.Forms.ListBox();
 			this.editDependBtn = new System.Windows.Forms.Button();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.pickNameBox.SuspendLayout();
 			this.SuspendLayout();
 			// 

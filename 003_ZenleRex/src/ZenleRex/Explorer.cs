@@ -794,7 +794,7 @@ namespace ZenleRex
         /// Update the Provincial Forms icon
         /// </summary>
         /// <param name="processor"></param>
-        void UpdateCustomImages(ZenleRex.TaxEngine.TaxProcessor processor)
+        void UpdateCustomImages(global::ZenleRex.TaxEngine.TaxProcessor processor)
         {
             // Index 5 is the federal icon; a province code not listed below keeps it. The result
             // is the image shown on the Provincial Forms folder.

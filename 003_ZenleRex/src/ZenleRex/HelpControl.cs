@@ -100,7 +100,7 @@ namespace ZenleRex
 			System.Windows.Forms.TreeNode TreeNode10 = new System.Windows.Forms.TreeNode("Tutorials", new System.Windows.Forms.TreeNode[] {TreeNode8,TreeNode9});
 			this.fedDocs = new System.Windows.Forms.TreeNode("Federal docs(CRA web site)");
 			this.provDocs = new System.Windows.Forms.TreeNode("Provincial docs (CRA web site)");
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenleRex.HelpControl));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ZenleRex.HelpControl));
 			this.webBrowser1 = new System.Windows.Forms.WebBrowser();
 			this.tocTree = new System.Windows.Forms.TreeView();
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();

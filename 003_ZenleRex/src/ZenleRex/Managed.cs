@@ -189,7 +189,7 @@ namespace ZenleRex
 
         private void TPPPasswordTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(125865), this.TPPPasswordTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(125865), this.TPPPasswordTextBox.Text);
         }
 
         private void LicensePasswordTextBox_TextChanged(object sender, EventArgs e)
@@ -230,19 +230,19 @@ namespace ZenleRex
                 }
             }
 
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128191), this.SelectTPPTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128191), this.SelectTPPTextBox.Text);
         }
 
         private void PasswordVisibilityCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (this.PasswordVisibilityCheckBox.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128212), StringTable.Get(4289));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128212), StringTable.Get(4289));
                 this.LicensePasswordTextBox.PasswordChar = '#';
                 return;
             }
 
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128212), StringTable.Get(4303));
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128212), StringTable.Get(4303));
             this.LicensePasswordTextBox.PasswordChar = '\x0'; 
         }
 
@@ -293,19 +293,19 @@ namespace ZenleRex
 
         private void RegisterNameTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(125850), this.RegisterNameTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(125850), this.RegisterNameTextBox.Text);
         }
 
         private void DateDateTimePicker_ValueChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128635), this.DateDateTimePicker.Value.ToShortDateString());
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128635), this.DateDateTimePicker.Value.ToShortDateString());
         }
 
         private void DeliverOwnerRadioButton_CheckedChanged(object sender, EventArgs e)
         {
             if (this.DeliverOwnerRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(127986));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(127986));
             }
         }
 
@@ -313,7 +313,7 @@ namespace ZenleRex
         {
             if (this.DeliverManagerRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(127993));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(127993));
             }
         }
 
@@ -321,7 +321,7 @@ namespace ZenleRex
         {
             if (this.DeliverRepresentativeRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(128002));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128670), StringTable.Get(128002));
             }
         }
 
@@ -329,7 +329,7 @@ namespace ZenleRex
         {
             if (this.ReceiveOwnerRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(127986));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(127986));
             }
         }
 
@@ -337,7 +337,7 @@ namespace ZenleRex
         {
             if (this.ReceiveManagerRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(127993));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(127993));
             }
         }
 
@@ -345,43 +345,43 @@ namespace ZenleRex
         {
             if (this.ReceiveRepresentativeRadioButton.Checked)
             {
-                ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(128002));
+                global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128697), StringTable.Get(128002));
             }
         }
 
         private void DATNumberPart1TextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128726), this.DATNumberPart1TextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128726), this.DATNumberPart1TextBox.Text);
         }
 
         private void DATNumberPart2TextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128743), this.DATNumberPart2TextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128743), this.DATNumberPart2TextBox.Text);
         }
 
         private void DATNumberPart3TextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128758), this.DATNumberPart3TextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128758), this.DATNumberPart3TextBox.Text);
         }
 
         private void PersonNameTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128773), this.PersonNameTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128773), this.PersonNameTextBox.Text);
         }
 
         private void PersonIdTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128802), this.PersonIdTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128802), this.PersonIdTextBox.Text);
         }
 
         private void PersonCodeTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128827), this.PersonCodeTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128827), this.PersonCodeTextBox.Text);
         }
 
         private void PersonNumberTextBox_TextChanged(object sender, EventArgs e)
         {
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128852), this.PersonNumberTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128852), this.PersonNumberTextBox.Text);
         }
 
         private void FPPPositionUpdate()
@@ -405,7 +405,7 @@ namespace ZenleRex
                 TPPPosition = StringTable.Get(36472);
             }
 
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128873), TPPPosition);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128873), TPPPosition);
         }
 
         private void PositionFirstDefaultRadioButton_CheckedChanged(object sender, EventArgs e)
@@ -436,7 +436,7 @@ namespace ZenleRex
                 this.TPPNumberTextBox.Text = "";
             }
 
-            ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128900), this.TPPNumberTextBox.Text);
+            global::ZenleRex.TaxEngine.ApplicationStorage.SaveOpeningInfo(StringTable.Get(128900), this.TPPNumberTextBox.Text);
         }
 
         protected override void Dispose(bool disposing)

@@ -1083,7 +1083,7 @@ namespace ZenleRex
         {
             // Only French replaces the designer's English captions. Any other language keeps the
             // designer text.
-            if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
             {
                 this.Text = "Frais médicaux";
                 _lblFedClm.Text = "Demande Federal";

@@ -34,7 +34,7 @@ this.radioT1M3 = new System.Windows.Forms.RadioButton();
 this.radioT1M2 = new System.Windows.Forms.RadioButton();
 this.label1 = new System.Windows.Forms.Label();
 this.radioT1M1 = new System.Windows.Forms.RadioButton();
-this.okCancel1 = new ZenleRex.OkCancel();
+this.okCancel1 = new global::ZenleRex.OkCancel();
 this.groupBoxTop.SuspendLayout();
 this.SuspendLayout();
 // 

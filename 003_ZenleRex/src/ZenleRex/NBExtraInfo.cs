@@ -7,7 +7,7 @@ namespace ZenleRex
 {
 	public class NBExtraInfo : System.Windows.Forms.UserControl
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.GroupBox lowIncBox;
 		private System.Windows.Forms.CheckBox lowIncCheck;

@@ -117,7 +117,7 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-                this.infoBnt = new ZenleRex.MyXPButton();
+                this.infoBnt = new global::ZenleRex.MyXPButton();
                 // 
                 // netPromptLbl
                 // 
@@ -132,8 +132,8 @@ namespace ZenleRex
                 this.SuspendLayout();
 
                 this.infoBnt.AdjustImageLocation = new System.Drawing.Point(0, 0);
-                this.infoBnt.BtnShape = ZenleRex.emunType.BtnShape.Rectangle;
-                this.infoBnt.BtnStyle = ZenleRex.emunType.XPStyle.Blue;
+                this.infoBnt.BtnShape = global::ZenleRex.emunType.BtnShape.Rectangle;
+                this.infoBnt.BtnStyle = global::ZenleRex.emunType.XPStyle.Blue;
                 this.infoBnt.Location = new System.Drawing.Point(12, 26);
                 this.infoBnt.Name = "infoBnt";
                 this.infoBnt.Size = new System.Drawing.Size(64, 23);

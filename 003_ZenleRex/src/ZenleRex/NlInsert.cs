@@ -12,7 +12,7 @@ namespace ZenleRex
 	/// </summary>
 	public class NlInsert : Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine;
 		private OkCancel okCancel1;
 		/// <summary>
 		/// Required designer variable.

@@ -91,7 +91,7 @@ namespace ZenleRex
 		private System.Windows.Forms.Label lbl5bNet;
 		private System.Windows.Forms.TextBox txt5Line8;
 		private VN refreshPanel1;
-		private ZenleRex.TaxEngine.ZenleRexDB zenleRexDB;
+		private global::ZenleRex.TaxEngine.ZenleRexDB zenleRexDB;
 		private System.Windows.Forms.CheckBox chkLine2;
 		private System.Windows.Forms.CheckBox chkLine4;
 		private System.Windows.Forms.CheckBox chk5Line4;
@@ -218,7 +218,7 @@ namespace ZenleRex
 			this.lbl21V = new System.Windows.Forms.Label();
 			this.chk5Line2 = new System.Windows.Forms.CheckBox();
 			this.chk5Line4 = new System.Windows.Forms.CheckBox();
-			this.refreshPanel1 = new ZenleRex.VN();
+			this.refreshPanel1 = new global::ZenleRex.VN();
 			this.zenleRexDB = PP.B();
 			this.tabControl.SuspendLayout();
 			this.tabSchedule1.SuspendLayout();

@@ -57,7 +57,7 @@ namespace ZenleRex
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.SuspendLayout();
 			// 
 			// okCancel1

@@ -59,10 +59,10 @@ namespace ZenleRex
 	
 		public event ProcessReportProgress ProcessProgress;
 
-		private ZenleRex.TaxEngine.TaxDataRep.T1032Row t1032Row;
-		private ZenleRex.TaxEngine.TaxDataRep.T1032Row spouseT1032Row;
-		private ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow taxResult;
-		private ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow spouseTaxResult;
+		private global::ZenleRex.TaxEngine.TaxDataRep.T1032Row t1032Row;
+		private global::ZenleRex.TaxEngine.TaxDataRep.T1032Row spouseT1032Row;
+		private global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow taxResult;
+		private global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow spouseTaxResult;
 		private double resultLineE;
 		private double balanceBefore;
 		private string originalLineE1;
@@ -656,11 +656,11 @@ namespace ZenleRex
 			engine = a;
 			spouseEngine = b;
 
-			t1032Row = a.FedTables["T1032"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.T1032Row;
-			spouseT1032Row = b.FedTables["T1032"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.T1032Row;
+			t1032Row = a.FedTables["T1032"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
+			spouseT1032Row = b.FedTables["T1032"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
 			
-			taxResult = a.FedTables["UserTaxResult"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
-			spouseTaxResult = b.FedTables["UserTaxResult"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
+			taxResult = a.FedTables["UserTaxResult"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
+			spouseTaxResult = b.FedTables["UserTaxResult"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
 
 			groupName1.Text = a.GetString("UserInfo", "FirstName") + " " + a.GetString("UserInfo", "LastName");
 			groupName2.Text = b.GetString("UserInfo", "FirstName") + " " + b.GetString("UserInfo", "LastName");
@@ -1075,7 +1075,7 @@ namespace ZenleRex
 			// Warns when the tax deducted differs between the two returns or is zero; the choice
 			// is still allowed.
 			if((int) t1032Row.L6804 != (int) spouseT1032Row.L6804 || (int) t1032Row.L6804 == 0)
-				MessageBox.Show("Please ensure that you entered the Tax deducted on form T1032 (Page 2 line M) for both returns", "ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+				MessageBox.Show("Please ensure that you entered the Tax deducted on form T1032 (Page 2 line M) for both returns", "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 		}
 
 		private void UpdateAfterValues()

@@ -628,7 +628,7 @@ namespace ZenleRex
         /// table is initialized, so the label uses that value as it is at that time.
         /// </summary>
         static string[,] m_T936_11Para = {
-									{"Other property income reported in " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, "Autre revenu de biens déclaré pour " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"",  "", "$", ""},
+									{"Other property income reported in " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, "Autre revenu de biens déclaré pour " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"",  "", "$", ""},
                                     {"From line 130", "Calculer a partir de ligne 130",  "UserT1Line130",  "L6810", "N", "-1"},
                                     {"Other property income", "Autre revenu de biens déclaré", "T936",  "Line11_1", "Y", "-1"},
                                     {"Total", "Totale", "T936",  "Line11",  "N", "-1"}

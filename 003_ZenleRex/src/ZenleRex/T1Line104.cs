@@ -45,7 +45,7 @@ namespace ZenleRex
 		private TextBox grantNet2;
 		private Container components = null;
 
-		public T1Line104(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
+		public T1Line104(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine)
 		{
 			this.InitializeComponent();
 			this.taxEngine = taxEngine;

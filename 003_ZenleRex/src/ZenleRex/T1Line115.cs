@@ -11,7 +11,7 @@ namespace ZenleRex
 
     public class T1Line115 : System.Windows.Forms.Form
     {
-        private ZenleRex.TaxEngine.TaxEngineManager taxEngineManager;
+        private global::ZenleRex.TaxEngine.TaxEngineManager taxEngineManager;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox totalVal;
         private System.Windows.Forms.Label totalLbl;
@@ -32,7 +32,7 @@ namespace ZenleRex
         private System.Windows.Forms.Label otherForeign;
         private System.ComponentModel.Container components;
 
-        public T1Line115(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
+        public T1Line115(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine)
         {
             //
             // Required for Windows Form Designer support
@@ -75,7 +75,7 @@ namespace ZenleRex
             this.t4rif = new System.Windows.Forms.Label();
             this.t5 = new System.Windows.Forms.Label();
             this.t4A = new System.Windows.Forms.Label();
-            this.okCancel1 = new ZenleRex.OkCancel();
+            this.okCancel1 = new global::ZenleRex.OkCancel();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -496,7 +496,7 @@ namespace ZenleRex
         {
             // Only labels and the title are translated. The amounts are filled in below for either
             // language.
-            if (TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.French)
+            if (TaxApplication.taxFormLanguage == global::ZenleRex.TaxEngine.TaxFormLanguage.French)
             {
                 this.Text = "T1 Line 115 - Autres pensions et pensions de retraite";
                 t4A.Text = "Calculer du feuillet T4A";

@@ -14,7 +14,7 @@ namespace ZenleRex
 	public class T1Line207 : Form
 	{
 		
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine;
 		
 		private System.Windows.Forms.GroupBox groupBox1;
 		
@@ -35,7 +35,7 @@ namespace ZenleRex
 		private System.ComponentModel.Container components = null;
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public T1Line207(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
+		public T1Line207(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine)
 		{
 			InitializeComponent();
 			this.taxEngine = taxEngine;
@@ -61,7 +61,7 @@ namespace ZenleRex
 			this.totalLbl = new System.Windows.Forms.Label();
 			this.fromTSlipsText = new System.Windows.Forms.TextBox();
 			this.tslipsLbl = new System.Windows.Forms.Label();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.groupBox1.SuspendLayout();
 			this.SuspendLayout();
 			// 

@@ -457,7 +457,7 @@ namespace ZenleRex
             double sum;
             // Labels are swapped after InitializeComponent, so French text overrides the English
             // designer text on every load.
-            if(ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.French)
+            if(global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == global::ZenleRex.TaxEngine.TaxFormLanguage.French)
             {
                 this.Text = "T1 Line 104 - Autres revenus d’emploi";
                 t4ELbl.Text = "Calculer du feuillet T4E";

@@ -16,7 +16,7 @@ namespace ZenleRex
 	/// </summary>
 	public class T1Line6802 : System.Windows.Forms.Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager TaxEngine; 		// a reference to the current return
+		private global::ZenleRex.TaxEngine.TaxEngineManager TaxEngine; 		// a reference to the current return
 		private System.Windows.Forms.GroupBox groupBox1;
 		private System.Windows.Forms.TextBox textT4RIF;
 		private System.Windows.Forms.Label usSecurityLbl;
@@ -36,7 +36,7 @@ namespace ZenleRex
 		private System.Windows.Forms.TextBox textT5;
 		private System.ComponentModel.Container components = null;
 
-		public T1Line6802(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
+		public T1Line6802(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine)
 		{
 			InitializeComponent();
 

@@ -17,7 +17,7 @@ namespace ZenleRex
 {
     public class T4EmplProv : System.Windows.Forms.Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxManager;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxManager;
 		private static object[] engProvinces;
 		private static object[] frProvinces;
 		private int slipIndex;

@@ -12,7 +12,7 @@ namespace ZenleRex
     public class TSlipCell : DataGridViewTextBoxCell
     {
         private string[,] tslipDef = null;
-        private ZenleRex.TaxEngine.TaxEngineManager taxEngine = null;
+        private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine = null;
         public TSlipCell()
             : base()
         {
@@ -25,7 +25,7 @@ namespace ZenleRex
             set { tslipDef = value; }
         }
 
-        public ZenleRex.TaxEngine.TaxEngineManager TaxEngine
+        public global::ZenleRex.TaxEngine.TaxEngineManager TaxEngine
         {
             set { taxEngine = value; }
         }
@@ -71,8 +71,8 @@ namespace ZenleRex
             switch (tslipDef[rowIndex + 1, 4])
             {
                 case "$": // print with dollar sign
-                    ZenleRex.HST7TextLib20XP.HSTNumericBox control7 =
-                        (ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTNumericBox control7 =
+                        (global::ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific)
                     {
                         control7.EditingControlDataGridView = this.DataGridView;
@@ -135,8 +135,8 @@ namespace ZenleRex
                     break;
 
                 case "%":
-                    ZenleRex.HST7TextLib20XP.HSTNumericBox control6 =
-                        (ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTNumericBox control6 =
+                        (global::ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) control6.EditingControlDataGridView = this.DataGridView;
                     control6.InitializeText('%');
                     if (this.Value == null)
@@ -154,8 +154,8 @@ namespace ZenleRex
                     break;
 
                 case "d":
-                    ZenleRex.HST7TextLib20XP.HSTNumericBox control5 =
-                        (ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTNumericBox control5 =
+                        (global::ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) control5.EditingControlDataGridView = this.DataGridView;
                     control5.InitializeText('d');
                     if (this.Value == null)
@@ -172,7 +172,7 @@ namespace ZenleRex
                     break;
 
                 case "b":
-                    ZenleRex.HST7TextLib20XP.HSTComboBox control = (ZenleRex.HST7TextLib20XP.HSTComboBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTComboBox control = (global::ZenleRex.HST7TextLib20XP.HSTComboBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) control.EditingControlDataGridView = this.DataGridView;
                     control.Items.Clear();
                     // An empty column 5 falls back to Yes/No in the current language. Otherwise
@@ -205,7 +205,7 @@ namespace ZenleRex
                     break;
 
                 case "i":
-                    control5 = (ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
+                    control5 = (global::ZenleRex.HST7TextLib20XP.HSTNumericBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) control5.EditingControlDataGridView = this.DataGridView;
                     control5.InitializeText('i');
                     if (this.Value == null)
@@ -224,8 +224,8 @@ namespace ZenleRex
                     break;
 
                 case "T":  // text
-                    ZenleRex.HST7TextLib20XP.HSTTextBox textCell = 
-                        (ZenleRex.HST7TextLib20XP.HSTTextBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTTextBox textCell = 
+                        (global::ZenleRex.HST7TextLib20XP.HSTTextBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) textCell.EditingControlDataGridView = this.DataGridView;
                     if (this.Value == null)
                     {
@@ -242,8 +242,8 @@ namespace ZenleRex
                 case "B$": // Button
                     // The button cell shows the formatted total and keeps a numeric Amount parsed
                     // from it.
-                    ZenleRex.HST7TextLib20XP.HSTAdvNumericBox btn =
-                        (ZenleRex.HST7TextLib20XP.HSTAdvNumericBox)(this.DataGridView.EditingControl);
+                    global::ZenleRex.HST7TextLib20XP.HSTAdvNumericBox btn =
+                        (global::ZenleRex.HST7TextLib20XP.HSTAdvNumericBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) btn.EditingControlDataGridView = this.DataGridView;
                     if (this.Value == null)
                     {
@@ -286,7 +286,7 @@ namespace ZenleRex
                     break;
 
                 case "PV":  // Province Code
-                    control = (ZenleRex.HST7TextLib20XP.HSTComboBox)(this.DataGridView.EditingControl);
+                    control = (global::ZenleRex.HST7TextLib20XP.HSTComboBox)(this.DataGridView.EditingControl);
                     if (TSlipViewControl.CountrySpecific) control.EditingControlDataGridView = this.DataGridView;
                     control.Items.Clear();
                     // Provinces are listed in a fixed order in both languages, ending with "ZZ". A
@@ -392,24 +392,24 @@ namespace ZenleRex
                     case "%":
                     case "d":
                     case "i":
-                        return typeof(ZenleRex.HST7TextLib20XP.HSTNumericBox);
+                        return typeof(global::ZenleRex.HST7TextLib20XP.HSTNumericBox);
 
                     case "DD":
                         return typeof(Date_Picker);
 
                     case "b":
-                        return typeof(ZenleRex.HST7TextLib20XP.HSTComboBox);
+                        return typeof(global::ZenleRex.HST7TextLib20XP.HSTComboBox);
 
                     case "T":
-                        return typeof(ZenleRex.HST7TextLib20XP.HSTTextBox);
+                        return typeof(global::ZenleRex.HST7TextLib20XP.HSTTextBox);
 
                     case "B$":
-                        return typeof(ZenleRex.HST7TextLib20XP.HSTAdvNumericBox);
+                        return typeof(global::ZenleRex.HST7TextLib20XP.HSTAdvNumericBox);
                     case "PV":
-                        return typeof(ZenleRex.HST7TextLib20XP.HSTComboBox);
+                        return typeof(global::ZenleRex.HST7TextLib20XP.HSTComboBox);
                 }
 
-                return typeof(ZenleRex.HST7TextLib20XP.HSTNumericBox);
+                return typeof(global::ZenleRex.HST7TextLib20XP.HSTNumericBox);
             }
         }
 
@@ -440,7 +440,7 @@ namespace ZenleRex
                         return typeof(System.String);
                 }
 
-                return typeof(ZenleRex.HST7TextLib20XP.HSTNumericBox);
+                return typeof(global::ZenleRex.HST7TextLib20XP.HSTNumericBox);
             }
         }
 

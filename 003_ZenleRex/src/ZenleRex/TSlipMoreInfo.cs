@@ -8,7 +8,7 @@ namespace ZenleRex
 {
 	public class TSlipMoreInfo: System.Windows.Forms.Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine;
 		private int slipIndex;
 		/// <summary>
 		/// Row 0 is the header: column 3 is the slip key for the engine and column 6 goes to every

@@ -36,7 +36,7 @@ namespace ZenleRex
 		private System.Windows.Forms.ListView ProvAddedFormsList;
 		private System.Windows.Forms.ColumnHeader form4;
 		private System.Windows.Forms.ColumnHeader desc4;
-		private ZenleRex.OkCancel okCancel1;
+		private global::ZenleRex.OkCancel okCancel1;
 		
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace ZenleRex
 			this.FedAddedFormsLbl = new System.Windows.Forms.Label();
 			this.FedAddedFormRemoveBnt = new System.Windows.Forms.Button();
 			this.ProvAddedFormRemoveBnt = new System.Windows.Forms.Button();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.AvailableFormGroup.SuspendLayout();
 			this.AddedFormGroup.SuspendLayout();
 			this.SuspendLayout();

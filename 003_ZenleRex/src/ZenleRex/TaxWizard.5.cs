@@ -42,7 +42,7 @@ namespace ZenleRex
 				SetTitle(GetTaxData().GetString("UserInfo", "FirstName"), GetTaxData().GetString("UserInfo", "LastName"));
 			}
 
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.English)
+			if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == global::ZenleRex.TaxEngine.TaxFormLanguage.English)
 			{
 				birthMonthComboBox.Items.Clear();
 				birthMonthComboBox.Items.AddRange(englishMonths);
@@ -113,9 +113,9 @@ namespace ZenleRex
 				homePhoneLabel.Text = "Numéro Du résidence:";
 				// The tax year text is built into each caption at load time, so these labels show
 				// the year of the engine build.
-				selfEmployedProvinceLabel.Text = "Si vous étiez travailleur indépendant en " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ",indiquez la province ou le territoire où se situait votre entreprise:";
+				selfEmployedProvinceLabel.Text = "Si vous étiez travailleur indépendant en " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ",indiquez la province ou le territoire où se situait votre entreprise:";
 				currentProvinceLabel.Text = "Indiquez la province ou le territoire où vous résidez actuellement de votre adresse postale:";
-				residenceProvinceLabel.Text = "Indiquez la province ou le territoire où vous résidiez le 31 décembre " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
+				residenceProvinceLabel.Text = "Indiquez la province ou le territoire où vous résidiez le 31 décembre " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
 				addressGroupBox.Text = "Adresse";
 				poBoxLabel.Text = "CP";
 				streetLabel.Text = "Adresse postale : app. n° et rue:";
@@ -126,10 +126,10 @@ namespace ZenleRex
 				tlichoGroupBox.Text = "Résidant sur des terres Tlicho";
 				tlichoNoCheckBox.Text = "Non";
 				tlichoYesCheckBox.Text = "Oui";
-				tlichoQuestionLabel.Text = "Est-ce que vous avez résider sur des terres tlicho ou dans une collectivité tlicho le 31 décembre " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + "?";
+				tlichoQuestionLabel.Text = "Est-ce que vous avez résider sur des terres tlicho ou dans une collectivité tlicho le 31 décembre " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + "?";
 				spouseInfoLabel.Text = spouseInfoGroupBox.Text = "Information sur votre conjoint";
 				orLabel.Text = "OU";
-				spouseNetIncomeLabel.Text = "Inscrivez son revenu net pour " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
+				spouseNetIncomeLabel.Text = "Inscrivez son revenu net pour " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
 				spouseBirthMonthComboBox.Text = "Choisissez";
 				spouseBirthMonthLabel.Text = "Sélectionnez le mois:";
 				spouseBirthYearLabel.Text = "Sélectionnez l'année:";
@@ -152,7 +152,7 @@ namespace ZenleRex
 				foreignPropertyGroupBox.Text = "Propriété Étrangère";
 				foreignPropertyNoCheckBox.Text = "Non";
 				foreignPropertyYesCheckBox.Text = "Oui";
-				foreignPropertyQuestionLabel.Text = "Possédiez-vous ou déteniez-vous des biens étrangers dont le coût total dépassait 100 000 $CAN en " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + "?";
+				foreignPropertyQuestionLabel.Text = "Possédiez-vous ou déteniez-vous des biens étrangers dont le coût total dépassait 100 000 $CAN en " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + "?";
 				politicalCheckBox.Text = "Politique: Cochez si vous demandez des contributions politiques";
 				dependantsCheckBox.Text = "Personnes à charge: Cochez si vous demandez des frais de garde d'enfants ou vous avez des personnes à charge";
 				commonTaxInfoGroupBox.Text = "Information d'impôt commun";
@@ -163,7 +163,7 @@ namespace ZenleRex
 				tuitionGroupBox.Text = "Frais de scolarité et montant relatif aux études";
 				fullTimeMonthsLabel.Text = "Inscrivez le nombre de mois en temps plein (colonne C de T2202 et T2202A)";
 				partTimeMonthsLabel.Text = "Inscrivez le nombre de mois en temps partiel (colonne B de T2202 et T2202A)";
-				tuitionFeesLabel.Text = "Inscrivez les frais de scolarité admissibles payés pour " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
+				tuitionFeesLabel.Text = "Inscrivez les frais de scolarité admissibles payés pour " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ":";
 				unusedTuitionLabel.Text = "Montant  inutilisé des frais de scolarité et du montant relatif aux études selon votre avis de cotisation ou de nouvelle cotisation de 2008";
 				federalAmountLabel.Text = "Montant Fédéral:";
 				provincialAmountLabel.Text = "Montant Provinciale:";
@@ -195,7 +195,7 @@ namespace ZenleRex
 				deceasedQuestionLabel.Text = "Cette déclaration est-elle pour une personne décédée?";
 				deceasedYesCheckBox.Text = "Oui";
 				deathDateLabel.Text = "Inscrivez la date du décès:";
-				residencyChangeLabel.Text = "Si vous êtes devenu résident du Canada ou avez cessé de l'être en " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ", donnez:";
+				residencyChangeLabel.Text = "Si vous êtes devenu résident du Canada ou avez cessé de l'être en " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ", donnez:";
 				entryDateLabel.Text = "Votre date d'entrée:";
 				departureDateLabel.Text = "Votre date de départ:";
 				medicalExpensesCheckBox.Text = "Frais médicaux";
@@ -232,7 +232,7 @@ namespace ZenleRex
 				// the name title set by SetTitle at the top of this method.
 				if (isNewReturn)
 				{
-					wizardControl.Title = "ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " assistant du début";
+					wizardControl.Title = "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " assistant du début";
 				}
 
 				instructionsPage.SubTitle = "Instructions sur la façon d'utiliser l'assistant du début";
@@ -289,7 +289,7 @@ namespace ZenleRex
 		private string TranslateProvince(object province)
 		{
 			string name = province.ToString();
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.English)
+			if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == global::ZenleRex.TaxEngine.TaxFormLanguage.English)
 			{
 				switch (name)
 				{
@@ -505,9 +505,9 @@ namespace ZenleRex
 					// The nine digits fit in Int32, since the largest is 999,999,999. A leading
 					// zero is lost, which matches how SpouseSIN is stored.
 					int sin = System.Convert.ToInt32(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text);
-					if (sin == 0 || !ZenleRex.Graphics.TaxFormText.CheckMod10(sin))
+					if (sin == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(sin))
 					{
-						GetTaxData().ReportError(ZenleRex.TaxEngine.TaxEngineSeverity.Error, ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
+						GetTaxData().ReportError(global::ZenleRex.TaxEngine.TaxEngineSeverity.Error, global::ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
 						spouseSin1TextBox.Text = spouseSin2TextBox.Text = spouseSin3TextBox.Text = "";
 						spouseSin1TextBox.Focus();
 						return;
@@ -525,9 +525,9 @@ namespace ZenleRex
 			if (spouseFirstNameTextBox.Text.Length != 0 && spouseLastNameTextBox.Text.Length != 0 && spouseSin1TextBox.Text.Length == 3 && spouseSin2TextBox.Text.Length == 3 && spouseSin3TextBox.Text.Length == 3 && spouseBirthYearTextBox.Text.Length == 4 && spouseBirthMonthComboBox.SelectedIndex != -1 && spouseBirthDayComboBox.SelectedIndex != -1)
 			{
 				int newSin = System.Convert.ToInt32(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text);
-				if (newSin == 0 || !ZenleRex.Graphics.TaxFormText.CheckMod10(newSin))
+				if (newSin == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(newSin))
 				{
-					GetTaxData().ReportError(ZenleRex.TaxEngine.TaxEngineSeverity.Error, ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
+					GetTaxData().ReportError(global::ZenleRex.TaxEngine.TaxEngineSeverity.Error, global::ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
 					spouseSin1TextBox.Text = spouseSin2TextBox.Text = spouseSin3TextBox.Text = "";
 					spouseSin1TextBox.Focus();
 					return;
@@ -540,7 +540,7 @@ namespace ZenleRex
 				// to another return already.
 				if (storedSin != newSin && GetTaxData().SinExists(newSin))
 				{
-					GetTaxData().ReportError(ZenleRex.TaxEngine.TaxEngineSeverity.Error, ZenleRex.TaxEngine.MSGID.EM_SINEXISTS);
+					GetTaxData().ReportError(global::ZenleRex.TaxEngine.TaxEngineSeverity.Error, global::ZenleRex.TaxEngine.MSGID.EM_SINEXISTS);
 					spouseSin1TextBox.Text = spouseSin2TextBox.Text = spouseSin3TextBox.Text = "";
 					spouseSin1TextBox.Focus();
 					return;

@@ -386,14 +386,14 @@ private bool flag24;
 /// works against whichever manager TaxApplication holds at that moment. If the application swaps
 /// managers while the wizard is open, later reads follow the new one.
 /// </summary>
-private ZenleRex.TaxEngine.TaxEngineManager EngineManager
+private global::ZenleRex.TaxEngine.TaxEngineManager EngineManager
 {
 // NoInlining keeps this getter a real call, so the lookup shows up as its own frame in stack
 // traces and profilers. Leave the attribute in place; it does not change the value returned.
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get
 {
-return ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager;
+return global::ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager;
 }
 }
 /// <summary>

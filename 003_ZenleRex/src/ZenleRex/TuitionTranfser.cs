@@ -78,7 +78,7 @@ namespace ZenleRex
 			this.provincialLbl = new System.Windows.Forms.Label();
 			this.label2 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.tuitionBoxLbl.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -109,7 +109,7 @@ namespace ZenleRex
 			this.ruleLbl.Size = new System.Drawing.Size(360, 48);
 			this.ruleLbl.TabIndex = 4;
 			this.ruleLbl.Text = "Special rules may apply if the student was a resident of another province or terr" +
-				"itory on December 31, " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ". Check the provincial guide for more details";
+				"itory on December 31, " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + ". Check the provincial guide for more details";
 			// 
 			// provincialAmnt
 			// 
@@ -269,7 +269,7 @@ namespace ZenleRex
 				provincialLbl.Text = "Montant Provincial*:";
 				label2.Text = "Montant Federal:";
 				this.Text = "Frais de scolarité transférés d'un enfant"; 
-				ruleLbl.Text = "Si le 31 décembre " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " l’étudiant était résident d’une autre province ou d’un autre territoire, des règles spéciales s’appliquent. Voir le guide provincial.";
+				ruleLbl.Text = "Si le 31 décembre " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " l’étudiant était résident d’une autre province ou d’un autre territoire, des règles spéciales s’appliquent. Voir le guide provincial.";
 			}
 		}
 

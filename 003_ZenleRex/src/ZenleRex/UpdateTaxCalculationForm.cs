@@ -68,8 +68,8 @@ namespace ZenleRex
     private System.Windows.Forms.Label labelDebit1;
     private System.Windows.Forms.Label labelEffect1;
     private System.Windows.Forms.Label labelCurrent1;
-    private ZenleRex.TaxEngine.TaxDataRep.Federal1120Row currentRow;
-    private ZenleRex.TaxEngine.TaxDataRep.Federal1120Row linkedRow;
+    private global::ZenleRex.TaxEngine.TaxDataRep.Federal1120Row currentRow;
+    private global::ZenleRex.TaxEngine.TaxDataRep.Federal1120Row linkedRow;
     private double initialCurrentBalance;
     private double initialLinkedBalance;
     private FederalUpdateControl federalControl;
@@ -666,8 +666,8 @@ namespace ZenleRex
 
       // Both returns need at least one Federal1120 row, and "as" gives null if that row is of
       // another type.
-      currentRow = po.myData["Federal1120"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.Federal1120Row;
-      linkedRow = rq.myData["Federal1120"].Rows[0] as ZenleRex.TaxEngine.TaxDataRep.Federal1120Row;
+      currentRow = po.myData["Federal1120"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.Federal1120Row;
+      linkedRow = rq.myData["Federal1120"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.Federal1120Row;
 
       groupBoxConcern1.Text = po.GetCategoryName("StateStatement", "txCategory") + " - " + po.GetCategoryName("StateStatement", "txCategory");
       groupBoxConcern2.Text = rq.GetCategoryName("StateStatement", "txCategory") + " - " + rq.GetCategoryName("StateStatement", "txCategory");

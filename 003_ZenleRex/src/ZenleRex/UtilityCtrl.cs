@@ -83,7 +83,7 @@ namespace ZenleRex
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenleRex.UtilityCtrl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ZenleRex.UtilityCtrl));
             this.menuImgList = new System.Windows.Forms.ImageList(this.components);
             this.SuspendLayout();
             // 

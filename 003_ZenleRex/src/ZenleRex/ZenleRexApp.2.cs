@@ -810,17 +810,17 @@ namespace ZenleRex
 
       // All four T1 pages share the same path, sizes and flags. They differ only in the page
       // constant appended to VZnwHZNYbK.
-      ZenleRex.Graphics.TaxFormPage T1P1 = new ZenleRex.Graphics.TaxFormPage(
+      global::ZenleRex.Graphics.TaxFormPage T1P1 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
           -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P1,true);
       
-      ZenleRex.Graphics.TaxFormPage T1P2 = new ZenleRex.Graphics.TaxFormPage(
+      global::ZenleRex.Graphics.TaxFormPage T1P2 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
           -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P2,true);
-      ZenleRex.Graphics.TaxFormPage T1P3 = new ZenleRex.Graphics.TaxFormPage(
+      global::ZenleRex.Graphics.TaxFormPage T1P3 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
           -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P3,true);
-      ZenleRex.Graphics.TaxFormPage T1P4 = new ZenleRex.Graphics.TaxFormPage(
+      global::ZenleRex.Graphics.TaxFormPage T1P4 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
           -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P4,true);
 
@@ -842,18 +842,18 @@ namespace ZenleRex
 
       // AllForms slots 0 to 3 hold T1 pages 1 to 4; the form number is always the slot plus one.
       // Each form has an English and a French title, both ending with the tax year.
-      o0PwlE3tJi.AllForms[0] = new ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, HriwTu59BY.T1P1,
-                "T1 Page1: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
-                "T1 Page1: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[1] = new ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, HriwTu59BY.T1P2,
-               "T1 Page2: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
-               "T1 Page2: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[2] = new ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, HriwTu59BY.T1P3,
-               "T1 Page3: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
-               "T1 Page3: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[3] = new ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, HriwTu59BY.T1P4, 
-               "T1 Page4: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
-               "T1 Page4: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+      o0PwlE3tJi.AllForms[0] = new global::ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, HriwTu59BY.T1P1,
+                "T1 Page1: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+                "T1 Page1: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+      o0PwlE3tJi.AllForms[1] = new global::ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, HriwTu59BY.T1P2,
+               "T1 Page2: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+               "T1 Page2: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+      o0PwlE3tJi.AllForms[2] = new global::ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, HriwTu59BY.T1P3,
+               "T1 Page3: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+               "T1 Page3: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+      o0PwlE3tJi.AllForms[3] = new global::ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, HriwTu59BY.T1P4, 
+               "T1 Page4: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+               "T1 Page4: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
 
       // The pages are added in order so that the tabs read Page 1 to Page 4 from left to right.
       leaf.TabPages.Add(tabPageT1P1.Control as Crownwood.Magic.Controls.TabPage);

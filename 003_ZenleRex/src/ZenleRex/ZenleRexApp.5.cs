@@ -65,7 +65,7 @@ namespace ZenleRex
 							// lets it go ahead.
 							if (AlertForRelevantTaxpayer(name))
 							{
-								ZenleRex.TaxEngine.TaxFormT776Processor.CopyToSpouceReturn(GetFedProcessor(), row);
+								global::ZenleRex.TaxEngine.TaxFormT776Processor.CopyToSpouceReturn(GetFedProcessor(), row);
 							}
 						}
 					}
@@ -79,14 +79,14 @@ namespace ZenleRex
 					{
 						this.Cursor = Cursors.WaitCursor;
 						string formName = "Annexe 12";
-						if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+						if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 						{
 							formName = "Schedule 12";
 						}
 
 						if (AlertForRelevantTaxpayer(formName))
 						{
-							ZenleRex.TaxEngine.TaxProcessor.CopyFS12ToSpouceReturn(GetFedProcessor());
+							global::ZenleRex.TaxEngine.TaxProcessor.CopyFS12ToSpouceReturn(GetFedProcessor());
 						}
 					}
 					finally
@@ -95,16 +95,16 @@ namespace ZenleRex
 					}
 					break;
 				case "FS3Attach":
-					Schedule3Attach s3dlg = new ZenleRex.Forms.Schedule3Attach();
+					Schedule3Attach s3dlg = new global::ZenleRex.Forms.Schedule3Attach();
 					s3dlg.Show();
 					break;
 				case "FS12Att":
-					Schedule12Attach ssdlg = new ZenleRex.Forms.Schedule12Attach();
+					Schedule12Attach ssdlg = new global::ZenleRex.Forms.Schedule12Attach();
 					ssdlg.Show();
 					break;
 				case "L476":
-					ZenleRex.Forms.DetailedAmount dlg = new ZenleRex.Forms.DetailedAmount("L476Details");
-					if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+					global::ZenleRex.Forms.DetailedAmount dlg = new global::ZenleRex.Forms.DetailedAmount("L476Details");
+					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						dlg.Title = "Tax paid by instalments";
 					}
@@ -115,8 +115,8 @@ namespace ZenleRex
 					dlg.ShowDialog(this);
 					break;
 				case "L221_2":
-					ZenleRex.Forms.DetailedAmount iaDlg = new ZenleRex.Forms.DetailedAmount("L221_2Details");
-					if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+					global::ZenleRex.Forms.DetailedAmount iaDlg = new global::ZenleRex.Forms.DetailedAmount("L221_2Details");
+					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						iaDlg.Title = "Interest expenses";
 					}
@@ -684,7 +684,7 @@ namespace ZenleRex
 								GetFedProcessor().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes") == false)
 							{
 								System.Windows.Forms.MessageBox.Show(this,
-									ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage(ZenleRex.TaxEngine.MSGID.SpouceIncException),
+									global::ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage(global::ZenleRex.TaxEngine.MSGID.SpouceIncException),
 									"ZenleRex " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK,
 									MessageBoxIcon.Stop);
 

@@ -189,7 +189,7 @@ namespace ZenleRex
 					ia5wCf3WcH.Checked = true;
 					F4cwmStqQJ.Checked = false;
 					AdjwU8GhDa.Text = "English";
-					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
+					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
 					foreach(ToolStripItem item in wNIwDiLEul.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
@@ -267,7 +267,7 @@ namespace ZenleRex
 					ia5wCf3WcH.Checked = false;
 					F4cwmStqQJ.Checked = true;
 					AdjwU8GhDa.Text = "Français";
-					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
+					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
 
 					foreach(ToolStripItem item in wNIwDiLEul.Items)
 					{
@@ -363,11 +363,11 @@ namespace ZenleRex
 					
 					if(helpControl != null && TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 					{
-						helpControl.SetHelpFile(ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
+						helpControl.SetHelpFile(global::ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
 					}
 					else if(helpControl != null)
 					{
-						string helpFile = ZenleRex.TaxEngine.ApplicationStorage.InstallDir +
+						string helpFile = global::ZenleRex.TaxEngine.ApplicationStorage.InstallDir +
 							"Support\\Help\\Overview.htm";
 						// Turns the Windows separators into the platform's, for example
 						// "Support\Help" on Windows stays as is.
@@ -382,16 +382,16 @@ namespace ZenleRex
 			}
 		}
 
-		public static ZenleRex.TaxEngine.TaxFormLanguage Language
+		public static global::ZenleRex.TaxEngine.TaxFormLanguage Language
 		{
 			get
 			{
-				return ZenleRex.TaxEngine.ApplicationStorage.Language;
+				return global::ZenleRex.TaxEngine.ApplicationStorage.Language;
 			}
 
 			set
 			{
-				ZenleRex.TaxEngine.ApplicationStorage.Language = value;
+				global::ZenleRex.TaxEngine.ApplicationStorage.Language = value;
 			}
 		}
 
@@ -407,24 +407,24 @@ namespace ZenleRex
 				{
 					if(menuItem == ia5wCf3WcH)
 					{
-						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
 					}
 					else
 					{
-						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.English;
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.English;
 					}
 				}
 				else
 				{
-					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = 
-							ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? 
+					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = 
+							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? 
 								TaxFormLanguage.English : TaxFormLanguage.French;
 				}
 
 				WiEwv0s16k.IsFrench = 
-					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
+					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
 				// Storing the language in ApplicationStorage keeps it for the next start.
-				Language = ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
+				Language = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
 				this.RebuildTreeAndTaxExplorer();
 
 				for(int index = 0; index < eWQcwA80kQ.Controls.Count; index++)
@@ -783,8 +783,8 @@ namespace ZenleRex
 		{
 			if(!TaxAnalyser.CanInvoke)
 			{
-				MessageBox.Show(this, ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((ZenleRex.TaxEngine.MSGID)242),
-					"ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+				MessageBox.Show(this, global::ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((global::ZenleRex.TaxEngine.MSGID)242),
+					"ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}

@@ -58,7 +58,7 @@ namespace ZenleRex
 			this.childFirstName = new System.Windows.Forms.TextBox ();
 			this.childLastNameLbl = new System.Windows.Forms.Label ();
 			this.childFirstNameLbl = new System.Windows.Forms.Label ();
-			this.okCancel1 = new ZenleRex.OkCancel () ;
+			this.okCancel1 = new global::ZenleRex.OkCancel () ;
 			this.groupBox1.SuspendLayout ();
 			this.SuspendLayout ();
 			//

@@ -8,7 +8,7 @@ namespace ZenleRex.Forms.TabCollections
 	/// Adapts a Crownwood Magic tab group to the tab page interface. Each hosted Magic tab page
 	/// keeps its wrapper in Tag, which Get and Remove rely on.
 	/// </summary>
-	internal class TabPageCollection : ZenleRex.Forms.TabPageColInterface
+	internal class TabPageCollection : global::ZenleRex.Forms.TabPageColInterface
 	{
 		private Crownwood.Magic.Controls.TabGroupLeaf tabGroupLeaf;
 
@@ -17,17 +17,17 @@ namespace ZenleRex.Forms.TabCollections
 			tabGroupLeaf = leaf;
 		}
 
-		public ZenleRex.Forms.TabPageInterface CreatePage(string name, ZenleRex.Graphics.TaxFormPage[] pages)
+		public global::ZenleRex.Forms.TabPageInterface CreatePage(string name, global::ZenleRex.Graphics.TaxFormPage[] pages)
 		{
-			return new ZenleRex.Forms.TabPages.MagicTabPage(name, pages);
+			return new global::ZenleRex.Forms.TabPages.MagicTabPage(name, pages);
 		}
 
-		public ZenleRex.Forms.TabPageInterface CreatePage(string name, ZenleRex.Graphics.TaxFormPage page)
+		public global::ZenleRex.Forms.TabPageInterface CreatePage(string name, global::ZenleRex.Graphics.TaxFormPage page)
 		{
-			return new ZenleRex.Forms.TabPages.MagicTabPage(name, page);
+			return new global::ZenleRex.Forms.TabPages.MagicTabPage(name, page);
 		}
 
-		public ZenleRex.Forms.TabPageInterface Add(ZenleRex.Forms.TabPageInterface page)
+		public global::ZenleRex.Forms.TabPageInterface Add(global::ZenleRex.Forms.TabPageInterface page)
 		{
 			Crownwood.Magic.Controls.TabPage tabPage = page.Control as Crownwood.Magic.Controls.TabPage;
 			// Only wrappers whose control is a Magic tab page can be hosted. Any other kind
@@ -43,11 +43,11 @@ namespace ZenleRex.Forms.TabCollections
 			return page;
 		}
 
-		public ZenleRex.Forms.TabPageInterface Get(string name)
+		public global::ZenleRex.Forms.TabPageInterface Get(string name)
 		{
 			foreach (Crownwood.Magic.Controls.TabPage tabPage in tabGroupLeaf.TabPages)
 			{
-				ZenleRex.Forms.TabPageInterface page = tabPage.Tag as ZenleRex.Forms.TabPageInterface;
+				global::ZenleRex.Forms.TabPageInterface page = tabPage.Tag as global::ZenleRex.Forms.TabPageInterface;
 				// Names match exactly and case-sensitively, and the first match wins when names
 				// repeat.
 				if (page != null && page.Name.Equals( name) )
@@ -57,11 +57,11 @@ namespace ZenleRex.Forms.TabCollections
 			return null;
 		}
 
-		public ZenleRex.Forms.TabPageInterface Get(int index)
+		public global::ZenleRex.Forms.TabPageInterface Get(int index)
 		{
 			// An index at or past Count gives null rather than throwing.
 			if (index < tabGroupLeaf.TabPages.Count)
-				return tabGroupLeaf.TabPages[index].Tag as ZenleRex.Forms.TabPageInterface;
+				return tabGroupLeaf.TabPages[index].Tag as global::ZenleRex.Forms.TabPageInterface;
 
 			return null;
 		}
@@ -71,7 +71,7 @@ namespace ZenleRex.Forms.TabCollections
 		{
 		}
 
-		public void Remove(ZenleRex.Forms.TabPageInterface page)
+		public void Remove(global::ZenleRex.Forms.TabPageInterface page)
 		{
 			Remove(page.Name);
 		}
@@ -82,7 +82,7 @@ namespace ZenleRex.Forms.TabCollections
 
 			foreach (Crownwood.Magic.Controls.TabPage tabPage in tabGroupLeaf.TabPages)
 			{
-				ZenleRex.Forms.TabPageInterface page = tabPage.Tag as ZenleRex.Forms.TabPageInterface;
+				global::ZenleRex.Forms.TabPageInterface page = tabPage.Tag as global::ZenleRex.Forms.TabPageInterface;
 				if (page != null && page.Name.Equals(name))
 				{
 					// Only the first page with this name is removed.
