@@ -1,6 +1,6 @@
 namespace ZenleRex
 {
-    using ZenleRex.TaxEngine;
+    using global::ZenleRex.TaxEngine;
     using System;
     using System.ComponentModel;
     using System.Drawing;

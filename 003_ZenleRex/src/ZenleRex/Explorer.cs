@@ -9,9 +9,9 @@ namespace ZenleRex
     using System.Drawing.Drawing2D;
     using Crownwood.Magic.Controls;
 
-    using ZenleRex.Forms;
-    using ZenleRex.TaxEngine;
-    using ZenleRex.Graphics;
+    using global::ZenleRex.Forms;
+    using global::ZenleRex.TaxEngine;
+    using global::ZenleRex.Graphics;
 
     #endregion
 

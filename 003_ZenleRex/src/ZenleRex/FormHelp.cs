@@ -4,7 +4,7 @@ namespace ZenleRex
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	/// <summary>
 	/// Summary description for FormHelp.

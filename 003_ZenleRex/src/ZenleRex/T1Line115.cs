@@ -7,7 +7,7 @@ namespace ZenleRex
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using ZenleRex.TaxEngine;
+    using global::ZenleRex.TaxEngine;
 
     public class T1Line115 : System.Windows.Forms.Form
     {

@@ -5,7 +5,7 @@ namespace ZenleRex
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.ComponentModel;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 	
 	/// <summary>
 	/// Dialog for T1 line 207: shows the slip-computed deduction, takes an "other" amount and

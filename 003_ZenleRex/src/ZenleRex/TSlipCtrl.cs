@@ -1,7 +1,7 @@
 namespace ZenleRex
 {
-    using ZenleRex.Graphics;
-    using ZenleRex.TaxEngine;
+    using global::ZenleRex.Graphics;
+    using global::ZenleRex.TaxEngine;
     using System;
     using System.ComponentModel;
     using System.Drawing;

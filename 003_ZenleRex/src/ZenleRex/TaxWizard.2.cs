@@ -3,8 +3,8 @@ namespace ZenleRex
 	using System;
 	using System.Windows.Forms;
 	using System.Drawing.Imaging;
-	using ZenleRex.TaxEngine;
-	using ZenleRex.Graphics;
+	using global::ZenleRex.TaxEngine;
+	using global::ZenleRex.Graphics;
 	using Crownwood.Magic.Controls;
 
 	public partial class TaxWizard : System.Windows.Forms.Form

@@ -5,7 +5,7 @@ namespace ZenleRex {
 	using System.Windows.Forms;
 
 	using Crownwood.Magic.Controls;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	public partial class TaxWizard : System.Windows.Forms.Form{
 

@@ -6,8 +6,8 @@ namespace ZenleRex
   using System.Windows.Forms;
   using System.IO;
   using TaxEngine;
-  using ZenleRex.Forms;
-  using ZenleRex;
+  using global::ZenleRex.Forms;
+  using global::ZenleRex;
   
   // All the ZenleRex main window related code goes here
   public partial class ZenleRexApp : Form

@@ -5,7 +5,7 @@ namespace ZenleRex
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.ComponentModel;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	/// <summary>
 	/// Dialog asking for a dependant's first and last name, read back through FirstName and
