@@ -8,7 +8,7 @@ namespace ZenleRex
 	/// gives the one answer that lets the real code run. Where the guarded branch holds the
 	/// code the answer is true; where it holds a bare return (or is empty, with the code in
 	/// the else branch) the answer is false. Zi9JcqBtydt7hrGav0.q.p4AwKhWfO and
-	/// TaxPassword.q.CheckMerchandise are the same guard under other names.
+	/// TaxPassword.q.CheckMerchandise (and LicenseGuard.IsBlocked) are the same guard under other names.
 	/// </summary>
 	internal static class Shared
 	{
@@ -24,6 +24,15 @@ namespace ZenleRex
 		public static bool CheckFlag(int id)
 		{
 			return runBranch.Contains(id);
+		}
+	}
+
+	/// <summary>The same guard under the name ZenleRexApp.GotoForm calls.</summary>
+	internal static class LicenseGuard
+	{
+		public static bool IsBlocked(int id)
+		{
+			return Shared.CheckFlag(id);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace ZenleRex
         /// <summary>
         /// Fills the rectangle from white at the top to light sky blue at the bottom.
         /// </summary>
-        static public void PaintDlgBottom(Graphics gr, Rectangle rectBrush)
+        static public void PaintDlgBottom(System.Drawing.Graphics gr, Rectangle rectBrush)
         {
             // Gradient Brush
             Brush brush1 = new LinearGradientBrush(rectBrush, Color.White, Color.LightSkyBlue,

@@ -759,7 +759,7 @@ namespace ZenleRex
 			// Any painting failure is ignored and the background is left as it was.
 			try
 			{
-				Graphics gp = e.Graphics;
+				System.Drawing.Graphics gp = e.Graphics;
 				Rectangle rec = new Rectangle(0, 0, this.Size.Width, this.Size.Height);	
 				System.Drawing.Brush b = new System.Drawing.Drawing2D.LinearGradientBrush(rec, Crownwood.Magic.Controls.TabControl.ThemeColor, Color.White, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
 				gp.FillRectangle(b, rec);

@@ -314,7 +314,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tslipsGroupBox_Paint(object sender, PaintEventArgs e)
         {
-		Graphics graphics = e.Graphics;
+		System.Drawing.Graphics graphics = e.Graphics;
 		// The gradient spans the whole group box, blending from the tab control theme colour on
 		// the left to white on the right.
 		Rectangle rect = new Rectangle(0, 0, rmpctiAFuZ.Size.Width, rmpctiAFuZ.Size.Height);
@@ -328,7 +328,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void tcontainer_Paint(object sender, PaintEventArgs e)
         {
-            Graphics graphics = e.Graphics;
+            System.Drawing.Graphics graphics = e.Graphics;
             // Same horizontal gradient as the outer slips box, sized to the inner container.
             Rectangle rect = new Rectangle(0, 0, qtZcS9KYkX.Size.Width, qtZcS9KYkX.Size.Height);
 

@@ -21,26 +21,26 @@ namespace ZenleRex
 
 			// Each Tag holds the English caption first and the French one second, for switching
 			// the menu language.
-			editMenu.Tag = new StrHlp("Edit", "Edition");
+			editMenu.Tag = new MenuText("Edit", "Edition");
 
 			// The edit commands start disabled. Only the separators and layout are fixed here.
 			cutItem.Enabled = 
 				copyItem.Enabled = false;
 
-			cutItem.Tag = new StrHlp("Cut", "Couper");
-			copyItem.Tag = new StrHlp("Copy", "Copier");
+			cutItem.Tag = new MenuText("Cut", "Couper");
+			copyItem.Tag = new MenuText("Copy", "Copier");
 
 			pasteItem.Enabled = false;
-			pasteItem.Tag = new StrHlp("Paste", "Coller");
+			pasteItem.Tag = new MenuText("Paste", "Coller");
 
 			selectAllItem.Enabled = false;
-			selectAllItem.Tag = new StrHlp("Select all", "Sélectionner tout");
+			selectAllItem.Tag = new MenuText("Select all", "Sélectionner tout");
 
 			deleteItem.Enabled = false;
-			deleteItem.Tag = new StrHlp("Detete", "Supprimer");
+			deleteItem.Tag = new MenuText("Detete", "Supprimer");
 
 			optionsItem.Enabled = false;
-			optionsItem.Tag = new StrHlp("Options...", "Options...");
+			optionsItem.Tag = new MenuText("Options...", "Options...");
 
 			editMenu.DropDownItems.AddRange(new ToolStripItem[] 
 			{ 
@@ -69,13 +69,13 @@ namespace ZenleRex
 				ToolStripMenuItem printosaurus = new ToolStripMenuItem("&Set password...", this.CpTwnoFXOW.MenuImgList.Images[9], new EventHandler(this.printosaurus_Click));
 				ToolStripMenuItem updateOptionsItem = new ToolStripMenuItem("&Update Options...", null, new EventHandler(this.UpdateTaxForms));
 
-				toolsMenu.Tag = new StrHlp("&Tools", "&Outils");
-				conciergeItem.Tag = new StrHlp("&Wizard...", "&Assistant...");
-				validateItem.Tag = new StrHlp("&Validate", "&Valider");
-				kDTwemnOGD.Tag = new StrHlp("&Unlink returns", "&Détacher les déclarations");
-				YmWwrpoxjW.Tag = new StrHlp("&Link returns", "&Liez une déclaration");
-				updateOptionsItem.Tag = new StrHlp("U&pdate Options...", "&Options de mise à jour...");
-				printosaurus.Tag = new StrHlp("&Set password...", "Dé&finir un mot de passe...");
+				toolsMenu.Tag = new MenuText("&Tools", "&Outils");
+				conciergeItem.Tag = new MenuText("&Wizard...", "&Assistant...");
+				validateItem.Tag = new MenuText("&Validate", "&Valider");
+				kDTwemnOGD.Tag = new MenuText("&Unlink returns", "&Détacher les déclarations");
+				YmWwrpoxjW.Tag = new MenuText("&Link returns", "&Liez une déclaration");
+				updateOptionsItem.Tag = new MenuText("U&pdate Options...", "&Options de mise à jour...");
+				printosaurus.Tag = new MenuText("&Set password...", "Dé&finir un mot de passe...");
 
 			// When MemoryCheck returns true, the Set password item and its separator are left out.
 			// Everything else keeps the same order in both branches.
@@ -161,11 +161,11 @@ namespace ZenleRex
 			ToolStripMenuItem payItem = new ToolStripMenuItem("&Payment...", null, new EventHandler(this.HandleRegisterBox));
 			ToolStripMenuItem checkItem = new ToolStripMenuItem("&Check for updates", null, new EventHandler(this.HandleCheckForUpdate));
 
-			helpMenu.Tag = new StrHlp("Help", "Aide");	
-			aboutItem.Tag = new StrHlp("&About ZenleRex " + TaxEngineManager.TAX_YEARST + "...", "À &propos de ZenleRex " + TaxEngineManager.TAX_YEARST + "...");
-			helpItem.Tag = new StrHlp("&ZenleRex " + TaxEngineManager.TAX_YEARST + " Help...", "&Aide de ZenleRex " + TaxEngineManager.TAX_YEARST + "...");
-			payItem.Tag = new StrHlp("&Payment...", "&Paiement...");
-			checkItem.Tag = new StrHlp("&Check for updates", "&Vérifiez les mises à jour");	
+			helpMenu.Tag = new MenuText("Help", "Aide");	
+			aboutItem.Tag = new MenuText("&About ZenleRex " + TaxEngineManager.TAX_YEARST + "...", "À &propos de ZenleRex " + TaxEngineManager.TAX_YEARST + "...");
+			helpItem.Tag = new MenuText("&ZenleRex " + TaxEngineManager.TAX_YEARST + " Help...", "&Aide de ZenleRex " + TaxEngineManager.TAX_YEARST + "...");
+			payItem.Tag = new MenuText("&Payment...", "&Paiement...");
+			checkItem.Tag = new MenuText("&Check for updates", "&Vérifiez les mises à jour");	
 			
 
 			helpMenu.DropDownItems.AddRange(
@@ -246,7 +246,7 @@ namespace ZenleRex
 		/// colorBottom at the bottom edge. Lines span rc.Left to rc.Right - 1 so they stay inside
 		/// the rectangle.
 		/// </summary>
-		private void DrawVerticalGradient( Graphics g, Rectangle rc, Color colorTop, Color colorBottom)
+		private void DrawVerticalGradient( System.Drawing.Graphics g, Rectangle rc, Color colorTop, Color colorBottom)
 		{
 			// One pen is reused for every row, and only its colour changes inside the loop.
 			Pen p = new Pen(Color.Empty);

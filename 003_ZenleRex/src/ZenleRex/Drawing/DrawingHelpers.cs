@@ -99,7 +99,7 @@ namespace ZenleRex.Drawing {
 			
 			return stringFormat;			
 		}
-		public static void DrawRoundedBorder(Graphics graphics, Pen pen, Rectangle rect, Size size){
+		public static void DrawRoundedBorder(System.Drawing.Graphics graphics, Pen pen, Rectangle rect, Size size){
 			SmoothingMode smth = graphics.SmoothingMode;
 			graphics.SmoothingMode =  SmoothingMode.AntiAlias;
 			graphics.DrawLine(pen,rect.Left+size.Width/2,rect.Top,rect.Right-size.Width/2,rect.Top);
@@ -112,11 +112,11 @@ namespace ZenleRex.Drawing {
 			graphics.DrawArc(pen,rect.Left,rect.Top,size.Width,size.Height,180,90);
 			graphics.SmoothingMode = smth;
 		}
-		public static void DrawBorderRectangle(Graphics graphics, int x, int y, int width, int height) {
+		public static void DrawBorderRectangle(System.Drawing.Graphics graphics, int x, int y, int width, int height) {
 			graphics.DrawRectangle(new Pen(DrawingHelpers.BorderColor, 0f),x,y,width,height);
 		}
 
-		public static void FillEdgeStrip(Graphics graphics, System.Drawing.Rectangle rect){
+		public static void FillEdgeStrip(System.Drawing.Graphics graphics, System.Drawing.Rectangle rect){
 			graphics.FillRectangle(new SolidBrush(SystemColors.Window),rect.X-2, rect.Y, 2, rect.Height+1);
 		}
 		#endregion
