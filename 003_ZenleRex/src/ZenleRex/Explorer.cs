@@ -57,6 +57,16 @@ namespace ZenleRex
             return TaxApplication.CurrentEngineManager;
         }
 
+        /// <summary>
+        /// Builds the explorer; the given control is shown in the summary panel, which the
+        /// return selection reloads when it is a TaxFormPage.
+        /// </summary>
+        public Explorer(Control summaryPage)
+        {
+            InitializeComponent();
+            this.summerTxtPanel.Controls.Add(summaryPage);
+        }
+
         #region UserControl Overrides
 
         /// <summary>

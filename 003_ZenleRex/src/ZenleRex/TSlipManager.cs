@@ -39,6 +39,20 @@ namespace ZenleRex
 		private static Point messageLocation = new Point(200,400);
 		#endregion
 
+		/// <summary>
+		/// Shows the slips in the given parent control. The engine argument is the return the
+		/// caller works on; the slips always read the current return (MyEngine).
+		/// </summary>
+		public TSlipManager(TaxEngineManager engine, Control parent)
+		{
+			ParentControl = parent;
+			copyButton = new Crownwood.Magic.Controls.GlassButton();
+			copyButton.Visible = false;
+			copyButton.Size = new Size(120, 24);
+			copyButton.Click += new EventHandler(CopyClick);
+			ParentControl.Controls.Add(copyButton);
+		}
+
 		#region - Private methods
 		private void InitControl(string[,] dd)
 		{

@@ -17,7 +17,7 @@ namespace ZenleRex
         protected void CreateFedSchedulesTabGroup()
         {
             // add fed forms controls
-            fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix tabPageCol = new fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix(ww9wMDijZS.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(ww9wMDijZS.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
             ww9wMDijZS.LayoutLock = true;
@@ -59,7 +59,7 @@ namespace ZenleRex
             string taxResProv = nn().GetData("UserInfo", "ResDec31").ToString();
 
             // add prov forms controls
-            fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix tabPageCol = new fmQGdEEv5BPxAM2Aho.ElKoLiv7VNT3VyFNix(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
             QdkwddItDe.LayoutLock = true;

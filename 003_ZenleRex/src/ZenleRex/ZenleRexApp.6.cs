@@ -86,7 +86,7 @@ namespace ZenleRex
 			if (StartPageCtrl.CurrentReturns==null) {
 				return false;
 			}
-			List<UserId> list = StartPageCtrl.CurrentReturns.ListUsers();
+			List<UserId> list = StartPageCtrl.CurrentReturns.ListUsers(null);
 			int sin = TaxEngine().SIN;
 			foreach (UserId userId in list)
 			{
@@ -139,8 +139,8 @@ namespace ZenleRex
 						// IsHacked is set while wbEwLXlCsV is false. Nothing is written in that
 						// case.
 						if ( OhbwPJ4TPC >= max || (YFcw4E7Dj2 != null 
-							&& (YFcw4E7Dj2.IsTrialActive == false 
-							|| (YFcw4E7Dj2.IsHacked && wbEwLXlCsV == false))))
+							&& (YFcw4E7Dj2.IsExpired 
+							|| (YFcw4E7Dj2.IsExpired && wbEwLXlCsV == false))))
 						{
 							string maxErrorMsg = TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED,Convert.ToString(max));
 							string maxErrorMsg1 = "";
@@ -167,7 +167,7 @@ namespace ZenleRex
 						OhbwPJ4TPC ++;
 
 						if (YFcw4E7Dj2 != null)
-							YFcw4E7Dj2.Update();
+							YFcw4E7Dj2.Increase();
 
 						ne.SinChanged = false;
 						// xtowWEL6lE marks the counter as changed so ConfirmExitingApp writes it
@@ -193,12 +193,12 @@ namespace ZenleRex
 					if (bReturnUsed)
 					{
 						// This is the number of returns still left to save. With a maximum of 5
-						// and a counter of 3 it shows 2, and it is capped at YFcw4E7Dj2.UsageLeft
+						// and a counter of 3 it shows 2, and it is capped at YFcw4E7Dj2.RunsLeft
 						// when that is smaller.
 						int nNewRetUsed = MaxSavedReturnsCounter () - OhbwPJ4TPC;
 
-						if (YFcw4E7Dj2 != null && nNewRetUsed > YFcw4E7Dj2.UsageLeft)
-							nNewRetUsed = YFcw4E7Dj2.UsageLeft;
+						if (YFcw4E7Dj2 != null && nNewRetUsed > YFcw4E7Dj2.RunsLeft)
+							nNewRetUsed = YFcw4E7Dj2.RunsLeft;
 
 						string returnsUsedMsg1 = TaxEngineNLS.ErrorMessage1(MSGID.TOTAL_SAVED_RETURNS_USED,Convert.ToString(nNewRetUsed));
 						string returnsUsedMsg2 = "";
@@ -350,7 +350,7 @@ namespace ZenleRex
 		/// <param name="e"></param>
 		protected void OnTaxFileSaveAs (Object sender, EventArgs e)
 		{
-			if (StartPageCtrl.HasDuplicateReturns()) return;
+			if (HasDuplicateReturns()) return;
 
 			// This value stays "not set" in the error message when the failure happens before a
 			// file name is chosen.
@@ -400,8 +400,8 @@ namespace ZenleRex
 						{
 							int max = MaxSavedReturnsCounter ();
 							if ( OhbwPJ4TPC >= max || (YFcw4E7Dj2 != null 
-								&& (YFcw4E7Dj2.IsTrialActive == false 
-								|| (YFcw4E7Dj2.IsHacked && wbEwLXlCsV == false))))
+								&& (YFcw4E7Dj2.IsExpired 
+								|| (YFcw4E7Dj2.IsExpired && wbEwLXlCsV == false))))
 							{
 								string maxErrorMsg = TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED,Convert.ToString(max));
 								string maxErrorMsg1 = "";
@@ -434,7 +434,7 @@ namespace ZenleRex
 						if (QmAwiVxKhS == null || ne.SinChanged == true)
 						{
 							if (YFcw4E7Dj2 != null)
-								YFcw4E7Dj2.Update();
+								YFcw4E7Dj2.Increase();
 
 							OhbwPJ4TPC ++;
 							// A linked save writes both spouses into the same file, so it uses two
@@ -443,7 +443,7 @@ namespace ZenleRex
 							{
 								OhbwPJ4TPC ++;
 								if (YFcw4E7Dj2 != null)
-								YFcw4E7Dj2.Update();
+								YFcw4E7Dj2.Increase();
 							}
 
 							ne.SinChanged = false;
@@ -487,8 +487,8 @@ namespace ZenleRex
 						{
 							int nNewRetUsed = MaxSavedReturnsCounter () - OhbwPJ4TPC;
 
-							if (YFcw4E7Dj2 != null && nNewRetUsed > YFcw4E7Dj2.UsageLeft)
-								nNewRetUsed = YFcw4E7Dj2.UsageLeft;
+							if (YFcw4E7Dj2 != null && nNewRetUsed > YFcw4E7Dj2.RunsLeft)
+								nNewRetUsed = YFcw4E7Dj2.RunsLeft;
 
 							string returnsUsedMsg1 = TaxEngineNLS.ErrorMessage1(MSGID.TOTAL_SAVED_RETURNS_USED,Convert.ToString(nNewRetUsed));
 							string returnsUsedMsg2 = "";

@@ -179,7 +179,7 @@ namespace ZenleRex
 					oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
 				}
 
-				if(TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				if(global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 				{
 					if(Rn9wqrBngT != null)
 					{
@@ -337,31 +337,31 @@ namespace ZenleRex
 				
 				// Panel titles are set after both branches so they follow the language in either
 				// case.
-				S3NwNkEsRs.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
-				nl.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
-				bTtwjoTMi4.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
-				eWQcwA80kQ.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
-				Ka0cc3UBvX.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
-				AAHcKSna5Z.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
-				yh9waKc9iR.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
+				S3NwNkEsRs.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
+				nl.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
+				bTtwjoTMi4.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
+				eWQcwA80kQ.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
+				Ka0cc3UBvX.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
+				AAHcKSna5Z.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
+				yh9waKc9iR.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
 		
 				if(o0PwlE3tJi != null)
 				{
 					o0PwlE3tJi.UpdateLanguage(
-						TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
 				if(HriwTu59BY != null)
 				{
 					((ZenleRexForms)HriwTu59BY).UpdateLanguage(
-							TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
 				if(Ka0cc3UBvX.Controls.Count >= 1)
 				{
 					HelpControl helpControl = Ka0cc3UBvX.Controls[0] as HelpControl;
 					
-					if(helpControl != null && TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+					if(helpControl != null && global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 					{
 						helpControl.SetHelpFile(global::ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
 					}

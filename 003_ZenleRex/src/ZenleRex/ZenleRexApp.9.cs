@@ -1,0 +1,368 @@
+using System;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Crownwood.Magic.Controls;
+using Crownwood.Magic.Docking;
+using SeriousBit.Licensing;
+using global::ZenleRex.Forms;
+using global::ZenleRex.TaxEngine;
+
+namespace ZenleRex
+{
+	/// <summary>
+	/// The main window's fields, its constructor and the members that the other parts of
+	/// ZenleRexApp call under their obfuscated or other names.
+	/// </summary>
+	public partial class ZenleRexApp : System.Windows.Forms.Form
+	{
+		#region Fields
+		// Designer fields (InitializeComponent).
+		private System.ComponentModel.IContainer kjQcAi87Z4;               // components
+		private System.Windows.Forms.MenuStrip wNIwDiLEul;                 // menuControl1
+		private System.Windows.Forms.StatusBar ALwwhyXiRE;                 // statusBar1
+		private Crownwood.Magic.Controls.TabControl p0CwxZxFIW;            // tabControl1
+		private System.Windows.Forms.ImageList CyNwuMelwy;                 // imageList1
+		private Crownwood.Magic.Controls.TabPage yh9waKc9iR;               // tabT1FedPage
+		private Crownwood.Magic.Controls.TabbedGroups h6fwyMyUwd;          // tabbedT1FedGroup
+		private Crownwood.Magic.Controls.TabPage S3NwNkEsRs;               // tabFedSchedulePage
+		private Crownwood.Magic.Controls.TabbedGroups ww9wMDijZS;          // tabbedFedScheduleGroup
+		private Crownwood.Magic.Controls.TabPage nl;                       // tabProvincialFormPage
+		private Crownwood.Magic.Controls.TabbedGroups QdkwddItDe;          // tabbebProvincialFormGroup
+		private Crownwood.Magic.Controls.TabPage bTtwjoTMi4;               // tabTSlipsPage
+		private System.Windows.Forms.GroupBox rmpctiAFuZ;                  // tslipsGroupBox
+		private Crownwood.Magic.Controls.TabPage eWQcwA80kQ;               // startPage
+		private Crownwood.Magic.Controls.TabPage Ka0cc3UBvX;               // helpPAge
+		private Crownwood.Magic.Controls.TabPage AAHcKSna5Z;               // controlPage
+		private System.Windows.Forms.MainMenu MTOwkduWdT;                  // mainMenu1
+		private System.Windows.Forms.SaveFileDialog B4kwgVMb48;            // saveFileDialog1
+		private System.Windows.Forms.OpenFileDialog kt1wpaADmm;            // openFileDialog1
+		private System.Windows.Forms.Timer brxw8Jfo3O;                     // timer1
+		private GlassPanel AlrwzeT5d1;                                     // ToolGroup
+		private System.Windows.Forms.CheckBox nm;                          // QuebecSlip
+		private System.Windows.Forms.GroupBox qtZcS9KYkX;                  // tslipsContainer
+
+		// Return and forms state.
+		private ZenleRexFedForms o0PwlE3tJi;                               // federal forms
+		private ZenleRexProvForms HriwTu59BY;                              // provincial forms
+		private TaxProcessor ne;                                           // current processor
+		private int ni;                                                    // current return index
+		private string QmAwiVxKhS;                                         // current return file
+		private StringCollection UqPcsLA0sc;                               // open return files
+		private Explorer oODwfhDtjW;                                       // returns explorer
+		private DockingManager Rn9wqrBngT;
+		private TSlipManager WiEwv0s16k;
+		private UtilityCtrl CpTwnoFXOW;                                    // menu images
+		private string VZnwHZNYbK;                                         // .tfd repository
+		private int ng;                                                    // page width (pixels)
+		private int nh;                                                    // page height (pixels)
+		private float nk = 1f;                                             // page scale in use
+		private int scaleFactor = 100;                                     // zoom, percent
+		private bool JVmwY1RDb8;                                           // pages being cleared
+
+		// Toolbar and menus.
+		private GlassButton[] nf = new GlassButton[12];
+		private GlassButton nj;                                            // selected slip button
+		private GlassButton AdjwU8GhDa;                                    // language button
+		private ToolStripMenuItem DPwwIuJc7q;                              // checked zoom item
+		private ToolStripMenuItem ia5wCf3WcH;                              // Français
+		private ToolStripMenuItem F4cwmStqQJ;                              // English
+		private ToolStripMenuItem kDTwemnOGD;                              // Unlink returns
+		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
+		private ToolStripMenuItem[] returnItems;                           // File items needing a return
+
+		// Status bar painting.
+		private Pen nd = new Pen(Color.Yellow);
+		private SolidBrush qVMw3rBi0E = new SolidBrush(Color.Black);
+		private SolidBrush[] hVPwbVkrCy = new SolidBrush[3];
+
+		// Licence and trial.
+		private SerialsManager serialsManager;
+		private UsageBomb YFcw4E7Dj2;                                      // trial run counter
+		private int OhbwPJ4TPC;                                            // return counter
+		private bool xtowWEL6lE;                                           // counter changed
+
+		private static bool IlPwElDb5d;                                    // Netfile closed for the year
+		private static bool oBSw0kgAso;
+		private static bool wbEwLXlCsV;
+		private static string vTSwXSmKQ0 = "";                             // updater program
+		#endregion
+
+		public ZenleRexApp(string[] args)
+		{
+			InitializeComponent();
+
+			hVPwbVkrCy[0] = new SolidBrush(Color.Blue);
+			hVPwbVkrCy[1] = new SolidBrush(Color.Green);
+			hVPwbVkrCy[2] = new SolidBrush(Color.Pink);
+
+			// Fit the window into the screen's working area.
+			Rectangle workingArea = Screen.FromControl(this).WorkingArea;
+			int width = Math.Min(this.Size.Width, workingArea.Width);
+			int height = Math.Min(this.Size.Height, workingArea.Height);
+			this.Left = Math.Max(0, (workingArea.Width - width) / 2);
+			this.Top = 0;
+			this.Size = new Size(width, height);
+			this.Closing += new CancelEventHandler(OnMainClosing);
+
+			// Pages are laid out on US letter at the screen's resolution.
+			using (System.Drawing.Graphics graphics = this.CreateGraphics())
+			{
+				ng = (int)(8.5 * graphics.DpiX);
+				nh = (int)(11.0 * graphics.DpiY);
+			}
+			VZnwHZNYbK = Path.Combine(ApplicationStorage.InstallDir, "TaxForms") + Path.DirectorySeparatorChar;
+
+			TaxApplication.taxFormLanguage = Language;
+			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
+
+			// Licence: no key is accepted by the stand-in, so the trial counter decides.
+			serialsManager = new SerialsManager("ZenleRex", "");
+			YFcw4E7Dj2 = ApplicationStorage.GetBomb(serialsManager);
+			if (YFcw4E7Dj2 != null)
+			{
+				if (YFcw4E7Dj2.IsExpired)
+				{
+					ShowMessage(this, "The trial period of ZenleRex " + TaxEngineManager.TAX_YEARST + " has ended.",
+						"La période d'essai de ZenleRex " + TaxEngineManager.TAX_YEARST + " est terminée.", TaxEngineSeverity.STOP);
+					throw new InvalidOperationException("Trial expired");
+				}
+				YFcw4E7Dj2.Increase();
+			}
+
+			// Menus.
+			MenuStrip menu = wNIwDiLEul;
+			menu.Items.AddRange(new ToolStripItem[] { FileMenu(), EditMenu(), ToolsMenu(), WindowMenu(), HelpMenu() });
+			this.MainMenuStrip = menu;
+
+			// Toolbar: only New, Open, Language and Help until a return is open.
+			CreateToolBar(true);
+
+			// Start page, help page and slips.
+			StartPageCtrl startPage = new StartPageCtrl();
+			startPage.NewRequested += new EventHandler(OnTaxFileNew);
+			startPage.OpenRequested += new StartPageCtrl.StartPageHandler(OnOpenRequested);
+			startPage.OpenFileRequested += new StartPageCtrl.OpenFileHandler(OnOpenFileRequested);
+			startPage.CheckForUpdateRequested += new StartPageCtrl.StartPageHandler(OnCheckForUpdate);
+			eWQcwA80kQ.Controls.Add(startPage);
+
+			string helpFile = (ApplicationStorage.InstallDir + "Support\\Help\\Overview.htm").Replace('\\', Path.DirectorySeparatorChar);
+			HelpControl helpControl = new HelpControl(helpFile);
+			helpControl.Dock = DockStyle.Fill;
+			Ka0cc3UBvX.Controls.Add(helpControl);
+
+			p0CwxZxFIW.TabPages.Add(AAHcKSna5Z);
+			WiEwv0s16k = new TSlipManager(nn(), bTtwjoTMi4);
+			CreateFedTSlipButtons();
+
+			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
+			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
+			RebuildTreeAndTaxExplorer();
+
+			// Given a return file, open it.
+			if (args != null && args.Length > 0 && args[0].Length > 0)
+			{
+				FMD7qUnJp(args[0]);
+			}
+		}
+
+		protected ToolStripMenuItem FileMenu()
+		{
+			ToolStripMenuItem fileMenu = new ToolStripMenuItem("&File");
+			ToolStripMenuItem newItem = new ToolStripMenuItem("&New...", null, new EventHandler(this.OnTaxFileNew));
+			ToolStripMenuItem openItem = new ToolStripMenuItem("&Open...", null, new EventHandler(this.OnTaxFileOpen));
+			ToolStripMenuItem closeItem = new ToolStripMenuItem("&Close", null, new EventHandler(this.OnTaxFileClose));
+			ToolStripMenuItem saveItem = new ToolStripMenuItem("&Save", null, new EventHandler(this.OnTaxFileSave));
+			ToolStripMenuItem saveAsItem = new ToolStripMenuItem("Save &As...", null, new EventHandler(this.OnTaxFileSaveAs));
+			ToolStripMenuItem printItem = new ToolStripMenuItem("&Print...", null, new EventHandler(this.Print_Click));
+			ToolStripMenuItem recentItem = new ToolStripMenuItem("&Recent returns");
+			ToolStripMenuItem exitItem = new ToolStripMenuItem("E&xit", null, new EventHandler(this.OnTaxFileExit));
+
+			fileMenu.Tag = new MenuText("&File", "&Fichier");
+			newItem.Tag = new MenuText("&New...", "&Nouveau...");
+			openItem.Tag = new MenuText("&Open...", "&Ouvrir...");
+			closeItem.Tag = new MenuText("&Close", "&Fermer");
+			saveItem.Tag = new MenuText("&Save", "&Enregistrer");
+			saveAsItem.Tag = new MenuText("Save &As...", "Enregistrer &sous...");
+			printItem.Tag = new MenuText("&Print...", "&Imprimer...");
+			recentItem.Tag = new MenuText("&Recent returns", "Déclarations &récentes");
+			exitItem.Tag = new MenuText("E&xit", "&Quitter");
+
+			StringCollection history = TaxApplication.RecentReturns;
+			foreach (string entry in history)
+			{
+				int sep = entry.IndexOf(";");
+				if (sep < 0)
+					continue;
+				ToolStripMenuItem item = new ToolStripMenuItem(entry.Substring(0, sep), null, new EventHandler(this.OnRecentProject));
+				item.Tag = entry.Substring(sep + 1);
+				recentItem.DropDownItems.Add(item);
+			}
+			recentItem.Enabled = recentItem.DropDownItems.Count != 0;
+
+			returnItems = new ToolStripMenuItem[] { closeItem, saveItem, saveAsItem, printItem };
+			foreach (ToolStripMenuItem item in returnItems)
+				item.Enabled = false;
+
+			fileMenu.DropDownItems.AddRange(new ToolStripItem[]
+			{
+				newItem, openItem, closeItem,
+				new ToolStripSeparator(),
+				saveItem, saveAsItem,
+				new ToolStripSeparator(),
+				printItem,
+				new ToolStripSeparator(),
+				recentItem,
+				new ToolStripSeparator(),
+				exitItem
+			});
+			return fileMenu;
+		}
+
+		private void OnMainClosing(object sender, CancelEventArgs e)
+		{
+			if (ConfirmExitingApp() == false)
+				e.Cancel = true;
+		}
+
+		/// <summary>Zoom of the form pages, in percent.</summary>
+		private int ScaleFactor
+		{
+			get { return scaleFactor; }
+			set { scaleFactor = value; }
+		}
+
+		#region Members under other names
+		private TaxEngineManager GetCurrentTaxReturn()
+		{
+			return TaxApplication.CurrentEngineManager;
+		}
+
+		private TaxEngineManager nn() { return GetCurrentTaxReturn(); }
+		private TaxEngineManager TaxEngine() { return GetCurrentTaxReturn(); }
+		private TaxEngineManager GetFedProcessor() { return GetCurrentTaxReturn(); }
+		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
+
+		private void EVwDZshxV(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
+		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
+		private void FMD7qUnJp(string fileName) { OpenTaxFile(fileName); }
+		private DialogResult UwHbtp40A() { return CheckSaveReturn(); }
+		private DialogResult SaveJobDataFile() { return CheckSaveReturn(); }
+		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
+		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
+		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
+		private void OnProcessFormSelected(object sender, string form) { GotoForm(form); }
+		private void n0uh5uueL(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
+		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
+		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
+		private void ADyXRd49n(bool skipCalc, bool skipClear) { CreateEngine(skipCalc, skipClear); }
+		private TaxProcessor CreateTaxFormProcessor(bool skipCalc, int engineIdx, bool skipClear) { return CreateTaxCalculationEngine(skipCalc, engineIdx, skipClear); }
+		private void TaxApplication_LanguageChanged() { ReloadReturnFromMemory(); }
+		private void OnLanguage(object sender, EventArgs e) { OnLanguage_Click(sender, e); }
+		private void OnLanguageClick(object sender, EventArgs e) { OnLanguage_Click(sender, e); }
+		private void Quebec_Checked(object sender, EventArgs e) { OnSlipTypeChanged(sender, e); }
+		private void conciergeItem_Click(object sender, EventArgs e) { Wizard(sender, e); }
+		private void OnWizardClick(object sender, EventArgs e) { Wizard(sender, e); }
+		private void SetTransfer(object sender, EventArgs e) { Wizard(sender, e); }
+		private void printosaurus_Click(object sender, EventArgs e) { OnChangePassword_Click(sender, e); }
+		private void UpdateTaxForms(object sender, EventArgs e) { OnConfigureUpdates_Click(sender, e); }
+		private void CheckforSTUpdate(object sender, EventArgs e) { OnCheckUpdatesNow_Click(sender, e); }
+		private void OnNetfileClick(object sender, EventArgs e) { Explorer_OpenNetfile(sender, e); }
+		private void OnValidateClick(object sender, EventArgs e) { Netfile(sender, e); }
+		private void OnPrintClick(object sender, EventArgs e) { Print_Click(sender, e); }
+		private void OnDependantsClick(object sender, EventArgs e) { OnDependants_Click(sender, e); }
+		private void OnRrspClick(object sender, EventArgs e) { OnRRSP_Click(sender, e); }
+		private void OnOptimizerClick(object sender, EventArgs e) { OnOptimizer_Click(sender, e); }
+		private int GOi98OKhS() { return MaxSavedReturnsCounter(); }
+		#endregion
+
+		/// <summary>
+		/// The number of returns that may be saved: the limit of the run counter that the
+		/// licence (or the trial) gives.
+		/// </summary>
+		private int MaxSavedReturnsCounter()
+		{
+			if (YFcw4E7Dj2 == null)
+				return 0;
+			return YFcw4E7Dj2.Runs + YFcw4E7Dj2.RunsLeft;
+		}
+
+		/// <summary>The summary page shown in the explorer under the returns.</summary>
+		private Control GetReturnsCollection()
+		{
+			Panel summary = new Panel();
+			summary.Dock = DockStyle.Fill;
+			summary.BackColor = SystemColors.Window;
+			return summary;
+		}
+
+		/// <summary>Shows a slip of the Québec (RL) set: the RL buttons follow the federal ones.</summary>
+		private void ClickRLButton(int index)
+		{
+			p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
+			nm.Checked = true;
+			OnSlipButton_Click(qtZcS9KYkX.Controls[index], null);
+		}
+
+		/// <summary>
+		/// Makes the window ready for a return: the full toolbar and the returns explorer.
+		/// </summary>
+		private void kr8SWDjis()
+		{
+			if (nf[2] == null)
+			{
+				AlrwzeT5d1.Controls.Clear();
+				CreateToolBar(false);
+			}
+			CreateDockingWindows();
+		}
+
+		/// <summary>Enables or disables what needs an open return, and shows the T1.</summary>
+		private void nUvsvFpvI(bool state)
+		{
+			no(state);
+			if (state)
+			{
+				p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+				UpdateStatusBarResult(this);
+			}
+		}
+
+		/// <summary>Enables or disables the File items and toolbar buttons that need a return.</summary>
+		private void no(bool state)
+		{
+			if (returnItems != null)
+			{
+				foreach (ToolStripMenuItem item in returnItems)
+					item.Enabled = state;
+			}
+			for (int i = 2; i < nf.Length; i++)
+			{
+				if (nf[i] != null && i != 10)
+					nf[i].Enabled = state;
+			}
+		}
+
+		/// <summary>Back to the start state once the last return is closed.</summary>
+		private void YfgA4nB7W()
+		{
+			ClearPages();
+			AlrwzeT5d1.Controls.Clear();
+			CreateToolBar(true);
+			no(false);
+			if (Rn9wqrBngT != null)
+				Rn9wqrBngT.HideAllContents();
+			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
+			ALwwhyXiRE.Text = " ";
+		}
+
+		/// <summary>Whether a connection to the Internet can be made.</summary>
+		private bool hMmC20X4p()
+		{
+			return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+		}
+	}
+}
