@@ -9,6 +9,8 @@ using JDataEngine;
 using JFormsEngine;
 using TaxFormGraphics;
 using TaxEngineCode;
+using A;
+using MainFrame;
 
 namespace ZenleRex
 {

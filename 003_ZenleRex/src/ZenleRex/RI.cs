@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZenleRex.TaxEngine;
 using TaxEngine_2008;
+using A;
+using MainFrame;
 
 namespace ZenleRex
 {
