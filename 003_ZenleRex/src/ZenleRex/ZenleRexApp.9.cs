@@ -106,7 +106,7 @@ namespace ZenleRex
 			this.Left = Math.Max(0, (workingArea.Width - width) / 2);
 			this.Top = 0;
 			this.Size = new Size(width, height);
-			this.Closing += new CancelEventHandler(OnMainClosing);
+			this.FormClosing += new FormClosingEventHandler(OnMainClosing);
 
 			// Pages are laid out on US letter at the screen's resolution.
 			using (System.Drawing.Graphics graphics = this.CreateGraphics())
@@ -222,9 +222,13 @@ namespace ZenleRex
 			return fileMenu;
 		}
 
-		private void OnMainClosing(object sender, CancelEventArgs e)
+		/// <summary>
+		/// Closing the window asks what File > Exit asks; File > Exit has asked already when it
+		/// ends the application.
+		/// </summary>
+		private void OnMainClosing(object sender, FormClosingEventArgs e)
 		{
-			if (ConfirmExitingApp() == false)
+			if (e.CloseReason == CloseReason.UserClosing && ConfirmExitingApp() == false)
 				e.Cancel = true;
 		}
 

@@ -1,0 +1,90 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SeriousBit.Licensing;
+using Xunit;
+
+namespace ZenleRex.Tests
+{
+    public class MainWindowTests
+    {
+        // Starts the program through ZenleRexApp.Main (number format, messages, file type, the
+        // trial count, the window) on its own UI thread, reads the main tab control's titles
+        // once the window is up, then disposes the window, which ends Main's message loop.
+        [Fact]
+        public void MainBuildsTheWindowWithItsTabs()
+        {
+            UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
+            Assembly program = Assembly.Load("ZenleRex");
+            Type appType = program.GetType("ZenleRex.ZenleRexApp", true);
+            MethodInfo main = appType.GetMethod("Main", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+
+            Exception failure = null;
+            Thread ui = new Thread(() =>
+            {
+                try { main.Invoke(null, new object[] { new string[0] }); }
+                catch (Exception e) { failure = e; }
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+
+            Form window = null;
+            Form errorDialog = null;
+            for (int i = 0; i < 600 && window == null && errorDialog == null && ui.IsAlive; i++)
+            {
+                Thread.Sleep(100);
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                {
+                    if (appType.IsInstanceOfType(f) && f.Visible) window = f;
+                    else if (f.GetType().Name == "UnhandledExceptionDiaog") errorDialog = f;
+                }
+            }
+            Assert.Null(failure);
+            Assert.True(errorDialog == null, "Main failed: " + (errorDialog == null ? "" :
+                (string)errorDialog.Invoke(new Func<string>(() => AllText(errorDialog)))));
+            Assert.NotNull(window);
+
+            List<string> titles = (List<string>)window.Invoke(new Func<List<string>>(() => TabTitles(window)));
+            window.Invoke(new Action(window.Dispose));
+            ui.Join(20000);
+
+            Assert.Equal(new[] { "T1 General", "Federal Forms", "Provincial Forms", "T Slips", "Start Page", "Help", "Control Panel" },
+                titles.ToArray());
+        }
+
+        private static List<string> TabTitles(Form window)
+        {
+            // The window's own tab control is the first Crownwood tab control from the top.
+            Queue<Control> queue = new Queue<Control>();
+            queue.Enqueue(window);
+            while (queue.Count > 0)
+            {
+                Control c = queue.Dequeue();
+                PropertyInfo pages = c.GetType().GetProperty("TabPages");
+                if (pages != null && c.GetType().Namespace == "Crownwood.Magic.Controls")
+                {
+                    List<string> titles = new List<string>();
+                    foreach (object page in (IEnumerable)pages.GetValue(c, null))
+                        titles.Add((string)page.GetType().GetProperty("Title").GetValue(page, null));
+                    return titles;
+                }
+                foreach (Control child in c.Controls)
+                    queue.Enqueue(child);
+            }
+            return new List<string>();
+        }
+
+        private static string AllText(Control c)
+        {
+            string s = c.Text;
+            foreach (Control child in c.Controls)
+                s += " " + AllText(child);
+            return s;
+        }
+    }
+}
