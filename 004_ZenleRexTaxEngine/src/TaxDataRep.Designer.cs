@@ -4,7 +4,7 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class TaxDataRep : global::System.Data.DataSet {
+    public partial class TaxDataRep : ZenleRexDB {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected TaxDataRep(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 

@@ -9,7 +9,7 @@ namespace ZenleRex.TaxEngine {
         public partial class TP_KDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            private void InitVars() {
+            private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine36 = new global::System.Data.DataColumn("Line36", typeof(double), null, global::System.Data.MappingType.Element);
@@ -493,13 +493,9 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnLine90_1;
 
-            public event TP_PRowChangeEventHandler TP_PRowChanging;
 
-            public event TP_PRowChangeEventHandler TP_PRowChanged;
 
-            public event TP_PRowChangeEventHandler TP_PRowDeleting;
 
-            public event TP_PRowChangeEventHandler TP_PRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TP_PDataTable() {

@@ -531,7 +531,7 @@ namespace ZenleRex.TaxEngine {
                 // bracket the column setup so that it is finished as a single initialization.
                 this.TableName = global::A.UEU.B(2884);
                 this.BeginInit();
-                this.B();
+                this.InitClass();
                 this.EndInit();
             }
             
@@ -561,7 +561,7 @@ namespace ZenleRex.TaxEngine {
                     base(info, context) {
                 // Deserialization restores the columns through the base constructor, so only the
                 // typed field references need rebinding.
-                this.A();
+                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

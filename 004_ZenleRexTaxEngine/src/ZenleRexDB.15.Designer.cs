@@ -144,32 +144,32 @@ namespace ZenleRex.TaxEngine {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if ((this.aej != null)) {
-					this.aej(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
+				if ((this.T1170RowChangee != null)) {
+					this.T1170RowChangee(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if ((this.aei != null)) {
-					this.aei(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
+				if ((this.T1170RowChangingg != null)) {
+					this.T1170RowChangingg(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if ((this.ael != null)) {
-					this.ael(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
+				if ((this.T1170RowDeleteded != null)) {
+					this.T1170RowDeleteded(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if ((this.aek != null)) {
-					this.aek(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
+				if ((this.T1170RowDeletingVar != null)) {
+					this.T1170RowDeletingVar(this, new T1170RowChangeEvent(((T1170Row)(e.Row)), e.Action));
                 }
             }
             
@@ -261,7 +261,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1172DataTable() {
-                this.TableName = "T1170";
+                this.TableName = "T1172";
 				this.BeginInit();
 				this.InitClass();
 				this.EndInit();

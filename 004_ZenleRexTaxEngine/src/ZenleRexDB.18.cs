@@ -375,7 +375,7 @@ namespace ZenleRex.TaxEngine {
             public TP_GRDataTable() {
                 this.TableName = global::A.UEU.B(122992);
                 this.BeginInit();
-                this.InitClass();
+                this.B();
                 this.EndInit();
             }
 

@@ -128,18 +128,18 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TP_RRowChanged != null)) {
+                if ((this.alp != null)) {
                     // The cast succeeds because NewRowFromBuilder only ever creates TP_RRow
                     // instances for this table.
-                    this.TP_RRowChanged(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
+                    this.alp(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TP_RRowChanging != null)) {
-                    this.TP_RRowChanging(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
+                if ((this.alo != null)) {
+                    this.alo(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
                 }
             }
             
@@ -150,16 +150,16 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TP_RRowDeleted != null)) {
-                    this.TP_RRowDeleted(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
+                if ((this.alr != null)) {
+                    this.alr(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TP_RRowDeleting != null)) {
-                    this.TP_RRowDeleting(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
+                if ((this.alq != null)) {
+                    this.alq(this, new TP_RRowChangeEvent(((TP_RRow)(e.Row)), e.Action));
                 }
             }
             

@@ -5,20 +5,10 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class T2124P3DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -188,32 +178,32 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T2124P3RowChanged != null)) {
-                    this.T2124P3RowChanged(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
+                if ((this.ahl != null)) {
+                    this.ahl(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T2124P3RowChanging != null)) {
-                    this.T2124P3RowChanging(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
+                if ((this.ahk != null)) {
+                    this.ahk(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T2124P3RowDeleted != null)) {
-                    this.T2124P3RowDeleted(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
+                if ((this.ahn != null)) {
+                    this.ahn(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T2124P3RowDeleting != null)) {
-                    this.T2124P3RowDeleting(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
+                if ((this.ahm != null)) {
+                    this.ahm(this, new T2124P3RowChangeEvent(((T2124P3Row)(e.Row)), e.Action));
                 }
             }
             

@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine {
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		[XmlSchemaProvider("GetTypedTableSchema")]
-		public class UserTSlipFormsDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
+		public partial class UserTSlipFormsDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
 			private global::System.Data.DataColumn columnSIN;
 			private global::System.Data.DataColumn columnName;
 			private UserTSlipFormsRowChangeEventHandler rowChangingHandler;
@@ -504,7 +504,7 @@ namespace ZenleRex.TaxEngine {
 			public YT428DataTable() {
 				this.TableName = UEU.B(853360);
 				this.BeginInit();
-				this.B();
+				this.InitClass();
 				this.EndInit();
 			}
 			/// <summary>
@@ -531,7 +531,7 @@ namespace ZenleRex.TaxEngine {
 			[System.Diagnostics.DebuggerNonUserCode()]
 			protected YT428DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
 					base(info, context) {
-				this.A();
+				this.InitVars();
 			}
 			[System.Diagnostics.DebuggerNonUserCode()]
 			public global::System.Data.DataColumn SINColumn {

@@ -41,7 +41,7 @@ namespace ZenleRex.TaxEngine {
                         // becomes the message, and the original cast failure is kept as
                         // InnerException for diagnosis. Only InvalidCastException is wrapped; any
                         // other exception from the indexer passes through unchanged.
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(202667), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(202667), e);
                     }
                 }
                 // The setter takes a plain double, so it can never store null. Clearing the cell
@@ -67,7 +67,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_10Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(202784), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(202784), e);
                     }
                 }
                 set {
@@ -85,7 +85,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(202903), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(202903), e);
                     }
                 }
                 set {
@@ -103,7 +103,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203022), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203022), e);
                     }
                 }
                 set {
@@ -121,7 +121,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203141), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203141), e);
                     }
                 }
                 set {
@@ -139,7 +139,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203260), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203260), e);
                     }
                 }
                 set {
@@ -157,7 +157,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203379), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203379), e);
                     }
                 }
                 set {
@@ -175,7 +175,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_16Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203498), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203498), e);
                     }
                 }
                 set {
@@ -193,7 +193,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_17Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203617), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203617), e);
                     }
                 }
                 set {
@@ -211,7 +211,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GST2_18Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(203736), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(203736), e);
                     }
                 }
                 set {
@@ -231,7 +231,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GSTB1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206205), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206205), e);
                     }
                 }
                 set {
@@ -249,7 +249,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.GSTB2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206320), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206320), e);
                     }
                 }
                 set {
@@ -269,7 +269,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206435), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206435), e);
                     }
                 }
                 set {
@@ -287,7 +287,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206552), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206552), e);
                     }
                 }
                 set {
@@ -302,7 +302,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206669), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206669), e);
                     }
                 }
                 set {
@@ -320,7 +320,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206786), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206786), e);
                     }
                 }
                 set {
@@ -335,7 +335,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(206903), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(206903), e);
                     }
                 }
                 set {
@@ -350,7 +350,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207020), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207020), e);
                     }
                 }
                 set {
@@ -368,7 +368,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207137), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207137), e);
                     }
                 }
                 set {
@@ -383,7 +383,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207254), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207254), e);
                     }
                 }
                 set {
@@ -398,7 +398,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207371), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207371), e);
                     }
                 }
                 set {
@@ -416,7 +416,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_10Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207488), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207488), e);
                     }
                 }
                 set {
@@ -431,7 +431,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207607), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207607), e);
                     }
                 }
                 set {
@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207726), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207726), e);
                     }
                 }
                 set {
@@ -464,7 +464,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207845), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207845), e);
                     }
                 }
                 set {
@@ -479,7 +479,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(207964), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(207964), e);
                     }
                 }
                 set {
@@ -494,7 +494,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208083), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208083), e);
                     }
                 }
                 set {
@@ -512,7 +512,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_16Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208202), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208202), e);
                     }
                 }
                 set {
@@ -527,7 +527,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_17Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208321), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208321), e);
                     }
                 }
                 set {
@@ -542,7 +542,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_18Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208440), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208440), e);
                     }
                 }
                 set {
@@ -561,7 +561,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST1_19Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208559), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208559), e);
                     }
                 }
                 set {
@@ -580,7 +580,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208678), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208678), e);
                     }
                 }
                 set {
@@ -595,7 +595,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208795), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208795), e);
                     }
                 }
                 set {
@@ -610,7 +610,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(208912), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(208912), e);
                     }
                 }
                 set {
@@ -628,7 +628,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209029), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209029), e);
                     }
                 }
                 set {
@@ -643,7 +643,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209146), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209146), e);
                     }
                 }
                 set {
@@ -658,7 +658,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209263), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209263), e);
                     }
                 }
                 set {
@@ -676,7 +676,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209380), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209380), e);
                     }
                 }
                 set {
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209497), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209497), e);
                     }
                 }
                 set {
@@ -706,7 +706,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209614), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209614), e);
                     }
                 }
                 set {
@@ -724,7 +724,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_10Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209731), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209731), e);
                     }
                 }
                 set {
@@ -739,7 +739,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209850), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209850), e);
                     }
                 }
                 set {
@@ -754,7 +754,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(209969), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(209969), e);
                     }
                 }
                 set {
@@ -772,7 +772,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210088), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210088), e);
                     }
                 }
                 set {
@@ -787,7 +787,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210207), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210207), e);
                     }
                 }
                 set {
@@ -802,7 +802,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210326), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210326), e);
                     }
                 }
                 set {
@@ -820,7 +820,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_16Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210445), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210445), e);
                     }
                 }
                 set {
@@ -835,7 +835,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_17Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210564), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210564), e);
                     }
                 }
                 set {
@@ -850,7 +850,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_18Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210683), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210683), e);
                     }
                 }
                 set {
@@ -868,7 +868,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HST2_19Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(210802), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(210802), e);
                     }
                 }
                 set {
@@ -887,7 +887,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HSTD1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(213390), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(213390), e);
                     }
                 }
                 set {
@@ -905,7 +905,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableDGST370.HSTD2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(213505), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(213505), e);
                     }
                 }
                 set {

@@ -202,32 +202,32 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TL2RowChanged != null)) {
-                    this.TL2RowChanged(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
+                if ((this.akn != null)) {
+                    this.akn(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TL2RowChanging != null)) {
-                    this.TL2RowChanging(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
+                if ((this.akm != null)) {
+                    this.akm(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TL2RowDeleted != null)) {
-                    this.TL2RowDeleted(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
+                if ((this.akp != null)) {
+                    this.akp(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TL2RowDeleting != null)) {
-                    this.TL2RowDeleting(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
+                if ((this.ako != null)) {
+                    this.ako(this, new TL2RowChangeEvent(((TL2Row)(e.Row)), e.Action));
                 }
             }
             
@@ -304,155 +304,80 @@ namespace ZenleRex.TaxEngine {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TL2_1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            private global::System.Data.DataColumn columnSIN;
 
-            private global::System.Data.DataColumn columnD11;
 
-            private global::System.Data.DataColumn columnD21;
 
-            private global::System.Data.DataColumn columnD31;
 
-            private global::System.Data.DataColumn columnD41;
 
-            private global::System.Data.DataColumn columnD51;
 
-            private global::System.Data.DataColumn columnD61;
 
-            private global::System.Data.DataColumn columnD71;
 
-            private global::System.Data.DataColumn columnT11;
 
-            private global::System.Data.DataColumn columnT21;
 
-            private global::System.Data.DataColumn columnT31;
 
-            private global::System.Data.DataColumn columnT41;
 
-            private global::System.Data.DataColumn columnT51;
 
-            private global::System.Data.DataColumn columnT61;
 
-            private global::System.Data.DataColumn columnT71;
 
-            private global::System.Data.DataColumn columnH11;
 
-            private global::System.Data.DataColumn columnH21;
 
-            private global::System.Data.DataColumn columnH31;
 
-            private global::System.Data.DataColumn columnH41;
 
-            private global::System.Data.DataColumn columnH51;
 
-            private global::System.Data.DataColumn columnH61;
 
-            private global::System.Data.DataColumn columnH71;
 
-            private global::System.Data.DataColumn columnHT11;
 
-            private global::System.Data.DataColumn columnHT21;
 
-            private global::System.Data.DataColumn columnHT31;
 
-            private global::System.Data.DataColumn columnHT41;
 
-            private global::System.Data.DataColumn columnHT51;
 
-            private global::System.Data.DataColumn columnHT61;
 
-            private global::System.Data.DataColumn columnHT71;
 
-            private global::System.Data.DataColumn columnAT11;
 
-            private global::System.Data.DataColumn columnAT21;
 
-            private global::System.Data.DataColumn columnAT31;
 
-            private global::System.Data.DataColumn columnAT41;
 
-            private global::System.Data.DataColumn columnAT51;
 
-            private global::System.Data.DataColumn columnAT61;
 
-            private global::System.Data.DataColumn columnAT71;
 
-            private global::System.Data.DataColumn columnC11;
 
-            private global::System.Data.DataColumn columnC21;
 
-            private global::System.Data.DataColumn columnC31;
 
-            private global::System.Data.DataColumn columnC41;
 
-            private global::System.Data.DataColumn columnC51;
 
-            private global::System.Data.DataColumn columnC61;
 
-            private global::System.Data.DataColumn columnC71;
 
-            private global::System.Data.DataColumn columnMN11;
 
-            private global::System.Data.DataColumn columnMN21;
 
-            private global::System.Data.DataColumn columnMN31;
 
-            private global::System.Data.DataColumn columnMN41;
 
-            private global::System.Data.DataColumn columnMN51;
 
-            private global::System.Data.DataColumn columnMN61;
 
-            private global::System.Data.DataColumn columnMN71;
 
-            private global::System.Data.DataColumn columnMC11;
 
-            private global::System.Data.DataColumn columnMC21;
 
-            private global::System.Data.DataColumn columnMC31;
 
-            private global::System.Data.DataColumn columnMC41;
 
-            private global::System.Data.DataColumn columnMC51;
 
-            private global::System.Data.DataColumn columnMC61;
 
-            private global::System.Data.DataColumn columnMC71;
 
-            private global::System.Data.DataColumn columnLN11;
 
-            private global::System.Data.DataColumn columnLN21;
 
-            private global::System.Data.DataColumn columnLN31;
 
-            private global::System.Data.DataColumn columnLN41;
 
-            private global::System.Data.DataColumn columnLN51;
 
-            private global::System.Data.DataColumn columnLN61;
 
-            private global::System.Data.DataColumn columnLN71;
 
-            private global::System.Data.DataColumn columnLC11;
 
-            private global::System.Data.DataColumn columnLC21;
 
-            private global::System.Data.DataColumn columnLC31;
 
-            private global::System.Data.DataColumn columnLC41;
 
-            private global::System.Data.DataColumn columnLC51;
 
-            private global::System.Data.DataColumn columnLC61;
 
-            private global::System.Data.DataColumn columnLC71;
             
-            private TL2_1RowChangeEventHandler TL2_1RowChanging;
             
-            private TL2_1RowChangeEventHandler TL2_1RowChanged;
             
-            private TL2_1RowChangeEventHandler TL2_1RowDeleting;
             
-            private TL2_1RowChangeEventHandler TL2_1RowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TL2_1DataTable() {

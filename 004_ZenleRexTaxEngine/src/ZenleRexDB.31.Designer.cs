@@ -195,32 +195,32 @@ namespace ZenleRex.TaxEngine {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowChanged(e);
-                    if ((this.TL2_1RowChanged != null)) {
-                        this.TL2_1RowChanged(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
+                    if ((this.TL2_1RowChangedEvent != null)) {
+                        this.TL2_1RowChangedEvent(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
                     }
                 }
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowChanging(e);
-                    if ((this.TL2_1RowChanging != null)) {
-                        this.TL2_1RowChanging(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
+                    if ((this.TL2_1RowChangingEvent != null)) {
+                        this.TL2_1RowChangingEvent(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
                     }
                 }
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowDeleted(e);
-                    if ((this.TL2_1RowDeleted != null)) {
-                        this.TL2_1RowDeleted(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
+                    if ((this.TL2_1RowDeletedEvent != null)) {
+                        this.TL2_1RowDeletedEvent(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
                     }
                 }
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowDeleting(e);
-                    if ((this.TL2_1RowDeleting != null)) {
-                        this.TL2_1RowDeleting(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
+                    if ((this.TL2_1RowDeletingEvent != null)) {
+                        this.TL2_1RowDeletingEvent(this, new TL2_1RowChangeEvent(((TL2_1Row)(e.Row)), e.Action));
                     }
                 }
                 

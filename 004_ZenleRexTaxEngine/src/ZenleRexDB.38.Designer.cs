@@ -308,7 +308,7 @@ namespace ZenleRex.TaxEngine {
             public TP_RDataTable() {
                 this.TableName = "TP_R";
                 this.BeginInit();
-                this.B();
+                this.InitClass();
                 this.EndInit();
             }
             
@@ -331,7 +331,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected TP_RDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.A();
+                this.InitVars();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -639,7 +639,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 TP_RDataTable cln = ((TP_RDataTable)(base.Clone()));
-                cln.A();
+                cln.InitVars();
                 return cln;
             }
             

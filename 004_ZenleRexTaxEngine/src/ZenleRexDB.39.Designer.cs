@@ -8,9 +8,6 @@ namespace ZenleRex.TaxEngine {
     ///</summary>
     public partial class ZenleRexDB : global::System.Data.DataSet {
         
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class UserSchedule3DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnSIN;

@@ -292,7 +292,7 @@ namespace ZenleRex.TaxEngine {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class BC479DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class BC479DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnSIN;
             
@@ -709,7 +709,7 @@ namespace ZenleRex.TaxEngine {
             public BCT1014DataTable() {
                 this.TableName = global::A.UEU.B(126213);
                 this.BeginInit();
-                this.B();
+                this.InitClass();
                 this.EndInit();
             }
         }

@@ -6,13 +6,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 namespace ZenleRex.TaxEngine {
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("ZenleRexDB")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
-    [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ZenleRexDB : DataSet {
 
         [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -141,7 +141,6 @@ namespace ZenleRex.TaxEngine {
                     public partial class T1139Row : global::System.Data.DataRow {
 		
 		                #region " Methods "
-						private ZenleRexDB.T1139DataTable tableT1139;
 
                         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                         internal T1139Row(global::System.Data.DataRowBuilder rb)

@@ -198,29 +198,29 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.GST370RowChanged != null)) {
-                    this.GST370RowChanged(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.wt != null)) {
+                    this.wt(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.GST370RowChanging != null)) {
-                    this.GST370RowChanging(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.ws != null)) {
+                    this.ws(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.GST370RowDeleted != null)) {
-                    this.GST370RowDeleted(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.wv != null)) {
+                    this.wv(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.GST370RowDeleting != null)) {
-                    this.GST370RowDeleting(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
+                if ((this.wu != null)) {
+                    this.wu(this, new GST370RowChangeEvent(((GST370Row)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1012,7 +1012,7 @@ namespace ZenleRex.TaxEngine {
                         return ((int)(this[this.tableT2017.SINColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(884535), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(884535), e);
                     }
                 }
                 set {
@@ -1027,7 +1027,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6680Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(433944), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(433944), e);
                     }
                 }
                 set {
@@ -1042,7 +1042,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6681Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(434057), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(434057), e);
                     }
                 }
                 set {
@@ -1057,7 +1057,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6708Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(434279), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(434279), e);
                     }
                 }
                 set {
@@ -1072,7 +1072,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6684Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(434392), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(434392), e);
                     }
                 }
                 set {
@@ -1087,7 +1087,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6687Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(434618), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(434618), e);
                     }
                 }
                 set {
@@ -1102,7 +1102,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2017.L6688Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(434731), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(434731), e);
                     }
                 }
                 set {

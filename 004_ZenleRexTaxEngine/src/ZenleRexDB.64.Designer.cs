@@ -20,7 +20,7 @@ namespace ZenleRex.TaxEngine {
                         return ((int)(this[this.tableT2042P3.SINColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(461988), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(461988), e);
                     }
                 }
                 set {
@@ -35,7 +35,7 @@ namespace ZenleRex.TaxEngine {
                         return ((int)(this[this.tableT2042P3.SeqColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462101), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462101), e);
                     }
                 }
                 set {
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462214), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462214), e);
                     }
                 }
                 set {
@@ -65,7 +65,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462327), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462327), e);
                     }
                 }
                 set {
@@ -80,7 +80,7 @@ namespace ZenleRex.TaxEngine {
                         return ((string)(this[this.tableT2042P3.B21Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462440), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462440), e);
                     }
                 }
                 set {
@@ -95,7 +95,7 @@ namespace ZenleRex.TaxEngine {
                         return ((string)(this[this.tableT2042P3.B22Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462553), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462553), e);
                     }
                 }
                 set {
@@ -110,7 +110,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B31Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462666), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462666), e);
                     }
                 }
                 set {
@@ -125,7 +125,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B32Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462779), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462779), e);
                     }
                 }
                 set {
@@ -140,7 +140,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B41Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(462892), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(462892), e);
                     }
                 }
                 set {
@@ -155,7 +155,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.B42Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463005), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463005), e);
                     }
                 }
                 set {
@@ -170,7 +170,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.L9927Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463344), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463344), e);
                     }
                 }
                 set {
@@ -185,7 +185,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.C11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463461), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463461), e);
                     }
                 }
                 set {
@@ -200,7 +200,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.C12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463574), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463574), e);
                     }
                 }
                 set {
@@ -215,7 +215,7 @@ namespace ZenleRex.TaxEngine {
                         return ((string)(this[this.tableT2042P3.C21Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463687), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463687), e);
                     }
                 }
                 set {
@@ -230,7 +230,7 @@ namespace ZenleRex.TaxEngine {
                         return ((string)(this[this.tableT2042P3.C22Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463800), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463800), e);
                     }
                 }
                 set {
@@ -245,7 +245,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.C31Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(463913), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(463913), e);
                     }
                 }
                 set {
@@ -260,7 +260,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.C32Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(464026), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(464026), e);
                     }
                 }
                 set {
@@ -275,7 +275,7 @@ namespace ZenleRex.TaxEngine {
                         return ((double)(this[this.tableT2042P3.C41Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(A.UEU.B(464139), e);
+                        throw new global::System.Data.StrongTypingException(global::A.UEU.B(464139), e);
                     }
                 }
                 set {

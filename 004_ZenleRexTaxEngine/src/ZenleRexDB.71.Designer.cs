@@ -6,13 +6,6 @@ namespace ZenleRex.TaxEngine {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
         
 
@@ -64,10 +57,8 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T776P1Row : global::System.Data.DataRow {
             
-            private T776P1DataTable tableT776P1;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T776P1Row(global::System.Data.DataRowBuilder rb) : 

@@ -1,15 +1,5 @@
 namespace ZenleRex.TaxEngine {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T1163P1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void B() {
@@ -666,7 +656,7 @@ namespace ZenleRex.TaxEngine {
                 // Columns are built between BeginInit and EndInit, so the table applies their
                 // settings together once building is finished.
                 this.BeginInit();
-                this.B();
+                this.InitClass();
                 this.EndInit();
             }
 
@@ -698,7 +688,7 @@ namespace ZenleRex.TaxEngine {
                     base(info, context) {
                 // The base constructor restores the columns from the serialized data. A() then
                 // runs on the restored table, instead of B() building the columns again.
-                this.A();
+                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

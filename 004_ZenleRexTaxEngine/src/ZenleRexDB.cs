@@ -1,12 +1,5 @@
 namespace ZenleRex.TaxEngine {
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ZenleRexDB")]
     public partial class ZenleRexDB : global::System.Data.DataSet {
         /// <summary>
         /// Rebuilds this typed data set from XML. A schema-bearing file is read into a plain
@@ -510,7 +503,7 @@ namespace ZenleRex.TaxEngine {
                 this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
                 // Called on both paths once the data is in place, after Merge here and after
                 // ReadXml below, so whatever it sets up sees the loaded tables.
-                this.A();
+                this.InitVars();
                 // The early return keeps the schema-less ReadXml below from reading the already
                 // consumed reader a second time.
                 return;
@@ -518,7 +511,7 @@ namespace ZenleRex.TaxEngine {
             // Without an inline schema, the data is read directly against the typed tables this
             // instance already defines; the read mode result is not used.
             global::System.Data.XmlReadMode xmlReadMode2 = ReadXml(reader);
-            this.A();
+            this.InitVars();
         }
     }
 }

@@ -671,7 +671,6 @@ namespace ZenleRex.TaxEngine {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class UserT778Row : global::System.Data.DataRow {
             
             private UserT778DataTable tableUserT778;
