@@ -809,6 +809,13 @@ namespace ZenleRex.TaxEngine
 
         }
 
+        // The same members under the names the obfuscated callers use.
+        public static string L(string val) { return Reverse(val); }
+        public static string M(string propName) { return GetProperty(propName); }
+        public static void N(string propName, string propValue) { SetProperty(propName, propValue); }
+        public static UsageBomb O(SerialsManager manager) { return GetBomb(manager); }
+        public static void SaveOpeningInfo(string propName, string propValue) { SetProperty(propName, propValue); }
+
         private sealed class StorageBinder : SerializationBinder
         {
             private static readonly Type[] AllowedTypes = new Type[]

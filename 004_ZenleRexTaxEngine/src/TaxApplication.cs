@@ -641,6 +641,45 @@ namespace ZenleRex.TaxEngine
 
             taxEngine.Loading = false;
         }
+
+        /// <summary>
+        /// Set while a caller changes many values at once, so the forms skip recalculating.
+        /// </summary>
+        public static bool SuspendUI = false;
+
+        /// <summary>
+        /// The language of the forms, kept in the application settings.
+        /// </summary>
+        public static TaxFormLanguage taxFormLanguage
+        {
+            get { return ApplicationStorage.Language; }
+            set { ApplicationStorage.Language = value; }
+        }
+
+        static internal int AddReturn(TaxEngineManager tEngine)
+        {
+            return obtainUniqueID(tEngine);
+        }
+
+        /// <summary>
+        /// The recent returns kept by last year's program (settings key "prefs" of the year before,
+        /// RecentReturn1..4), each as "name|file".
+        /// </summary>
+        public static StringCollection LastYearRecentReturns
+        {
+            get
+            {
+                StringCollection returns = new StringCollection();
+                string key = "prefs" + Convert.ToString(TaxEngineManager.TAX_YEAR - 1);
+                for (int i = 1; i < 5; ++i)
+                {
+                    string file = ApplicationStorage.GetProperty(key, "RecentReturn" + Convert.ToString(i));
+                    if (file != null && file.Length != 0)
+                        returns.Add(Path.GetFileNameWithoutExtension(file) + "|" + file);
+                }
+                return returns;
+            }
+        }
     }
 
 

@@ -70,6 +70,8 @@ namespace ZenleRex.TaxEngine
         string PostAssessment { get; } // DC3 Post-assessment
         string DefaultExpiryDate { get; } // DC5 Preauthorized Debit Expiry date
         string DiscounterNumber { get; } // RC153 Discounter number
+        string DefaultCity { get; }
+        string DefaultProvince { get; }
 
     }
 }

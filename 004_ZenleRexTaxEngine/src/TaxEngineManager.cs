@@ -1857,6 +1857,43 @@ namespace ZenleRex.TaxEngine
             }
         }
 
+        // The same DataSet under the names the processors use.
+        internal TaxDataRep HB
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep RawData
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep m_taxFldCol
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep DB()
+        {
+            return DR;
+        }
+
+        /// <summary>
+        /// The table of the additional provincial amounts (form 479) of this return.
+        /// </summary>
+        internal string ProvAdditionalRowId
+        {
+            get { return DR.P479.TableName; }
+        }
+
+        /// <summary>
+        /// Closes the storage of the return (see CloseDb).
+        /// </summary>
+        public void CloseDriverDb()
+        {
+            CloseDb();
+        }
+
         /// <summary>
         /// Returns the collection of tables on the Federal side.
         /// </summary>
@@ -3487,10 +3524,14 @@ namespace ZenleRex.TaxEngine
 
         #region Dll imports
 
-        [DllImport("KERNEL32.DLL", EntryPoint = "RtlZeroMemory")]
-        public static extern bool ZeroMemory(
+        // Was KERNEL32 RtlZeroMemory; a managed clear works on every platform.
+        public static bool ZeroMemory(
             IntPtr Destination,
-            int Length);
+            int Length)
+        {
+            Marshal.Copy(new byte[Length], 0, Destination, Length);
+            return true;
+        }
         #endregion
     }
 }

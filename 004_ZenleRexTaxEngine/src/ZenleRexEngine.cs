@@ -1,7 +1,4 @@
 using System;
-using ZenleRex.TaxFormLibrary;
-using ZenleRex.TaxDataRep;
-using SeriousBit.Licensing.XML;
 using SeriousBit.Licensing;
 using System.Windows.Forms;
 

@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Data;
+
+namespace ZenleRex.TaxEngine
+{
+    /// <summary>
+    /// The DataSet of one return: the federal tables of TaxDataRep, plus the provincial DataSet
+    /// (ProvincialDataDb) when the province has its own tables, and the state of the return
+    /// (linked to a spouse's return, needing a save).
+    /// </summary>
+    public class TaxDatabase : TaxDataRep
+    {
+        private bool m_isLinkedReturn = false;
+        private bool m_needsSave = false;
+        private DataSet m_provincialDataDb = null;
+        private MemoryStream m_provincialXmlStream = null;
+
+        public TaxDatabase()
+        {
+        }
+
+        /// <summary>
+        /// TRUE when this return and the spouse's return are prepared together.
+        /// </summary>
+        public bool IsLinkedReturn
+        {
+            get { return m_isLinkedReturn; }
+            set { m_isLinkedReturn = value; }
+        }
+
+        /// <summary>
+        /// TRUE when the data changed since it was last saved or loaded.
+        /// </summary>
+        public bool NeedsSave
+        {
+            get { return m_needsSave; }
+            set { m_needsSave = value; }
+        }
+
+        /// <summary>
+        /// The provincial tables of the return, or null.
+        /// </summary>
+        public DataSet ProvincialDataDb
+        {
+            get { return m_provincialDataDb; }
+            set { m_provincialDataDb = value; }
+        }
+
+        /// <summary>
+        /// The provincial XML read from a return file, kept until the provincial DataSet reads it.
+        /// </summary>
+        public MemoryStream ProvincialXmlStream
+        {
+            get { return m_provincialXmlStream; }
+            set { m_provincialXmlStream = value; }
+        }
+
+        public DataTableCollection GetFedTables()
+        {
+            return Tables;
+        }
+
+        /// <summary>
+        /// null when the return has no provincial DataSet.
+        /// </summary>
+        public DataTableCollection GetProvTables()
+        {
+            if (m_provincialDataDb == null)
+                return null;
+            return m_provincialDataDb.Tables;
+        }
+
+        /// <summary>
+        /// A multi-row table holds one row per item (slip, form copy), numbered by its RowNumber
+        /// or SEQ column; the other tables hold the one row of the return.
+        /// </summary>
+        public bool isMultiColumnTable(string tableName)
+        {
+            DataTable dt = FindTable(tableName);
+            if (dt == null)
+                return false;
+            return dt.Columns.Contains("RowNumber") || dt.Columns.Contains("SEQ");
+        }
+
+        /// <summary>
+        /// The federal table tName, else the provincial one, else null.
+        /// </summary>
+        public DataTable FindTable(string tName)
+        {
+            if (Tables.Contains(tName))
+                return Tables[tName];
+            if (m_provincialDataDb != null && m_provincialDataDb.Tables.Contains(tName))
+                return m_provincialDataDb.Tables[tName];
+            return null;
+        }
+    }
+}
