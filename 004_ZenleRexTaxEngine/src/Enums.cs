@@ -12,10 +12,7 @@ namespace ZenleRex.TaxEngine
 		NETFILE = 0,
 		EFILE = 1,
 		EFILE_PLUS = 2,
-		BACK_UP = 3,
-		ZENLEREX = 4,
-		DATA_ENTRY = 5,
-		STANDARD = 6
+		BACK_UP = 3
 	}
 	
 	/// <summary>
