@@ -72,15 +72,15 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// A multi-row table holds one row per item (slip, form copy), numbered by its RowNumber
-        /// or SEQ column; the other tables hold the one row of the return.
+        /// A multi-row table holds one row per item (slip, form copy), numbered by its Seq column
+        /// (the engine's RowNumber); the other tables hold the one row of the return.
         /// </summary>
         public bool isMultiColumnTable(string tableName)
         {
             DataTable dt = FindTable(tableName);
             if (dt == null)
                 return false;
-            return dt.Columns.Contains("RowNumber") || dt.Columns.Contains("SEQ");
+            return dt.Columns.Contains("Seq");
         }
 
         /// <summary>

@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
             rowno = 0;
             loading = linkedProcessing = disableNotifications = false;
             Load(fileName, password);
-            _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
 
             InitMathClassMaps(med.taxDs.GetFedTables());
             InitMathClassMaps(med.taxDs.GetProvTables());
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
                 dbDriver.Open();
 
                 med.ioDb = new DbIoTable(this, dbDriver, user.SIN);
-                _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+                _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
 
                 InitMathClassMaps(med.taxDs.GetFedTables());
                 InitMathClassMaps(med.taxDs.GetProvTables());
@@ -217,23 +217,23 @@ namespace ZenleRex.TaxEngine
             loading = linkedProcessing = disableNotifications = false;
             med = mem;
             med.taxDs.IsLinkedReturn = linked;
-            _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
             _ID = TaxApplication.AddReturn(this);
 
             // fill in any missing RowNumber columns
-            DataTable rep = FindTable("Fed_Forms_Printed");
+            DataTable rep = FindTable("UserFedForms");
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("RowNumber"))
-                    repr["RowNumber"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull("Seq"))
+                    repr["Seq"] = rep.Rows.IndexOf(repr);
             }
 
 
-            rep = FindTable("Prov_Forms_Printed");
+            rep = FindTable("UserProvForms");
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("RowNumber"))
-                    repr["RowNumber"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull("Seq"))
+                    repr["Seq"] = rep.Rows.IndexOf(repr);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine
             set
             {
                 _SIN = value;
-                int s = (int)FindTable("Fed_Main_Info").Rows[rowno]["SIN"];
+                int s = (int)FindTable("UserInfo").Rows[rowno]["SIN"];
                 if (s != _SIN)
                     SetSinOnAllTables(_SIN);
                 if (med.ioDb != null)
@@ -392,13 +392,13 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                DataTable dt = FindTable("Fed_Main_Info");
-                string lastName = dt.Rows[rowno]["Last_Name"].ToString();
-                string firstName = dt.Rows[rowno]["First_Name"].ToString();
+                DataTable dt = FindTable("UserInfo");
+                string lastName = dt.Rows[rowno]["LastName"].ToString();
+                string firstName = dt.Rows[rowno]["FirstName"].ToString();
                 string initial = lastName + " " + firstName;
                 if (IsLinkedReturns)
                 {
-                    firstName = dt.Rows[rowno]["Spouse_First_Name"].ToString();
+                    firstName = dt.Rows[rowno]["SpouseFirstName"].ToString();
                     if (firstName.CompareTo(lastName) < 0)
                         initial = firstName + " and " + lastName;
                     else
@@ -617,7 +617,7 @@ namespace ZenleRex.TaxEngine
                 if (GetString("Prov_YESNO", "QC_Stat_Nomadic").Equals("InsNomb1"))
                     return true;
 
-                string stype = GetString("Fed_Main_Info", "Species");
+                string stype = GetString("UserInfo", "MaritalStatus");
                 if (stype.Equals("2"))
                     return true;
                 if (stype.Equals("3"))
@@ -633,7 +633,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData("Fed_Main_Info", "Death_Date").ToString();
+                string ddate = GetData("UserInfo", "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -645,7 +645,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData(SpouseReturnId, "Fed_Main_Info", "Death_Date").ToString();
+                string ddate = GetData(SpouseReturnId, "UserInfo", "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -657,7 +657,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData("Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdate = GetData("UserInfo", "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -669,7 +669,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdateStr = GetData("Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdateStr = GetData("UserInfo", "DateOfBankrupt").ToString();
                 int smonth = Convert.ToInt32(bdateStr.Substring(4, 2));
                 int sday = Convert.ToInt32(bdateStr.Substring(6, 2));
                 if (sday > 1) // if not the first day of month
@@ -697,7 +697,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData(SpouseReturnId, "Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdate = GetData(SpouseReturnId, "UserInfo", "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -756,7 +756,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+                int sinSp = GetNumber("UserInfo", "SpouseSIN");
                 TaxEngineManager te;
                 te = TaxApplication.Engine(sinSp);
                 if (te != null)
@@ -783,7 +783,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-            int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+            int sinSp = GetNumber("UserInfo", "SpouseSIN");
             TaxEngineManager te;
             te = TaxApplication.Engine(sinSp);
             if (te != null)
@@ -795,7 +795,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void ISUnlinkReturns()
         {
-            SetData("Fed_Main_Info", "SpouseReturn", "-1");
+            SetData("UserInfo", "SpouseSIN", "-1");
             med.taxDs.IsLinkedReturn = false;
             med.taxDs.NeedsSave = true;
         }
@@ -813,7 +813,7 @@ namespace ZenleRex.TaxEngine
             DataRow newr = dt.NewRow();
             int rn = dt.Rows.Count; // new row
 
-            int sin = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
             foreach (DataColumn col in dt.Columns)
             {
                 if (col.DataType.ToString().Equals("System.Decimal"))
@@ -826,7 +826,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
             newr["SIN"] = sin;
-            newr["RowNumber"] = rn;
+            newr["Seq"] = rn;
             dt.Rows.Add(newr);
             disableNotifications = false;
             return rn;
@@ -839,7 +839,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return ProvicialSymbol(GetString("Fed_Main_Info", "Province"));
+                return ProvicialSymbol(GetString("UserInfo", "ResDec31"));
             }
         }
 
@@ -1050,7 +1050,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else
                 {
-                    int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+                    int sinSp = GetNumber("UserInfo", "SpouseSIN");
                     TaxEngineManager te;
                     te = TaxApplication.Engine(sinSp);
                     TaxDataRep spDr = te.DR;
@@ -1625,17 +1625,17 @@ namespace ZenleRex.TaxEngine
                 mem.taxDs.IsLinkedReturn = true;
                 med.taxDs.IsLinkedReturn = true;
             }
-            DataTable dt = FindTable("Fed_Forms_Printed");
+            DataTable dt = FindTable("UserFedForms");
 			foreach (DataRow dr in dt.Rows)
 			{
-				if (dr.IsNull("RowNumber"))
-					dr["RowNumber"] = dt.Rows.IndexOf(dr);
+				if (dr.IsNull("Seq"))
+					dr["Seq"] = dt.Rows.IndexOf(dr);
 			}
-			dt = FindTable("Prov_Forms_Printed");
+			dt = FindTable("UserProvForms");
             foreach (DataRow drU in dt.Rows)
             {
-                if (drU.IsNull("RowNumber"))
-                    drU["RowNumber"] = dt.Rows.IndexOf(drU);
+                if (drU.IsNull("Seq"))
+                    drU["Seq"] = dt.Rows.IndexOf(drU);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -1673,7 +1673,7 @@ namespace ZenleRex.TaxEngine
                 if (dt.Rows.Count == 0)
                 {
                     DataRow newr = dt.NewRow();
-                    int sin = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+                    int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
                     foreach (DataColumn col in dt.Columns)
                     {
                         if (col.DataType.ToString().Equals("System.Decimal"))
@@ -1765,7 +1765,7 @@ namespace ZenleRex.TaxEngine
             {
 				if (med.taxDs.IsLinkedReturn)
 				{
-					int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+					int sinSp = GetNumber("UserInfo", "SpouseSIN");
 					TaxApplication.RemoveReturn(sinSp);
 				}
 				TaxApplication.RemoveReturn(_SIN);
@@ -1806,7 +1806,7 @@ namespace ZenleRex.TaxEngine
         {
             if (med.taxDs.IsLinkedReturn == false)
                 return;
-            int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+            int sinSp = GetNumber("UserInfo", "SpouseSIN");
             int ret = TaxApplication.Activate(sinSp);
         }
 
@@ -1952,10 +1952,10 @@ namespace ZenleRex.TaxEngine
                     return;
 
 			// row number == internal identifier that should not change
-			if(e.Row.IsNull("RowNumber") || e.Row.IsNull("SIN"))
+			if(e.Row.IsNull("Seq") || e.Row.IsNull("SIN"))
 				return;
             ProcessColumnChangedEventArgs ce = new ProcessColumnChangedEventArgs(e.Row.Table.TableName,
-				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["RowNumber"]),
+				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["Seq"]),
                                                                 e.Row[e.Column.ColumnName]);
             OnProcessMemDbColumnChanged(ce);
 			if ((disableNotifications) || (loading))
@@ -2104,8 +2104,8 @@ namespace ZenleRex.TaxEngine
 													 {"Fed_T1165Detail", "QE_Imm_Gift"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_1"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_2"},
-													 {"Fed_Main_Info", "F425_Res_Income_Out"},
-													 {"Fed_Main_Info", "F425_Res_Ind_Sal_Allow_B"},
+													 {"UserInfo", "F425_Res_Income_Out"},
+													 {"UserInfo", "F425_Res_Ind_Sal_Allow_B"},
 
 													 {"Fed_T2125Math", "BusinessPercentage"},
 													 {"Prov_T2125Expense", "Expense"},
@@ -2324,7 +2324,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals("Fed_Main_Info"))
+						if (cname.Equals("SIN") && tname.Equals("UserInfo"))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2348,7 +2348,7 @@ namespace ZenleRex.TaxEngine
 							bool found = false;
 							if (row < dt.Rows.Count)
 							{
-								if (row == (int)dt.Rows[row]["RowNumber"])
+								if (row == (int)dt.Rows[row]["Seq"])
 								{
 									found = true;
 									dt.Rows[row][cname] = inValue;
@@ -2359,7 +2359,7 @@ namespace ZenleRex.TaxEngine
 							{
 								foreach (DataRow r in dt.Rows)
 								{
-									if (row == (int)r["RowNumber"])
+									if (row == (int)r["Seq"])
 									{
 										found = true;
 										r[cname] = inValue;
@@ -2390,7 +2390,7 @@ namespace ZenleRex.TaxEngine
 											}
 										}
 										nr["SIN"] = dt.Rows[0]["SIN"];
-										nr["RowNumber"] = i;
+										nr["Seq"] = i;
 										dt.Rows.Add(nr);
 									}
 									disableNotifications = disSave;
@@ -2502,12 +2502,12 @@ namespace ZenleRex.TaxEngine
             int highest = 0;
             foreach (DataRow dr in dt.Rows)
             {
-                if (dr["FormName"].ToString().Equals(frm))
+                if (dr["Name"].ToString().Equals(frm))
                 {
                     add = true;
                     break;
                 }
-                int r1 = Convert.ToInt32(dr["RowNumber"]);
+                int r1 = Convert.ToInt32(dr["Seq"]);
                 if (r1 > highest)
                 {
                     highest = r1;
@@ -2519,8 +2519,8 @@ namespace ZenleRex.TaxEngine
                 DataRow dr = dt.NewRow();
                 dt.Rows.Add(dr);
                 dr["SIN"] = this._SIN;
-                dr["RowNumber"] = highest + 1;
-                dr["FormName"] = frm;
+                dr["Seq"] = highest + 1;
+                dr["Name"] = frm;
                 dt.AcceptChanges();
             }
         }
@@ -2532,7 +2532,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddFedForm(string frm)
 		{
-            AddFormP(frm, "Fed_Forms_Printed");
+            AddFormP(frm, "UserFedForms");
 		}
 
 		/// <summary>
@@ -2541,7 +2541,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddProvForm(string frm)
 		{
-            AddFormP(frm, "Prov_Forms_Printed");
+            AddFormP(frm, "UserProvForms");
 		}
 
 		/// <summary>
@@ -2550,7 +2550,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddTSlipForm(string frm)
 		{
-            AddFormP(frm, "T4Tables_Printed");
+            AddFormP(frm, "UserTSlipForms");
 		}
 
 		/// <summary>
@@ -2559,7 +2559,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveFedForm(string frm)
 		{
-            RemoveFormP(frm, "Fed_Forms_Printed");
+            RemoveFormP(frm, "UserFedForms");
 		}
 
 		/// <summary>
@@ -2568,7 +2568,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveProvForm(string frm)
 		{
-            RemoveFormP(frm, "Prov_Forms_Printed");
+            RemoveFormP(frm, "UserProvForms");
 		}
 
 		/// <summary>
@@ -2577,7 +2577,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveTSlipForm(string frm)
 		{
-            RemoveFormP(frm, "T4Tables_Printed");
+            RemoveFormP(frm, "UserTSlipForms");
 		}
 
         private void RemoveFormP(string frm, string tableName)
@@ -2585,8 +2585,8 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(tableName);
             foreach (DataRow dr in dt.Rows)
             {
-                if (dr["FormName"].ToString().Equals(frm)) {
-                    dr["FormName"]="";
+                if (dr["Name"].ToString().Equals(frm)) {
+                    dr["Name"]="";
                     dt.Rows.Remove(dr);
                     dt.AcceptChanges();
                     break;
@@ -2606,21 +2606,21 @@ namespace ZenleRex.TaxEngine
 			DataTable dt = FindTable(tableName);
 			foreach (DataRow dr in dt.Rows)
 			{
-				int i1=lists.Add(dr["FormName"].ToString());
+				int i1=lists.Add(dr["Name"].ToString());
 			}
 			return lists;
 		}
 		public StringCollection GetFedForms()   
 		{
-			return GetForms("Fed_Forms_Printed");
+			return GetForms("UserFedForms");
 		}
 		public StringCollection GetProvForms()  
 		{
-			return GetForms("Prov_Forms_Printed");
+			return GetForms("UserProvForms");
 		}
 		public StringCollection GetTSlipForms() 
 		{
-			return GetForms("T4Tables_Printed");
+			return GetForms("UserTSlipForms");
 		}
 
 		/// <summary>
@@ -2849,14 +2849,14 @@ namespace ZenleRex.TaxEngine
 				}
                 else if (row < dt.Rows.Count)
                 {
-                    if (row == (int)dt.Rows[row]["RowNumber"])
+                    if (row == (int)dt.Rows[row]["Seq"])
                     {
                         return dt.Rows[row][columnName];
                     }
                 }
                 foreach (DataRow r in dt.Rows)
                 {
-                    if (row == (int)r["RowNumber"])
+                    if (row == (int)r["Seq"])
                     {
                         return r[columnName];
                     }
@@ -3096,10 +3096,10 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add("Fed_T2042Math3", i1);
                 for (int i = 1; i < 6; i++)
                 {
-                    SetData("Fed_T2042Math", "RowNumber", i, i);
-                    SetData("Fed_T2042Math2", "RowNumber", i, i);
-                    SetData("Prov_T2042Auxiliary", "RowNumber", i, i);
-                    SetData("Fed_T2042Math3", "RowNumber", i, i);
+                    SetData("Fed_T2042Math", "Seq", i, i);
+                    SetData("Fed_T2042Math2", "Seq", i, i);
+                    SetData("Prov_T2042Auxiliary", "Seq", i, i);
+                    SetData("Fed_T2042Math3", "Seq", i, i);
                     
                     i1 = new TaxFormT2042Processor(this, i);
                     printTableHash.Add("Fed_T2042Math&&&" + i, i1);
@@ -3116,10 +3116,10 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add("Prov_MathQBPA", t1);
                 for (int i = 1; i < 24; i++)
                 {
-                    SetData("Fed_T2124Math", "RowNumber", i, i);
-                    SetData("Fed_T2124MathTest", "RowNumber", i, i);
-                    SetData("Fed_T2124Math_Prov", "RowNumber", i, i);
-                    SetData("Prov_MathQBPA", "RowNumber", i, i);
+                    SetData("Fed_T2124Math", "Seq", i, i);
+                    SetData("Fed_T2124MathTest", "Seq", i, i);
+                    SetData("Fed_T2124Math_Prov", "Seq", i, i);
+                    SetData("Prov_MathQBPA", "Seq", i, i);
 
                     t1 = new TaxFormT2124Processor(this, i);
                     printTableHash.Add("Fed_T2124Math&&&" + i, t1);
@@ -3142,8 +3142,8 @@ namespace ZenleRex.TaxEngine
 
                 for (int i = 1; i < 12; i++)
                 {
-                    SetData(important.RSTR.B(1636253), "RowNumber", i, i);
-                    SetData(important.RSTR.B(1636260), "RowNumber", i, i);
+                    SetData(important.RSTR.B(1636253), "Seq", i, i);
+                    SetData(important.RSTR.B(1636260), "Seq", i, i);
 
                     t776 = new TaxFormT776Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636275) + i, t776);
@@ -3155,7 +3155,7 @@ namespace ZenleRex.TaxEngine
 
                 for (int i = 1; i < 3; i++)
                 {
-                    SetData(important.RSTR.B(1636299), "RowNumber", i, i);
+                    SetData(important.RSTR.B(1636299), "Seq", i, i);
 
                     t777 = new TaxFormT777Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636313) + i, t777);
