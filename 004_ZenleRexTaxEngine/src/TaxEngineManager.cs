@@ -386,6 +386,60 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
+        /// Remove the entry of this return from the list of recent files
+        /// </summary>
+        public void RemoveFileFromHistory()
+        {
+            StringCollection history = TaxApplication.RecentReturns;
+            string retName = ReturnName;
+            foreach (string s in history)
+            {
+                int sep = s.IndexOf(";");
+                if (sep != -1 && s.Substring(0, sep).Equals(retName))
+                {
+                    history.Remove(s);
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The engine of the spouse's return, or null when the return is not linked to one.
+        /// </summary>
+        public TaxEngineManager SpouseEngineMgr
+        {
+            get
+            {
+                int id = SpouseReturnId;
+                if (id == -1)
+                    return null;
+                return TaxApplication.EngineForId(id);
+            }
+        }
+
+        /// <summary>
+        /// Fill this return with the data of the first return stored in last year's return file.
+        /// A missing or wrong password throws Exception("PASSWORD") (see SQLiteDbDriver.Open).
+        /// </summary>
+        public void ImportFromLastYear(string fileName, string password)
+        {
+            NativeDbDriver.SQLiteDbDriver dbDriver = new NativeDbDriver.SQLiteDbDriver(fileName, password);
+            dbDriver.Open();
+            try
+            {
+                System.Collections.Generic.List<UserId> users = dbDriver.ListUsers(null);
+                if (users.Count == 0)
+                    return;
+                // the stored tables are read and set into this return
+                DbIoTable src = new DbIoTable(this, dbDriver, users[0].SIN);
+            }
+            finally
+            {
+                dbDriver.Close();
+            }
+        }
+
+        /// <summary>
         /// Return a name which represents the current return
         /// </summary>
         public string ReturnName
