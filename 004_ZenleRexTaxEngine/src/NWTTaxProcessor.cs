@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 
-using TaxEngineNLS = ZenleRex.TaxEngine.TaxEngineStringResources;
+using TaxEngineNLS = ZenleRex.TaxEngine.TaxEngineNLS;
 
 namespace ZenleRex.TaxEngine
 {

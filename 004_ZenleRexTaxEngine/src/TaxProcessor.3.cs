@@ -4,7 +4,7 @@ namespace ZenleRex.TaxEngine
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
-	using TaxDataRep;
+	using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 	#endregion
 
 	/// <summary>

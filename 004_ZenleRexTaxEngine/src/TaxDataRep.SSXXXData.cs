@@ -1,0 +1,45 @@
+namespace ZenleRex.TaxEngine
+{
+    public partial class TaxDataRep
+    {
+        // Column names of the T5013 slip rows, the NAICS tables of OfflinePST.xml and the
+        // flag values that the T5013 code reads through this holder.
+        public class SSXXXData
+        {
+            public const string BNUMB = "BNUMB";
+            public const string BUSPROF_NAICS_TABLE = "BUSPROF_NAICS_TABLE";
+            public const string FALSE = "0";
+            public const string FARMING_NAICS_TABLE = "FARMING_NAICS_TABLE";
+            public const string FISHING_NAICS_TABLE = "FISHING_NAICS_TABLE";
+            public const string L135 = "Line135";
+            public const string L140 = "Line140";
+            public const string L160 = "Line160";
+            public const string L17 = "Line17";
+            public const string L1_E = "L1_E";
+            public const string L1_S = "L1_S";
+            public const string L20 = "Line20";
+            public const string L21 = "Line21";
+            public const string L23 = "Line23";
+            public const string L236 = "Line236";
+            public const string L246 = "Line246";
+            public const string L253 = "Line253";
+            public const string L256 = "Line256";
+            public const string L26 = "Line26";
+            public const string L35 = "Line35";
+            public const string L37 = "Line37";
+            public const string L39 = "Line39";
+            public const string L41 = "Line41";
+            public const string L43 = "Line43";
+            public const string L90 = "Line90";
+            public const string NAICS = "Naics";
+            public const string PARTICIPATION_PERCENTAGE = "PARTICIPATION_PERCENTAGE";
+            public const string RENTAL_NAICS_CODE = "RENTAL_NAICS_CODE";
+            public const string T5L1 = "T5L1";
+            public const string T5L20 = "T5L20";
+            public const string T5L20_1 = "T5L20_1";
+            public const string T5L21 = "T5L21";
+            public const string T5L34 = "T5L34";
+            public const string TRUE = "1";
+        }
+    }
+}
