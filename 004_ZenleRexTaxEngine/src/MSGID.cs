@@ -270,11 +270,44 @@ namespace ZenleRex.TaxEngine
 		ForeignPensionDeduc = 244,
 		UseT2125Professional = 245,
 		UseT2125Business = 246,
+		DUPLICATE_RETURN = 247,
+		EM_InvalidSIN = 248,
+		EM_SINEXISTS = 249,
+		ERROR_EX094 = 250,
+		ERROR_EX133 = 251,
+		FIELD_REQUIRED = 252,
+		MAX_SAVED_RETURNS_PURCHASED = 253,
+		MSG1001 = 254,
+		MSG1004 = 255,
+		MSG1055 = 256,
+		MSG2049 = 257,
+		MSG2054 = 258,
+		MSGID_RRSP_ERR0 = 259,
+		MSG_ASK_SAVE = 260,
+		MSG_ASK_SAVE_ON_EXIT = 261,
+		MSG_CHECK_SIN = 262,
+		MSG_CHECK_SPOUSE_BASIC = 263,
+		MSG_IMPORT_FAILURE = 264,
+		MSG_OPEN_LAST_YEAR_FILE = 265,
+		MSG_WRONG_TAX_FILE = 266,
+		NetFileSubmited = 267,
+		NetfileErrorBankcRT = 268,
+		NetfileErrorDECEASED = 269,
+		NetfileErrorInvalidSIN = 270,
+		NetfileErrorREASSESSMENT = 271,
+		NetfileErrorRESUBMISSION = 272,
+		NetfileErrorT183 = 273,
+		NetfileErrorT4APRegisteredPensionPlanContributions = 274,
+		ReloadProgram = 275,
+		SpouceIncException = 276,
+		TOTAL_SAVED_RETURNS_USED = 277,
+		UNKNOWN_SYMBOL = 278,
+		invalidValue = 279,
 		/// <summary>
 		/// This is the end marker and must keep the highest value. Add new ids directly above it
 		/// with the next number, 247, and move this marker up by one. Existing values must never be
 		/// renumbered, because the numbers are the ids in the message file.
 		/// </summary>
-		LAST_DO_NOT_USE = 247
+		LAST_DO_NOT_USE = 280
 		}
 }

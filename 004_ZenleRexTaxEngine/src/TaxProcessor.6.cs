@@ -225,7 +225,7 @@ namespace ZenleRex.TaxEngine
             }
         }
 
-        private void CalcT1()
+        private void CalcT11()
         {
             TaxDataRep.UserSchedule11Row row = (TaxDataRep.UserSchedule11Row) this.engMgr.HB.UserSchedule11.Rows[this.rowId];
             if (row != null)
