@@ -2,6 +2,25 @@ namespace ZenleRex.TaxEngine
 {
     public partial class TaxDataRep
     {
+        // Table and column names that the processors read through TaxDataRep: each table name is
+        // the DataSet table's own name (UserSchedule3, UserFedWorkSheet, Summery as the code names them).
+        public const string SUMMERY_TABLE = "Summery";
+        public const string SUMMERY_LBANKR = "LBANKR";
+        public class SchemaNames
+        {
+            public const string Schedule1 = "UserSchedule1";
+            public const string Schedule3 = "UserSchedule3";
+            public const string T5008 = "T5008";
+            public const string T2222 = "T2222";
+            public const string UFT = "UFT";
+            public const string UFT778 = "UserT778";
+            public const string UserInfo = "UserInfo";
+            public const string DaycareIncome = "DaycareIncome";
+        }
+        public class CN
+        {
+            public const string T5008BoxType = "BoxType";
+        }
         // Column names of the T5013 slip rows, the NAICS tables of OfflinePST.xml and the
         // flag values that the T5013 code reads through this holder.
         public class SSXXXData
