@@ -32,8 +32,8 @@ namespace ZenleRex.TaxEngine
         public static double MedicalExpONMov = 2401;
 
         // Form, table and column names and symbols that the processors read through these fields.
-        // A name X<n> or F<n> is the table or column that the DataSets name with hidden string n
-        // (X1796 is the T691 table, UEU 1796); TAX_Y1/F01 is line 260 of UserTaxableIncome, the
+        // X1796 is the T691 form as the engine registers its processor (Fed_T691Math); TAX_Y1/F01 is
+        // line 260 of UserTaxableIncome (its DataSet name, hidden string 2678), the
         // taxable income that Schedule 1 line 1 takes. The others carry their own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
         public static int AGE18 = 18;
         public static int AGE70 = 70;
@@ -55,46 +55,46 @@ namespace ZenleRex.TaxEngine
         public static string EIPRM = "EIPRM";
         public static string EMPBENFT = "EMPBENFT";
         public static string F01 = "Line260";
-        public static string F10431 = global::A.UEU.B(10431);
+        public static string F10431 = "F10431";
         public static string F10457_3 = "F10457_3";
-        public static string F10458 = global::A.UEU.B(10458);
+        public static string F10458 = "F10458";
         public static string F10458_SHCJ = "F10458_SHCJ";
-        public static string F1594 = global::A.UEU.B(1594);
+        public static string F1594 = "F1594";
         public static string F1796_LINE360 = "F1796_LINE360";
         public static string F1796_LINE429 = "F1796_LINE429";
         public static string F2 = "F2";
-        public static string F2356 = global::A.UEU.B(2356);
-        public static string F2375 = global::A.UEU.B(2375);
+        public static string F2356 = "F2356";
+        public static string F2375 = "F2375";
         public static string F2415_2 = "F2415_2";
-        public static string F2921 = global::A.UEU.B(2921);
-        public static string F3000 = global::A.UEU.B(3000);
-        public static string F305 = global::A.UEU.B(305);
+        public static string F2921 = "F2921";
+        public static string F3000 = "F3000";
+        public static string F305 = "F305";
         public static string F305_1 = "F305_1";
-        public static string F306 = global::A.UEU.B(306);
-        public static string F315 = global::A.UEU.B(315);
-        public static string F316 = global::A.UEU.B(316);
-        public static string F318 = global::A.UEU.B(318);
-        public static string F331 = global::A.UEU.B(331);
-        public static string F367 = global::A.UEU.B(367);
-        public static string F370 = global::A.UEU.B(370);
-        public static string F3900 = global::A.UEU.B(3900);
+        public static string F306 = "F306";
+        public static string F315 = "F315";
+        public static string F316 = "F316";
+        public static string F318 = "F318";
+        public static string F331 = "F331";
+        public static string F367 = "F367";
+        public static string F370 = "F370";
+        public static string F3900 = "F3900";
         public static string F4 = "F4";
-        public static string F4092 = global::A.UEU.B(4092);
+        public static string F4092 = "F4092";
         public static string F4092_LNAM = "F4092_LNAM";
-        public static string F422 = global::A.UEU.B(422);
+        public static string F422 = "F422";
         public static string F423_2 = "F423_2";
-        public static string F424 = global::A.UEU.B(424);
+        public static string F424 = "F424";
         public static string F428K1 = "F428K1";
-        public static string F441 = global::A.UEU.B(441);
-        public static string F445 = global::A.UEU.B(445);
-        public static string F5080 = global::A.UEU.B(5080);
-        public static string F7481 = global::A.UEU.B(7481);
-        public static string F8201 = global::A.UEU.B(8201);
-        public static string F8213 = global::A.UEU.B(8213);
-        public static string F8214 = global::A.UEU.B(8214);
+        public static string F441 = "F441";
+        public static string F445 = "F445";
+        public static string F5080 = "F5080";
+        public static string F7481 = "F7481";
+        public static string F8201 = "F8201";
+        public static string F8213 = "F8213";
+        public static string F8214 = "F8214";
         public static string F8214_K1 = "F8214_K1";
         public static string F8214_RAMT = "F8214_RAMT";
-        public static string F9231 = global::A.UEU.B(9231);
+        public static string F9231 = "F9231";
         public static string HIC = "HIC";
         public static string HICJ = "HICJ";
         public static string INFIRM_YES = "Y";
@@ -146,14 +146,14 @@ namespace ZenleRex.TaxEngine
         public static string TP_MB = "MB";
         public static string TP_NB = "NB";
         public static string UNIT = "UNIT";
-        public static string X1 = global::A.UEU.B(1);
-        public static string X1796 = global::A.UEU.B(1796);
-        public static string X4092 = global::A.UEU.B(4092);
-        public static string X423 = global::A.UEU.B(423);
-        public static string X424 = global::A.UEU.B(424);
-        public static string X441 = global::A.UEU.B(441);
-        public static string X5080 = global::A.UEU.B(5080);
-        public static string X8213 = global::A.UEU.B(8213);
+        public static string X1 = "X1";
+        public static string X1796 = "Fed_T691Math";
+        public static string X4092 = "X4092";
+        public static string X423 = "X423";
+        public static string X424 = "X424";
+        public static string X441 = "X441";
+        public static string X5080 = "X5080";
+        public static string X8213 = "X8213";
         public static string XCS1 = "XCS1";
         public static string XLA = "XLA";
         public static string XLL = "XLL";

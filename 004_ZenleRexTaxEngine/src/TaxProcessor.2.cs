@@ -559,9 +559,9 @@ namespace ZenleRex.TaxEngine
 			dr.Line260    = (sub < 0) ? 0 : sub;
 			// Tax results run again after the credits, because the credits read from the first
 			// pass and the results must then reflect the credits.
-			ProcessUserTaxResults();
-			ProcessUserTaxCredits();
-			ProcessUserTaxResults();
+			ProcessTaxResult();
+			CalcT1();
+			ProcessTaxResult();
 		}
 
 		private void ProcessUserNetIncome()
@@ -581,9 +581,9 @@ namespace ZenleRex.TaxEngine
 			// Line 212
 			dr.Line212 = GetMultiValue("UserIncome", "Line115") + dr.Line212_1;
 			//  Line 213. Contributions to GST/HST
-			ProcessTempGSTC();
+			CalcTempGSTC();
 			// Line 219. Allowable portion of child care expenses.
-			ProcessUserT778();
+			CalcT778();
 			// Line 229.
 			dr.Line229   = GetValue("UserAdjustments", "Line30300") + GetMultiValue("T2206", "Line206");
 			dr.Line229  += GetMultiValue("UserAdjustments", "Line33099") + GetMultiValue("UserIncome", "Line130");

@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine
 			// Everything from here on feeds the electronic filing totals and runs only on a full
 			// pass. The income lines above are filled either way.
 			if (!processAll) return;
-			NG();
+			ProcessUserNetIncome();
 			double NetfeedL1698;
 			double TotalL1698;
 			// The NetFile values are truncated to whole numbers by the int cast before any

@@ -447,7 +447,7 @@ namespace ZenleRex.TaxEngine
             }
             // EI reports the months to prorate over. A zero count with partYear set still
             // prorates, which takes earnings and the exemption to zero.
-            months = EI(false, out partYear);
+            months = EstimateCPP(false, out partYear);
             if ((months != 0) || partYear)
             {
                 // Example: 24,000 over 6 months gives 12,000. The basic exemption CB is prorated
@@ -589,7 +589,7 @@ namespace ZenleRex.TaxEngine
                 }
                 // L371 is set to 0 before it is prorated, so the proration leaves it at 0.
                 base.Netfile.L371 = 0.0;
-                months = EI(false, out partYear);
+                months = EstimateCPP(false, out partYear);
                 if ((months != 0) || partYear)
                 {
                     row.L1 = (row.L1 * months) / 12.0;

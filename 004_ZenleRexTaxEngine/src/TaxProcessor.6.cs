@@ -803,7 +803,7 @@ namespace ZenleRex.TaxEngine
                 {
                     processor.ProcessForm();
                 }
-                this.NG();
+                this.ProcessUserNetIncome();
             }
         }
 

@@ -44,7 +44,7 @@ namespace ZenleRex.TaxEngine
 
             // Net income is refreshed first because userNetIncome.Line214 and Line235 are read
             // just below.
-            ProcessNetIncome();
+            ProcessUserNetIncome();
             bool clearLine = false;
             double userNetIn;//for current User
             double maxLine;
@@ -876,14 +876,14 @@ namespace ZenleRex.TaxEngine
                 columnName.Equals("ExpensesOver") ||
                 columnName.Equals("Over3863ChildExpenses"))
             {
-                ProcessNetIncome();
+                ProcessUserNetIncome();
             }
 
             if (!userInfo.IsCitizenNull())
                 if (!userInfo.Citizen.Equals("No"))
                     userInfo.ElectionsCanada = "";
 
-            if (TaxApplication.ProductVersion != ProductVersion.Professional)
+            if (TaxApplication.ProductVersion != ProductVersionType.Professional)
                 Process_RC71();
 
             //2.4 If not married, clear the UCCB and RDSP data in the case that

@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine
 			bool disableNotification = currentEngineMgr.DisableNotification;
 			currentEngineMgr.DisableNotification = true;
 			engMgr = currentEngineMgr;
-			m_columnChangedHandler = new TaxEngineManager.ProcessColumnChangedEventHandler(OnColumnChanged);
+			m_columnChangedHandler = new TaxEngineManager.ProcessColumnChangedEventHandler(OnProcessColumnChange);
 			m_endLoadingHandler = new TaxApplication.ProcessEndLoadingEventHandler(EndLoadingCallBack);
 			m_tableRefreshHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(OnTableRefresh);
 			engMgr.ProcessColumnChanged += m_columnChangedHandler;
@@ -438,7 +438,7 @@ namespace ZenleRex.TaxEngine
 			if (UserFederalTaxRow == null)
 				return;
 
-			PrepareFederalTax();
+			CH();
 
 			// Bracket rows 2 to 8 are zeroed so that only the branch chosen below leaves values.
 			// Row 5 is left alone.
@@ -466,7 +466,7 @@ namespace ZenleRex.TaxEngine
 			double prorate = ProrateFactor;
 			UserFederalTaxRow.Line300 = LINE300_AMT * prorate;
 			UserFederalTaxRow.Line301 = GetValue(TaxGlobalContants.X8213, TaxGlobalContants.F2);
-			CalcSpouseLines();
+			EH();
 
 			double amount = GetValue(TaxGlobalContants.X8213, TaxGlobalContants.F305);
 			UserFederalTaxRow.Line305_1 = GetValue(TaxGlobalContants.X4092, TaxGlobalContants.F305_1);
@@ -475,13 +475,13 @@ namespace ZenleRex.TaxEngine
 
 			if (m_isACProvince)
 			{
-				CalcAcCredits();
-				CalcLine308(true);
+				WH();
+				EstimateCppQbeI(true);
 			}
 			else
 			{
-				CalcNonAcCredits();
-				CalcLine308(false);
+				XH();
+				EstimateCppQbeI(false);
 			}
 
 			// Line313 is recomputed from GetLine313Max unless F7481 is checked and the filer is
@@ -1117,7 +1117,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// This must run before Line453 and the following lines are summed, as it may set them.
-			CalcSchedule12();
+			UH();
 
 			addamount += tr.Line440;
 			addamount += tr.Line451;
