@@ -7,6 +7,14 @@ namespace ZenleRex.TaxEngine
 
     public abstract class ProvincialTaxProcessor : TaxProcessor
     {
+        // Forms whose change reruns a provincial part (HandleProvincialTax) and that the
+        // worksheet reads; each carries its own name, as the ControlSymbol names do.
+        protected const string STR_1005_COL = "STR_1005_COL";
+        protected const string STR_1008_COL = ControlSymbol.STR_1008_COL;
+        protected const string STR_1050_COL = "STR_1050_COL";
+        protected const string STR_NE_FORM1 = ControlSymbol.STR_NE_FORM1;
+        protected const string STR_FORM428 = "STR_FORM428";
+        protected const string STR_THIRD_PARTY_CREDITS = "STR_THIRD_PARTY_CREDITS";
         #region Schedule1.p428 related
         protected PoliticalContributionType politicalContib;
         protected struct PoliticalContributionType

@@ -12,6 +12,34 @@ namespace ZenleRex.TaxEngine
 		// Private members **************************************************
 		TaxDataRep.T5013DataTable			m_T5013;
 
+		// Record tags of the T5013 part of the netfile (one tag and its value a line), the
+		// padding it uses and the prefix of the slip named in its error messages.
+		const string STR_5013 = "<T5013SFD>";
+		const string TAX_CHECK_STR = "<TRANSMITTER>";
+		const string B0 = "<BN>";
+		const string B1 = "<NAICS>";
+		const string B1A = "<PARTNERSHIP>";
+		const string B1B = "<TAXSHELTER>";
+		const string B2 = "<FISCALSTART>";
+		const string B3 = "<FISCALEND>";
+		const string B4 = "<NAME>";
+		const string B6 = "<CODE5013>";
+		const string B7 = "<BUSINESSCODE>";
+		const string B9 = "<CHANGEINYEAR>";
+		const string BPERC = "<PERCENT>";
+		const string FIELD_B20 = "<B20>";
+		const string FIELD_B35A = "<B35A>";
+		const string B35C = "<B35C>";
+		const string B35CFarm = "<B35CFARM>";
+		const string NULL_STR = "";
+		const string ZERO = "0";
+		const string ZERO_4 = "0000";
+		const string SPACES16 = "                ";
+		const string SPACES30 = "                              ";
+		const string YES = "Y";
+		const string T5013STR = "T5013 #";
+		const string BOX = "";
+
 		// Constructor ******************************************************
 		public T5013ProcessorBase (TaxEngineManager currentEngineMgr)
 			: base (currentEngineMgr)
