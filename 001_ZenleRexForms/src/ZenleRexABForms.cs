@@ -1,6 +1,5 @@
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
+using ZenleRex.Graphics;
 using System.Collections.Specialized;
 
 namespace ZenleRex.Forms
@@ -20,6 +19,18 @@ namespace ZenleRex.Forms
                 "Alberta\\5009-d-p3.tfd"
             };
         private ZenleRexForm[] fAllForms;
+
+        public ZenleRexABForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+            fAllForms = new ZenleRexForm[]
+                {
+                    new ZenleRexForm(20, "PF428", "Alberta\\5009-c-p1.tfd", "Alberta\\5009-c-p2.tfd", "AB428: Alberta Tax", "AB428: Impôt de l'Alberta", false),
+                    new ZenleRexForm(22, "PS2", "Alberta\\5009-s2.tfd", s2Enlabel, s2Frlabel, true),
+                    new ZenleRexForm(23, "PS11", "Alberta\\5009-s11.tfd", s11Enlabel, s11Frlabel, true),
+                    new ZenleRexForm(26, "PWS", -1, p_ZenleRexform, ZenleRexProvForms.wrkEnLabel, ZenleRexProvForms.wrkFrLabel, true)
+                };
+        }
 
         public override ZenleRexForm[] AllForms
         {

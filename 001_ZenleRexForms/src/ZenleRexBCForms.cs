@@ -1,6 +1,5 @@
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
+using ZenleRex.Graphics;
 using System.Collections.Specialized;
 
 namespace ZenleRex.Forms
@@ -20,6 +19,22 @@ namespace ZenleRex.Forms
 			};
 
         private ZenleRexForm[]		fAllForms;
+
+        public ZenleRexBCForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+            fAllForms = new ZenleRexForm[]
+                {
+                    new ZenleRexForm(20, "PF428", -1, p_ZenleRexform, "BC428: British Columbia Tax", "BC428: Impôt de la Colombie-Britannique", false),
+                    new ZenleRexForm(21, "PF479", "BC\\5010-tc-p1.tfd", "BC\\5010-tc-p2.tfd", "BC479: British Columbia Credits", "BC479: Crédits de la Colombie-Britannique", false),
+                    new ZenleRexForm(22, "PS2", "BC\\5010-s2.tfd", s2Enlabel, s2Frlabel, true),
+                    new ZenleRexForm(23, "PS11", "BC\\5010-s11.tfd", s11Enlabel, s11Frlabel, true),
+                    new ZenleRexForm(24, "BCT1231", "BC\\T1231.tfd", "T1231: British Columbia mining exploration tax credit", "T1231: Crédit d'impôt de la Colombie-Britannique pour l'exploration minière", true),
+                    new ZenleRexForm(25, "BCT1014", "BC\\T1014.tfd", "T1014: British Columbia training tax credit", "T1014: Crédit d'impôt de la Colombie-Britannique pour la formation", true),
+                    new ZenleRexForm(26, "BCT1014_1", "BC\\T1014_1.tfd", "T1014-1: British Columbia training tax credit (employees)", "T1014-1: Crédit d'impôt de la Colombie-Britannique pour la formation (employés)", true),
+                    new ZenleRexForm(27, "PWS", "BC\\5010-d-p1.tfd", "BC\\5010-d-p2.tfd", ZenleRexProvForms.wrkEnLabel, ZenleRexProvForms.wrkFrLabel, true)
+                };
+        }
         public override ZenleRexForm[] AllForms
         {
             get	{ return fAllForms; }

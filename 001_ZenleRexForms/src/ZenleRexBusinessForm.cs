@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using System.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
@@ -10,6 +9,15 @@ namespace ZenleRex.Forms
 {
 	public class ZenleRexBusinessForm : ZenleRexForm
 	{
+
+		/// <summary>
+		/// One copy of the business statement, at the given row of the T2124 tables; acc selects
+		/// the professional (accounting) page set.
+		/// </summary>
+		public ZenleRexBusinessForm(int id, string name, int row, bool acc, string enDesc, string frDesc)
+			: base(id, name, row, acc ? ACC : c6, enDesc, frDesc, true)
+		{
+		}
 
 		/// <summary>
 		/// Always prints the first five pages; the sixth file is added only when LineG or LineI on

@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
+using ZenleRex.Graphics;
 using System.Collections.Specialized;
 
 namespace ZenleRex.Forms
@@ -11,6 +10,16 @@ namespace ZenleRex.Forms
 	/// </summary>
     public class ZenleRexCAISForm : ZenleRexForm
 	{
+
+		/// <summary>
+		/// The CAIS program form (T1163), one copy at row 0.
+		/// </summary>
+		public ZenleRexCAISForm(int id)
+			: base(id, "FT1163", 0, p_ZenleRexForms,
+				"T1163: Canadian Agricultural Income Stabilization (CAIS)",
+				"T1163: Programme canadien de stabilisation du revenu agricole (PCSRA)", true)
+		{
+		}
 		private static string[] p_ZenleRexForms = new string[]
 			{
 				"Federal\\t1163p1.tfd", "Federal\\t1163p2.tfd", 

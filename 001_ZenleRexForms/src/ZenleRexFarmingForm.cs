@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using System.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
@@ -10,6 +9,14 @@ namespace ZenleRex.Forms
 {
 	public class ZenleRexFarmingForm : ZenleRexForm
 	{
+
+		/// <summary>
+		/// One copy of the farming statement, at the given row of the T2042 tables.
+		/// </summary>
+		public ZenleRexFarmingForm(int id, string name, int row, string enDesc, string frDesc)
+			: base(id, name, row, c6, enDesc, frDesc, true)
+		{
+		}
 
 
 

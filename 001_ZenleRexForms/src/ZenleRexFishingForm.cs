@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
+using ZenleRex.Graphics;
 using System.Collections.Specialized;
 
 namespace ZenleRex.Forms
@@ -11,6 +10,14 @@ namespace ZenleRex.Forms
 	/// </summary>
 	public class ZenleRexFishingForm : ZenleRexForm
 	{
+
+		/// <summary>
+		/// One copy of the fishing statement, at the given row of the T2124 tables.
+		/// </summary>
+		public ZenleRexFishingForm(int id, string name, int row, string enDesc, string frDesc)
+			: base(id, name, row, p_ZenleRexForms, enDesc, frDesc, true)
+		{
+		}
 		private static string[] p_ZenleRexForms = new string[]
 			{
                 "Federal\\t2121p1.tfd", "Federal\\t2121p2.tfd",

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;
@@ -71,6 +70,14 @@ namespace ZenleRex.Forms
 			this.row=row;
 			_currentScale=0.0F;
 
+		}
+
+		/// <summary>
+		/// Two-page form given by its two page files; like the single-page form its row stays -1.
+		/// </summary>
+		public ZenleRexForm(int id, string name, string formFile1, string formFile2, string enDesc, string frDesc, bool optional)
+			: this(id, name, -1, new string[] { formFile1, formFile2 }, enDesc, frDesc, optional)
+		{
 		}
 
 		

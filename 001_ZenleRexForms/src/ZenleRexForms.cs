@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenleRex.Decoder;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 

@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;

@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;
@@ -10,6 +9,18 @@ namespace ZenleRex.Forms
 	public class ZenleRexNBForms : ZenleRexProvForms
 	{
 		private ZenleRexForm[] forms;
+
+		public ZenleRexNBForms(TaxEngineManager taxEngine, TabPageColInterface tabG,int deviceWidth,int deviceHeight):base(taxEngine,tabG,deviceWidth,deviceHeight)
+		{
+			forms=new ZenleRexForm[]
+				{
+					new ZenleRexForm(20,"PF428",-1,N107,"NB428: New Brunswick Tax","NB428: Impôt du Nouveau-Brunswick",false),
+					new ZenleRexForm(22,"PS2","NewBrunswick\\5004-s2.tfd",s2Enlabel,s2Frlabel,true),
+					new ZenleRexForm(23,"PS11","NewBrunswick\\5004-s11.tfd",s11Enlabel,s11Frlabel,true),
+					new ZenleRexForm(24,"NBT1258","NewBrunswick\\T1258.tfd","T1258: New Brunswick small business investor tax credit","T1258: Crédit d'impôt pour les investisseurs dans les petites entreprises du Nouveau-Brunswick",true),
+					new ZenleRexForm(25,"PWS",-1,N106,ZenleRexProvForms.wrkEnLabel,ZenleRexProvForms.wrkFrLabel,true)
+				};
+		}
 
 
 		public override ZenleRexForm[] AllForms

@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;
@@ -11,6 +10,20 @@ namespace ZenleRex.Forms
 	public class ZenleRexNLForms : ZenleRexProvForms
 	{
 		private ZenleRexForm[] forms;
+
+		public ZenleRexNLForms(TaxEngineManager taxEngine, TabPageColInterface tabG,int deviceWidth,int deviceHeight):base(taxEngine,tabG,deviceWidth,deviceHeight)
+		{
+			forms=new ZenleRexForm[]
+				{
+					new ZenleRexForm(20,"PF428",-1,N121,"NL428: Newfoundland and Labrador Tax","NL428: Impôt de Terre-Neuve-et-Labrador",false),
+					new ZenleRexForm(22,"PS2","NewfoundlandLabrator\\5001-s2.tfd",s2Enlabel,s2Frlabel,true),
+					new ZenleRexForm(23,"PS11","NewfoundlandLabrator\\5001-s11.tfd",s11Enlabel,s11Frlabel,true),
+					new ZenleRexForm(24,"NLT1272","NewfoundlandLabrator\\T1272.tfd","T1272: Newfoundland and Labrador direct equity tax credit","T1272: Crédit d'impôt de Terre-Neuve-et-Labrador pour capital d'apport",true),
+					new ZenleRexForm(25,"NLT1297","NewfoundlandLabrator\\T1297.tfd","T1297: Newfoundland and Labrador resort property investment tax credit","T1297: Crédit d'impôt de Terre-Neuve-et-Labrador pour investissement dans des biens de centres de villégiature",true),
+					new ZenleRexForm(26,"NLT1129","NewfoundlandLabrator\\T1129.tfd","T1129: Newfoundland and Labrador research and development tax credit","T1129: Crédit d'impôt de Terre-Neuve-et-Labrador pour la recherche et le développement",true),
+					new ZenleRexForm(27,"PWS",-1,NFL,ZenleRexProvForms.wrkEnLabel,ZenleRexProvForms.wrkFrLabel,true)
+				};
+		}
 
 		public override ZenleRexForm[] AllForms
 		{

@@ -1,8 +1,6 @@
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
-using ZenleRex.TaxGraphics.Pages;
+using ZenleRex.Graphics;
 using System.Windows.Forms;
 
 namespace ZenleRex.Forms
@@ -23,6 +21,20 @@ namespace ZenleRex.Forms
             };
 
         private ZenleRexForm[] fAllForms;
+
+        public ZenleRexNUForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+            fAllForms = new ZenleRexForm[]
+                {
+                    new ZenleRexForm(20, "PF428", "Nunavut\\5014-c-p1.tfd", "Nunavut\\5014-c-p2.tfd", "NU428: Nunavut Tax", "NU428: Impôt du Nunavut", false),
+                    new ZenleRexForm(21, "PF479", "Nunavut\\5014-tc.tfd", "NU479: Nunavut Credits", "NU479: Crédits du Nunavut", false),
+                    new ZenleRexForm(22, "PS2", "Nunavut\\5014-s2.tfd", s2Enlabel, s2Frlabel, true),
+                    new ZenleRexForm(23, "PS11", "Nunavut\\5014-s11.tfd", s11Enlabel, s11Frlabel, true),
+                    new ZenleRexForm(24, "NUT1317", "Nunavut\\T1317.tfd", "T1317: Nunavut business training tax credit", "T1317: Crédit d'impôt du Nunavut pour la formation en entreprise", true),
+                    new ZenleRexForm(25, "PWS", -1, p_ZenleRexform, ZenleRexProvForms.wrkEnLabel, ZenleRexProvForms.wrkFrLabel, true)
+                };
+        }
         public override ZenleRexForm[] AllForms
         {
             get { return fAllForms; }

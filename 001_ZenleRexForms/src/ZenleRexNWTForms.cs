@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;
@@ -11,6 +10,18 @@ namespace ZenleRex.Forms
 	public class ZenleRexNWTForms : ZenleRexProvForms
 	{
 		private ZenleRexForm[] forms;
+
+		public ZenleRexNWTForms(TaxEngineManager taxEngine, TabPageColInterface tabG,int deviceWidth,int deviceHeight):base(taxEngine,tabG,deviceWidth,deviceHeight)
+		{
+			forms=new ZenleRexForm[]
+				{
+					new ZenleRexForm(20,"PF428",-1,NWT,"NT428: Northwest Territories Tax","NT428: Impôt des Territoires du Nord-Ouest",false),
+					new ZenleRexForm(21,"PF479","NWT\\5012-tc.tfd","NT479: Northwest Territories Credits","NT479: Crédits des Territoires du Nord-Ouest",false),
+					new ZenleRexForm(22,"PS2","NWT\\5012-s2.tfd",s2Enlabel,s2Frlabel,true),
+					new ZenleRexForm(23,"PS11","NWT\\5012-s11.tfd",s11Enlabel,s11Frlabel,true),
+					new ZenleRexForm(24,"PWS",-1,N122,ZenleRexProvForms.wrkEnLabel,ZenleRexProvForms.wrkFrLabel,true)
+				};
+		}
 
 		public override ZenleRexForm[] AllForms
 		{

@@ -1,5 +1,4 @@
 using System.Collections.Specialized;
-using ZenleRex.Data;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 using System.Resources;
@@ -10,6 +9,17 @@ namespace ZenleRex.Forms
 	public class ZenleRexPEIForms : ZenleRexProvForms
 	{
 		private ZenleRexForm[] forms;
+
+		public ZenleRexPEIForms(TaxEngineManager taxEngine, TabPageColInterface tabG,int deviceWidth,int deviceHeight):base(taxEngine,tabG,deviceWidth,deviceHeight)
+		{
+			forms=new ZenleRexForm[]
+				{
+					new ZenleRexForm(20,"PF428",-1,PE107,"PE428: Prince Edward Island Tax","PE428: Impôt de l'Île-du-Prince-Édouard",false),
+					new ZenleRexForm(22,"PS2","PEI\\5002-s2.tfd",s2Enlabel,s2Frlabel,true),
+					new ZenleRexForm(23,"PS11","PEI\\5002-s11.tfd",s11Enlabel,s11Frlabel,true),
+					new ZenleRexForm(24,"PWS",-1,PEI,ZenleRexProvForms.wrkEnLabel,ZenleRexProvForms.wrkFrLabel,true)
+				};
+		}
 
 		public override ZenleRexForm[] AllForms
 		{

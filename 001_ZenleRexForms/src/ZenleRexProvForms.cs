@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Drawing;
-using ZenleRex.Decoder;
 using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.Workspace;
-using ZenleRex.TaxGraphics;
-using ZenleRex.TaxGraphics.Constants;
+using ZenleRex.Graphics;
 
 //datasource for barcode
 using System.Windows.Forms;

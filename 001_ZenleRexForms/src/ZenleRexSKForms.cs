@@ -68,6 +68,16 @@ namespace ZenleRex.Forms
 		public ZenleRexSKForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight):
 			base(taxEngine, tabG, deviceWidth, deviceHeight)
 		{
+			skForms = new ZenleRexForm[]
+				{
+					new ZenleRexForm(20, "PF428", -1, provSKForms, "SK428: Saskatchewan Tax", "SK428: Impôt de la Saskatchewan", false),
+					new ZenleRexForm(21, "SK479A", "Saskatchewan\\5008-tc.tfd", "SK479: Saskatchewan Credits", "SK479: Crédits de la Saskatchewan", true),
+					new ZenleRexForm(22, "PS2", "Saskatchewan\\5008-s2.tfd", s2Enlabel, s2Frlabel, true),
+					new ZenleRexForm(23, "PS11", "Saskatchewan\\5008-s11.tfd", s11Enlabel, s11Frlabel, true),
+					new ZenleRexForm(24, "SKT1237", "Saskatchewan\\T1237.tfd", "T1237: Saskatchewan graduate tax exemption", "T1237: Exemption d'impôt de la Saskatchewan pour les diplômés", true),
+					new ZenleRexForm(25, "SKT1284", "Saskatchewan\\T1284.tfd", "T1284: Saskatchewan labour-sponsored venture capital tax credit", "T1284: Crédit d'impôt de la Saskatchewan relatif à une société à capital de risque de travailleurs", true),
+					new ZenleRexForm(26, "PWS", "Saskatchewan\\5008-d-p1.tfd", "Saskatchewan\\5008-d-p2.tfd", ZenleRexProvForms.wrkEnLabel, ZenleRexProvForms.wrkFrLabel, true)
+				};
         }
         
     }

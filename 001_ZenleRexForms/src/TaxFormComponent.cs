@@ -1,0 +1,76 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ZenleRex.Graphics
+{
+	/// <summary>
+	/// One item of a form page layout (a printed label or an entry field), placed in layout units
+	/// (the page's design size, see TaxFormPage).
+	/// </summary>
+	public abstract class TaxFormComponent
+	{
+		/// <summary>
+		/// Zoom of the form pages on screen, in percent (100 = layout size on the device).
+		/// </summary>
+		public static int ScaleFactor = 100;
+
+		/// <summary>Place and size in layout units.</summary>
+		public RectangleF Bounds;
+
+		public abstract string Text { get; set; }
+	}
+
+	/// <summary>
+	/// Fixed text printed on the page.
+	/// </summary>
+	public class TaxFormLabel : TaxFormComponent
+	{
+		private string text;
+
+		public TaxFormLabel(string text, RectangleF bounds)
+		{
+			this.text = text;
+			Bounds = bounds;
+		}
+
+		public override string Text
+		{
+			get { return text; }
+			set { text = value; }
+		}
+	}
+
+	/// <summary>
+	/// A line of a form bound to one column of an engine table. Its box shows the engine's
+	/// value; a box that is not read-only writes what is typed back to the engine.
+	/// </summary>
+	public class TaxFormField : TaxFormComponent
+	{
+		public string Table;
+		public string Column;
+		/// <summary>Row offset added to the page's first row (multi-copy pages).</summary>
+		public int Row;
+		public string Line;
+		public string Label;
+		public bool ReadOnly;
+		public TextBox Box;
+
+		public override string Text
+		{
+			get { return Box.Text; }
+			set { Box.Text = value; }
+		}
+
+		/// <summary>Line number and description, as printed left of the box.</summary>
+		public string Caption
+		{
+			get
+			{
+				if (Line == null || Line.Length == 0)
+					return Label;
+				return Line + "  " + Label;
+			}
+		}
+	}
+}

@@ -1,0 +1,347 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Graphics
+{
+	/// <summary>
+	/// One page of a tax form, read from a form layout (.tfd) and bound to a return.
+	///
+	/// A layout is a small XML file:
+	///   &lt;page table="P428" width="1275" height="1650"&gt;
+	///     &lt;label x="40" y="30" width="900" text="ON428: Ontario Tax" /&gt;
+	///     &lt;field column="Line1" line="1" label="Taxable income" x="900" y="90" width="220" readonly="true" /&gt;
+	///   &lt;/page&gt;
+	/// The page's table is the engine table its fields read and write; a field may name another
+	/// table, and a row offset (added to the page's first row, for multi-copy pages). Places are
+	/// in layout units (width by height of the root), scaled to the control's size on screen and
+	/// to the page size given to the constructor when printing.
+	///
+	/// A value typed into a field is written to the engine (SetData, which recalculates) when the
+	/// field is left or Enter is pressed; the engine's change events refresh the fields they name.
+	/// </summary>
+	public class TaxFormPage : UserControl
+	{
+		private TaxEngineManager engine;
+		private int row;
+		private int pageIndex;
+		private int pageWidth;
+		private int pageHeight;
+		private string fileName;
+		private string table;
+		private float designWidth;
+		private float designHeight;
+		private ArrayList components;
+		// text last shown in each field, so that only what the user changed goes back to the engine
+		private Hashtable shown;
+
+		public TaxFormPage(TaxEngineManager engine, int row, int width, int height, int pageIndex, string fileName, bool loadValues)
+		{
+			this.engine = engine;
+			this.row = row;
+			this.pageIndex = pageIndex;
+			this.pageWidth = width;
+			this.pageHeight = height;
+			this.fileName = fileName;
+			components = new ArrayList();
+			shown = new Hashtable();
+
+			Name = "P" + (pageIndex + 1);
+			BackColor = Color.White;
+			Size = new Size(width, height);
+
+			ReadLayout(fileName);
+
+			if (engine != null)
+			{
+				engine.ProcessColumnChanged += new TaxEngineManager.ProcessColumnChangedEventHandler(OnColumnChanged);
+				engine.ProcessTableRefresh += new TaxEngineManager.ProcessTableRefreshEventHandler(OnTableRefresh);
+			}
+
+			PlaceFields();
+			if (loadValues)
+				Reload();
+		}
+
+		private void ReadLayout(string file)
+		{
+			// layouts are named with Windows separators; the folders ship with the same names
+			string path = file.Replace('\\', Path.DirectorySeparatorChar);
+			XmlDocument doc = new XmlDocument();
+			doc.Load(path);
+			XmlElement root = doc.DocumentElement;
+
+			table = root.GetAttribute("table");
+			designWidth = Number(root, "width", 1275);
+			designHeight = Number(root, "height", 1650);
+
+			foreach (XmlNode node in root.ChildNodes)
+			{
+				XmlElement e = node as XmlElement;
+				if (e == null)
+					continue;
+				RectangleF bounds = new RectangleF(Number(e, "x", 0), Number(e, "y", 0), Number(e, "width", 200), Number(e, "height", 22));
+				if (e.Name == "label")
+				{
+					components.Add(new TaxFormLabel(e.GetAttribute("text"), bounds));
+				}
+				else if (e.Name == "field")
+				{
+					TaxFormField f = new TaxFormField();
+					f.Bounds = bounds;
+					f.Table = e.HasAttribute("table") ? e.GetAttribute("table") : table;
+					f.Column = e.GetAttribute("column");
+					f.Row = (int)Number(e, "row", 0);
+					f.Line = e.GetAttribute("line");
+					f.Label = e.GetAttribute("label");
+					f.ReadOnly = e.GetAttribute("readonly") == "true";
+
+					TextBox box = new TextBox();
+					box.BorderStyle = BorderStyle.FixedSingle;
+					box.TextAlign = HorizontalAlignment.Right;
+					box.ReadOnly = f.ReadOnly;
+					box.TabStop = !f.ReadOnly;
+					box.Tag = f;
+					box.Validated += new EventHandler(OnFieldValidated);
+					box.KeyDown += new KeyEventHandler(OnFieldKeyDown);
+					f.Box = box;
+					components.Add(f);
+					Controls.Add(box);
+				}
+			}
+		}
+
+		private static float Number(XmlElement e, string name, float def)
+		{
+			if (!e.HasAttribute(name))
+				return def;
+			return float.Parse(e.GetAttribute(name), CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>
+		/// Row of the engine's multi-row table that a field shows.
+		/// </summary>
+		private int FieldRow(TaxFormField f)
+		{
+			return (row < 0 ? 0 : row) + f.Row;
+		}
+
+		private object Value(TaxFormField f)
+		{
+			if (engine.IsMultiRowTable(f.Table))
+			{
+				if (row < 0 && f.Row == 0)
+					return engine.GetData(f.Table, f.Column, -1);
+				return engine.GetData(f.Table, f.Column, FieldRow(f));
+			}
+			return engine.GetData(f.Table, f.Column);
+		}
+
+		private void ShowValue(TaxFormField f)
+		{
+			object v = Value(f);
+			string text = (v == null || v is DBNull) ? "" : v.ToString();
+			shown[f] = text;
+			f.Box.Text = text;
+		}
+
+		/// <summary>
+		/// Reads every field of the page again from the engine.
+		/// </summary>
+		public void Reload()
+		{
+			if (engine == null)
+				return;
+			foreach (TaxFormComponent c in components)
+			{
+				TaxFormField f = c as TaxFormField;
+				if (f != null)
+					ShowValue(f);
+			}
+			Invalidate();
+		}
+
+		/// <summary>
+		/// Writes the field's text to the engine if the user changed it.
+		/// </summary>
+		private void Commit(TaxFormField f)
+		{
+			if (engine == null || f.ReadOnly)
+				return;
+			string text = f.Box.Text;
+			if (text.Equals(shown[f] as string))
+				return;
+			shown[f] = text;
+			if (engine.IsMultiRowTable(f.Table))
+				engine.SetData(f.Table, f.Column, FieldRow(f), text);
+			else
+				engine.SetData(f.Table, f.Column, text);
+			// the engine may have changed what was typed (numbers, empty boxes)
+			ShowValue(f);
+		}
+
+		private void OnFieldValidated(object sender, EventArgs e)
+		{
+			Commit((TaxFormField)((Control)sender).Tag);
+		}
+
+		private void OnFieldKeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+				Commit((TaxFormField)((Control)sender).Tag);
+		}
+
+		private void OnColumnChanged(Object sender, TaxEngineManager.ProcessColumnChangedEventArgs args)
+		{
+			foreach (TaxFormComponent c in components)
+			{
+				TaxFormField f = c as TaxFormField;
+				if (f == null || f.Table != args.tableName || f.Column != args.columnName)
+					continue;
+				// single-row tables report row -1
+				if (args.row != -1 && args.row != FieldRow(f))
+					continue;
+				ShowValue(f);
+			}
+		}
+
+		private void OnTableRefresh(Object sender, string tableName)
+		{
+			foreach (TaxFormComponent c in components)
+			{
+				TaxFormField f = c as TaxFormField;
+				if (f != null && f.Table == tableName)
+					ShowValue(f);
+			}
+		}
+
+		/// <summary>
+		/// Puts the field boxes at their places for the control's current size.
+		/// </summary>
+		private void PlaceFields()
+		{
+			float sx = ClientSize.Width / designWidth;
+			float sy = ClientSize.Height / designHeight;
+			foreach (TaxFormComponent c in components)
+			{
+				TaxFormField f = c as TaxFormField;
+				if (f == null)
+					continue;
+				f.Box.SetBounds((int)(f.Bounds.X * sx), (int)(f.Bounds.Y * sy), (int)(f.Bounds.Width * sx), (int)(f.Bounds.Height * sy));
+			}
+		}
+
+		protected override void OnResize(EventArgs e)
+		{
+			base.OnResize(e);
+			if (components != null)
+				PlaceFields();
+			Invalidate();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Draw(e.Graphics, 0, 0, ClientSize.Width / designWidth, ClientSize.Height / designHeight, false);
+		}
+
+		/// <summary>
+		/// Prints the page at (x, y) in the page size given to the constructor.
+		/// </summary>
+		public void Print(System.Drawing.Graphics g, float x, float y)
+		{
+			Draw(g, x, y, pageWidth / designWidth, pageHeight / designHeight, true);
+		}
+
+		private void Draw(System.Drawing.Graphics g, float x, float y, float sx, float sy, bool values)
+		{
+			using (Font font = new Font("Arial", Math.Max(1f, 16f * sy), GraphicsUnit.Pixel))
+			{
+				foreach (TaxFormComponent c in components)
+				{
+					RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + c.Bounds.Y * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
+					TaxFormField f = c as TaxFormField;
+					if (f == null)
+					{
+						g.DrawString(c.Text, font, Brushes.Black, r);
+						continue;
+					}
+					// the caption runs from the left margin to the box
+					RectangleF caption = new RectangleF(x + 40 * sx, r.Y, Math.Max(0, r.X - x - 50 * sx), r.Height);
+					g.DrawString(f.Caption, font, Brushes.Black, caption);
+					if (values)
+					{
+						g.DrawRectangle(Pens.Black, r.X, r.Y, r.Width, r.Height);
+						StringFormat sf = new StringFormat();
+						sf.Alignment = StringAlignment.Far;
+						g.DrawString(f.Box.Text, font, Brushes.Black, r, sf);
+					}
+				}
+			}
+		}
+
+		private bool Within(TaxFormComponent c, Point pt1, Point pt2)
+		{
+			return c.Bounds.X >= pt1.X && c.Bounds.X <= pt2.X && c.Bounds.Y >= pt1.Y && c.Bounds.Y <= pt2.Y;
+		}
+
+		/// <summary>
+		/// Removes every item whose place lies within the rectangle pt1-pt2 (layout units).
+		/// </summary>
+		public void DeleteWhithin(Point pt1, Point pt2)
+		{
+			for (int i = components.Count - 1; i >= 0; i--)
+			{
+				TaxFormComponent c = (TaxFormComponent)components[i];
+				if (!Within(c, pt1, pt2))
+					continue;
+				components.RemoveAt(i);
+				TaxFormField f = c as TaxFormField;
+				if (f != null)
+				{
+					Controls.Remove(f.Box);
+					f.Box.Dispose();
+				}
+			}
+			Invalidate();
+		}
+
+		/// <summary>
+		/// Moves every item within the rectangle pt1-pt2 down by yOffset (up when negative).
+		/// </summary>
+		public void ShiftY(Point pt1, Point pt2, float yOffset)
+		{
+			foreach (TaxFormComponent c in components)
+				if (Within(c, pt1, pt2))
+					c.Bounds.Y += yOffset;
+			PlaceFields();
+			Invalidate();
+		}
+
+		/// <summary>
+		/// In the label found at pt, replaces oldText by newText.
+		/// </summary>
+		public void SubstLabel(Point pt, string oldText, string newText)
+		{
+			foreach (TaxFormComponent c in components)
+				if (c is TaxFormLabel && c.Bounds.Contains(pt.X, pt.Y))
+					c.Text = c.Text.Replace(oldText, newText);
+			Invalidate();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && engine != null)
+			{
+				engine.ProcessColumnChanged -= new TaxEngineManager.ProcessColumnChangedEventHandler(OnColumnChanged);
+				engine.ProcessTableRefresh -= new TaxEngineManager.ProcessTableRefreshEventHandler(OnTableRefresh);
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
