@@ -1,0 +1,133 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Xunit;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    public class FormsTests
+    {
+        // The host's tab group reduced to a list: one entry a form, holding that form's pages.
+        class Tab : TabPageInterface
+        {
+            public TaxFormPage[] Pages;
+            private Panel panel = new Panel();
+            public Tab(TaxFormPage[] pages) { Pages = pages; foreach (TaxFormPage p in pages) panel.Controls.Add(p); }
+            public Control Control { get { return panel; } }
+            public string Name { get; set; }
+            public bool Selected { get; set; }
+            public object Tag { get; set; }
+            public void InitCallBack(TabPageCallbackInterface callback) { }
+            public void PreReset() { }
+            public void Reset() { }
+        }
+
+        class Tabs : TabPageColInterface
+        {
+            private ArrayList list = new ArrayList();
+            public TabPageInterface CreatePage(string name, TaxFormPage[] pages) { return new Tab(pages); }
+            public TabPageInterface CreatePage(string name, TaxFormPage page) { return new Tab(new TaxFormPage[] { page }); }
+            public TabPageInterface Add(TabPageInterface page) { list.Add(page); return page; }
+            public TabPageInterface Get(string name) { foreach (TabPageInterface t in list) if (t.Name.Equals(name)) return t; return null; }
+            public TabPageInterface Get(int index) { return index < list.Count ? (TabPageInterface)list[index] : null; }
+            public void UpdateLanguage(bool language) { }
+            public void Remove(TabPageInterface page) { Remove(page.Name); }
+            public bool Remove(string name) { TabPageInterface t = Get(name); if (t == null) return false; list.Remove(t); return true; }
+            public int Count { get { return list.Count; } }
+        }
+
+        static TextBox Box(TaxFormPage page, string column)
+        {
+            foreach (Control c in page.Controls)
+            {
+                TaxFormField f = c.Tag as TaxFormField;
+                if (f != null && f.Column == column)
+                    return (TextBox)c;
+            }
+            return null;
+        }
+
+        [Theory]
+        [InlineData("Ontario", typeof(ZenleRexOnForms), "PF428")]
+        [InlineData("Alberta", typeof(ZenleRexABForms), "PF428")]
+        [InlineData("British Columbia", typeof(ZenleRexBCForms), "BCT1014")]
+        [InlineData("Newfoundland and Labrador", typeof(ZenleRexNLForms), "NLT1272")]
+        [InlineData("Prince Edward Island", typeof(ZenleRexPEIForms), "PWS")]
+        [InlineData("Nova Scotia", typeof(ZenleRexNSForms), "NST1285")]
+        [InlineData("New Brunswick", typeof(ZenleRexNBForms), "NBT1258")]
+        [InlineData("Québec", typeof(ZenleRexQCForms), "QCTP1D")]
+        [InlineData("Manitoba", typeof(ZenleRexMBForms), "MB428A")]
+        [InlineData("Saskatchewan", typeof(ZenleRexSKForms), "SKT1284")]
+        [InlineData("Northwest Territories", typeof(ZenleRexNWTForms), "PF479")]
+        [InlineData("Yukon", typeof(ZenleRexYTForms), "PF479")]
+        [InlineData("Nunavut", typeof(ZenleRexNUForms), "NUT1317")]
+        public void FederalAndProvincialSetsOpenEveryForm(string province, Type setType, string provForm)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", province);
+            Tabs fedTabs = new Tabs(), provTabs = new Tabs();
+
+            ZenleRexProvForms prov = (ZenleRexProvForms)Activator.CreateInstance(setType, engine, provTabs, 850, 1100);
+            prov.InitForms();
+            prov.AddForms();
+            ZenleRexFedForms fed = new ZenleRexFedForms(engine, fedTabs, 850, 1100);
+            fed.InitForms();
+            for (int i = 0; i < 4; i++)
+                fed.AllForms[i].loaded = true;
+            fed.AddForms();
+            prov.ReplaceFedForms(fed);
+
+            // the forms that are not optional are open, one page a layout file
+            foreach (ZenleRexForm f in prov.AllForms)
+                if (!f.optional)
+                    Assert.Equal(f.formFiles.Length, ((Tab)provTabs.Get(f.name)).Pages.Length);
+            Assert.NotNull(prov.FindForm(provForm));
+
+            // every form of both sets opens by name, its layouts found
+            foreach (ZenleRexForm f in prov.AllForms)
+            {
+                bool added;
+                Assert.True(prov.GoToForms(f.name, out added));
+                Assert.NotNull(provTabs.Get(f.name));
+            }
+            foreach (string name in new string[] { "FS6", "FS3Attach", "FT2124_1", "FT2124C_1", "FT2032_1", "FT2121_1", "FT2042_1", "FT1163" })
+            {
+                bool added;
+                Assert.True(fed.GoToForms(name, out added));
+                Assert.NotNull(fedTabs.Get(name));
+            }
+            // the T1 pages the province names
+            foreach (string t1 in new string[] { prov.T1P1, prov.T1P2, prov.T1P3, prov.T1P4 })
+                new TaxFormPage(engine, -1, 850, 1100, 0, ApplicationStorage.InstallDir + @"Support\Forms\" + t1, true).Dispose();
+        }
+
+        [Fact]
+        public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            new OntarioTaxProcessor(engine, engine.ID);
+            ZenleRexOnForms on = new ZenleRexOnForms(engine, new Tabs(), 850, 1100);
+            on.InitForms();
+            on.AddForms();
+            TaxFormPage credits = on.FindForm("PF479").tps[0];
+            TaxFormPage tax = on.FindForm("PF428").tps[2];
+
+            using (Form window = new Form())
+            {
+                window.Controls.Add(credits);
+                window.Show();
+                TextBox box = Box(credits, "inchold");
+                box.Focus();
+                box.Text = "1234";
+                // leaving the field writes it to the engine, which recalculates ON428
+                window.ValidateChildren();
+            }
+
+            Assert.Equal(1234.0, double.Parse(Box(tax, "Line22").Text));
+        }
+    }
+}
