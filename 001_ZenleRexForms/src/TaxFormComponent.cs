@@ -45,7 +45,7 @@ namespace ZenleRex.Graphics
 	/// A line of a form bound to one column of an engine table. Its box shows the engine's
 	/// value; a box that is not read-only writes what is typed back to the engine.
 	/// </summary>
-	public class TaxFormField : TaxFormComponent
+	public class TaxFormText : TaxFormComponent
 	{
 		public string Table;
 		public string Column;
@@ -60,6 +60,29 @@ namespace ZenleRex.Graphics
 		{
 			get { return Box.Text; }
 			set { Box.Text = value; }
+		}
+
+		/// <summary>
+		/// Check-digit test of a social insurance number (nine digits, a leading zero dropped):
+		/// from the right, every second digit is doubled and the digits of the products summed
+		/// with the others; the total must be a multiple of 10. 046454286 passes.
+		/// </summary>
+		public static bool CheckMod10(int sin)
+		{
+			string digits = sin.ToString().PadLeft(9, '0');
+			int sum = 0;
+			for (int i = 0; i < digits.Length; i++)
+			{
+				int d = digits[digits.Length - 1 - i] - '0';
+				if (i % 2 == 1)
+				{
+					d *= 2;
+					if (d > 9)
+						d -= 9;
+				}
+				sum += d;
+			}
+			return sum % 10 == 0;
 		}
 
 		/// <summary>Line number and description, as printed left of the box.</summary>

@@ -92,7 +92,7 @@ namespace ZenleRex.Graphics
 				}
 				else if (e.Name == "field")
 				{
-					TaxFormField f = new TaxFormField();
+					TaxFormText f = new TaxFormText();
 					f.Bounds = bounds;
 					f.Table = e.HasAttribute("table") ? e.GetAttribute("table") : table;
 					f.Column = e.GetAttribute("column");
@@ -126,12 +126,12 @@ namespace ZenleRex.Graphics
 		/// <summary>
 		/// Row of the engine's multi-row table that a field shows.
 		/// </summary>
-		private int FieldRow(TaxFormField f)
+		private int FieldRow(TaxFormText f)
 		{
 			return (row < 0 ? 0 : row) + f.Row;
 		}
 
-		private object Value(TaxFormField f)
+		private object Value(TaxFormText f)
 		{
 			if (engine.IsMultiRowTable(f.Table))
 			{
@@ -142,7 +142,7 @@ namespace ZenleRex.Graphics
 			return engine.GetData(f.Table, f.Column);
 		}
 
-		private void ShowValue(TaxFormField f)
+		private void ShowValue(TaxFormText f)
 		{
 			object v = Value(f);
 			string text = (v == null || v is DBNull) ? "" : v.ToString();
@@ -159,7 +159,7 @@ namespace ZenleRex.Graphics
 				return;
 			foreach (TaxFormComponent c in components)
 			{
-				TaxFormField f = c as TaxFormField;
+				TaxFormText f = c as TaxFormText;
 				if (f != null)
 					ShowValue(f);
 			}
@@ -169,7 +169,7 @@ namespace ZenleRex.Graphics
 		/// <summary>
 		/// Writes the field's text to the engine if the user changed it.
 		/// </summary>
-		private void Commit(TaxFormField f)
+		private void Commit(TaxFormText f)
 		{
 			if (engine == null || f.ReadOnly)
 				return;
@@ -187,20 +187,20 @@ namespace ZenleRex.Graphics
 
 		private void OnFieldValidated(object sender, EventArgs e)
 		{
-			Commit((TaxFormField)((Control)sender).Tag);
+			Commit((TaxFormText)((Control)sender).Tag);
 		}
 
 		private void OnFieldKeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Enter)
-				Commit((TaxFormField)((Control)sender).Tag);
+				Commit((TaxFormText)((Control)sender).Tag);
 		}
 
 		private void OnColumnChanged(Object sender, TaxEngineManager.ProcessColumnChangedEventArgs args)
 		{
 			foreach (TaxFormComponent c in components)
 			{
-				TaxFormField f = c as TaxFormField;
+				TaxFormText f = c as TaxFormText;
 				if (f == null || f.Table != args.tableName || f.Column != args.columnName)
 					continue;
 				// single-row tables report row -1
@@ -214,7 +214,7 @@ namespace ZenleRex.Graphics
 		{
 			foreach (TaxFormComponent c in components)
 			{
-				TaxFormField f = c as TaxFormField;
+				TaxFormText f = c as TaxFormText;
 				if (f != null && f.Table == tableName)
 					ShowValue(f);
 			}
@@ -229,7 +229,7 @@ namespace ZenleRex.Graphics
 			float sy = ClientSize.Height / designHeight;
 			foreach (TaxFormComponent c in components)
 			{
-				TaxFormField f = c as TaxFormField;
+				TaxFormText f = c as TaxFormText;
 				if (f == null)
 					continue;
 				f.Box.SetBounds((int)(f.Bounds.X * sx), (int)(f.Bounds.Y * sy), (int)(f.Bounds.Width * sx), (int)(f.Bounds.Height * sy));
@@ -265,7 +265,7 @@ namespace ZenleRex.Graphics
 				foreach (TaxFormComponent c in components)
 				{
 					RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + c.Bounds.Y * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
-					TaxFormField f = c as TaxFormField;
+					TaxFormText f = c as TaxFormText;
 					if (f == null)
 					{
 						g.DrawString(c.Text, font, Brushes.Black, r);
@@ -301,7 +301,7 @@ namespace ZenleRex.Graphics
 				if (!Within(c, pt1, pt2))
 					continue;
 				components.RemoveAt(i);
-				TaxFormField f = c as TaxFormField;
+				TaxFormText f = c as TaxFormText;
 				if (f != null)
 				{
 					Controls.Remove(f.Box);

@@ -43,7 +43,7 @@ namespace ZenleRex.Tests
         {
             foreach (Control c in page.Controls)
             {
-                TaxFormField f = c.Tag as TaxFormField;
+                TaxFormText f = c.Tag as TaxFormText;
                 if (f != null && f.Column == column)
                     return (TextBox)c;
             }
