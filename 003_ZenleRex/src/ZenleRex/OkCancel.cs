@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenleRex.TaxEngine;
+using Crownwood.Magic.Controls;
 
 namespace ZenleRex
 {

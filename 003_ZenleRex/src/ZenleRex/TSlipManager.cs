@@ -39,6 +39,23 @@ namespace ZenleRex
 		private static Point messageLocation = new Point(200,400);
 		#endregion
 
+		/// <summary>
+		/// Builds the slip views inside parent, which also gets the copy-to-spouse button (hidden
+		/// until a slip that offers it is shown). The slips read and write the current engine
+		/// (MyEngine), which is the one the caller passes.
+		/// </summary>
+		public TSlipManager(TaxEngineManager engine, Control parent)
+		{
+			ParentControl = parent;
+			copyButton = new Crownwood.Magic.Controls.GlassButton();
+			copyButton.Name = "copyButton";
+			copyButton.Size = new Size(120, 25);
+			copyButton.Text = TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Copier au conjoint" : "Copy to spouse";
+			copyButton.Visible = false;
+			copyButton.Click += new EventHandler(CopyClick);
+			ParentControl.Controls.Add(copyButton);
+		}
+
 		#region - Private methods
 		private void InitControl(string[,] dd)
 		{

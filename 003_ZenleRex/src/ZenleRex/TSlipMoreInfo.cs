@@ -32,6 +32,22 @@ namespace ZenleRex
 		private OkCancel okCancel;
 		private System.ComponentModel.Container components;
 
+		/// <summary>
+		/// Details screen for one slip line whose amount is the sum of several boxes. defs row 0
+		/// names the slip (English text 0, French text 1, engine key 3); the rows below are the
+		/// boxes, read from and written to the engine for slip number slipIndex.
+		/// </summary>
+		public TSlipMoreInfo(ZenleRex.TaxEngine.TaxEngineManager taxEngine, int slipIndex, bool isFrench, string[,] defs)
+		{
+			this.taxEngine = taxEngine;
+			this.slipIndex = slipIndex;
+			this.slipData = defs;
+			InitializeComponent();
+			titleLabel.Text = isFrench ? slipData[0, 1] : slipData[0, 0];
+			LoadLabels(isFrench);
+			LoadAmounts();
+		}
+
 
 		protected override void Dispose(bool disposing )
 		{

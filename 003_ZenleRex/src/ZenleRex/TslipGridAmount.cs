@@ -37,6 +37,34 @@ namespace ZenleRex
             InitializeComponent();
         }
 
+        /// <summary>
+        /// An amount cell for one slip line. A read-only cell never turns into a text box; its tool
+        /// tip names lineStr, the federal slip line the amount is entered on. An editable cell's
+        /// tool tip says to click.
+        /// </summary>
+        public TslipGridAmount(int tSlipId, int lineNumber, double amnt, bool readOnly, string lineStr)
+            : this()
+        {
+            this.tSlipId = tSlipId;
+            this.lineNumber = lineNumber;
+            this.amount = amnt;
+            this.lineStr = lineStr;
+            ProcessValue(amnt != 0 ? Convert.ToString(amnt) : "", readOnly);
+            if (readOnly)
+            {
+                if (!string.IsNullOrEmpty(lineStr))
+                {
+                    this.lblText.MouseEnter += new EventHandler(lineStr_MouseEnter);
+                    this.lblText.MouseLeave += new EventHandler(lineStr_MouseLeave);
+                }
+            }
+            else
+            {
+                this.lblText.MouseHover += new EventHandler(lineStr_MouseHover);
+                this.lblText.MouseLeave += new EventHandler(lineStr_MouseLeave);
+            }
+        }
+
         public bool IsPercent
         {
             set

@@ -20,7 +20,7 @@ namespace ZenleRex
         private int tSlipId = -1;
         private int lineNumber = -1;
         private System.Windows.Forms.Panel panel1;
-        private ZenleRex.GlassButton button1;
+        private Crownwood.Magic.Controls.GlassButton button1;
         private Container tmpContainer;
 
         public TslipGridButton()
@@ -103,7 +103,7 @@ namespace ZenleRex
             // panel1
             // 
             this.panel1 = new System.Windows.Forms.Panel();
-            this.button1 = new ZenleRex.GlassButton();
+            this.button1 = new Crownwood.Magic.Controls.GlassButton();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             this.panel1.BackColor = System.Drawing.SystemColors.Window;
