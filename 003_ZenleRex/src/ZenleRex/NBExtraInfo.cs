@@ -20,10 +20,20 @@ namespace ZenleRex
 		{
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
-			taxEngine = TaxEngineFactory.GetTaxEngineManager();
+			taxEngine = TaxApplication.CurrentEngineManager;
 			// Runs after InitializeComponent, so the designer's English text is already set; this
 			// only overwrites it when the form language is not 0.
 			SetFormLanguageText();
+		}
+
+		/// <summary>Shows and edits the New Brunswick low-income entries of engine's return.</summary>
+		public NBExtraInfo(TaxEngineManager engine)
+			: this()
+		{
+			taxEngine = engine;
+			lowIncCheck.Checked = taxEngine.GetString("P428", "LowTax").Equals("Y");
+			double amount = taxEngine.GetValue("P428", "Line51");
+			spouceLowInc.Text = amount != 0 ? amount.ToString("0.00") : "";
 		}
 
 		#region Component Designer generated code

@@ -32,6 +32,17 @@ namespace ZenleRex
 			InitializeComponent();
 		}
 
+		/// <summary>Shows and edits the Newfoundland and Labrador low-income entries of form428's return.</summary>
+		public NLExtraInfo(TaxEngineManager form428)
+			: this()
+		{
+			this.form428 = form428;
+			lowIncCheck.Checked = form428.GetString("P428", "LowTax").Equals("Y");
+			double amount = form428.GetValue("P428", "Line60");
+			spouceLowInc.Text = amount != 0 ? amount.ToString("0.00") : "";
+			UpdateLanguage();
+		}
+
 		protected override void Dispose( bool disposing )
 		{
 			if(disposing && components != null)

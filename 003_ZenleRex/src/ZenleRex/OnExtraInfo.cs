@@ -49,6 +49,21 @@ namespace ZenleRex
 
 		private Container components = null;
 
+		/// <summary>Shows and edits the Ontario ON479 entries (rent, property tax, student residence, sales tax credit) of taxEngine's return.</summary>
+		public OnExtraInfo(TaxEngineManager taxEngine)
+		{
+			this.taxEngine = taxEngine;
+			this.InitializeComponent();
+			double amount = taxEngine.GetValue("P479", "Line4_1");
+			this.rentPaid.Text = amount != 0 ? amount.ToString("0.00") : "";
+			amount = taxEngine.GetValue("P479", "Line5");
+			this.propertyPaid.Text = amount != 0 ? amount.ToString("0.00") : "";
+			this.residenceCheck.Checked = taxEngine.GetValue("P479", "Line6") != 0;
+			this.salesSelfCheck.Checked = taxEngine.GetString("P479", "Line11_s").Equals("Y");
+			this.salesSpCheck.Checked = taxEngine.GetString("P479", "Line12_s").Equals("Y");
+			this.SetLanguage();
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{

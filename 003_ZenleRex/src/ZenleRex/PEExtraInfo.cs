@@ -24,6 +24,19 @@ namespace ZenleRex
         private Label label2;
         private Container components;
 
+        /// <summary>Shows and edits the Prince Edward Island entries of engineManager's return.</summary>
+        public PEExtraInfo(TaxEngineManager engineManager)
+        {
+            this.engineManager = engineManager;
+            InitializeComponent();
+            this.lowIncCheck.Checked = engineManager.GetString("P428", "LowTax").Equals("Y");
+            double amount = engineManager.GetValue("P428", "Line51");
+            this.spouceLowInc.Text = amount != 0 ? amount.ToString("0.00") : "";
+            amount = engineManager.GetValue("P428", "Line21");
+            this.schoolSuply.Text = amount != 0 ? amount.ToString("0.00") : "";
+            SetLanguage();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {

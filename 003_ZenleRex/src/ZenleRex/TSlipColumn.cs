@@ -8,6 +8,12 @@ namespace ZenleRex
     /// </summary>
     public class TSlipColumn : DataGridViewColumn
     {
+        /// <summary>Each new row's cell in this column is a TSlipCell.</summary>
+        public TSlipColumn()
+            : base(new TSlipCell())
+        {
+        }
+
         public override DataGridViewCell CellTemplate
         {
             get

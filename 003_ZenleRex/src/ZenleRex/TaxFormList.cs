@@ -44,6 +44,33 @@ namespace ZenleRex
 		/// </summary>
 		private Forms.ZenleRexForms orgForms;
 
+		/// <summary>
+		/// Lists the optional forms of the federal set (fedForms) and of the provincial set
+		/// (provForms): loaded ones under "added", the others under "available". Moving a form
+		/// between the lists marks it changed; the caller applies the changes after OK.
+		/// </summary>
+		public TaxFormList(Forms.ZenleRexForms fedForms, Forms.ZenleRexForms provForms)
+		{
+			InitializeComponent();
+			this.updatedForms = fedForms;
+			this.orgForms = provForms;
+			FillLists(updatedForms, FedAvailFormsList, FedAddedFormsList);
+			FillLists(orgForms, ProvAvailFormsList, ProvAddedFormsList);
+		}
+
+		private void FillLists(Forms.ZenleRexForms forms, ListView available, ListView added)
+		{
+			if (forms == null || forms.AllForms == null)
+				return;
+			for (int j = 0; j < forms.AllForms.Length; j++)
+			{
+				if (forms.AllForms[j] == null || !forms.AllForms[j].optional)
+					continue;
+				string[] item = { forms.AllForms[j].ShortDesc, forms.AllForms[j].Desc };
+				(forms.AllForms[j].loaded ? added : available).Items.Add(new ListViewItem(item));
+			}
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if( disposing )
