@@ -9,9 +9,9 @@ namespace ZenleRex
     using System.Drawing.Drawing2D;
     using Crownwood.Magic.Controls;
 
-    using ZenleRex.Forms;
-    using ZenleRex.TaxEngine;
-    using ZenleRex.Graphics;
+    using global::ZenleRex.Forms;
+    using global::ZenleRex.TaxEngine;
+    using global::ZenleRex.Graphics;
 
     #endregion
 
@@ -55,6 +55,16 @@ namespace ZenleRex
         TaxEngineManager GetManager()
         {
             return TaxApplication.CurrentEngineManager;
+        }
+
+        /// <summary>
+        /// Builds the explorer; the given control is shown in the summary panel, which the
+        /// return selection reloads when it is a TaxFormPage.
+        /// </summary>
+        public Explorer(Control summaryPage)
+        {
+            InitializeComponent();
+            this.summerTxtPanel.Controls.Add(summaryPage);
         }
 
         #region UserControl Overrides
@@ -794,7 +804,7 @@ namespace ZenleRex
         /// Update the Provincial Forms icon
         /// </summary>
         /// <param name="processor"></param>
-        void UpdateCustomImages(ZenleRex.TaxEngine.TaxProcessor processor)
+        void UpdateCustomImages(global::ZenleRex.TaxEngine.TaxProcessor processor)
         {
             // Index 5 is the federal icon; a province code not listed below keeps it. The result
             // is the image shown on the Provincial Forms folder.

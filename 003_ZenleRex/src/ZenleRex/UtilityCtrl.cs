@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using TaxEngine;
+using ZenleRex.TaxEngine;
 
 namespace ZenleRex
 {
@@ -21,7 +21,7 @@ namespace ZenleRex
         /// <summary>
         /// Fills the rectangle from white at the top to light sky blue at the bottom.
         /// </summary>
-        static public void PaintDlgBottom(Graphics gr, Rectangle rectBrush)
+        static public void PaintDlgBottom(System.Drawing.Graphics gr, Rectangle rectBrush)
         {
             // Gradient Brush
             Brush brush1 = new LinearGradientBrush(rectBrush, Color.White, Color.LightSkyBlue,
@@ -83,7 +83,7 @@ namespace ZenleRex
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ZenleRex.UtilityCtrl));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::ZenleRex.UtilityCtrl));
             this.menuImgList = new System.Windows.Forms.ImageList(this.components);
             this.SuspendLayout();
             // 
