@@ -45,7 +45,7 @@ namespace A
         private DockingManager BB;
         private UsageBomb CB;
         private float DB;
-        private ZG EB;
+        private ZenleRex.ZG EB;
         private static bool A;
         private bool FB;
         private int GB;

@@ -4,6 +4,7 @@ namespace A
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using MainFrame;
 
 	public sealed class CJ : System.Windows.Forms.Form
 	{

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
+using MainFrame;
 
 namespace A {
  /// <summary>

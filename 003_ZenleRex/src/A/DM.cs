@@ -3,6 +3,7 @@ namespace A {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using MainFrame;
 
     /// <summary>
     /// Dialog for listing entries in a grid. It keeps each row's net and the two totals up to date,

@@ -4,6 +4,7 @@ namespace A
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
+	using MainFrame;
 
 	/// <summary>
 	/// Summary description for FilingStatusForm.

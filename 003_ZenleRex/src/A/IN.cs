@@ -1,12 +1,13 @@
 namespace A
 {
-    using MagicLocalLibrary;
-    using ZenleRex.TaxEngine.TaxDataRep;
+    // using MagicLocalLibrary; (no such namespace)
+    using static ZenleRex.TaxEngine.TaxDataRep;
     using System;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using MainFrame;
 
     public sealed class IN : Form
     {

@@ -2,7 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxEngine;
+using ZenleRex.TaxEngine;
+using MainFrame;
 
 namespace A
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
+using MainFrame;
 
 namespace A
 {

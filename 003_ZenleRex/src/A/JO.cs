@@ -4,6 +4,7 @@ namespace A
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using MainFrame;
 
 	/// <summary>
 	/// Shows the six computation lines of one block and reports which line, or the extra option,

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using MainFrame;
 
 
 namespace A

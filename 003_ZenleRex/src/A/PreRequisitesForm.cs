@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using MainFrame;
 
 namespace A
 {
@@ -391,7 +392,7 @@ namespace A
 		/// A row matches a package only when both columns equal the package's X and W, in that
 		/// order. If two packages share both values, the first one in JC order always wins.
 		/// </summary>
-		private bool ItemMatchesPackage(ListViewItem item, A package)
+		private bool ItemMatchesPackage(ListViewItem item, D.A package)
 		{
 			if (item.SubItems[0].Text.Equals(package.X))
 			{

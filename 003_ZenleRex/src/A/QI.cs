@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MainFrame;
 namespace A
 {
     public sealed class QI : Form

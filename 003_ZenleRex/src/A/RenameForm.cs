@@ -5,7 +5,8 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using TaxEngine;
+using ZenleRex.TaxEngine;
+using MainFrame;
 
 namespace A
 {

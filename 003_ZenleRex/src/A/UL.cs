@@ -2,6 +2,7 @@ namespace A {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
+    using MainFrame;
 
     public sealed class UL : Form {
         private GroupBox groupBox1;

@@ -3,6 +3,7 @@ namespace A {
     using System.Drawing;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using MainFrame;
 
 
     /// <summary>

@@ -3,8 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MainFrame;
-using TaxEngine;
-using MagicLib;
+using ZenleRex.TaxEngine;
+using A;
 
 namespace MainFrame
 {

@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxEngine;
-using MagicLib;
+using ZenleRex.TaxEngine;
+using A;
 
 namespace MainFrame
 {

@@ -3,7 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MainFrame;
-using TaxEngine;
+using A;
+using ZenleRex.TaxEngine;
 
 namespace MainFrame
 {

@@ -7,17 +7,17 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.ComponentModel.Design;
 using Crownwood.Magic.Controls;
-using TaxEngineCode;
+// using TaxEngineCode; (no such namespace; the piece joins A.HO)
 using SeriousBit.Licensing;
-using JDataEngine;
-using JFormsEngine;
+// using JDataEngine;
+// using JFormsEngine;
 using PdfSharp;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using RDBMSInterface;
+// using RDBMSInterface;
 
 
-namespace ZenleRex
+namespace A
 {
 	public sealed partial class HO : System.Windows.Forms.Form
 	{
