@@ -270,6 +270,26 @@ namespace MainFrame
 			}
 		}
 
+		/// <summary>
+		/// The names the A dialogs use for this panel: L = InEditMode, M = CloseClick, N = CancelClick.
+		/// </summary>
+		public bool L
+		{
+			set { InEditMode = value; }
+		}
+
+		public event System.EventHandler M
+		{
+			add { CloseClick += value; }
+			remove { CloseClick -= value; }
+		}
+
+		public event System.EventHandler N
+		{
+			add { CancelClick += value; }
+			remove { CancelClick -= value; }
+		}
+
 		private void panel_Resize(object sender, System.EventArgs e)
 		{
 			// Keeps Add centred: with the panel 455 wide and the button 75, x = 227 - 37 = 190,
