@@ -204,6 +204,15 @@ namespace A
 		}
 
 		/// <summary>
+		/// Total of a detailed-amount table: the sum of its Amount column, the column that the
+		/// detailed-amount list (QH) writes.
+		/// </summary>
+		public double JE(string tableName)
+		{
+			return engine.GetMultiValue(tableName, "Amount");
+		}
+
+		/// <summary>
 		/// Whether the field may hold a negative amount.
 		/// </summary>
 		public bool SD(string tableName, string columnName)
