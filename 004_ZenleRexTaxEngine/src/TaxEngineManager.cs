@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
             rowno = 0;
             loading = linkedProcessing = disableNotifications = false;
             Load(fileName, password);
-            _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
 
             InitMathClassMaps(med.taxDs.GetFedTables());
             InitMathClassMaps(med.taxDs.GetProvTables());
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
                 dbDriver.Open();
 
                 med.ioDb = new DbIoTable(this, dbDriver, user.SIN);
-                _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+                _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
 
                 InitMathClassMaps(med.taxDs.GetFedTables());
                 InitMathClassMaps(med.taxDs.GetProvTables());
@@ -217,23 +217,23 @@ namespace ZenleRex.TaxEngine
             loading = linkedProcessing = disableNotifications = false;
             med = mem;
             med.taxDs.IsLinkedReturn = linked;
-            _SIN = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
             _ID = TaxApplication.AddReturn(this);
 
             // fill in any missing RowNumber columns
-            DataTable rep = FindTable("Fed_Forms_Printed");
+            DataTable rep = FindTable("UserFedForms");
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("RowNumber"))
-                    repr["RowNumber"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull("Seq"))
+                    repr["Seq"] = rep.Rows.IndexOf(repr);
             }
 
 
-            rep = FindTable("Prov_Forms_Printed");
+            rep = FindTable("UserProvForms");
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("RowNumber"))
-                    repr["RowNumber"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull("Seq"))
+                    repr["Seq"] = rep.Rows.IndexOf(repr);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine
             set
             {
                 _SIN = value;
-                int s = (int)FindTable("Fed_Main_Info").Rows[rowno]["SIN"];
+                int s = (int)FindTable("UserInfo").Rows[rowno]["SIN"];
                 if (s != _SIN)
                     SetSinOnAllTables(_SIN);
                 if (med.ioDb != null)
@@ -386,19 +386,73 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
+        /// Remove the entry of this return from the list of recent files
+        /// </summary>
+        public void RemoveFileFromHistory()
+        {
+            StringCollection history = TaxApplication.RecentReturns;
+            string retName = ReturnName;
+            foreach (string s in history)
+            {
+                int sep = s.IndexOf(";");
+                if (sep != -1 && s.Substring(0, sep).Equals(retName))
+                {
+                    history.Remove(s);
+                    break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The engine of the spouse's return, or null when the return is not linked to one.
+        /// </summary>
+        public TaxEngineManager SpouseEngineMgr
+        {
+            get
+            {
+                int id = SpouseReturnId;
+                if (id == -1)
+                    return null;
+                return TaxApplication.EngineForId(id);
+            }
+        }
+
+        /// <summary>
+        /// Fill this return with the data of the first return stored in last year's return file.
+        /// A missing or wrong password throws Exception("PASSWORD") (see SQLiteDbDriver.Open).
+        /// </summary>
+        public void ImportFromLastYear(string fileName, string password)
+        {
+            NativeDbDriver.SQLiteDbDriver dbDriver = new NativeDbDriver.SQLiteDbDriver(fileName, password);
+            dbDriver.Open();
+            try
+            {
+                System.Collections.Generic.List<UserId> users = dbDriver.ListUsers(null);
+                if (users.Count == 0)
+                    return;
+                // the stored tables are read and set into this return
+                DbIoTable src = new DbIoTable(this, dbDriver, users[0].SIN);
+            }
+            finally
+            {
+                dbDriver.Close();
+            }
+        }
+
+        /// <summary>
         /// Return a name which represents the current return
         /// </summary>
         public string ReturnName
         {
             get
             {
-                DataTable dt = FindTable("Fed_Main_Info");
-                string lastName = dt.Rows[rowno]["Last_Name"].ToString();
-                string firstName = dt.Rows[rowno]["First_Name"].ToString();
+                DataTable dt = FindTable("UserInfo");
+                string lastName = dt.Rows[rowno]["LastName"].ToString();
+                string firstName = dt.Rows[rowno]["FirstName"].ToString();
                 string initial = lastName + " " + firstName;
                 if (IsLinkedReturns)
                 {
-                    firstName = dt.Rows[rowno]["Spouse_First_Name"].ToString();
+                    firstName = dt.Rows[rowno]["SpouseFirstName"].ToString();
                     if (firstName.CompareTo(lastName) < 0)
                         initial = firstName + " and " + lastName;
                     else
@@ -617,7 +671,7 @@ namespace ZenleRex.TaxEngine
                 if (GetString("Prov_YESNO", "QC_Stat_Nomadic").Equals("InsNomb1"))
                     return true;
 
-                string stype = GetString("Fed_Main_Info", "Species");
+                string stype = GetString("UserInfo", "MaritalStatus");
                 if (stype.Equals("2"))
                     return true;
                 if (stype.Equals("3"))
@@ -633,7 +687,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData("Fed_Main_Info", "Death_Date").ToString();
+                string ddate = GetData("UserInfo", "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -645,7 +699,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData(SpouseReturnId, "Fed_Main_Info", "Death_Date").ToString();
+                string ddate = GetData(SpouseReturnId, "UserInfo", "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -657,7 +711,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData("Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdate = GetData("UserInfo", "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -669,7 +723,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdateStr = GetData("Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdateStr = GetData("UserInfo", "DateOfBankrupt").ToString();
                 int smonth = Convert.ToInt32(bdateStr.Substring(4, 2));
                 int sday = Convert.ToInt32(bdateStr.Substring(6, 2));
                 if (sday > 1) // if not the first day of month
@@ -697,7 +751,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData(SpouseReturnId, "Fed_Main_Info", "Bankrupt_Date").ToString();
+                string bdate = GetData(SpouseReturnId, "UserInfo", "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -756,7 +810,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+                int sinSp = GetNumber("UserInfo", "SpouseSIN");
                 TaxEngineManager te;
                 te = TaxApplication.Engine(sinSp);
                 if (te != null)
@@ -783,7 +837,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-            int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+            int sinSp = GetNumber("UserInfo", "SpouseSIN");
             TaxEngineManager te;
             te = TaxApplication.Engine(sinSp);
             if (te != null)
@@ -795,7 +849,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void ISUnlinkReturns()
         {
-            SetData("Fed_Main_Info", "SpouseReturn", "-1");
+            SetData("UserInfo", "SpouseSIN", "-1");
             med.taxDs.IsLinkedReturn = false;
             med.taxDs.NeedsSave = true;
         }
@@ -813,7 +867,7 @@ namespace ZenleRex.TaxEngine
             DataRow newr = dt.NewRow();
             int rn = dt.Rows.Count; // new row
 
-            int sin = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+            int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
             foreach (DataColumn col in dt.Columns)
             {
                 if (col.DataType.ToString().Equals("System.Decimal"))
@@ -826,7 +880,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
             newr["SIN"] = sin;
-            newr["RowNumber"] = rn;
+            newr["Seq"] = rn;
             dt.Rows.Add(newr);
             disableNotifications = false;
             return rn;
@@ -839,7 +893,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return ProvicialSymbol(GetString("Fed_Main_Info", "Province"));
+                return ProvicialSymbol(GetString("UserInfo", "ResDec31"));
             }
         }
 
@@ -1050,7 +1104,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else
                 {
-                    int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+                    int sinSp = GetNumber("UserInfo", "SpouseSIN");
                     TaxEngineManager te;
                     te = TaxApplication.Engine(sinSp);
                     TaxDataRep spDr = te.DR;
@@ -1625,17 +1679,17 @@ namespace ZenleRex.TaxEngine
                 mem.taxDs.IsLinkedReturn = true;
                 med.taxDs.IsLinkedReturn = true;
             }
-            DataTable dt = FindTable("Fed_Forms_Printed");
+            DataTable dt = FindTable("UserFedForms");
 			foreach (DataRow dr in dt.Rows)
 			{
-				if (dr.IsNull("RowNumber"))
-					dr["RowNumber"] = dt.Rows.IndexOf(dr);
+				if (dr.IsNull("Seq"))
+					dr["Seq"] = dt.Rows.IndexOf(dr);
 			}
-			dt = FindTable("Prov_Forms_Printed");
+			dt = FindTable("UserProvForms");
             foreach (DataRow drU in dt.Rows)
             {
-                if (drU.IsNull("RowNumber"))
-                    drU["RowNumber"] = dt.Rows.IndexOf(drU);
+                if (drU.IsNull("Seq"))
+                    drU["Seq"] = dt.Rows.IndexOf(drU);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -1673,7 +1727,7 @@ namespace ZenleRex.TaxEngine
                 if (dt.Rows.Count == 0)
                 {
                     DataRow newr = dt.NewRow();
-                    int sin = Convert.ToInt32(FindTable("Fed_Main_Info").Rows[rowno]["SIN"]);
+                    int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
                     foreach (DataColumn col in dt.Columns)
                     {
                         if (col.DataType.ToString().Equals("System.Decimal"))
@@ -1765,7 +1819,7 @@ namespace ZenleRex.TaxEngine
             {
 				if (med.taxDs.IsLinkedReturn)
 				{
-					int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+					int sinSp = GetNumber("UserInfo", "SpouseSIN");
 					TaxApplication.RemoveReturn(sinSp);
 				}
 				TaxApplication.RemoveReturn(_SIN);
@@ -1806,7 +1860,7 @@ namespace ZenleRex.TaxEngine
         {
             if (med.taxDs.IsLinkedReturn == false)
                 return;
-            int sinSp = GetNumber("Fed_Main_Info", "SpouseReturn");
+            int sinSp = GetNumber("UserInfo", "SpouseSIN");
             int ret = TaxApplication.Activate(sinSp);
         }
 
@@ -1855,6 +1909,43 @@ namespace ZenleRex.TaxEngine
             {
                 return med.taxDs;
             }
+        }
+
+        // The same DataSet under the names the processors use.
+        internal TaxDataRep HB
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep RawData
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep m_taxFldCol
+        {
+            get { return DR; }
+        }
+
+        internal TaxDataRep DB()
+        {
+            return DR;
+        }
+
+        /// <summary>
+        /// The table of the additional provincial amounts (form 479) of this return.
+        /// </summary>
+        internal string ProvAdditionalRowId
+        {
+            get { return DR.P479.TableName; }
+        }
+
+        /// <summary>
+        /// Closes the storage of the return (see CloseDb).
+        /// </summary>
+        public void CloseDriverDb()
+        {
+            CloseDb();
         }
 
         /// <summary>
@@ -1915,10 +2006,10 @@ namespace ZenleRex.TaxEngine
                     return;
 
 			// row number == internal identifier that should not change
-			if(e.Row.IsNull("RowNumber") || e.Row.IsNull("SIN"))
+			if(e.Row.IsNull("Seq") || e.Row.IsNull("SIN"))
 				return;
             ProcessColumnChangedEventArgs ce = new ProcessColumnChangedEventArgs(e.Row.Table.TableName,
-				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["RowNumber"]),
+				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["Seq"]),
                                                                 e.Row[e.Column.ColumnName]);
             OnProcessMemDbColumnChanged(ce);
 			if ((disableNotifications) || (loading))
@@ -2067,8 +2158,8 @@ namespace ZenleRex.TaxEngine
 													 {"Fed_T1165Detail", "QE_Imm_Gift"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_1"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_2"},
-													 {"Fed_Main_Info", "F425_Res_Income_Out"},
-													 {"Fed_Main_Info", "F425_Res_Ind_Sal_Allow_B"},
+													 {"UserInfo", "F425_Res_Income_Out"},
+													 {"UserInfo", "F425_Res_Ind_Sal_Allow_B"},
 
 													 {"Fed_T2125Math", "BusinessPercentage"},
 													 {"Prov_T2125Expense", "Expense"},
@@ -2287,7 +2378,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals("Fed_Main_Info"))
+						if (cname.Equals("SIN") && tname.Equals("UserInfo"))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2311,7 +2402,7 @@ namespace ZenleRex.TaxEngine
 							bool found = false;
 							if (row < dt.Rows.Count)
 							{
-								if (row == (int)dt.Rows[row]["RowNumber"])
+								if (row == (int)dt.Rows[row]["Seq"])
 								{
 									found = true;
 									dt.Rows[row][cname] = inValue;
@@ -2322,7 +2413,7 @@ namespace ZenleRex.TaxEngine
 							{
 								foreach (DataRow r in dt.Rows)
 								{
-									if (row == (int)r["RowNumber"])
+									if (row == (int)r["Seq"])
 									{
 										found = true;
 										r[cname] = inValue;
@@ -2353,7 +2444,7 @@ namespace ZenleRex.TaxEngine
 											}
 										}
 										nr["SIN"] = dt.Rows[0]["SIN"];
-										nr["RowNumber"] = i;
+										nr["Seq"] = i;
 										dt.Rows.Add(nr);
 									}
 									disableNotifications = disSave;
@@ -2465,12 +2556,12 @@ namespace ZenleRex.TaxEngine
             int highest = 0;
             foreach (DataRow dr in dt.Rows)
             {
-                if (dr["FormName"].ToString().Equals(frm))
+                if (dr["Name"].ToString().Equals(frm))
                 {
                     add = true;
                     break;
                 }
-                int r1 = Convert.ToInt32(dr["RowNumber"]);
+                int r1 = Convert.ToInt32(dr["Seq"]);
                 if (r1 > highest)
                 {
                     highest = r1;
@@ -2482,8 +2573,8 @@ namespace ZenleRex.TaxEngine
                 DataRow dr = dt.NewRow();
                 dt.Rows.Add(dr);
                 dr["SIN"] = this._SIN;
-                dr["RowNumber"] = highest + 1;
-                dr["FormName"] = frm;
+                dr["Seq"] = highest + 1;
+                dr["Name"] = frm;
                 dt.AcceptChanges();
             }
         }
@@ -2495,7 +2586,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddFedForm(string frm)
 		{
-            AddFormP(frm, "Fed_Forms_Printed");
+            AddFormP(frm, "UserFedForms");
 		}
 
 		/// <summary>
@@ -2504,7 +2595,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddProvForm(string frm)
 		{
-            AddFormP(frm, "Prov_Forms_Printed");
+            AddFormP(frm, "UserProvForms");
 		}
 
 		/// <summary>
@@ -2513,7 +2604,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddTSlipForm(string frm)
 		{
-            AddFormP(frm, "T4Tables_Printed");
+            AddFormP(frm, "UserTSlipForms");
 		}
 
 		/// <summary>
@@ -2522,7 +2613,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveFedForm(string frm)
 		{
-            RemoveFormP(frm, "Fed_Forms_Printed");
+            RemoveFormP(frm, "UserFedForms");
 		}
 
 		/// <summary>
@@ -2531,7 +2622,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveProvForm(string frm)
 		{
-            RemoveFormP(frm, "Prov_Forms_Printed");
+            RemoveFormP(frm, "UserProvForms");
 		}
 
 		/// <summary>
@@ -2540,7 +2631,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveTSlipForm(string frm)
 		{
-            RemoveFormP(frm, "T4Tables_Printed");
+            RemoveFormP(frm, "UserTSlipForms");
 		}
 
         private void RemoveFormP(string frm, string tableName)
@@ -2548,8 +2639,8 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(tableName);
             foreach (DataRow dr in dt.Rows)
             {
-                if (dr["FormName"].ToString().Equals(frm)) {
-                    dr["FormName"]="";
+                if (dr["Name"].ToString().Equals(frm)) {
+                    dr["Name"]="";
                     dt.Rows.Remove(dr);
                     dt.AcceptChanges();
                     break;
@@ -2569,21 +2660,21 @@ namespace ZenleRex.TaxEngine
 			DataTable dt = FindTable(tableName);
 			foreach (DataRow dr in dt.Rows)
 			{
-				int i1=lists.Add(dr["FormName"].ToString());
+				int i1=lists.Add(dr["Name"].ToString());
 			}
 			return lists;
 		}
 		public StringCollection GetFedForms()   
 		{
-			return GetForms("Fed_Forms_Printed");
+			return GetForms("UserFedForms");
 		}
 		public StringCollection GetProvForms()  
 		{
-			return GetForms("Prov_Forms_Printed");
+			return GetForms("UserProvForms");
 		}
 		public StringCollection GetTSlipForms() 
 		{
-			return GetForms("T4Tables_Printed");
+			return GetForms("UserTSlipForms");
 		}
 
 		/// <summary>
@@ -2812,14 +2903,14 @@ namespace ZenleRex.TaxEngine
 				}
                 else if (row < dt.Rows.Count)
                 {
-                    if (row == (int)dt.Rows[row]["RowNumber"])
+                    if (row == (int)dt.Rows[row]["Seq"])
                     {
                         return dt.Rows[row][columnName];
                     }
                 }
                 foreach (DataRow r in dt.Rows)
                 {
-                    if (row == (int)r["RowNumber"])
+                    if (row == (int)r["Seq"])
                     {
                         return r[columnName];
                     }
@@ -3059,10 +3150,10 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add("Fed_T2042Math3", i1);
                 for (int i = 1; i < 6; i++)
                 {
-                    SetData("Fed_T2042Math", "RowNumber", i, i);
-                    SetData("Fed_T2042Math2", "RowNumber", i, i);
-                    SetData("Prov_T2042Auxiliary", "RowNumber", i, i);
-                    SetData("Fed_T2042Math3", "RowNumber", i, i);
+                    SetData("Fed_T2042Math", "Seq", i, i);
+                    SetData("Fed_T2042Math2", "Seq", i, i);
+                    SetData("Prov_T2042Auxiliary", "Seq", i, i);
+                    SetData("Fed_T2042Math3", "Seq", i, i);
                     
                     i1 = new TaxFormT2042Processor(this, i);
                     printTableHash.Add("Fed_T2042Math&&&" + i, i1);
@@ -3079,10 +3170,10 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add("Prov_MathQBPA", t1);
                 for (int i = 1; i < 24; i++)
                 {
-                    SetData("Fed_T2124Math", "RowNumber", i, i);
-                    SetData("Fed_T2124MathTest", "RowNumber", i, i);
-                    SetData("Fed_T2124Math_Prov", "RowNumber", i, i);
-                    SetData("Prov_MathQBPA", "RowNumber", i, i);
+                    SetData("Fed_T2124Math", "Seq", i, i);
+                    SetData("Fed_T2124MathTest", "Seq", i, i);
+                    SetData("Fed_T2124Math_Prov", "Seq", i, i);
+                    SetData("Prov_MathQBPA", "Seq", i, i);
 
                     t1 = new TaxFormT2124Processor(this, i);
                     printTableHash.Add("Fed_T2124Math&&&" + i, t1);
@@ -3105,8 +3196,8 @@ namespace ZenleRex.TaxEngine
 
                 for (int i = 1; i < 12; i++)
                 {
-                    SetData(important.RSTR.B(1636253), "RowNumber", i, i);
-                    SetData(important.RSTR.B(1636260), "RowNumber", i, i);
+                    SetData(important.RSTR.B(1636253), "Seq", i, i);
+                    SetData(important.RSTR.B(1636260), "Seq", i, i);
 
                     t776 = new TaxFormT776Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636275) + i, t776);
@@ -3118,7 +3209,7 @@ namespace ZenleRex.TaxEngine
 
                 for (int i = 1; i < 3; i++)
                 {
-                    SetData(important.RSTR.B(1636299), "RowNumber", i, i);
+                    SetData(important.RSTR.B(1636299), "Seq", i, i);
 
                     t777 = new TaxFormT777Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636313) + i, t777);
@@ -3487,10 +3578,14 @@ namespace ZenleRex.TaxEngine
 
         #region Dll imports
 
-        [DllImport("KERNEL32.DLL", EntryPoint = "RtlZeroMemory")]
-        public static extern bool ZeroMemory(
+        // Was KERNEL32 RtlZeroMemory; a managed clear works on every platform.
+        public static bool ZeroMemory(
             IntPtr Destination,
-            int Length);
+            int Length)
+        {
+            Marshal.Copy(new byte[Length], 0, Destination, Length);
+            return true;
+        }
         #endregion
     }
 }

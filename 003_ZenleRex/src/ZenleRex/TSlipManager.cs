@@ -40,15 +40,18 @@ namespace ZenleRex
 		#endregion
 
 		/// <summary>
-		/// Shows the slips in the given parent control. The engine argument is the return the
-		/// caller works on; the slips always read the current return (MyEngine).
+		/// Builds the slip views inside parent, which also gets the copy-to-spouse button (hidden
+		/// until a slip that offers it is shown). The slips read and write the current engine
+		/// (MyEngine), which is the one the caller passes.
 		/// </summary>
 		public TSlipManager(TaxEngineManager engine, Control parent)
 		{
 			ParentControl = parent;
 			copyButton = new Crownwood.Magic.Controls.GlassButton();
+			copyButton.Name = "copyButton";
+			copyButton.Size = new Size(120, 25);
+			copyButton.Text = TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Copier au conjoint" : "Copy to spouse";
 			copyButton.Visible = false;
-			copyButton.Size = new Size(120, 24);
 			copyButton.Click += new EventHandler(CopyClick);
 			ParentControl.Controls.Add(copyButton);
 		}
