@@ -93,6 +93,8 @@ namespace ZenleRex
 
 		public ZenleRexApp(string[] args)
 		{
+			// InitializeComponent takes the menu bar's background from the menu images.
+			CpTwnoFXOW = new UtilityCtrl();
 			InitializeComponent();
 
 			hVPwbVkrCy[0] = new SolidBrush(Color.Blue);
