@@ -8,6 +8,7 @@ namespace ZenleRex
   using TaxEngine;
   using global::ZenleRex.Forms;
   using global::ZenleRex;
+  using GlassButton = Crownwood.Magic.Controls.GlassButton;
   
   // All the ZenleRex main window related code goes here
   public partial class ZenleRexApp : Form

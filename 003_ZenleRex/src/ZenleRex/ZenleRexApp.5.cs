@@ -776,11 +776,11 @@ namespace ZenleRex
 
 			// The first collection is tried before the second, and at most one tab is selected.
 			// The form tree is rebuilt only when a lookup reports a change through the ref flag.
-			if (o0PwlE3tJi.GoToForms(e, ref changed))
+			if (o0PwlE3tJi.GoToForms(e, out changed))
 			{
 				S3NwNkEsRs.Selected = true;
 			}
-			else if (HriwTu59BY.GoToForms(e, ref changed))
+			else if (HriwTu59BY.GoToForms(e, out changed))
 			{
 				nl.Selected = true;
 			}

@@ -283,6 +283,7 @@ namespace ZenleRex
 		private void OnRrspClick(object sender, EventArgs e) { OnRRSP_Click(sender, e); }
 		private void OnOptimizerClick(object sender, EventArgs e) { OnOptimizer_Click(sender, e); }
 		private int GOi98OKhS() { return MaxSavedReturnsCounter(); }
+		private bool SaveCurrentFile() { return CloseTaxFile(); }
 		#endregion
 
 		/// <summary>
@@ -294,6 +295,25 @@ namespace ZenleRex
 			if (YFcw4E7Dj2 == null)
 				return 0;
 			return YFcw4E7Dj2.Runs + YFcw4E7Dj2.RunsLeft;
+		}
+
+		/// <summary>
+		/// Before amounts are copied into the spouse's return: the returns must be linked, and
+		/// the user confirms the copy of the named form.
+		/// </summary>
+		private bool AlertForRelevantTaxpayer(string formName)
+		{
+			if (!nn().IsLinkedReturns)
+			{
+				ShowMessage(this, "Your return is not linked to your spouse's return.",
+					"Votre déclaration n'est pas liée à celle de votre conjoint.", TaxEngineSeverity.Warning);
+				return false;
+			}
+			string question = TaxApplication.taxFormLanguage == TaxFormLanguage.English
+				? "Copy the amounts of " + formName + " to your spouse's return?"
+				: "Copier les montants du " + formName + " dans la déclaration de votre conjoint?";
+			return MessageBox.Show(this, question, "ZenleRex " + TaxEngineManager.TAX_YEARST,
+				MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 		}
 
 		/// <summary>The summary page shown in the explorer under the returns.</summary>
