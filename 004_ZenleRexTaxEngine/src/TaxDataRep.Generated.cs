@@ -187,6 +187,10 @@ namespace ZenleRex.TaxEngine {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal new void InitVars(bool initTable) {
             base.InitVars(initTable);
+            this.tableAttachS3 = ((AttachS3DataTable)(base.Tables[global::A.UEU.B(125258)]));
+            this.tableBCT1014 = ((BCT1014DataTable)(base.Tables[global::A.UEU.B(126213)]));
+            this.tableBCT1014_1 = ((BCT1014_1DataTable)(base.Tables[global::A.UEU.B(126228)]));
+            this.tableBusLoss = ((BusLossDataTable)(base.Tables[global::A.UEU.B(19297)]));
             this.tableABT79 = ((ABT79DataTable)(base.Tables["ABT79"]));
             if ((initTable == true)) {
                 if ((this.tableABT79 != null)) {
@@ -252,6 +256,10 @@ namespace ZenleRex.TaxEngine {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "TaxDataRep";
+            this.tableAttachS3 = ((AttachS3DataTable)(base.Tables[global::A.UEU.B(125258)]));
+            this.tableBCT1014 = ((BCT1014DataTable)(base.Tables[global::A.UEU.B(126213)]));
+            this.tableBCT1014_1 = ((BCT1014_1DataTable)(base.Tables[global::A.UEU.B(126228)]));
+            this.tableBusLoss = ((BusLossDataTable)(base.Tables[global::A.UEU.B(19297)]));
             this.tableABT79 = new ABT79DataTable();
             base.Tables.Add(this.tableABT79);
             this.tableGSTC1 = new GSTC1DataTable();

@@ -501,7 +501,7 @@ namespace ZenleRex.TaxEngine {
             public TP_PDataTable() {
                 this.TableName = "TP_P";
                 this.BeginInit();
-                this.InitVars();
+                this.InitClass();
                 this.EndInit();
             }
 
@@ -524,7 +524,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected TP_PDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
-                this.InitClass();
+                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
