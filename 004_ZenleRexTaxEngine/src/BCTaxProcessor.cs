@@ -4,7 +4,8 @@ namespace ZenleRex.TaxEngine
     using System.Collections.Specialized;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using ZenleRex.TaxDataRep;
+    using static ZenleRex.TaxEngine.TaxDataRep;
+    using static ZenleRex.TaxEngine.ZenleRexDB;
 
     public class BCTaxProcessor : ProvincialTaxProcessor
     {

@@ -1,7 +1,8 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 
 namespace ZenleRex.TaxEngine
 {

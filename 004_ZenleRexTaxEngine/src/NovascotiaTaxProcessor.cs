@@ -1,6 +1,7 @@
 using System.Collections.Specialized;
 using System.Data;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 using System;
 
 namespace ZenleRex.TaxEngine

@@ -96,7 +96,7 @@ namespace ZenleRex.TaxEngine
         protected abstract double SpS2Line7(int id);
         protected virtual double S2L5901 { get { return 0; } }
 
-        protected virtual void InitSchedule2FromSp(ZenleRex.TaxDataRep.PS2Row row, bool setFromSp)
+        protected virtual void InitSchedule2FromSp(ZenleRex.TaxEngine.TaxDataRep.PS2Row row, bool setFromSp)
         {
             if (setFromSp)
             {
@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine
             double tempSum = 0.0;
             foreach (DataRow row in engMgr.HB.Dependant.Rows)
             {
-                ZenleRex.TaxDataRep.DependantRow item = row as ZenleRex.TaxDataRep.DependantRow;
+                ZenleRex.TaxEngine.TaxDataRep.DependantRow item = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                 if (!item.IsAdp_pNull())
                 {
                     // Each dependant's adoption expense is capped separately before summing. With
@@ -139,8 +139,8 @@ namespace ZenleRex.TaxEngine
         }
         protected virtual void ProcessS2()
         {
-            ZenleRex.TaxDataRep.PS2Row ps2Row =
-                engMgr.HB.PS2.Rows[rowId] as ZenleRex.TaxDataRep.PS2Row;
+            ZenleRex.TaxEngine.TaxDataRep.PS2Row ps2Row =
+                engMgr.HB.PS2.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.PS2Row;
             if (ps2Row == null) return; // Failsafe
 
             // On linked returns Schedule 2 is always refilled from the spouse's return, so user
@@ -197,7 +197,7 @@ namespace ZenleRex.TaxEngine
             return PWS.Line6152_5;
         }
 
-        private void ValidateSchedule2(ZenleRex.TaxDataRep.PS2Row A)
+        private void ValidateSchedule2(ZenleRex.TaxEngine.TaxDataRep.PS2Row A)
         {
             bool IsMBLNK = (ProvSymbol.Equals(ControlSymbol.Quebec_CODE)
                                     && IsChecked(P479,ControlSymbol.QC_MIL_BASE));
@@ -302,7 +302,7 @@ namespace ZenleRex.TaxEngine
             foreach (object cur in engMgr.HB.Dependant.Rows)
             {
                 DataRow row = cur as DataRow;
-                ZenleRex.TaxDataRep.DependantRow item = row as ZenleRex.TaxDataRep.DependantRow;
+                ZenleRex.TaxEngine.TaxDataRep.DependantRow item = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                 if (row != null)
                 {
                     if (!item.IslnameNull() && !item.IsfnameNull())
@@ -327,9 +327,9 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         protected int processYoungDependants(bool getMonthCount)
         {
-            ZenleRex.TaxDataRep.MBDepRow MBDep = engMgr.HB.MBDep.Rows[rowId] as ZenleRex.TaxDataRep.MBDepRow;
-            ZenleRex.TaxDataRep.UserT778Row t778 = engMgr.HB.UserT778.Rows[rowId] as ZenleRex.TaxDataRep.UserT778Row;
-            ZenleRex.TaxDataRep.FS5Row fs5 = engMgr.HB.FS5.Rows[rowId] as ZenleRex.TaxDataRep.FS5Row;
+            ZenleRex.TaxEngine.TaxDataRep.MBDepRow MBDep = engMgr.HB.MBDep.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.MBDepRow;
+            ZenleRex.TaxEngine.TaxDataRep.UserT778Row t778 = engMgr.HB.UserT778.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.UserT778Row;
+            ZenleRex.TaxEngine.TaxDataRep.FS5Row fs5 = engMgr.HB.FS5.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.FS5Row;
             // With no T778 or MBDep row nothing is filled and 0 is returned. FS5 is not required
             // here.
             if (t778 == null || MBDep == null)
@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine
             int i = 1;
             foreach (DataRow row in engMgr.HB.Dependant.Rows)
             {
-                ZenleRex.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxDataRep.DependantRow;
+                ZenleRex.TaxEngine.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                 if (!dataRow.IsfnameNull() && !dataRow.IslnameNull())
                     if (dataRow.fname.Length != 0 && dataRow.lname.Length != 0)
                     {
@@ -429,7 +429,7 @@ namespace ZenleRex.TaxEngine
                     int tempSum = 0;
                     foreach (DataRow row in engMgr.HB.Dependant.Rows)
                     {
-                        ZenleRex.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxDataRep.DependantRow;
+                        ZenleRex.TaxEngine.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                         if (!dataRow.IsinfirmNull())
                             if (dataRow.infirm.Equals(ControlSymbol.STR_YES))
                                 tempSum++;
@@ -448,7 +448,7 @@ namespace ZenleRex.TaxEngine
                     int tempSum = 0;
                     foreach (DataRow row in engMgr.HB.Dependant.Rows)
                     {
-                        ZenleRex.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxDataRep.DependantRow;
+                        ZenleRex.TaxEngine.TaxDataRep.DependantRow dataRow = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                         if (!dataRow.IsinfirmNull())
                             if (dataRow.infirm.Equals(ControlSymbol.STR_YES) || dataRow.infirm.Equals(ControlSymbol.STR_INFIRM_ONLY))
                                 tempSum++;
@@ -500,15 +500,15 @@ namespace ZenleRex.TaxEngine
         #endregion
 
         #region worksheet
-        private void ProcessDisabilityWorksheet(ZenleRex.TaxDataRep.PWSRow A)
+        private void ProcessDisabilityWorksheet(ZenleRex.TaxEngine.TaxDataRep.PWSRow A)
         {
-            ZenleRex.TaxDataRep.UserT778Row t778Published = engMgr.HB.UserT778.Rows[rowId] as ZenleRex.TaxDataRep.UserT778Row;
+            ZenleRex.TaxEngine.TaxDataRep.UserT778Row t778Published = engMgr.HB.UserT778.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.UserT778Row;
             A.Line5848_9 = 0.0;
             double Y = A.Line5848_1;
             foreach (object cur in engMgr.HB.Dependant.Rows)
             {
                 DataRow row = cur as DataRow;
-                ZenleRex.TaxDataRep.DependantRow item = row as ZenleRex.TaxDataRep.DependantRow;
+                ZenleRex.TaxEngine.TaxDataRep.DependantRow item = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                 if (row != null)
                 {
                     if (!item.IslnameNull() && !item.IsfnameNull())
@@ -554,10 +554,10 @@ namespace ZenleRex.TaxEngine
 
         protected virtual void ProcessWorkSheet()
         {
-            ZenleRex.TaxDataRep.FS5Row fs5Row =
-                engMgr.HB.FS5.Rows[rowId] as ZenleRex.TaxDataRep.FS5Row;
-            ZenleRex.TaxDataRep.PWSRow pwsRow =
-                engMgr.HB.PWS.Rows[rowId] as ZenleRex.TaxDataRep.PWSRow;
+            ZenleRex.TaxEngine.TaxDataRep.FS5Row fs5Row =
+                engMgr.HB.FS5.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.FS5Row;
+            ZenleRex.TaxEngine.TaxDataRep.PWSRow pwsRow =
+                engMgr.HB.PWS.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.PWSRow;
             if (pwsRow == null) return; // Failsafe
 
             double D = this.GetValue( STR_THIRD_PARTY_CREDITS, "line165");
@@ -765,7 +765,7 @@ namespace ZenleRex.TaxEngine
         #endregion
 
         #region Schedule 11
-        protected virtual void ComputeS11Education(ZenleRex.TaxDataRep.PS11Row row)
+        protected virtual void ComputeS11Education(ZenleRex.TaxEngine.TaxDataRep.PS11Row row)
         {
             row.Line3 = row.Line3_1 * s11Value.line3Base;
             row.Line4 = row.Line4_1 * s11Value.line4Base;
@@ -774,10 +774,10 @@ namespace ZenleRex.TaxEngine
         protected abstract double S11TaxOnTaxableIncome { get; }
         protected virtual void ProcessS11()
         {
-            ZenleRex.TaxDataRep.PS11Row S11Row =
-                engMgr.HB.PS11.Rows[rowId] as ZenleRex.TaxDataRep.PS11Row;
-            ZenleRex.TaxDataRep.UserSchedule11Row userS11 =
-                engMgr.HB.UserSchedule11.Rows[rowId] as ZenleRex.TaxDataRep.UserSchedule11Row;
+            ZenleRex.TaxEngine.TaxDataRep.PS11Row S11Row =
+                engMgr.HB.PS11.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.PS11Row;
+            ZenleRex.TaxEngine.TaxDataRep.UserSchedule11Row userS11 =
+                engMgr.HB.UserSchedule11.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.UserSchedule11Row;
             if (S11Row == null) return; // Failsafe
 
             S11Row.Line2 = userS11.Line2;
@@ -840,7 +840,7 @@ namespace ZenleRex.TaxEngine
                 int totEligableChildren = 0;
                 foreach (DataRow row in engMgr.HB.Dependant.Rows)
                 {
-                    ZenleRex.TaxDataRep.DependantRow dRow = row as ZenleRex.TaxDataRep.DependantRow;
+                    ZenleRex.TaxEngine.TaxDataRep.DependantRow dRow = row as ZenleRex.TaxEngine.TaxDataRep.DependantRow;
                     if (!dRow.IsdobNull())
                     {
                         if (dRow.dob.Length == 8)

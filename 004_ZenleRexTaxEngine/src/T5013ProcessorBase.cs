@@ -3,7 +3,8 @@ using System.Data;
 using System.IO;
 using System.Collections.Specialized;
 using System.Windows.Forms;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 
 namespace ZenleRex.TaxEngine
 {

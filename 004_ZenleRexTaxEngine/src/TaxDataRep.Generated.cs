@@ -3414,6 +3414,12 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnLine56_1;
 
+            private global::System.Data.DataColumn columnLine52_1;
+
+            private global::System.Data.DataColumn columnL5838Over;
+
+            private global::System.Data.DataColumn columnL5833Over;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public P428DataTable() {
                 this.TableName = "P428";
@@ -4789,6 +4795,27 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line52_1Column {
+                get {
+                    return this.columnLine52_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L5838OverColumn {
+                get {
+                    return this.columnL5838Over;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L5833OverColumn {
+                get {
+                    return this.columnL5833Over;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4817,7 +4844,7 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P428Row AddP428Row(int SIN, double L6147, double Line14_1, double Line33, double Line54, double Line59, double Line60, double Line64, double Line69, double Line71, double Line72, double Line76, double Line77, double Line78, string LowTax, double Line25, double Polit, double Line42, double Line52, double Line74, double Line39, double Line3_3, double Line3_7, double Line4_3, double Line4_7, double Line9, double Line10_1, double Line1, double Line12, double Line13, double Line14, double Line15, double Line10, double Line16, double Line17, double Line18, double Line19, double Line20, double Line21, double Line22, double Line23, double Line24, double Line26, double Line35_1, double Line36_1, double Line2_2, double Line2_4, double Line2_3, double Line2_6, double Line2_8, double Line2_7, double Line3_2, double Line3_4, double Line3_6, double Line3_8, double Line4_2, double Line4_4, double Line4_6, double Line4_8, double Line10_2, double Line10_3, double Line11, double Line30, double Line28, double Line27, double Line29, double Line31, double Line32, double Line34, double Line35, double Line36, double Line37, double Line38, double Line41, double Line40, double Line43, double Line44, double Line45, double Line46_1, double Line46, double Line47_1, double Line47, double Line48, double Line49, double Line50_1, double Line50, double Line51, double Line53, double Line55, double Line57, double Line58, double Line61, double Line62, double Line66, double Line65, double Line63, double Line67, double Line68, double Line70, double Line73, double Line75, double Line6, double Line3, double NLossCarryForward, double Line2, double Line4, double Line7, double Line5, double Line8, double L5833, double Line33_1, double Line34_1, double Line62_1, double Line63_1, double Line53_1, double Line54_1, double Line56, double L1_31, double L1_1, double L1_11, double L1_2, double L1_3, double L1_41, double L1_6, double L1_4, double L1_51, double L1_5, double L1_7, double L1N, double L2_31, double L2_1, double L2_11, double L2_2, double L2_3, double L2_41, double L2_6, double L2_4, double L2_51, double L2_5, double L2_7, string dob, double Line5_3, double Line5_7, double Line42_1, double Line43_1, double Line41_1, double Line5_2, double Line5_4, double Line5_6, double Line5_8, double Line18_1, double Line20_1, double Line55_1, double Line69_1, double Line44_1, double L5832, double L5042, double L5044_1, double Line, double L5838, double Line8_2, double Line8_1, double Line9_1, double Line9_2, double Line37_1, double Line40_1, double ProvRes, double SpeCreditProv, double TotalRes, double ConCreditProv, double Line400, double PartCul55, double DisEmpExpen, double Nanag, double Line5_1, double Line3_1, double Line4_1, double L6343, double L6344, double L6345, double L6346, double Line6_3, double Line6_7, double Line6_2, double Line6_4, double Line6_6, double Line6_8, string pst, double Line22A, double Line22B, double Line11_1, double Line56_1) {
+            public P428Row AddP428Row(int SIN, double L6147, double Line14_1, double Line33, double Line54, double Line59, double Line60, double Line64, double Line69, double Line71, double Line72, double Line76, double Line77, double Line78, string LowTax, double Line25, double Polit, double Line42, double Line52, double Line74, double Line39, double Line3_3, double Line3_7, double Line4_3, double Line4_7, double Line9, double Line10_1, double Line1, double Line12, double Line13, double Line14, double Line15, double Line10, double Line16, double Line17, double Line18, double Line19, double Line20, double Line21, double Line22, double Line23, double Line24, double Line26, double Line35_1, double Line36_1, double Line2_2, double Line2_4, double Line2_3, double Line2_6, double Line2_8, double Line2_7, double Line3_2, double Line3_4, double Line3_6, double Line3_8, double Line4_2, double Line4_4, double Line4_6, double Line4_8, double Line10_2, double Line10_3, double Line11, double Line30, double Line28, double Line27, double Line29, double Line31, double Line32, double Line34, double Line35, double Line36, double Line37, double Line38, double Line41, double Line40, double Line43, double Line44, double Line45, double Line46_1, double Line46, double Line47_1, double Line47, double Line48, double Line49, double Line50_1, double Line50, double Line51, double Line53, double Line55, double Line57, double Line58, double Line61, double Line62, double Line66, double Line65, double Line63, double Line67, double Line68, double Line70, double Line73, double Line75, double Line6, double Line3, double NLossCarryForward, double Line2, double Line4, double Line7, double Line5, double Line8, double L5833, double Line33_1, double Line34_1, double Line62_1, double Line63_1, double Line53_1, double Line54_1, double Line56, double L1_31, double L1_1, double L1_11, double L1_2, double L1_3, double L1_41, double L1_6, double L1_4, double L1_51, double L1_5, double L1_7, double L1N, double L2_31, double L2_1, double L2_11, double L2_2, double L2_3, double L2_41, double L2_6, double L2_4, double L2_51, double L2_5, double L2_7, string dob, double Line5_3, double Line5_7, double Line42_1, double Line43_1, double Line41_1, double Line5_2, double Line5_4, double Line5_6, double Line5_8, double Line18_1, double Line20_1, double Line55_1, double Line69_1, double Line44_1, double L5832, double L5042, double L5044_1, double Line, double L5838, double Line8_2, double Line8_1, double Line9_1, double Line9_2, double Line37_1, double Line40_1, double ProvRes, double SpeCreditProv, double TotalRes, double ConCreditProv, double Line400, double PartCul55, double DisEmpExpen, double Nanag, double Line5_1, double Line3_1, double Line4_1, double L6343, double L6344, double L6345, double L6346, double Line6_3, double Line6_7, double Line6_2, double Line6_4, double Line6_6, double Line6_8, string pst, double Line22A, double Line22B, double Line11_1, double Line56_1, double Line52_1, string L5838Over, string L5833Over) {
                 P428Row rowP428Row = ((P428Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SIN,
@@ -5011,7 +5038,10 @@ namespace ZenleRex.TaxEngine {
                         Line22A,
                         Line22B,
                         Line11_1,
-                        Line56_1};
+                        Line56_1,
+                        Line52_1,
+                        L5838Over,
+                        L5833Over};
                 rowP428Row.ItemArray = columnValuesArray;
                 this.Rows.Add(rowP428Row);
                 return rowP428Row;
@@ -5228,6 +5258,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine22B = base.Columns["Line22B"];
                 this.columnLine11_1 = base.Columns["Line11_1"];
                 this.columnLine56_1 = base.Columns["Line56_1"];
+                this.columnLine52_1 = base.Columns["Line52_1"];
+                this.columnL5838Over = base.Columns["L5838Over"];
+                this.columnL5833Over = base.Columns["L5833Over"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5616,6 +5649,12 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine11_1);
                 this.columnLine56_1 = new global::System.Data.DataColumn("Line56_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine56_1);
+                this.columnLine52_1 = new global::System.Data.DataColumn("Line52_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine52_1);
+                this.columnL5838Over = new global::System.Data.DataColumn("L5838Over", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL5838Over);
+                this.columnL5833Over = new global::System.Data.DataColumn("L5833Over", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL5833Over);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10509,6 +10548,81 @@ namespace ZenleRex.TaxEngine {
             public void SetLine56_1Null() {
                 this[this.tableP428.Line56_1Column] = global::System.Convert.DBNull;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line52_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP428.Line52_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line52_1\' in table \'P428\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP428.Line52_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine52_1Null() {
+                return this.IsNull(this.tableP428.Line52_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine52_1Null() {
+                this[this.tableP428.Line52_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L5838Over {
+                get {
+                    try {
+                        return ((string)(this[this.tableP428.L5838OverColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L5838Over\' in table \'P428\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP428.L5838OverColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL5838OverNull() {
+                return this.IsNull(this.tableP428.L5838OverColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL5838OverNull() {
+                this[this.tableP428.L5838OverColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L5833Over {
+                get {
+                    try {
+                        return ((string)(this[this.tableP428.L5833OverColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L5833Over\' in table \'P428\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP428.L5833OverColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL5833OverNull() {
+                return this.IsNull(this.tableP428.L5833OverColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL5833OverNull() {
+                this[this.tableP428.L5833OverColumn] = global::System.Convert.DBNull;
+            }
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -10868,6 +10982,26 @@ namespace ZenleRex.TaxEngine {
             private global::System.Data.DataColumn columnLine63;
 
             private global::System.Data.DataColumn columnLine40MBS;
+
+            private global::System.Data.DataColumn columnAddr1;
+
+            private global::System.Data.DataColumn columnAddr2;
+
+            private global::System.Data.DataColumn columnAddr3;
+
+            private global::System.Data.DataColumn columnL6324;
+
+            private global::System.Data.DataColumn columnL6325;
+
+            private global::System.Data.DataColumn columnL6328;
+
+            private global::System.Data.DataColumn columnL6329;
+
+            private global::System.Data.DataColumn columnL6326;
+
+            private global::System.Data.DataColumn columnL6327;
+
+            private global::System.Data.DataColumn columnL6115;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public P479DataTable() {
@@ -12041,6 +12175,76 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Addr1Column {
+                get {
+                    return this.columnAddr1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Addr2Column {
+                get {
+                    return this.columnAddr2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Addr3Column {
+                get {
+                    return this.columnAddr3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6324Column {
+                get {
+                    return this.columnL6324;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6325Column {
+                get {
+                    return this.columnL6325;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6328Column {
+                get {
+                    return this.columnL6328;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6329Column {
+                get {
+                    return this.columnL6329;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6326Column {
+                get {
+                    return this.columnL6326;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6327Column {
+                get {
+                    return this.columnL6327;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L6115Column {
+                get {
+                    return this.columnL6115;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -12069,7 +12273,7 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public P479Row AddP479Row(int SIN, double inchold, string Line11_s, double Line12_s, double Line63_1, double L2_1, double L2_2, double L2_3, double L2_4, double L2_5, double L1_1, double L1_2, double L1_3, double L1_4, double L1_5, double inc, double Line6, double Line4_1, double Line5, double Line4, double Line7, double Line8, double Line9, double Line10, double Line11, double Line12, double Line13_1, double Line14, double Line15, double Line13, double Line16_1, double Line17_1, double Line16_2, double Line16, double Line17, double Line18, double Line27_1, double Line20, double Line27, double Line28, double Line36, double Line29, double Line30, string check1, string check2, string check3, string check4, double Line11_1, double Line12_1, double Line38, double Line19, double Line21, double Line22, double Line23, double Line24, double Line25, double Line26, double Line30_1, double Line31, double Line32, double Line33, double Line34, double Line35, double Line37, double Line39, double Line40MB0, string Line40MB1, double Line40, double Line41, double Line43, double Line42, double Line45, double Line44, double Line48, double Line46, double Line47, double Line49, double Line50, double SpeCredit, double SpeCreditProv, string BtntBCOwed, double Line1, double Line2, double Line3, double Line5_1, double Line3_1, double Line5_2, double Line8_1, double Line8_2, double Line3_3, double Line3_7, double Line4_3, double Line4_7, double Line5_3, double Line5_7, double Line33_1, double Line34_1, double Line2_2, double Line2_4, double Line2_3, double Line2_6, double Line2_8, double Line2_7, double Line3_2, double Line3_4, double Line3_6, double Line3_8, double Line4_2, double Line4_4, double Line4_6, double Line4_8, double Line5_4, double Line5_6, double Line5_8, double Line10_1, double Line10_2, double Line10_3, double Line18_1, double Line14_1, double Line42_1, double Line43_1, double Line46_1, double Line51, double Line54, double Line52, double Line53, double Line55, double Line57, double Line58, double Line60, double Line59, double Line61, double Line65, double Line66, double Line69, double Line67, double Line68, double Line70, double Line72, double Line71, double L6343, double L6344, double L6345, double L6346, double Line6_3, double Line6_7, double Line6_2, double Line6_4, double Line6_6, double Line6_8, double L5833, double Line73, double Line74, double Line69_1, string pst, double Line22A, double Line22B, double L5838, double Line56, double Line64, double Line62, double Line63, double Line40MBS) {
+            public P479Row AddP479Row(int SIN, double inchold, string Line11_s, string Line12_s, double Line63_1, double L2_1, double L2_2, double L2_3, double L2_4, double L2_5, double L1_1, double L1_2, double L1_3, double L1_4, double L1_5, double inc, double Line6, double Line4_1, double Line5, double Line4, double Line7, double Line8, double Line9, double Line10, double Line11, double Line12, double Line13_1, double Line14, double Line15, double Line13, double Line16_1, double Line17_1, double Line16_2, double Line16, double Line17, double Line18, double Line27_1, double Line20, double Line27, double Line28, double Line36, double Line29, double Line30, string check1, string check2, string check3, string check4, double Line11_1, double Line12_1, double Line38, double Line19, double Line21, double Line22, double Line23, double Line24, double Line25, double Line26, double Line30_1, double Line31, double Line32, double Line33, double Line34, double Line35, double Line37, double Line39, double Line40MB0, string Line40MB1, double Line40, double Line41, double Line43, double Line42, double Line45, double Line44, double Line48, double Line46, double Line47, double Line49, double Line50, double SpeCredit, double SpeCreditProv, string BtntBCOwed, double Line1, double Line2, double Line3, double Line5_1, double Line3_1, double Line5_2, double Line8_1, double Line8_2, double Line3_3, double Line3_7, double Line4_3, double Line4_7, double Line5_3, double Line5_7, double Line33_1, double Line34_1, double Line2_2, double Line2_4, double Line2_3, double Line2_6, double Line2_8, double Line2_7, double Line3_2, double Line3_4, double Line3_6, double Line3_8, double Line4_2, double Line4_4, double Line4_6, double Line4_8, double Line5_4, double Line5_6, double Line5_8, double Line10_1, double Line10_2, double Line10_3, double Line18_1, double Line14_1, double Line42_1, double Line43_1, double Line46_1, double Line51, double Line54, double Line52, double Line53, double Line55, double Line57, double Line58, double Line60, double Line59, double Line61, double Line65, double Line66, double Line69, double Line67, double Line68, double Line70, double Line72, double Line71, double L6343, double L6344, double L6345, double L6346, double Line6_3, double Line6_7, double Line6_2, double Line6_4, double Line6_6, double Line6_8, double L5833, double Line73, double Line74, double Line69_1, string pst, double Line22A, double Line22B, double L5838, double Line56, double Line64, double Line62, double Line63, double Line40MBS, string Addr1, string Addr2, string Addr3, string L6324, string L6325, string L6328, string L6329, string L6326, string L6327, double L6115) {
                 P479Row rowP479Row = ((P479Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SIN,
@@ -12234,7 +12438,17 @@ namespace ZenleRex.TaxEngine {
                         Line64,
                         Line62,
                         Line63,
-                        Line40MBS};
+                        Line40MBS,
+                        Addr1,
+                        Addr2,
+                        Addr3,
+                        L6324,
+                        L6325,
+                        L6328,
+                        L6329,
+                        L6326,
+                        L6327,
+                        L6115};
                 rowP479Row.ItemArray = columnValuesArray;
                 this.Rows.Add(rowP479Row);
                 return rowP479Row;
@@ -12422,6 +12636,16 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine62 = base.Columns["Line62"];
                 this.columnLine63 = base.Columns["Line63"];
                 this.columnLine40MBS = base.Columns["Line40MBS"];
+                this.columnAddr1 = base.Columns["Addr1"];
+                this.columnAddr2 = base.Columns["Addr2"];
+                this.columnAddr3 = base.Columns["Addr3"];
+                this.columnL6324 = base.Columns["L6324"];
+                this.columnL6325 = base.Columns["L6325"];
+                this.columnL6328 = base.Columns["L6328"];
+                this.columnL6329 = base.Columns["L6329"];
+                this.columnL6326 = base.Columns["L6326"];
+                this.columnL6327 = base.Columns["L6327"];
+                this.columnL6115 = base.Columns["L6115"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12432,7 +12656,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columninchold);
                 this.columnLine11_s = new global::System.Data.DataColumn("Line11_s", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine11_s);
-                this.columnLine12_s = new global::System.Data.DataColumn("Line12_s", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine12_s = new global::System.Data.DataColumn("Line12_s", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine12_s);
                 this.columnLine63_1 = new global::System.Data.DataColumn("Line63_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine63_1);
@@ -12752,6 +12976,26 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine63);
                 this.columnLine40MBS = new global::System.Data.DataColumn("Line40MBS", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine40MBS);
+                this.columnAddr1 = new global::System.Data.DataColumn("Addr1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddr1);
+                this.columnAddr2 = new global::System.Data.DataColumn("Addr2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddr2);
+                this.columnAddr3 = new global::System.Data.DataColumn("Addr3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddr3);
+                this.columnL6324 = new global::System.Data.DataColumn("L6324", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6324);
+                this.columnL6325 = new global::System.Data.DataColumn("L6325", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6325);
+                this.columnL6328 = new global::System.Data.DataColumn("L6328", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6328);
+                this.columnL6329 = new global::System.Data.DataColumn("L6329", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6329);
+                this.columnL6326 = new global::System.Data.DataColumn("L6326", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6326);
+                this.columnL6327 = new global::System.Data.DataColumn("L6327", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6327);
+                this.columnL6115 = new global::System.Data.DataColumn("L6115", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6115);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12922,10 +13166,10 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public double Line12_s {
+            public string Line12_s {
                 get {
                     try {
-                        return ((double)(this[this.tableP479.Line12_sColumn]));
+                        return ((string)(this[this.tableP479.Line12_sColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'Line12_s\' in table \'P479\' is DBNull.", e);
@@ -16920,6 +17164,256 @@ namespace ZenleRex.TaxEngine {
             public void SetLine40MBSNull() {
                 this[this.tableP479.Line40MBSColumn] = global::System.Convert.DBNull;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Addr1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.Addr1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Addr1\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.Addr1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddr1Null() {
+                return this.IsNull(this.tableP479.Addr1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddr1Null() {
+                this[this.tableP479.Addr1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Addr2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.Addr2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Addr2\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.Addr2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddr2Null() {
+                return this.IsNull(this.tableP479.Addr2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddr2Null() {
+                this[this.tableP479.Addr2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Addr3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.Addr3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Addr3\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.Addr3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddr3Null() {
+                return this.IsNull(this.tableP479.Addr3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddr3Null() {
+                this[this.tableP479.Addr3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6324 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6324Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6324\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6324Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6324Null() {
+                return this.IsNull(this.tableP479.L6324Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6324Null() {
+                this[this.tableP479.L6324Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6325 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6325Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6325\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6325Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6325Null() {
+                return this.IsNull(this.tableP479.L6325Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6325Null() {
+                this[this.tableP479.L6325Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6328 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6328Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6328\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6328Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6328Null() {
+                return this.IsNull(this.tableP479.L6328Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6328Null() {
+                this[this.tableP479.L6328Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6329 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6329Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6329\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6329Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6329Null() {
+                return this.IsNull(this.tableP479.L6329Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6329Null() {
+                this[this.tableP479.L6329Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6326 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6326Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6326\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6326Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6326Null() {
+                return this.IsNull(this.tableP479.L6326Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6326Null() {
+                this[this.tableP479.L6326Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string L6327 {
+                get {
+                    try {
+                        return ((string)(this[this.tableP479.L6327Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6327\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6327Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6327Null() {
+                return this.IsNull(this.tableP479.L6327Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6327Null() {
+                this[this.tableP479.L6327Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L6115 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP479.L6115Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L6115\' in table \'P479\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP479.L6115Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL6115Null() {
+                return this.IsNull(this.tableP479.L6115Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL6115Null() {
+                this[this.tableP479.L6115Column] = global::System.Convert.DBNull;
+            }
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -17099,6 +17593,56 @@ namespace ZenleRex.TaxEngine {
             private global::System.Data.DataColumn columnLine5848_FN;
 
             private global::System.Data.DataColumn columnLine5848_LN;
+
+            private global::System.Data.DataColumn columnLine5844_M1;
+
+            private global::System.Data.DataColumn columnLine5844_M2;
+
+            private global::System.Data.DataColumn columnLine5872_2M;
+
+            private global::System.Data.DataColumn columnLine5872_3M;
+
+            private global::System.Data.DataColumn columnLine5872_3;
+
+            private global::System.Data.DataColumn columnLine6152_1;
+
+            private global::System.Data.DataColumn columnLine6152_3;
+
+            private global::System.Data.DataColumn columnLine6152_2;
+
+            private global::System.Data.DataColumn columnLine6152_4;
+
+            private global::System.Data.DataColumn columnLine6152_5;
+
+            private global::System.Data.DataColumn columnLinePad1;
+
+            private global::System.Data.DataColumn columnLinePad2;
+
+            private global::System.Data.DataColumn columnLinePad3;
+
+            private global::System.Data.DataColumn columnLinePad4;
+
+            private global::System.Data.DataColumn columnLinePad5;
+
+            private global::System.Data.DataColumn columnLinePad6;
+
+            private global::System.Data.DataColumn columnLine5836_1;
+
+            private global::System.Data.DataColumn columnLine5836_2;
+
+            private global::System.Data.DataColumn columnLine5836_6;
+
+            private global::System.Data.DataColumn columnLine5836_3;
+
+            private global::System.Data.DataColumn columnLine5836_5;
+
+            private global::System.Data.DataColumn columnLine5836_7;
+
+            private global::System.Data.DataColumn columnLine5872_2;
+
+            private global::System.Data.DataColumn columnLine5872_1;
+
+            private global::System.Data.DataColumn columnLine5872_3_1;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PWSDataTable() {
@@ -17642,6 +18186,181 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5844_M1Column {
+                get {
+                    return this.columnLine5844_M1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5844_M2Column {
+                get {
+                    return this.columnLine5844_M2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_2MColumn {
+                get {
+                    return this.columnLine5872_2M;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_3MColumn {
+                get {
+                    return this.columnLine5872_3M;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_3Column {
+                get {
+                    return this.columnLine5872_3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line6152_1Column {
+                get {
+                    return this.columnLine6152_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line6152_3Column {
+                get {
+                    return this.columnLine6152_3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line6152_2Column {
+                get {
+                    return this.columnLine6152_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line6152_4Column {
+                get {
+                    return this.columnLine6152_4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line6152_5Column {
+                get {
+                    return this.columnLine6152_5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad1Column {
+                get {
+                    return this.columnLinePad1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad2Column {
+                get {
+                    return this.columnLinePad2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad3Column {
+                get {
+                    return this.columnLinePad3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad4Column {
+                get {
+                    return this.columnLinePad4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad5Column {
+                get {
+                    return this.columnLinePad5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LinePad6Column {
+                get {
+                    return this.columnLinePad6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_1Column {
+                get {
+                    return this.columnLine5836_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_2Column {
+                get {
+                    return this.columnLine5836_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_6Column {
+                get {
+                    return this.columnLine5836_6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_3Column {
+                get {
+                    return this.columnLine5836_3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_5Column {
+                get {
+                    return this.columnLine5836_5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5836_7Column {
+                get {
+                    return this.columnLine5836_7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_2Column {
+                get {
+                    return this.columnLine5872_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_1Column {
+                get {
+                    return this.columnLine5872_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line5872_3_1Column {
+                get {
+                    return this.columnLine5872_3_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -17670,7 +18389,7 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PWSRow AddPWSRow(int SIN, double Line20, double Line20_1_1, double Line20_1_2, double Line20_1_3, double Line20_2_1, double Line20_2_2, double Line20_2_3, double Line20_2_4, double Line20_3_1, double Line20_3_2, double Line20_3_3, double Line20_3_4, double Line20_4_1, double Line20_4_2, double Line20_4_3, double Line20_4_4, double Line20_5_1, double Line20_5_2, double Line20_5_3, double Line20_5_4, double Line1, double Line2, double Line3, double Line4, double Line6, double Line7, double Line5, double Line8, double Line9, double Line5848_9, double Line5848_1, double Line5848_2, double Line5848_3, double Line5848_4, double Line5848_5, double Line5848_6, double Line5848_7, double Line5848_8, double Line5808_2, double Line5808_6, double Line5808_7, double Line5808_3, double Line5808_4, double Line5808_5, double Line5808_1, double Line5816_2, double Line5816_3, double Line5816_1, double Line5820_2, double Line5820_3, double Line5820_4, double Line5820_5, double Line5820_1, double Line5840_2, double Line5840_3, double Line5840_4, double Line5840_5, double Line5840_1, double Line5844_2, double Line5844_3, double Line5844_4, double Line5844_1, double Line5844_5, double Line20_1_4, double Line20_1_5, double Line20_1_6, double Line20_2_5, double Line20_2_6, double Line20_3_5, double Line20_3_6, double Line5848_FN, double Line5848_LN) {
+            public PWSRow AddPWSRow(int SIN, double Line20, double Line20_1_1, double Line20_1_2, double Line20_1_3, double Line20_2_1, double Line20_2_2, double Line20_2_3, double Line20_2_4, double Line20_3_1, double Line20_3_2, double Line20_3_3, double Line20_3_4, double Line20_4_1, double Line20_4_2, double Line20_4_3, double Line20_4_4, double Line20_5_1, double Line20_5_2, double Line20_5_3, double Line20_5_4, double Line1, double Line2, double Line3, double Line4, double Line6, double Line7, double Line5, double Line8, double Line9, double Line5848_9, double Line5848_1, double Line5848_2, double Line5848_3, double Line5848_4, double Line5848_5, double Line5848_6, double Line5848_7, double Line5848_8, double Line5808_2, double Line5808_6, double Line5808_7, double Line5808_3, double Line5808_4, double Line5808_5, double Line5808_1, double Line5816_2, double Line5816_3, double Line5816_1, double Line5820_2, double Line5820_3, double Line5820_4, double Line5820_5, double Line5820_1, double Line5840_2, double Line5840_3, double Line5840_4, double Line5840_5, double Line5840_1, double Line5844_2, double Line5844_3, double Line5844_4, double Line5844_1, double Line5844_5, double Line20_1_4, double Line20_1_5, double Line20_1_6, double Line20_2_5, double Line20_2_6, double Line20_3_5, double Line20_3_6, double Line5848_FN, double Line5848_LN, double Line5844_M1, double Line5844_M2, double Line5872_2M, double Line5872_3M, double Line5872_3, double Line6152_1, double Line6152_3, double Line6152_2, double Line6152_4, double Line6152_5, double LinePad1, double LinePad2, double LinePad3, double LinePad4, double LinePad5, double LinePad6, double Line5836_1, double Line5836_2, double Line5836_6, double Line5836_3, double Line5836_5, double Line5836_7, double Line5872_2, double Line5872_1, double Line5872_3_1) {
                 PWSRow rowPWSRow = ((PWSRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SIN,
@@ -17745,7 +18464,32 @@ namespace ZenleRex.TaxEngine {
                         Line20_3_5,
                         Line20_3_6,
                         Line5848_FN,
-                        Line5848_LN};
+                        Line5848_LN,
+                        Line5844_M1,
+                        Line5844_M2,
+                        Line5872_2M,
+                        Line5872_3M,
+                        Line5872_3,
+                        Line6152_1,
+                        Line6152_3,
+                        Line6152_2,
+                        Line6152_4,
+                        Line6152_5,
+                        LinePad1,
+                        LinePad2,
+                        LinePad3,
+                        LinePad4,
+                        LinePad5,
+                        LinePad6,
+                        Line5836_1,
+                        Line5836_2,
+                        Line5836_6,
+                        Line5836_3,
+                        Line5836_5,
+                        Line5836_7,
+                        Line5872_2,
+                        Line5872_1,
+                        Line5872_3_1};
                 rowPWSRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowPWSRow);
                 return rowPWSRow;
@@ -17843,6 +18587,31 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine20_3_6 = base.Columns["Line20_3_6"];
                 this.columnLine5848_FN = base.Columns["Line5848_FN"];
                 this.columnLine5848_LN = base.Columns["Line5848_LN"];
+                this.columnLine5844_M1 = base.Columns["Line5844_M1"];
+                this.columnLine5844_M2 = base.Columns["Line5844_M2"];
+                this.columnLine5872_2M = base.Columns["Line5872_2M"];
+                this.columnLine5872_3M = base.Columns["Line5872_3M"];
+                this.columnLine5872_3 = base.Columns["Line5872_3"];
+                this.columnLine6152_1 = base.Columns["Line6152_1"];
+                this.columnLine6152_3 = base.Columns["Line6152_3"];
+                this.columnLine6152_2 = base.Columns["Line6152_2"];
+                this.columnLine6152_4 = base.Columns["Line6152_4"];
+                this.columnLine6152_5 = base.Columns["Line6152_5"];
+                this.columnLinePad1 = base.Columns["LinePad1"];
+                this.columnLinePad2 = base.Columns["LinePad2"];
+                this.columnLinePad3 = base.Columns["LinePad3"];
+                this.columnLinePad4 = base.Columns["LinePad4"];
+                this.columnLinePad5 = base.Columns["LinePad5"];
+                this.columnLinePad6 = base.Columns["LinePad6"];
+                this.columnLine5836_1 = base.Columns["Line5836_1"];
+                this.columnLine5836_2 = base.Columns["Line5836_2"];
+                this.columnLine5836_6 = base.Columns["Line5836_6"];
+                this.columnLine5836_3 = base.Columns["Line5836_3"];
+                this.columnLine5836_5 = base.Columns["Line5836_5"];
+                this.columnLine5836_7 = base.Columns["Line5836_7"];
+                this.columnLine5872_2 = base.Columns["Line5872_2"];
+                this.columnLine5872_1 = base.Columns["Line5872_1"];
+                this.columnLine5872_3_1 = base.Columns["Line5872_3_1"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17993,6 +18762,56 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine5848_FN);
                 this.columnLine5848_LN = new global::System.Data.DataColumn("Line5848_LN", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine5848_LN);
+                this.columnLine5844_M1 = new global::System.Data.DataColumn("Line5844_M1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5844_M1);
+                this.columnLine5844_M2 = new global::System.Data.DataColumn("Line5844_M2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5844_M2);
+                this.columnLine5872_2M = new global::System.Data.DataColumn("Line5872_2M", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_2M);
+                this.columnLine5872_3M = new global::System.Data.DataColumn("Line5872_3M", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_3M);
+                this.columnLine5872_3 = new global::System.Data.DataColumn("Line5872_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_3);
+                this.columnLine6152_1 = new global::System.Data.DataColumn("Line6152_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6152_1);
+                this.columnLine6152_3 = new global::System.Data.DataColumn("Line6152_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6152_3);
+                this.columnLine6152_2 = new global::System.Data.DataColumn("Line6152_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6152_2);
+                this.columnLine6152_4 = new global::System.Data.DataColumn("Line6152_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6152_4);
+                this.columnLine6152_5 = new global::System.Data.DataColumn("Line6152_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6152_5);
+                this.columnLinePad1 = new global::System.Data.DataColumn("LinePad1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad1);
+                this.columnLinePad2 = new global::System.Data.DataColumn("LinePad2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad2);
+                this.columnLinePad3 = new global::System.Data.DataColumn("LinePad3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad3);
+                this.columnLinePad4 = new global::System.Data.DataColumn("LinePad4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad4);
+                this.columnLinePad5 = new global::System.Data.DataColumn("LinePad5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad5);
+                this.columnLinePad6 = new global::System.Data.DataColumn("LinePad6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLinePad6);
+                this.columnLine5836_1 = new global::System.Data.DataColumn("Line5836_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_1);
+                this.columnLine5836_2 = new global::System.Data.DataColumn("Line5836_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_2);
+                this.columnLine5836_6 = new global::System.Data.DataColumn("Line5836_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_6);
+                this.columnLine5836_3 = new global::System.Data.DataColumn("Line5836_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_3);
+                this.columnLine5836_5 = new global::System.Data.DataColumn("Line5836_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_5);
+                this.columnLine5836_7 = new global::System.Data.DataColumn("Line5836_7", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5836_7);
+                this.columnLine5872_2 = new global::System.Data.DataColumn("Line5872_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_2);
+                this.columnLine5872_1 = new global::System.Data.DataColumn("Line5872_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_1);
+                this.columnLine5872_3_1 = new global::System.Data.DataColumn("Line5872_3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5872_3_1);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19910,6 +20729,631 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetLine5848_LNNull() {
                 this[this.tablePWS.Line5848_LNColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5844_M1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5844_M1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5844_M1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5844_M1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5844_M1Null() {
+                return this.IsNull(this.tablePWS.Line5844_M1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5844_M1Null() {
+                this[this.tablePWS.Line5844_M1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5844_M2 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5844_M2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5844_M2\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5844_M2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5844_M2Null() {
+                return this.IsNull(this.tablePWS.Line5844_M2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5844_M2Null() {
+                this[this.tablePWS.Line5844_M2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_2M {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_2MColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_2M\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_2MColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_2MNull() {
+                return this.IsNull(this.tablePWS.Line5872_2MColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_2MNull() {
+                this[this.tablePWS.Line5872_2MColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_3M {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_3MColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_3M\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_3MColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_3MNull() {
+                return this.IsNull(this.tablePWS.Line5872_3MColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_3MNull() {
+                this[this.tablePWS.Line5872_3MColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_3 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_3\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_3Null() {
+                return this.IsNull(this.tablePWS.Line5872_3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_3Null() {
+                this[this.tablePWS.Line5872_3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line6152_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line6152_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line6152_1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line6152_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine6152_1Null() {
+                return this.IsNull(this.tablePWS.Line6152_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine6152_1Null() {
+                this[this.tablePWS.Line6152_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line6152_3 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line6152_3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line6152_3\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line6152_3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine6152_3Null() {
+                return this.IsNull(this.tablePWS.Line6152_3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine6152_3Null() {
+                this[this.tablePWS.Line6152_3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line6152_2 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line6152_2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line6152_2\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line6152_2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine6152_2Null() {
+                return this.IsNull(this.tablePWS.Line6152_2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine6152_2Null() {
+                this[this.tablePWS.Line6152_2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line6152_4 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line6152_4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line6152_4\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line6152_4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine6152_4Null() {
+                return this.IsNull(this.tablePWS.Line6152_4Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine6152_4Null() {
+                this[this.tablePWS.Line6152_4Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line6152_5 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line6152_5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line6152_5\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line6152_5Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine6152_5Null() {
+                return this.IsNull(this.tablePWS.Line6152_5Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine6152_5Null() {
+                this[this.tablePWS.Line6152_5Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad1Null() {
+                return this.IsNull(this.tablePWS.LinePad1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad1Null() {
+                this[this.tablePWS.LinePad1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad2 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad2\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad2Null() {
+                return this.IsNull(this.tablePWS.LinePad2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad2Null() {
+                this[this.tablePWS.LinePad2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad3 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad3\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad3Null() {
+                return this.IsNull(this.tablePWS.LinePad3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad3Null() {
+                this[this.tablePWS.LinePad3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad4 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad4\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad4Null() {
+                return this.IsNull(this.tablePWS.LinePad4Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad4Null() {
+                this[this.tablePWS.LinePad4Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad5 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad5\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad5Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad5Null() {
+                return this.IsNull(this.tablePWS.LinePad5Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad5Null() {
+                this[this.tablePWS.LinePad5Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LinePad6 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.LinePad6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LinePad6\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.LinePad6Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLinePad6Null() {
+                return this.IsNull(this.tablePWS.LinePad6Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLinePad6Null() {
+                this[this.tablePWS.LinePad6Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_1Null() {
+                return this.IsNull(this.tablePWS.Line5836_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_1Null() {
+                this[this.tablePWS.Line5836_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_2 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_2\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_2Null() {
+                return this.IsNull(this.tablePWS.Line5836_2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_2Null() {
+                this[this.tablePWS.Line5836_2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_6 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_6\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_6Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_6Null() {
+                return this.IsNull(this.tablePWS.Line5836_6Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_6Null() {
+                this[this.tablePWS.Line5836_6Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_3 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_3\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_3Null() {
+                return this.IsNull(this.tablePWS.Line5836_3Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_3Null() {
+                this[this.tablePWS.Line5836_3Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_5 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_5\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_5Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_5Null() {
+                return this.IsNull(this.tablePWS.Line5836_5Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_5Null() {
+                this[this.tablePWS.Line5836_5Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5836_7 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5836_7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5836_7\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5836_7Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5836_7Null() {
+                return this.IsNull(this.tablePWS.Line5836_7Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5836_7Null() {
+                this[this.tablePWS.Line5836_7Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_2 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_2\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_2Null() {
+                return this.IsNull(this.tablePWS.Line5872_2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_2Null() {
+                this[this.tablePWS.Line5872_2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_1Null() {
+                return this.IsNull(this.tablePWS.Line5872_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_1Null() {
+                this[this.tablePWS.Line5872_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line5872_3_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePWS.Line5872_3_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line5872_3_1\' in table \'PWS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePWS.Line5872_3_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine5872_3_1Null() {
+                return this.IsNull(this.tablePWS.Line5872_3_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine5872_3_1Null() {
+                this[this.tablePWS.Line5872_3_1Column] = global::System.Convert.DBNull;
             }
         }
 

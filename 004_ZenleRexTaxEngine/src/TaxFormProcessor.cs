@@ -6,7 +6,8 @@ using System.Data;
 using System.Reflection;
 using System.Diagnostics;
 using System.Windows.Forms;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 
 namespace ZenleRex.TaxEngine
 {

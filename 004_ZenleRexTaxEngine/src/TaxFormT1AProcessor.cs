@@ -1,6 +1,7 @@
 using System;
 using ZenleRex.TaxFormLibrary;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 
 namespace ZenleRex.TaxEngine
 {

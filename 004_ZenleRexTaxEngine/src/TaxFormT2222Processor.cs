@@ -1,6 +1,7 @@
 using System;
 using System.Data;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 using ZenleRex;
 
 namespace ZenleRex.TaxEngine

@@ -1,6 +1,7 @@
 using System;
 using ZenleRex.TaxFormLibrary;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.ZenleRexDB;
 using System.Collections.Specialized;
 using System.IO;
 

@@ -4,7 +4,8 @@ namespace ZenleRex.TaxEngine
 	using System;
 	using System.Data;
 	using System.Windows.Forms;
-	using TaxDataRep;
+	using static TaxDataRep;
+	using static ZenleRexDB;
 	#endregion
 
 	/// <summary>

@@ -263,6 +263,17 @@ namespace ZenleRex.TaxEngine
                 this.columnL_K = base.Columns["L_K"];
                 this.columnL_K_1 = base.Columns["L_K_1"];
                 this.columnL6804 = base.Columns["L6804"];
+                this.columnP1Fname = base.Columns["P1Fname"];
+                this.columnP2Fname = base.Columns["P2Fname"];
+                this.columnP1SIN = base.Columns["P1SIN"];
+                this.columnP2SIN = base.Columns["P2SIN"];
+                this.columnL_B = base.Columns["L_B"];
+                this.columnL_C = base.Columns["L_C"];
+                this.columnL_D = base.Columns["L_D"];
+                this.columnL_H = base.Columns["L_H"];
+                this.columnL_L = base.Columns["L_L"];
+                this.columnL6805 = base.Columns["L6805"];
+                this.columnL_J = base.Columns["L_J"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -307,6 +318,28 @@ namespace ZenleRex.TaxEngine
                 this.columnLSp.MaxLength = 5;
                 this.columnL_E_1.MaxLength = 5;
                 this.columnL_K_1.MaxLength = 5;
+                this.columnP1Fname = new global::System.Data.DataColumn("P1Fname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP1Fname);
+                this.columnP2Fname = new global::System.Data.DataColumn("P2Fname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP2Fname);
+                this.columnP1SIN = new global::System.Data.DataColumn("P1SIN", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP1SIN);
+                this.columnP2SIN = new global::System.Data.DataColumn("P2SIN", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP2SIN);
+                this.columnL_B = new global::System.Data.DataColumn("L_B", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_B);
+                this.columnL_C = new global::System.Data.DataColumn("L_C", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_C);
+                this.columnL_D = new global::System.Data.DataColumn("L_D", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_D);
+                this.columnL_H = new global::System.Data.DataColumn("L_H", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_H);
+                this.columnL_L = new global::System.Data.DataColumn("L_L", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_L);
+                this.columnL6805 = new global::System.Data.DataColumn("L6805", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6805);
+                this.columnL_J = new global::System.Data.DataColumn("L_J", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_J);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

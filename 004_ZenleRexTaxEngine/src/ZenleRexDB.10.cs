@@ -438,6 +438,34 @@ namespace ZenleRex.TaxEngine {
                 // assignment throw.
                 this.columnElec1.MaxLength = 5;
                 this.columnElec2.MaxLength = 5;
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC21);
+                this.columnL9936 = new global::System.Data.DataColumn("L9936", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9936);
+                this.columnL9960 = new global::System.Data.DataColumn("L9960", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9960);
+                this.columnTotalD = new global::System.Data.DataColumn("TotalD", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalD);
+                this.columnTotalE = new global::System.Data.DataColumn("TotalE", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalE);
+                this.columnTotal = new global::System.Data.DataColumn("Total", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotal);
+                this.columnResult = new global::System.Data.DataColumn("Result", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResult);
+                this.columnLineG = new global::System.Data.DataColumn("LineG", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineG);
+                this.columnLineF = new global::System.Data.DataColumn("LineF", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineF);
+                this.columnBN = new global::System.Data.DataColumn("BN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBN);
+                this.columnLineH = new global::System.Data.DataColumn("LineH", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineH);
+                this.columnLineJ = new global::System.Data.DataColumn("LineJ", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineJ);
+                this.columnLineC = new global::System.Data.DataColumn("LineC", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC);
+                this.columnLineE = new global::System.Data.DataColumn("LineE", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineE);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

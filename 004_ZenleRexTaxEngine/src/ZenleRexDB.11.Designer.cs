@@ -764,6 +764,20 @@ namespace ZenleRex.TaxEngine
 				this.columnP3Sin = base.Columns[global::A.UEU.B(138433)];
 				this.columnP4Sin = base.Columns[global::A.UEU.B(138444)];
 				this.columnP5Sin = base.Columns[global::A.UEU.B(138455)];
+				this.columnMyName = base.Columns["MyName"];
+				this.columnL9959 = base.Columns["L9959"];
+				this.columnL9968 = base.Columns["L9968"];
+				this.columnL9969_sub = base.Columns["L9969_sub"];
+				this.columnL9969 = base.Columns["L9969"];
+				this.columnL9940_sub = base.Columns["L9940_sub"];
+				this.columnL9942_tot = base.Columns["L9942_tot"];
+				this.columnLa = base.Columns["La"];
+				this.columnLb = base.Columns["Lb"];
+				this.columnL9944 = base.Columns["L9944"];
+				this.columnL9946 = base.Columns["L9946"];
+				this.columnL9959N = base.Columns["L9959N"];
+				this.columnL9946N = base.Columns["L9946N"];
+				this.columnL9969N = base.Columns["L9969N"];
 			}
 		}
 	}

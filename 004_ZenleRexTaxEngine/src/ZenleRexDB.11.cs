@@ -1005,6 +1005,33 @@ namespace ZenleRex.TaxEngine {
                 this.columnLB6_2 = base.Columns["LB6_2"];
                 this.columnLB6_3 = base.Columns["LB6_3"];
                 this.columnLB6_4 = base.Columns["LB6_4"];
+                this.columnLA5_1 = base.Columns["LA5_1"];
+                this.columnLA5_2 = base.Columns["LA5_2"];
+                this.columnLA5_3 = base.Columns["LA5_3"];
+                this.columnLA7_1 = base.Columns["LA7_1"];
+                this.columnLA7_2 = base.Columns["LA7_2"];
+                this.columnLA7_3 = base.Columns["LA7_3"];
+                this.columnLA8_1 = base.Columns["LA8_1"];
+                this.columnLA8_2 = base.Columns["LA8_2"];
+                this.columnLA8_3 = base.Columns["LA8_3"];
+                this.columnL6823 = base.Columns["L6823"];
+                this.columnLine1 = base.Columns["Line1"];
+                this.columnL6822 = base.Columns["L6822"];
+                this.columnLB5_1 = base.Columns["LB5_1"];
+                this.columnLB5_2 = base.Columns["LB5_2"];
+                this.columnLB5_3 = base.Columns["LB5_3"];
+                this.columnLB5_4 = base.Columns["LB5_4"];
+                this.columnLB7_1 = base.Columns["LB7_1"];
+                this.columnLB7_2 = base.Columns["LB7_2"];
+                this.columnLB7_3 = base.Columns["LB7_3"];
+                this.columnLB7_4 = base.Columns["LB7_4"];
+                this.columnLB8_1 = base.Columns["LB8_1"];
+                this.columnLB8_2 = base.Columns["LB8_2"];
+                this.columnLB8_3 = base.Columns["LB8_3"];
+                this.columnLB8_4 = base.Columns["LB8_4"];
+                this.columnL6825 = base.Columns["L6825"];
+                this.columnLine2 = base.Columns["Line2"];
+                this.columnL6824 = base.Columns["L6824"];
             }
         }
     }

@@ -254,6 +254,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnL9600_1.MaxLength = 64;
                 this.columnor12.MaxLength = 128;
                 this.columnor13.MaxLength = 128;
+                this.columnL9950 = new global::System.Data.DataColumn("L9950", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9950);
+                this.columnLB = new global::System.Data.DataColumn("LB", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLB);
+                this.columnGross = new global::System.Data.DataColumn("Gross", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGross);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

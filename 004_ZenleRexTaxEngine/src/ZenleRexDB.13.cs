@@ -934,6 +934,24 @@ namespace ZenleRex.TaxEngine {
                 this.columnA42 = base.Columns["A42"];
                 this.columnA43 = base.Columns["A43"];
                 this.columnA44 = base.Columns["A44"];
+                this.columnA51 = base.Columns["A51"];
+                this.columnA52 = base.Columns["A52"];
+                this.columnA53 = base.Columns["A53"];
+                this.columnA54 = base.Columns["A54"];
+                this.columnL9943f = base.Columns["L9943f"];
+                this.columnL9945 = base.Columns["L9945"];
+                this.columnL9925 = base.Columns["L9925"];
+                this.columnL9936 = base.Columns["L9936"];
+                this.columnL9943 = base.Columns["L9943"];
+                this.columnL9790 = base.Columns["L9790"];
+                this.columnsubTotal = base.Columns["subTotal"];
+                this.columnL9898 = base.Columns["L9898"];
+                this.columnL9899 = base.Columns["L9899"];
+                this.columnL9899N = base.Columns["L9899N"];
+                this.columnL9942C = base.Columns["L9942C"];
+                this.columnL9942d = base.Columns["L9942d"];
+                this.columnL9946 = base.Columns["L9946"];
+                this.columnL9946N = base.Columns["L9946N"];
             }
         }
     }

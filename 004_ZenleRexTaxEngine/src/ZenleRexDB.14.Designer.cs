@@ -519,6 +519,20 @@ namespace ZenleRex.TaxEngine {
                 this.columnLineI = base.Columns["LineI"];
                 this.columnElec1 = base.Columns["Elec1"];
                 this.columnElec2 = base.Columns["Elec2"];
+                this.columnC21 = base.Columns["C21"];
+                this.columnL9936 = base.Columns["L9936"];
+                this.columnL9960 = base.Columns["L9960"];
+                this.columnTotalD = base.Columns["TotalD"];
+                this.columnTotalE = base.Columns["TotalE"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnResult = base.Columns["Result"];
+                this.columnLineG = base.Columns["LineG"];
+                this.columnLineF = base.Columns["LineF"];
+                this.columnBN = base.Columns["BN"];
+                this.columnLineH = base.Columns["LineH"];
+                this.columnLineJ = base.Columns["LineJ"];
+                this.columnLineC = base.Columns["LineC"];
+                this.columnLineE = base.Columns["LineE"];
             }
         }
     }

@@ -124,6 +124,60 @@ namespace ZenleRex.TaxEngine {
 				this.columnNameB1.MaxLength = 64;
 				this.columnNameB2.MaxLength = 64;
 				this.columnNameB3.MaxLength = 64;
+				this.columnLA5_1 = new global::System.Data.DataColumn("LA5_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA5_1);
+				this.columnLA5_2 = new global::System.Data.DataColumn("LA5_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA5_2);
+				this.columnLA5_3 = new global::System.Data.DataColumn("LA5_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA5_3);
+				this.columnLA7_1 = new global::System.Data.DataColumn("LA7_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA7_1);
+				this.columnLA7_2 = new global::System.Data.DataColumn("LA7_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA7_2);
+				this.columnLA7_3 = new global::System.Data.DataColumn("LA7_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA7_3);
+				this.columnLA8_1 = new global::System.Data.DataColumn("LA8_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA8_1);
+				this.columnLA8_2 = new global::System.Data.DataColumn("LA8_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA8_2);
+				this.columnLA8_3 = new global::System.Data.DataColumn("LA8_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLA8_3);
+				this.columnL6823 = new global::System.Data.DataColumn("L6823", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnL6823);
+				this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine1);
+				this.columnL6822 = new global::System.Data.DataColumn("L6822", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnL6822);
+				this.columnLB5_1 = new global::System.Data.DataColumn("LB5_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB5_1);
+				this.columnLB5_2 = new global::System.Data.DataColumn("LB5_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB5_2);
+				this.columnLB5_3 = new global::System.Data.DataColumn("LB5_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB5_3);
+				this.columnLB5_4 = new global::System.Data.DataColumn("LB5_4", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB5_4);
+				this.columnLB7_1 = new global::System.Data.DataColumn("LB7_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB7_1);
+				this.columnLB7_2 = new global::System.Data.DataColumn("LB7_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB7_2);
+				this.columnLB7_3 = new global::System.Data.DataColumn("LB7_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB7_3);
+				this.columnLB7_4 = new global::System.Data.DataColumn("LB7_4", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB7_4);
+				this.columnLB8_1 = new global::System.Data.DataColumn("LB8_1", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB8_1);
+				this.columnLB8_2 = new global::System.Data.DataColumn("LB8_2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB8_2);
+				this.columnLB8_3 = new global::System.Data.DataColumn("LB8_3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB8_3);
+				this.columnLB8_4 = new global::System.Data.DataColumn("LB8_4", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLB8_4);
+				this.columnL6825 = new global::System.Data.DataColumn("L6825", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnL6825);
+				this.columnLine2 = new global::System.Data.DataColumn("Line2", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine2);
+				this.columnL6824 = new global::System.Data.DataColumn("L6824", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnL6824);
 			}
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -390,6 +444,16 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine2 = base.Columns["Line2"];
                 this.columnLine5 = base.Columns["Line5"];
                 this.columnLine11 = base.Columns["Line11"];
+                this.columnAdress = base.Columns["Adress"];
+                this.columnLine4 = base.Columns["Line4"];
+                this.columnLine3 = base.Columns["Line3"];
+                this.columnLine6 = base.Columns["Line6"];
+                this.columnLine7 = base.Columns["Line7"];
+                this.columnLine8 = base.Columns["Line8"];
+                this.columnLine10 = base.Columns["Line10"];
+                this.columnLine13 = base.Columns["Line13"];
+                this.columnLine14 = base.Columns["Line14"];
+                this.columnLine16 = base.Columns["Line16"];
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -404,6 +468,26 @@ namespace ZenleRex.TaxEngine {
 				base.Columns.Add(this.columnLine5);
                 this.columnLine11 = new global::System.Data.DataColumn("Line11", typeof(double), null, global::System.Data.MappingType.Element);
 				base.Columns.Add(this.columnLine11);
+				this.columnAdress = new global::System.Data.DataColumn("Adress", typeof(string), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnAdress);
+				this.columnLine4 = new global::System.Data.DataColumn("Line4", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine4);
+				this.columnLine3 = new global::System.Data.DataColumn("Line3", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine3);
+				this.columnLine6 = new global::System.Data.DataColumn("Line6", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine6);
+				this.columnLine7 = new global::System.Data.DataColumn("Line7", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine7);
+				this.columnLine8 = new global::System.Data.DataColumn("Line8", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine8);
+				this.columnLine10 = new global::System.Data.DataColumn("Line10", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine10);
+				this.columnLine13 = new global::System.Data.DataColumn("Line13", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine13);
+				this.columnLine14 = new global::System.Data.DataColumn("Line14", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine14);
+				this.columnLine16 = new global::System.Data.DataColumn("Line16", typeof(double), null, global::System.Data.MappingType.Element);
+				base.Columns.Add(this.columnLine16);
 			}
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -596,6 +596,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnB_C = base.Columns["B_C"];
                 this.columnB_O = base.Columns["B_O"];
                 this.columnB_Bu = base.Columns["B_Bu"];
+                this.columnE9i = base.Columns["E9i"];
+                this.columnP61 = base.Columns["P61"];
+                this.columnP62 = base.Columns["P62"];
+                this.columnPii = base.Columns["Pii"];
+                this.columnB_St = base.Columns["B_St"];
+                this.columnB_T = base.Columns["B_T"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -684,6 +690,18 @@ namespace ZenleRex.TaxEngine {
                 this.columnP22.MaxLength = 68;
                 this.columnP31.MaxLength = 32;
                 this.columnP32.MaxLength = 32;
+                this.columnE9i = new global::System.Data.DataColumn("E9i", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE9i);
+                this.columnP61 = new global::System.Data.DataColumn("P61", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP61);
+                this.columnP62 = new global::System.Data.DataColumn("P62", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP62);
+                this.columnPii = new global::System.Data.DataColumn("Pii", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPii);
+                this.columnB_St = new global::System.Data.DataColumn("B_St", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB_St);
+                this.columnB_T = new global::System.Data.DataColumn("B_T", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB_T);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -152,6 +152,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine17 = base.Columns["Line17"];
                 this.columnLine18 = base.Columns["Line18"];
                 this.columnLine19 = base.Columns["Line19"];
+                this.columnFname = base.Columns["Fname"];
+                this.columnLname = base.Columns["Lname"];
+                this.columnDst3 = base.Columns["Dst3"];
+                this.columnLine20 = base.Columns["Line20"];
+                this.columnLine16 = base.Columns["Line16"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -276,6 +281,16 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine2_2.MaxLength = 64;
                 this.columnLine8_1.MaxLength = 64;
                 this.columnLine13s.MaxLength = 128;
+                this.columnFname = new global::System.Data.DataColumn("Fname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFname);
+                this.columnLname = new global::System.Data.DataColumn("Lname", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLname);
+                this.columnDst3 = new global::System.Data.DataColumn("Dst3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDst3);
+                this.columnLine20 = new global::System.Data.DataColumn("Line20", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine20);
+                this.columnLine16 = new global::System.Data.DataColumn("Line16", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine16);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -163,6 +163,17 @@ namespace ZenleRex.TaxEngine {
                 this.columnL6699 = base.Columns["L6699"];
                 this.columnL6703 = base.Columns["L6703"];
                 this.columnL6704 = base.Columns["L6704"];
+                this.columnL_A = base.Columns["L_A"];
+                this.columnL_B = base.Columns["L_B"];
+                this.columnL6683 = base.Columns["L6683"];
+                this.columnL_C = base.Columns["L_C"];
+                this.columnL_D = base.Columns["L_D"];
+                this.columnL6690 = base.Columns["L6690"];
+                this.columnL6694 = base.Columns["L6694"];
+                this.columnL6701 = base.Columns["L6701"];
+                this.columnL6702 = base.Columns["L6702"];
+                this.columnL6705 = base.Columns["L6705"];
+                this.columnL6706 = base.Columns["L6706"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -197,6 +208,28 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL6703);
                 this.columnL6704 = new global::System.Data.DataColumn("L6704", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6704);
+                this.columnL_A = new global::System.Data.DataColumn("L_A", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_A);
+                this.columnL_B = new global::System.Data.DataColumn("L_B", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_B);
+                this.columnL6683 = new global::System.Data.DataColumn("L6683", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6683);
+                this.columnL_C = new global::System.Data.DataColumn("L_C", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_C);
+                this.columnL_D = new global::System.Data.DataColumn("L_D", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_D);
+                this.columnL6690 = new global::System.Data.DataColumn("L6690", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6690);
+                this.columnL6694 = new global::System.Data.DataColumn("L6694", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6694);
+                this.columnL6701 = new global::System.Data.DataColumn("L6701", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6701);
+                this.columnL6702 = new global::System.Data.DataColumn("L6702", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6702);
+                this.columnL6705 = new global::System.Data.DataColumn("L6705", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6705);
+                this.columnL6706 = new global::System.Data.DataColumn("L6706", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6706);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -410,6 +410,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnL9600 = base.Columns[global::A.UEU.B(12489)];
                 this.columnotherInc1 = base.Columns[global::A.UEU.B(144389)];
                 this.columnOtherInc2 = base.Columns[global::A.UEU.B(144408)];
+                this.columnname = base.Columns["name"];
+                this.columnL9659 = base.Columns["L9659"];
+                this.columnL9659N = base.Columns["L9659N"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -551,6 +554,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnBN3.MaxLength = 6;
                 this.columnotherInc1.MaxLength = 128;
                 this.columnOtherInc2.MaxLength = 128;
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnL9659 = new global::System.Data.DataColumn("L9659", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9659);
+                this.columnL9659N = new global::System.Data.DataColumn("L9659N", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9659N);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -162,6 +162,18 @@ namespace ZenleRex.TaxEngine {
                 this.columnP42 = base.Columns["P42"];
                 this.columnP51 = base.Columns["P51"];
                 this.columnP52 = base.Columns["P52"];
+                this.columnB51 = base.Columns["B51"];
+                this.columnB52 = base.Columns["B52"];
+                this.columnC51 = base.Columns["C51"];
+                this.columnC52 = base.Columns["C52"];
+                this.columnD51 = base.Columns["D51"];
+                this.columnD52 = base.Columns["D52"];
+                this.columnL9926 = base.Columns["L9926"];
+                this.columnL9928 = base.Columns["L9928"];
+                this.columnE9i = base.Columns["E9i"];
+                this.columnP61 = base.Columns["P61"];
+                this.columnP62 = base.Columns["P62"];
+                this.columnPii = base.Columns["Pii"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -290,6 +302,30 @@ namespace ZenleRex.TaxEngine {
                 this.columnP22.MaxLength = 68;
                 this.columnP31.MaxLength = 32;
                 this.columnP32.MaxLength = 32;
+                this.columnB51 = new global::System.Data.DataColumn("B51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB51);
+                this.columnB52 = new global::System.Data.DataColumn("B52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB52);
+                this.columnC51 = new global::System.Data.DataColumn("C51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC51);
+                this.columnC52 = new global::System.Data.DataColumn("C52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC52);
+                this.columnD51 = new global::System.Data.DataColumn("D51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD51);
+                this.columnD52 = new global::System.Data.DataColumn("D52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD52);
+                this.columnL9926 = new global::System.Data.DataColumn("L9926", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9926);
+                this.columnL9928 = new global::System.Data.DataColumn("L9928", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9928);
+                this.columnE9i = new global::System.Data.DataColumn("E9i", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE9i);
+                this.columnP61 = new global::System.Data.DataColumn("P61", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP61);
+                this.columnP62 = new global::System.Data.DataColumn("P62", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnP62);
+                this.columnPii = new global::System.Data.DataColumn("Pii", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPii);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

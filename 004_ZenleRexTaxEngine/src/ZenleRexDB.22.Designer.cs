@@ -86,6 +86,31 @@ namespace ZenleRex.TaxEngine {
                 this.columnREng = base.Columns[global::A.UEU.B(145424)];
                 this.columnRElec = base.Columns[global::A.UEU.B(145433)];
                 this.columnRIns = base.Columns[global::A.UEU.B(145453)];
+                this.columnPart1 = base.Columns["Part1"];
+                this.columnPart2 = base.Columns["Part2"];
+                this.columnOInc1 = base.Columns["OInc1"];
+                this.columnLE = base.Columns["LE"];
+                this.columnLF1 = base.Columns["LF1"];
+                this.columnL8000P = base.Columns["L8000P"];
+                this.columnLF = base.Columns["LF"];
+                this.columnLb = base.Columns["Lb"];
+                this.columnL8000B = base.Columns["L8000B"];
+                this.columnL8000 = base.Columns["L8000"];
+                this.columnLH = base.Columns["LH"];
+                this.columnL8299 = base.Columns["L8299"];
+                this.columnL8450T = base.Columns["L8450T"];
+                this.columnL8518 = base.Columns["L8518"];
+                this.columnL8519 = base.Columns["L8519"];
+                this.columnOInc = base.Columns["OInc"];
+                this.columnL9270T = base.Columns["L9270T"];
+                this.columnL9368 = base.Columns["L9368"];
+                this.columnL9936 = base.Columns["L9936"];
+                this.columnL9369 = base.Columns["L9369"];
+                this.columnL9369N = base.Columns["L9369N"];
+                this.columnRTot = base.Columns["RTot"];
+                this.columnL8963 = base.Columns["L8963"];
+                this.columnname = base.Columns["name"];
+                this.columnL8299N = base.Columns["L8299N"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -271,6 +296,56 @@ namespace ZenleRex.TaxEngine {
                 this.columnOincDes.MaxLength = 64;
                 this.columnShades1.MaxLength = 64;
                 this.columnShades2.MaxLength = 64;
+                this.columnPart1 = new global::System.Data.DataColumn("Part1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPart1);
+                this.columnPart2 = new global::System.Data.DataColumn("Part2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPart2);
+                this.columnOInc1 = new global::System.Data.DataColumn("OInc1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOInc1);
+                this.columnLE = new global::System.Data.DataColumn("LE", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLE);
+                this.columnLF1 = new global::System.Data.DataColumn("LF1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLF1);
+                this.columnL8000P = new global::System.Data.DataColumn("L8000P", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8000P);
+                this.columnLF = new global::System.Data.DataColumn("LF", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLF);
+                this.columnLb = new global::System.Data.DataColumn("Lb", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLb);
+                this.columnL8000B = new global::System.Data.DataColumn("L8000B", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8000B);
+                this.columnL8000 = new global::System.Data.DataColumn("L8000", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8000);
+                this.columnLH = new global::System.Data.DataColumn("LH", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLH);
+                this.columnL8299 = new global::System.Data.DataColumn("L8299", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8299);
+                this.columnL8450T = new global::System.Data.DataColumn("L8450T", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8450T);
+                this.columnL8518 = new global::System.Data.DataColumn("L8518", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8518);
+                this.columnL8519 = new global::System.Data.DataColumn("L8519", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8519);
+                this.columnOInc = new global::System.Data.DataColumn("OInc", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOInc);
+                this.columnL9270T = new global::System.Data.DataColumn("L9270T", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9270T);
+                this.columnL9368 = new global::System.Data.DataColumn("L9368", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9368);
+                this.columnL9936 = new global::System.Data.DataColumn("L9936", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9936);
+                this.columnL9369 = new global::System.Data.DataColumn("L9369", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9369);
+                this.columnL9369N = new global::System.Data.DataColumn("L9369N", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9369N);
+                this.columnRTot = new global::System.Data.DataColumn("RTot", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRTot);
+                this.columnL8963 = new global::System.Data.DataColumn("L8963", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8963);
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnL8299N = new global::System.Data.DataColumn("L8299N", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8299N);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -667,6 +667,22 @@ namespace ZenleRex.TaxEngine {
                 this.columnE43 = base.Columns["E43"];
                 this.columnL9923 = base.Columns["L9923"];
                 this.columnL9924 = base.Columns["L9924"];
+                this.columnB51 = base.Columns["B51"];
+                this.columnB52 = base.Columns["B52"];
+                this.columnB53 = base.Columns["B53"];
+                this.columnC51 = base.Columns["C51"];
+                this.columnC52 = base.Columns["C52"];
+                this.columnC53 = base.Columns["C53"];
+                this.columnD51 = base.Columns["D51"];
+                this.columnD52 = base.Columns["D52"];
+                this.columnD53 = base.Columns["D53"];
+                this.columnE51 = base.Columns["E51"];
+                this.columnE52 = base.Columns["E52"];
+                this.columnE53 = base.Columns["E53"];
+                this.columnL9925 = base.Columns["L9925"];
+                this.columnL9927 = base.Columns["L9927"];
+                this.columnL9926 = base.Columns["L9926"];
+                this.columnL9928 = base.Columns["L9928"];
             }
         }
     }

@@ -64,7 +64,7 @@ namespace ZenleRex.TaxEngine {
         [System.Serializable]
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [System.Xml.Serialization.XmlSchemaProvider("GetTypedTableSchema")]
-        public class UserT778DataTable : System.Data.DataTable, System.Collections.IEnumerable {
+        public partial class UserT778DataTable : System.Data.DataTable, System.Collections.IEnumerable {
             private System.Data.DataColumn columnSIN;
             private System.Data.DataColumn columndep_count;
             private System.Data.DataColumn columnexp_count;
@@ -359,6 +359,70 @@ namespace ZenleRex.TaxEngine {
                 columnCd.MaxLength = 3;
                 columnCe.MaxLength = 3;
                 columnCf.MaxLength = 3;
+                this.columnLineD21_1 = new global::System.Data.DataColumn("LineD21_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD21_1);
+                this.columnexp6 = new global::System.Data.DataColumn("exp6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnexp6);
+                this.columnLineB1_1 = new global::System.Data.DataColumn("LineB1_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB1_1);
+                this.columnLineB3_1 = new global::System.Data.DataColumn("LineB3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB3_1);
+                this.columnLineB2_2 = new global::System.Data.DataColumn("LineB2_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB2_2);
+                this.columnLineB9 = new global::System.Data.DataColumn("LineB9", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB9);
+                this.columnLineB1 = new global::System.Data.DataColumn("LineB1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB1);
+                this.columnLine6796 = new global::System.Data.DataColumn("Line6796", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6796);
+                this.columnLineB3 = new global::System.Data.DataColumn("LineB3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB3);
+                this.columnLineB4 = new global::System.Data.DataColumn("LineB4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB4);
+                this.columnLineB5 = new global::System.Data.DataColumn("LineB5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB5);
+                this.columnLineB6_2 = new global::System.Data.DataColumn("LineB6_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB6_2);
+                this.columnLineB6_1 = new global::System.Data.DataColumn("LineB6_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB6_1);
+                this.columnLineB6 = new global::System.Data.DataColumn("LineB6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB6);
+                this.columnLineB7 = new global::System.Data.DataColumn("LineB7", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineB7);
+                this.columnLineC4 = new global::System.Data.DataColumn("LineC4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC4);
+                this.columnLineC10 = new global::System.Data.DataColumn("LineC10", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC10);
+                this.columnLineC11 = new global::System.Data.DataColumn("LineC11", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC11);
+                this.columnLineC12 = new global::System.Data.DataColumn("LineC12", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC12);
+                this.columnLine6798 = new global::System.Data.DataColumn("Line6798", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6798);
+                this.columnLineC14 = new global::System.Data.DataColumn("LineC14", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineC14);
+                this.columnLineD15 = new global::System.Data.DataColumn("LineD15", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD15);
+                this.columnLineD16 = new global::System.Data.DataColumn("LineD16", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD16);
+                this.columnLineD17 = new global::System.Data.DataColumn("LineD17", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD17);
+                this.columnLine6801 = new global::System.Data.DataColumn("Line6801", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6801);
+                this.columnLineD19 = new global::System.Data.DataColumn("LineD19", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD19);
+                this.columnLineD20 = new global::System.Data.DataColumn("LineD20", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD20);
+                this.columnLineD21 = new global::System.Data.DataColumn("LineD21", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD21);
+                this.columnLineD22 = new global::System.Data.DataColumn("LineD22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD22);
+                this.columnLineD23 = new global::System.Data.DataColumn("LineD23", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD23);
+                this.columnLineD24 = new global::System.Data.DataColumn("LineD24", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD24);
+                this.columnLineD25 = new global::System.Data.DataColumn("LineD25", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineD25);
             }
 
             [System.Diagnostics.DebuggerNonUserCode]

@@ -158,6 +158,38 @@ namespace ZenleRex.TaxEngine {
                 this.columnE21.MaxLength = 128;
                 this.columnE22.MaxLength = 128;
                 this.columnE23.MaxLength = 128;
+                this.columnB51 = new global::System.Data.DataColumn("B51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB51);
+                this.columnB52 = new global::System.Data.DataColumn("B52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB52);
+                this.columnB53 = new global::System.Data.DataColumn("B53", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB53);
+                this.columnC51 = new global::System.Data.DataColumn("C51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC51);
+                this.columnC52 = new global::System.Data.DataColumn("C52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC52);
+                this.columnC53 = new global::System.Data.DataColumn("C53", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC53);
+                this.columnD51 = new global::System.Data.DataColumn("D51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD51);
+                this.columnD52 = new global::System.Data.DataColumn("D52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD52);
+                this.columnD53 = new global::System.Data.DataColumn("D53", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD53);
+                this.columnE51 = new global::System.Data.DataColumn("E51", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE51);
+                this.columnE52 = new global::System.Data.DataColumn("E52", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE52);
+                this.columnE53 = new global::System.Data.DataColumn("E53", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE53);
+                this.columnL9925 = new global::System.Data.DataColumn("L9925", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9925);
+                this.columnL9927 = new global::System.Data.DataColumn("L9927", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9927);
+                this.columnL9926 = new global::System.Data.DataColumn("L9926", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9926);
+                this.columnL9928 = new global::System.Data.DataColumn("L9928", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9928);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

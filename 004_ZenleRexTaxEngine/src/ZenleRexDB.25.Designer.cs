@@ -576,6 +576,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine7 = base.Columns["Line7"];
                 this.columnLine8 = base.Columns["Line8"];
                 this.columnLine9 = base.Columns["Line9"];
+                this.columnYear = base.Columns["Year"];
+                this.columnL6765 = base.Columns["L6765"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -720,6 +722,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine7.MaxLength = 4;
                 this.columnLine8.MaxLength = 4;
                 this.columnLine9.MaxLength = 4;
+                this.columnYear = new global::System.Data.DataColumn("Year", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYear);
+                this.columnL6765 = new global::System.Data.DataColumn("L6765", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL6765);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -202,6 +202,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnLh = base.Columns["Lh"];
                 this.columnLi = base.Columns["Li"];
                 this.columnLj = base.Columns["Lj"];
+                this.columnF8 = base.Columns["F8"];
+                this.columnF9 = base.Columns["F9"];
+                this.columnLg = base.Columns["Lg"];
+                this.columnLe = base.Columns["Le"];
+                this.columnLc = base.Columns["Lc"];
+                this.columnLk = base.Columns["Lk"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -368,6 +374,18 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLi);
                 this.columnLj = new global::System.Data.DataColumn("Lj", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLj);
+                this.columnF8 = new global::System.Data.DataColumn("F8", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF8);
+                this.columnF9 = new global::System.Data.DataColumn("F9", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF9);
+                this.columnLg = new global::System.Data.DataColumn("Lg", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLg);
+                this.columnLe = new global::System.Data.DataColumn("Le", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLe);
+                this.columnLc = new global::System.Data.DataColumn("Lc", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLc);
+                this.columnLk = new global::System.Data.DataColumn("Lk", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLk);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

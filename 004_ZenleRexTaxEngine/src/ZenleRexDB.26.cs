@@ -342,7 +342,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class NST1285Row : global::System.Data.DataRow {
+        public partial class NST1285Row : global::System.Data.DataRow {
             
             private NST1285DataTable tableNST1285;
             

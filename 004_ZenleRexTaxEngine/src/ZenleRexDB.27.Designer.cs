@@ -204,6 +204,23 @@ namespace ZenleRex.TaxEngine {
                 this.columnL9947 = base.Columns[global::A.UEU.B(149643)];
                 this.columnL9948 = base.Columns[global::A.UEU.B(149654)];
                 this.columnL9943 = base.Columns[global::A.UEU.B(122670)];
+                this.columnIndCode = base.Columns["IndCode"];
+                this.columnname = base.Columns["name"];
+                this.columnL9936 = base.Columns["L9936"];
+                this.columnL8141 = base.Columns["L8141"];
+                this.columnL8299 = base.Columns["L8299"];
+                this.columnL9949 = base.Columns["L9949"];
+                this.columnLb = base.Columns["Lb"];
+                this.columnL9369 = base.Columns["L9369"];
+                this.columnLc = base.Columns["Lc"];
+                this.columnSub1 = base.Columns["Sub1"];
+                this.columnSub2 = base.Columns["Sub2"];
+                this.columnSub3 = base.Columns["Sub3"];
+                this.columnLd = base.Columns["Ld"];
+                this.columnLd_1 = base.Columns["Ld_1"];
+                this.columnL9946 = base.Columns["L9946"];
+                this.columnL8299N = base.Columns["L8299N"];
+                this.columnL9946N = base.Columns["L9946N"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -402,6 +419,40 @@ namespace ZenleRex.TaxEngine {
                 this.columnPrCity.MaxLength = 50;
                 this.columnPrProv.MaxLength = 30;
                 this.columnPrPC.MaxLength = 6;
+                this.columnIndCode = new global::System.Data.DataColumn("IndCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIndCode);
+                this.columnname = new global::System.Data.DataColumn("name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnname);
+                this.columnL9936 = new global::System.Data.DataColumn("L9936", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9936);
+                this.columnL8141 = new global::System.Data.DataColumn("L8141", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8141);
+                this.columnL8299 = new global::System.Data.DataColumn("L8299", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8299);
+                this.columnL9949 = new global::System.Data.DataColumn("L9949", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9949);
+                this.columnLb = new global::System.Data.DataColumn("Lb", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLb);
+                this.columnL9369 = new global::System.Data.DataColumn("L9369", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9369);
+                this.columnLc = new global::System.Data.DataColumn("Lc", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLc);
+                this.columnSub1 = new global::System.Data.DataColumn("Sub1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSub1);
+                this.columnSub2 = new global::System.Data.DataColumn("Sub2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSub2);
+                this.columnSub3 = new global::System.Data.DataColumn("Sub3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSub3);
+                this.columnLd = new global::System.Data.DataColumn("Ld", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLd);
+                this.columnLd_1 = new global::System.Data.DataColumn("Ld_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLd_1);
+                this.columnL9946 = new global::System.Data.DataColumn("L9946", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9946);
+                this.columnL8299N = new global::System.Data.DataColumn("L8299N", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8299N);
+                this.columnL9946N = new global::System.Data.DataColumn("L9946N", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9946N);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -82,7 +82,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class OnSupRow : global::System.Data.DataRow {
+        public partial class OnSupRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Cached once per row so each accessor reaches its column without casting Table again.
@@ -282,7 +282,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ONT1219Row : global::System.Data.DataRow {
+        public partial class ONT1219Row : global::System.Data.DataRow {
             
             /// <summary>
             /// Cached once per row so the Line accessors do not recast Table on every call.
@@ -997,7 +997,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class PS11Row : global::System.Data.DataRow {
+        public partial class PS11Row : global::System.Data.DataRow {
             
             /// <summary>
             /// Cached once per row for the PS11 accessors.

@@ -217,7 +217,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SK479ARow : global::System.Data.DataRow {
+        public partial class SK479ARow : global::System.Data.DataRow {
             
             private SK479ADataTable tableSK479A;
             
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SKT1284Row : global::System.Data.DataRow {
+        public partial class SKT1284Row : global::System.Data.DataRow {
             
             private SKT1284DataTable tableSKT1284;
             

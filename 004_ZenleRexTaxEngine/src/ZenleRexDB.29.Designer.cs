@@ -599,6 +599,23 @@ namespace ZenleRex.TaxEngine {
                 this.columnLC7 = base.Columns[global::A.UEU.B(150850)];
                 this.columnLine2 = base.Columns[global::A.UEU.B(5405)];
                 this.columnLine10 = base.Columns[global::A.UEU.B(1895)];
+                this.columnyear = base.Columns["year"];
+                this.columnL_i = base.Columns["L_i"];
+                this.columnL_iii = base.Columns["L_iii"];
+                this.columnL8523 = base.Columns["L8523"];
+                this.columnL8528 = base.Columns["L8528"];
+                this.columnLine7 = base.Columns["Line7"];
+                this.columnL_ii = base.Columns["L_ii"];
+                this.columnLine8 = base.Columns["Line8"];
+                this.columnL_iv = base.Columns["L_iv"];
+                this.columnLine3_1 = base.Columns["Line3_1"];
+                this.columnLine3 = base.Columns["Line3"];
+                this.columnLine6_1 = base.Columns["Line6_1"];
+                this.columnLine5 = base.Columns["Line5"];
+                this.columnLine6 = base.Columns["Line6"];
+                this.columnLine9 = base.Columns["Line9"];
+                this.columnL9200 = base.Columns["L9200"];
+                this.columnLine12 = base.Columns["Line12"];
             }
         }
     }

@@ -182,6 +182,40 @@ namespace ZenleRex.TaxEngine {
                 this.columnC5.MaxLength = 32;
                 this.columnC6.MaxLength = 32;
                 this.columnC7.MaxLength = 32;
+                this.columnyear = new global::System.Data.DataColumn("year", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyear);
+                this.columnL_i = new global::System.Data.DataColumn("L_i", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_i);
+                this.columnL_iii = new global::System.Data.DataColumn("L_iii", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_iii);
+                this.columnL8523 = new global::System.Data.DataColumn("L8523", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8523);
+                this.columnL8528 = new global::System.Data.DataColumn("L8528", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL8528);
+                this.columnLine7 = new global::System.Data.DataColumn("Line7", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7);
+                this.columnL_ii = new global::System.Data.DataColumn("L_ii", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_ii);
+                this.columnLine8 = new global::System.Data.DataColumn("Line8", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8);
+                this.columnL_iv = new global::System.Data.DataColumn("L_iv", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL_iv);
+                this.columnLine3_1 = new global::System.Data.DataColumn("Line3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_1);
+                this.columnLine3 = new global::System.Data.DataColumn("Line3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3);
+                this.columnLine6_1 = new global::System.Data.DataColumn("Line6_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6_1);
+                this.columnLine5 = new global::System.Data.DataColumn("Line5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5);
+                this.columnLine6 = new global::System.Data.DataColumn("Line6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6);
+                this.columnLine9 = new global::System.Data.DataColumn("Line9", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine9);
+                this.columnL9200 = new global::System.Data.DataColumn("L9200", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9200);
+                this.columnLine12 = new global::System.Data.DataColumn("Line12", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine12);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -435,7 +435,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1231Row : global::System.Data.DataRow {
+        public partial class T1231Row : global::System.Data.DataRow {
 
             private T1231DataTable tableT1231;
 
@@ -658,7 +658,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1237Row : global::System.Data.DataRow {
+        public partial class T1237Row : global::System.Data.DataRow {
 
             private T1237DataTable tableT1237;
 

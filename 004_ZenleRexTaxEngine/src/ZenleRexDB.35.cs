@@ -49,7 +49,7 @@ namespace ZenleRex.TaxEngine {
         /// DBNull, so every read of an optional field needs the matching Is...Null test first.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2222AttRow : global::System.Data.DataRow {
+        public partial class T2222AttRow : global::System.Data.DataRow {
             
             /// <summary>
             /// Cached, already-cast reference to the owning table. The column accessors use it to

@@ -725,7 +725,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class BCT1014Row : global::System.Data.DataRow {
+        public partial class BCT1014Row : global::System.Data.DataRow {
             private BCT1014DataTable tableBCT1014;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal BCT1014Row(global::System.Data.DataRowBuilder rb) : 

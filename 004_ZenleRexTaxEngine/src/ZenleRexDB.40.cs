@@ -786,7 +786,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserSchedule11Row : global::System.Data.DataRow {
+        public partial class UserSchedule11Row : global::System.Data.DataRow {
             
             /// <summary>
             /// This is the owning Schedule 11 table, cached when the row is built.

@@ -11,7 +11,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class FS10Row : global::System.Data.DataRow {
+        public partial class FS10Row : global::System.Data.DataRow {
             
             private FS10DataTable tableFS10;
             

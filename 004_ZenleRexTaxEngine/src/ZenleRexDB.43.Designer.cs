@@ -142,7 +142,7 @@ public partial class ZenleRexDB : global::System.Data.DataSet {
     ///Represents strongly named DataRow class.
     ///</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public class FS6Row : global::System.Data.DataRow {
+    public partial class FS6Row : global::System.Data.DataRow {
 
         private FS6DataTable tableFS6;
 
@@ -493,7 +493,7 @@ public partial class ZenleRexDB : global::System.Data.DataSet {
     ///Represents strongly named DataRow class.
     ///</summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public class FS8Row : global::System.Data.DataRow {
+    public partial class FS8Row : global::System.Data.DataRow {
 
         private FS8DataTable tableFS8;
 

@@ -63,7 +63,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserTaxableIncomeRow : DataRow {
+        public partial class UserTaxableIncomeRow : DataRow {
             
             private UserTaxableIncomeDataTable tableUserTaxableIncome;
             
@@ -500,7 +500,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserTaxResultRow : DataRow {
+        public partial class UserTaxResultRow : DataRow {
             
             private UserTaxResultDataTable tableUserTaxResult;
             

@@ -816,7 +816,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MB428ARow : global::System.Data.DataRow {
+        public partial class MB428ARow : global::System.Data.DataRow {
             private MB428ADataTable tableMB428A;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -237,7 +237,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MBT1005Row : global::System.Data.DataRow {
+        public partial class MBT1005Row : global::System.Data.DataRow {
             
             private MBT1005DataTable tableMBT1005;
             
@@ -427,7 +427,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MBT1241Row : global::System.Data.DataRow {
+        public partial class MBT1241Row : global::System.Data.DataRow {
             
             private MBT1241DataTable tableMBT1241;
             
@@ -717,7 +717,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MBT1256Row : global::System.Data.DataRow {
+        public partial class MBT1256Row : global::System.Data.DataRow {
             
             private MBT1256DataTable tableMBT1256;
             
@@ -932,7 +932,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MBT1256_1Row : global::System.Data.DataRow {
+        public partial class MBT1256_1Row : global::System.Data.DataRow {
             
             private MBT1256_1DataTable tableMBT1256_1;
             

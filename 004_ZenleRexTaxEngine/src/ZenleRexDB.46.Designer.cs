@@ -379,7 +379,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class NBT1258Row : global::System.Data.DataRow
+        public partial class NBT1258Row : global::System.Data.DataRow
         {
             private NBT1258DataTable tableNBT1258;
 

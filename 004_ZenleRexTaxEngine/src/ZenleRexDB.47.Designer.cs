@@ -603,7 +603,7 @@ namespace ZenleRex.TaxEngine
 		}
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class NLT1129Row : global::System.Data.DataRow {
+		public partial class NLT1129Row : global::System.Data.DataRow {
 			
 			private NLT1129DataTable tableNLT1129;
 			
@@ -715,7 +715,7 @@ namespace ZenleRex.TaxEngine
 		}
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class NLT1272Row : global::System.Data.DataRow {
+		public partial class NLT1272Row : global::System.Data.DataRow {
 			
 			private NLT1272DataTable tableNLT1272;
 			
@@ -902,7 +902,7 @@ namespace ZenleRex.TaxEngine
 		}
 		
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class NLT1297Row : global::System.Data.DataRow {
+		public partial class NLT1297Row : global::System.Data.DataRow {
 			
 			private NLT1297DataTable tableNLT1297;
 			

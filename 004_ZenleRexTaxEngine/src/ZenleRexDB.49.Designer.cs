@@ -499,7 +499,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RC71Row : global::System.Data.DataRow {
+        public partial class RC71Row : global::System.Data.DataRow {
             private RC71DataTable tableRC71;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

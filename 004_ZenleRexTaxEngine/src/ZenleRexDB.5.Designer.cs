@@ -607,6 +607,22 @@ namespace ZenleRex.TaxEngine {
                 this.columnHST2_19 = base.Columns["HST2_19"];
                 this.columnHSTD1 = base.Columns["HSTD1"];
                 this.columnHSTD2 = base.Columns["HSTD2"];
+                this.columnyear = base.Columns["year"];
+                this.columnLine1 = base.Columns["Line1"];
+                this.columnGSTA = base.Columns["GSTA"];
+                this.columnLine2 = base.Columns["Line2"];
+                this.columnGSTB = base.Columns["GSTB"];
+                this.columnLine5 = base.Columns["Line5"];
+                this.columnHSTC = base.Columns["HSTC"];
+                this.columnLine6 = base.Columns["Line6"];
+                this.columnHSTD = base.Columns["HSTD"];
+                this.columnLine3 = base.Columns["Line3"];
+                this.columnLine4 = base.Columns["Line4"];
+                this.columnLine7 = base.Columns["Line7"];
+                this.columnLine8 = base.Columns["Line8"];
+                this.columnLine11 = base.Columns["Line11"];
+                this.columnLine12 = base.Columns["Line12"];
+                this.columnLine13 = base.Columns["Line13"];
             }
         }
     }

@@ -182,6 +182,38 @@ namespace ZenleRex.TaxEngine {
                 this.columnFname.MaxLength = 64;
                 this.columnemployer.MaxLength = 50;
                 this.columnbn.MaxLength = 50;
+                this.columnyear = new global::System.Data.DataColumn("year", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyear);
+                this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1);
+                this.columnGSTA = new global::System.Data.DataColumn("GSTA", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGSTA);
+                this.columnLine2 = new global::System.Data.DataColumn("Line2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2);
+                this.columnGSTB = new global::System.Data.DataColumn("GSTB", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGSTB);
+                this.columnLine5 = new global::System.Data.DataColumn("Line5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5);
+                this.columnHSTC = new global::System.Data.DataColumn("HSTC", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSTC);
+                this.columnLine6 = new global::System.Data.DataColumn("Line6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine6);
+                this.columnHSTD = new global::System.Data.DataColumn("HSTD", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSTD);
+                this.columnLine3 = new global::System.Data.DataColumn("Line3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3);
+                this.columnLine4 = new global::System.Data.DataColumn("Line4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4);
+                this.columnLine7 = new global::System.Data.DataColumn("Line7", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine7);
+                this.columnLine8 = new global::System.Data.DataColumn("Line8", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine8);
+                this.columnLine11 = new global::System.Data.DataColumn("Line11", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine11);
+                this.columnLine12 = new global::System.Data.DataColumn("Line12", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine12);
+                this.columnLine13 = new global::System.Data.DataColumn("Line13", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine13);
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GST370Row NewGST370Row() {

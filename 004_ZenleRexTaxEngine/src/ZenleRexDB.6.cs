@@ -70,6 +70,20 @@ namespace ZenleRex.TaxEngine {
                 this.columnL6509Y.MaxLength = 4;
                 this.columnL6509M.MaxLength = 2;
                 this.columnL6509D.MaxLength = 2;
+                this.columnDiscNumb = new global::System.Data.DataColumn("DiscNumb", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiscNumb);
+                this.columnB1 = new global::System.Data.DataColumn("B1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB1);
+                this.columnB2 = new global::System.Data.DataColumn("B2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB2);
+                this.columnB3 = new global::System.Data.DataColumn("B3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnB3);
+                this.columnD5 = new global::System.Data.DataColumn("D5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnD5);
+                this.columnE = new global::System.Data.DataColumn("E", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnE);
+                this.columnF = new global::System.Data.DataColumn("F", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -60,7 +60,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1206Row : global::System.Data.DataRow {
+        public partial class T1206Row : global::System.Data.DataRow {
             private T1206DataTable tableT1206;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,7 +224,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1212Row : global::System.Data.DataRow {
+        public partial class T1212Row : global::System.Data.DataRow {
             
             private T1212DataTable tableT1212;
 

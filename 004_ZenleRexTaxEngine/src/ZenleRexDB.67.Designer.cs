@@ -716,7 +716,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2209Row : global::System.Data.DataRow {
+        public partial class T2209Row : global::System.Data.DataRow {
             private T2209DataTable tableT2209;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -731,7 +731,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T778ListRow : global::System.Data.DataRow {
+        public partial class T778ListRow : global::System.Data.DataRow {
             
             private T778ListDataTable tableT778List;
             

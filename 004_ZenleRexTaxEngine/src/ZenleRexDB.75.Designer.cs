@@ -120,7 +120,7 @@ namespace ZenleRex.TaxEngine {
 		/////</summary>
 		///<exclude/>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class T936Row : global::System.Data.DataRow {
+		public partial class T936Row : global::System.Data.DataRow {
 			
 			private T936DataTable tableT936;
 

@@ -236,6 +236,34 @@ namespace ZenleRex.TaxEngine {
                 this.columnP3Sin.MaxLength = 20;
                 this.columnP4Sin.MaxLength = 20;
                 this.columnP5Sin.MaxLength = 20;
+                this.columnMyName = new global::System.Data.DataColumn("MyName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMyName);
+                this.columnL9959 = new global::System.Data.DataColumn("L9959", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9959);
+                this.columnL9968 = new global::System.Data.DataColumn("L9968", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9968);
+                this.columnL9969_sub = new global::System.Data.DataColumn("L9969_sub", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9969_sub);
+                this.columnL9969 = new global::System.Data.DataColumn("L9969", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9969);
+                this.columnL9940_sub = new global::System.Data.DataColumn("L9940_sub", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9940_sub);
+                this.columnL9942_tot = new global::System.Data.DataColumn("L9942_tot", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9942_tot);
+                this.columnLa = new global::System.Data.DataColumn("La", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLa);
+                this.columnLb = new global::System.Data.DataColumn("Lb", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLb);
+                this.columnL9944 = new global::System.Data.DataColumn("L9944", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9944);
+                this.columnL9946 = new global::System.Data.DataColumn("L9946", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9946);
+                this.columnL9959N = new global::System.Data.DataColumn("L9959N", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9959N);
+                this.columnL9946N = new global::System.Data.DataColumn("L9946N", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9946N);
+                this.columnL9969N = new global::System.Data.DataColumn("L9969N", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL9969N);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserFedWorkSheetRow : global::System.Data.DataRow {
+        public partial class UserFedWorkSheetRow : global::System.Data.DataRow {
             
             private UserFedWorkSheetDataTable tableUserFedWorkSheet;
             
@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserIncomeRow : global::System.Data.DataRow {
+        public partial class UserIncomeRow : global::System.Data.DataRow {
             
             private UserIncomeDataTable tableUserIncome;
             

@@ -644,7 +644,7 @@ namespace ZenleRex.TaxEngine {
         /// Represents strongly named DataRow class.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserNetFederalTaxRow : global::System.Data.DataRow {
+        public partial class UserNetFederalTaxRow : global::System.Data.DataRow {
             
             private UserNetFederalTaxDataTable tableUserNetFederalTax;
             

@@ -946,6 +946,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnor23 = base.Columns[global::A.UEU.B(12518)];
                 this.columnor32 = base.Columns[global::A.UEU.B(12509)];
                 this.columnor33 = base.Columns[global::A.UEU.B(12527)];
+                this.columnL9950 = base.Columns["L9950"];
+                this.columnLB = base.Columns["LB"];
+                this.columnGross = base.Columns["Gross"];
             }
         }
     }

@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserSchedule4Row : global::System.Data.DataRow {
+        public partial class UserSchedule4Row : global::System.Data.DataRow {
             
             private UserSchedule4DataTable tableUserSchedule4;
             

@@ -173,7 +173,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class UserSchedule9Row : global::System.Data.DataRow {
+        public partial class UserSchedule9Row : global::System.Data.DataRow {
             private UserSchedule9DataTable tableUserSchedule9;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
