@@ -401,6 +401,12 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine477 = base.Columns["Line477"];
                 this.columnLine479 = base.Columns["Line479"];
                 this.columnLine481 = base.Columns["Line481"];
+                this.columnLine285 = base.Columns[global::A.UEU.B(854418)];
+                this.columnLine356 = base.Columns[global::A.UEU.B(854433)];
+                this.columnLine357 = base.Columns[global::A.UEU.B(854448)];
+                this.columnLine441_1 = base.Columns[global::A.UEU.B(854463)];
+                this.columnLine441_2 = base.Columns[global::A.UEU.B(854482)];
+                this.columnLine441_3 = base.Columns[global::A.UEU.B(854501)];
             }
         }
     }

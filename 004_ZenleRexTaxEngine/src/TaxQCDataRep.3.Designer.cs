@@ -332,6 +332,18 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine436.MaxLength = 5;
                 this.columnLine437.MaxLength = 8;
                 this.columnLine444.MaxLength = 5;
+                this.columnLine285 = new global::System.Data.DataColumn(global::A.UEU.B(854418), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine285);
+                this.columnLine356 = new global::System.Data.DataColumn(global::A.UEU.B(854433), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine356);
+                this.columnLine357 = new global::System.Data.DataColumn(global::A.UEU.B(854448), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine357);
+                this.columnLine441_1 = new global::System.Data.DataColumn(global::A.UEU.B(854463), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine441_1);
+                this.columnLine441_2 = new global::System.Data.DataColumn(global::A.UEU.B(854482), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine441_2);
+                this.columnLine441_3 = new global::System.Data.DataColumn(global::A.UEU.B(854501), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine441_3);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

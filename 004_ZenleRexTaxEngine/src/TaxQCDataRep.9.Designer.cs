@@ -320,6 +320,7 @@ namespace ZenleRex.TaxEngine {
             internal TP_DRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this._tabletP_D = ((TP_DDataTable)(this.Table));
+                this.tableTP_D = ((TP_DDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

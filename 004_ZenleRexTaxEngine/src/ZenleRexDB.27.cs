@@ -1167,6 +1167,7 @@ namespace ZenleRex.TaxEngine {
                 // The cast expects a PS2DataTable. Any other table type throws
                 // InvalidCastException here.
                 this.pS2Table = ((PS2DataTable)(this.Table));
+                this.tablePS2 = ((PS2DataTable)(this.Table));
             }
             
             /// <summary>

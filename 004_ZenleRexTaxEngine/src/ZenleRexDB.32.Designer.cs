@@ -646,6 +646,13 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine477 = base.Columns["Line477"];
                 this.columnLine479 = base.Columns["Line479"];
                 this.columnLine481 = base.Columns["Line481"];
+                this.columnLine286 = base.Columns[global::A.UEU.B(789617)];
+                this.columnLine436 = base.Columns[global::A.UEU.B(790097)];
+                this.columnLine451_1 = base.Columns[global::A.UEU.B(790202)];
+                this.columnLine451_2 = base.Columns[global::A.UEU.B(790221)];
+                this.columnLine451_3 = base.Columns[global::A.UEU.B(790240)];
+                this.columnLine466 = base.Columns[global::A.UEU.B(163038)];
+                this.columnLine468 = base.Columns[global::A.UEU.B(790349)];
             }
         }
     }

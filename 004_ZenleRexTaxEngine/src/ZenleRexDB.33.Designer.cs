@@ -328,6 +328,20 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine404.MaxLength = 5;
                 this.columnLine437.MaxLength = 8;
                 this.columnLine444.MaxLength = 5;
+                this.columnLine286 = new global::System.Data.DataColumn(global::A.UEU.B(789617), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine286);
+                this.columnLine436 = new global::System.Data.DataColumn(global::A.UEU.B(790097), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine436);
+                this.columnLine451_1 = new global::System.Data.DataColumn(global::A.UEU.B(790202), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine451_1);
+                this.columnLine451_2 = new global::System.Data.DataColumn(global::A.UEU.B(790221), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine451_2);
+                this.columnLine451_3 = new global::System.Data.DataColumn(global::A.UEU.B(790240), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine451_3);
+                this.columnLine466 = new global::System.Data.DataColumn(global::A.UEU.B(163038), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine466);
+                this.columnLine468 = new global::System.Data.DataColumn(global::A.UEU.B(790349), typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine468);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -636,6 +636,7 @@ public partial class ZenleRexDB : global::System.Data.DataSet {
         internal GST370Row(global::System.Data.DataRowBuilder rb) : 
                 base(rb) {
             this.tableGST370 = ((GST370DataTable)(this.Table));
+            this.tableDGST370 = ((GST370DataTable)(this.Table));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
