@@ -603,7 +603,7 @@ namespace ZenleRex.TaxEngine
                     break;
                 case "NS":
                 case "NS_S2":  // NS Simplified
-                    taxProcessor = new NovascotiaTaxProcessor2009(taxEngine, retId);
+                    taxProcessor = new NovascotiaTaxProcessor(taxEngine, retId);
                     break;
                 case "NB":
                 case "NB_S2":  // NB Simplified
@@ -613,7 +613,7 @@ namespace ZenleRex.TaxEngine
                     taxProcessor = new QuebecTaxProcessor(taxEngine, retId, true);
                     break;
                 case "MB":
-                    taxProcessor = new ManitobaTaxProcessor(taxEngine, retId, true);
+                    taxProcessor = new ManitobaTaxProcessor(taxEngine, retId);
                     break;
                 case "SK":
                     taxProcessor = new SaskatchewanTaxProcessor(taxEngine, retId);
