@@ -357,8 +357,8 @@ namespace NativeDbDriver
         }
 
         /// <summary>
-        /// Updates the record of the row, found by SIN (and SEQ, ObjectID, where the table has
-        /// them), writing NULL where the row has NULL.
+        /// Updates the record of the row, found by SIN (and SEQ, where the table has it),
+        /// writing NULL where the row has NULL.
         /// </summary>
         public void UpdateRow(DataRow row)
         {
@@ -640,12 +640,13 @@ namespace NativeDbDriver
         // SIN and SEQ locate a row; they are not stored as fields.
         private static bool IsKey(string columnName)
         {
-            return columnName.Equals("SIN") || columnName.Equals("SEQ");
+            return string.Equals(columnName, "SIN", StringComparison.OrdinalIgnoreCase) ||
+                   string.Equals(columnName, "SEQ", StringComparison.OrdinalIgnoreCase);
         }
 
         private static bool IsRowKey(DataTable tb, string columnName)
         {
-            return IsKey(columnName) || columnName.Equals("ObjectID");
+            return IsKey(columnName);
         }
 
         private static int RowSeq(DataRow row, DataRowVersion version)

@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
             rowno = 0;
             loading = linkedProcessing = disableNotifications = false;
             Load(fileName, password);
-            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
 
             InitMathClassMaps(med.taxDs.GetFedTables());
             InitMathClassMaps(med.taxDs.GetProvTables());
@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
                 dbDriver.Open();
 
                 med.ioDb = new DbIoTable(this, dbDriver, user.SIN);
-                _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
+                _SIN = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
 
                 InitMathClassMaps(med.taxDs.GetFedTables());
                 InitMathClassMaps(med.taxDs.GetProvTables());
@@ -217,11 +217,11 @@ namespace ZenleRex.TaxEngine
             loading = linkedProcessing = disableNotifications = false;
             med = mem;
             med.taxDs.IsLinkedReturn = linked;
-            _SIN = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
+            _SIN = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
             _ID = TaxApplication.AddReturn(this);
 
             // fill in any missing RowNumber columns
-            DataTable rep = FindTable("UserFedForms");
+            DataTable rep = FindTable(FedFormsTable);
             foreach (DataRow repr in rep.Rows)
             {
                 if (repr.IsNull("Seq"))
@@ -229,7 +229,7 @@ namespace ZenleRex.TaxEngine
             }
 
 
-            rep = FindTable("UserProvForms");
+            rep = FindTable(ProvFormsTable);
             foreach (DataRow repr in rep.Rows)
             {
                 if (repr.IsNull("Seq"))
@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine
             set
             {
                 _SIN = value;
-                int s = (int)FindTable("UserInfo").Rows[rowno]["SIN"];
+                int s = (int)FindTable(InfoTable).Rows[rowno]["SIN"];
                 if (s != _SIN)
                     SetSinOnAllTables(_SIN);
                 if (med.ioDb != null)
@@ -446,7 +446,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                DataTable dt = FindTable("UserInfo");
+                DataTable dt = FindTable(InfoTable);
                 string lastName = dt.Rows[rowno]["LastName"].ToString();
                 string firstName = dt.Rows[rowno]["FirstName"].ToString();
                 string initial = lastName + " " + firstName;
@@ -671,7 +671,7 @@ namespace ZenleRex.TaxEngine
                 if (GetString("Prov_YESNO", "QC_Stat_Nomadic").Equals("InsNomb1"))
                     return true;
 
-                string stype = GetString("UserInfo", "MaritalStatus");
+                string stype = GetString(InfoTable, "MaritalStatus");
                 if (stype.Equals("2"))
                     return true;
                 if (stype.Equals("3"))
@@ -687,7 +687,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData("UserInfo", "DateOfDeath").ToString();
+                string ddate = GetData(InfoTable, "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -699,7 +699,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string ddate = GetData(SpouseReturnId, "UserInfo", "DateOfDeath").ToString();
+                string ddate = GetData(SpouseReturnId, InfoTable, "DateOfDeath").ToString();
                 return (ddate.Length == 8);
             }
         }
@@ -711,7 +711,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData("UserInfo", "DateOfBankrupt").ToString();
+                string bdate = GetData(InfoTable, "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -723,7 +723,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdateStr = GetData("UserInfo", "DateOfBankrupt").ToString();
+                string bdateStr = GetData(InfoTable, "DateOfBankrupt").ToString();
                 int smonth = Convert.ToInt32(bdateStr.Substring(4, 2));
                 int sday = Convert.ToInt32(bdateStr.Substring(6, 2));
                 if (sday > 1) // if not the first day of month
@@ -751,7 +751,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                string bdate = GetData(SpouseReturnId, "UserInfo", "DateOfBankrupt").ToString();
+                string bdate = GetData(SpouseReturnId, InfoTable, "DateOfBankrupt").ToString();
                 return (bdate.Length == 8);
             }
         }
@@ -810,7 +810,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                int sinSp = GetNumber("UserInfo", "SpouseSIN");
+                int sinSp = GetNumber(InfoTable, "SpouseSIN");
                 TaxEngineManager te;
                 te = TaxApplication.Engine(sinSp);
                 if (te != null)
@@ -837,7 +837,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-            int sinSp = GetNumber("UserInfo", "SpouseSIN");
+            int sinSp = GetNumber(InfoTable, "SpouseSIN");
             TaxEngineManager te;
             te = TaxApplication.Engine(sinSp);
             if (te != null)
@@ -849,7 +849,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void ISUnlinkReturns()
         {
-            SetData("UserInfo", "SpouseSIN", "-1");
+            SetData(InfoTable, "SpouseSIN", "-1");
             med.taxDs.IsLinkedReturn = false;
             med.taxDs.NeedsSave = true;
         }
@@ -867,7 +867,7 @@ namespace ZenleRex.TaxEngine
             DataRow newr = dt.NewRow();
             int rn = dt.Rows.Count; // new row
 
-            int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
+            int sin = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
             foreach (DataColumn col in dt.Columns)
             {
                 if (col.DataType.ToString().Equals("System.Decimal"))
@@ -893,7 +893,7 @@ namespace ZenleRex.TaxEngine
         {
             get
             {
-                return ProvicialSymbol(GetString("UserInfo", "ResDec31"));
+                return ProvicialSymbol(GetString(InfoTable, "ResDec31"));
             }
         }
 
@@ -1104,7 +1104,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else
                 {
-                    int sinSp = GetNumber("UserInfo", "SpouseSIN");
+                    int sinSp = GetNumber(InfoTable, "SpouseSIN");
                     TaxEngineManager te;
                     te = TaxApplication.Engine(sinSp);
                     TaxDataRep spDr = te.DR;
@@ -1679,13 +1679,13 @@ namespace ZenleRex.TaxEngine
                 mem.taxDs.IsLinkedReturn = true;
                 med.taxDs.IsLinkedReturn = true;
             }
-            DataTable dt = FindTable("UserFedForms");
+            DataTable dt = FindTable(FedFormsTable);
 			foreach (DataRow dr in dt.Rows)
 			{
 				if (dr.IsNull("Seq"))
 					dr["Seq"] = dt.Rows.IndexOf(dr);
 			}
-			dt = FindTable("UserProvForms");
+			dt = FindTable(ProvFormsTable);
             foreach (DataRow drU in dt.Rows)
             {
                 if (drU.IsNull("Seq"))
@@ -1727,7 +1727,7 @@ namespace ZenleRex.TaxEngine
                 if (dt.Rows.Count == 0)
                 {
                     DataRow newr = dt.NewRow();
-                    int sin = Convert.ToInt32(FindTable("UserInfo").Rows[rowno]["SIN"]);
+                    int sin = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
                     foreach (DataColumn col in dt.Columns)
                     {
                         if (col.DataType.ToString().Equals("System.Decimal"))
@@ -1819,7 +1819,7 @@ namespace ZenleRex.TaxEngine
             {
 				if (med.taxDs.IsLinkedReturn)
 				{
-					int sinSp = GetNumber("UserInfo", "SpouseSIN");
+					int sinSp = GetNumber(InfoTable, "SpouseSIN");
 					TaxApplication.RemoveReturn(sinSp);
 				}
 				TaxApplication.RemoveReturn(_SIN);
@@ -1860,7 +1860,7 @@ namespace ZenleRex.TaxEngine
         {
             if (med.taxDs.IsLinkedReturn == false)
                 return;
-            int sinSp = GetNumber("UserInfo", "SpouseSIN");
+            int sinSp = GetNumber(InfoTable, "SpouseSIN");
             int ret = TaxApplication.Activate(sinSp);
         }
 
@@ -1909,6 +1909,27 @@ namespace ZenleRex.TaxEngine
             {
                 return med.taxDs;
             }
+        }
+
+        // The return's own tables, by the names their DataSet gives them.
+        private string InfoTable
+        {
+            get { return med.taxDs.UserInfo.TableName; }
+        }
+
+        private string FedFormsTable
+        {
+            get { return med.taxDs.UserFedForms.TableName; }
+        }
+
+        private string ProvFormsTable
+        {
+            get { return med.taxDs.UserProvForms.TableName; }
+        }
+
+        private string TSlipFormsTable
+        {
+            get { return med.taxDs.UserTSlipForms.TableName; }
         }
 
         // The same DataSet under the names the processors use.
@@ -2158,8 +2179,8 @@ namespace ZenleRex.TaxEngine
 													 {"Fed_T1165Detail", "QE_Imm_Gift"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_1"},
                                                      {"Fed_T1165Detail", "QE_Imm_Gift_2"},
-													 {"UserInfo", "F425_Res_Income_Out"},
-													 {"UserInfo", "F425_Res_Ind_Sal_Allow_B"},
+													 {"Fed_Main_Info", "F425_Res_Income_Out"},
+													 {"Fed_Main_Info", "F425_Res_Ind_Sal_Allow_B"},
 
 													 {"Fed_T2125Math", "BusinessPercentage"},
 													 {"Prov_T2125Expense", "Expense"},
@@ -2378,7 +2399,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals("UserInfo"))
+						if (cname.Equals("SIN") && tname.Equals(InfoTable))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2586,7 +2607,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddFedForm(string frm)
 		{
-            AddFormP(frm, "UserFedForms");
+            AddFormP(frm, FedFormsTable);
 		}
 
 		/// <summary>
@@ -2595,7 +2616,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddProvForm(string frm)
 		{
-            AddFormP(frm, "UserProvForms");
+            AddFormP(frm, ProvFormsTable);
 		}
 
 		/// <summary>
@@ -2604,7 +2625,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void AddTSlipForm(string frm)
 		{
-            AddFormP(frm, "UserTSlipForms");
+            AddFormP(frm, TSlipFormsTable);
 		}
 
 		/// <summary>
@@ -2613,7 +2634,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveFedForm(string frm)
 		{
-            RemoveFormP(frm, "UserFedForms");
+            RemoveFormP(frm, FedFormsTable);
 		}
 
 		/// <summary>
@@ -2622,7 +2643,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveProvForm(string frm)
 		{
-            RemoveFormP(frm, "UserProvForms");
+            RemoveFormP(frm, ProvFormsTable);
 		}
 
 		/// <summary>
@@ -2631,7 +2652,7 @@ namespace ZenleRex.TaxEngine
 		/// <param name="frm"></param>
 		public void RemoveTSlipForm(string frm)
 		{
-            RemoveFormP(frm, "UserTSlipForms");
+            RemoveFormP(frm, TSlipFormsTable);
 		}
 
         private void RemoveFormP(string frm, string tableName)
@@ -2666,15 +2687,15 @@ namespace ZenleRex.TaxEngine
 		}
 		public StringCollection GetFedForms()   
 		{
-			return GetForms("UserFedForms");
+			return GetForms(FedFormsTable);
 		}
 		public StringCollection GetProvForms()  
 		{
-			return GetForms("UserProvForms");
+			return GetForms(ProvFormsTable);
 		}
 		public StringCollection GetTSlipForms() 
 		{
-			return GetForms("UserTSlipForms");
+			return GetForms(TSlipFormsTable);
 		}
 
 		/// <summary>

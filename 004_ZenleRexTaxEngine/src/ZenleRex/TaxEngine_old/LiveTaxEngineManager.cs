@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine_old
             m_lastObjID = 0;
             foreach (DataRow row in m_userTable.Rows)
             {
-                int id = (int)row["ObjectID"];
+                int id = (int)row["Seq"];
                 if (id > m_lastObjID)
                     m_lastObjID = id;
             }
@@ -193,7 +193,7 @@ namespace ZenleRex.TaxEngine_old
                 m_profTables.Add("TaxForm");
                 m_profTables.Add(UEU.B(4951));
                 m_profTables.Add(UEU.B(125258));
-                m_profTables.Add("UserInventory");
+                m_profTables.Add(new ZenleRexDB.UserInventoryDataTable().TableName);
                 m_profTables.Add(UEU.B(889282));
                 m_profTables.Add(UEU.B(126508));
                 m_profTables.Add(UEU.B(126533));
@@ -591,7 +591,7 @@ namespace ZenleRex.TaxEngine_old
             {
                 tableCreated = false;
 
-                if (dataTable.TableName.Equals("UserInventory"))
+                if (dataTable.TableName.Equals(m_userTable.TableName))
                     continue;
 
                 string name = dataTable.TableName;
@@ -607,7 +607,7 @@ namespace ZenleRex.TaxEngine_old
                 }
             }
 
-            DataTable inventoryTable = m_userDb.Tables["UserInventory"];
+            DataTable inventoryTable = m_userTable;
             tableCreated = false;
             foreach (DataRow dataRow in inventoryTable.Rows)
             {
@@ -687,7 +687,7 @@ namespace ZenleRex.TaxEngine_old
                     DataRow inventoryRow = m_userTable.NewRow();
                     inventoryRow["SIN"] = m_currReturn;
                     inventoryRow["TableName"] = p_tableName;
-                    inventoryRow["ObjectID"] = m_lastObjID++;
+                    inventoryRow["Seq"] = m_lastObjID++;
                     m_userTable.Rows.Add(inventoryRow);
                 }
             }
@@ -755,7 +755,7 @@ namespace ZenleRex.TaxEngine_old
 
                 foreach (DataTable dataTable in m_userDb.Tables)
                 {
-                    if (dataTable.TableName.Equals("UserInventory"))
+                    if (dataTable.TableName.Equals(m_userTable.TableName))
                         continue;
 
                     AcceptTableChanges(dataTable);
@@ -765,7 +765,7 @@ namespace ZenleRex.TaxEngine_old
             {
                 try
                 {
-                    AcceptTableChanges(m_userDb.Tables["UserInventory"]);
+                    AcceptTableChanges(m_userTable);
                 }
                 catch (Exception)
                 {
@@ -908,7 +908,7 @@ namespace ZenleRex.TaxEngine_old
                 DataTable dataTable = m_userDb.Tables[text];
                 if (dataTable.Columns.Contains(e.columnName))
                 {
-                    int number = m_engine.GetNumber("TaxForm", "SIN");
+                    int number = m_engine.GetNumber(m_userDb.UserInfo.TableName, "SIN");
                     if (number != m_currReturn)
                     {
                         m_errorOccurred = true;
