@@ -9,6 +9,17 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public class PEITaxProcessor : ProvincialTaxProcessor
 	{
+		// Tables this processor reads by name: the provincial schedules and worksheets, and the
+		// dependants (PDEP). PS2 names the table, hiding the row field of the same name.
+		private const string PS2 = "PS2";
+		private const string PS11 = "PS11";
+		private const string PS428 = "P428";
+		private const string PSchB = "PSchB";
+		private const string PS34 = "PS34";
+		private const string PEIS12 = "PEIS12";
+		private const string PS379 = "PS379";
+		private const string PSA = "PSA";
+		private const string PDEP = "Dependant";
 		private double GE = 7708; // S428Line9Factor() // Prince Edward Island Special Tax Reduction
 		private double HE = 7201; // S428Line10Factor()
 		private double AE = 6546; // S428Line11Factor()

@@ -237,6 +237,12 @@ namespace ZenleRex.TaxEngine
     {
         public const string LINE_LZ = "LINE_LZ";
     }
+    public class FED_SYMBOLValue
+    {
+        // Check box values: IsChecked takes the column's own name as checked.
+        public const string CHECKED = "MB0";
+        public const string NOT_CHECKED = "";
+    }
     public class T5013Processor
     {
         // Business kinds of a T5013 slip; 0 is none.

@@ -17,6 +17,45 @@ namespace ZenleRex.TaxEngine
         TaxDataRep.T1163P2Row T1163P2;
         TaxDataRep.T1163P3Row T1163P3;
 
+        // The CCA worksheet table, the form name in its messages, the record field separator,
+        // the ProcessForm result that asks for nothing more, and the symbol ProvicialSymbol
+        // gives a place outside the provinces.
+        const string WS_NAME = "T1163WS";
+        const string ErrorMsg100 = "T1163";
+        const string F1AError = "T1163: ";
+        const string F_Delim = "#";
+        const string STAT_OK = "";
+        const string RCProvStates = "--";
+
+        // The farming lines of the netfile: each T1163 column named L and a four-digit CRA code,
+        // with the code, the column and the page it is on.
+        static readonly string[,] T1_AG_COMMON = AgCommonLines();
+
+        static string[,] AgCommonLines()
+        {
+            System.Collections.ArrayList rows = new System.Collections.ArrayList();
+            DataTable[] pages = { new TaxDataRep.T1163P1DataTable(), new TaxDataRep.T1163P2DataTable(), new TaxDataRep.T1163P3DataTable() };
+            string[] sections = { "1", "2", "3" };
+            for (int p = 0; p < pages.Length; p++)
+            {
+                foreach (DataColumn column in pages[p].Columns)
+                {
+                    string name = column.ColumnName;
+                    if (name.Length == 5 && name[0] == 'L' && char.IsDigit(name[1]) && char.IsDigit(name[2]) && char.IsDigit(name[3]) && char.IsDigit(name[4]))
+                        rows.Add(new string[] { name.Substring(1), name, sections[p] });
+                }
+            }
+            string[,] result = new string[rows.Count, 3];
+            for (int i = 0; i < rows.Count; i++)
+            {
+                string[] r = (string[])rows[i];
+                result[i, 0] = r[0];
+                result[i, 1] = r[1];
+                result[i, 2] = r[2];
+            }
+            return result;
+        }
+
         public TaxFormT1163Processor(TaxEngineManager currentEngineMgr)
             : base(currentEngineMgr)
         {

@@ -22,6 +22,41 @@ namespace ZenleRex.TaxEngine
         TaxDataRep.T2042P3Row                 P3;
         TaxDataRep.T2042P4Row                 P4;
 
+        // Columns of T2042P1 (identification and CCA chart) and the two check boxes of P2/P4 that
+        // this processor reads by name, and the pieces of its netfile and barcode records.
+        const string strYearStartDB = "from";
+        const string strYearEndDB = "to";
+        const string strNameDB = "Fname";
+        const string strAddr1 = "Faddress";
+        const string strPostCode = "FPC";
+        const string strNaicsDB = "IndCode";
+        const string strPartnerNumDB = "PartFilerId";
+        const string strTaxShelterNumDB = "TShId";
+        const string strIntro1 = "BN1";
+        const string strIntro2 = "BN2";
+        const string strIntro3 = "BN3";
+        const string strFirstYear = "strFirstYear";
+        const string strShort = "strShort";
+        const string strC18Check = "strC18Check";
+        const string strChecked = "strChecked";
+        const string strCCAClassOfAsset = "V01_CCclass";
+        const string strCCRate = "V01_CCrate";
+        const string strCCdVal = "V01_CCd";
+        const string strCCUCC = "V01_CCe";
+        const string strCash = "Cash";
+        const string earlyBoy1 = "T2042";
+        const string conT2042 = "T2042";
+        const string conAddress = "Address";
+        const string conDoPrint = "1";
+        const string conPrint = "1";
+        const string conNoPrint = "0";
+        const string noPrint = "0";
+        const string noPercentage = "0";
+        const string blank7Zero = "0000000";
+        const string conMinus = "-";
+        const string lineSep = ";";
+        const string lineEnd = "";
+
         int row_id;
 
         /// <summary>
