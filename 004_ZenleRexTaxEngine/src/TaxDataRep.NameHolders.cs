@@ -52,7 +52,7 @@ namespace ZenleRex.TaxEngine
             public const string L90 = "Line90";
             public const string NAICS = "Naics";
             public const string PARTICIPATION_PERCENTAGE = "PARTICIPATION_PERCENTAGE";
-            public const string RENTAL_NAICS_CODE = "RENTAL_NAICS_CODE";
+            public const string RENTAL_NAICS_CODE = "531111";
             public const string T5L1 = "T5L1";
             public const string T5L20 = "T5L20";
             public const string T5L20_1 = "T5L20_1";

@@ -89,6 +89,22 @@ namespace ZenleRex.TaxEngine
 			get { return m_taxYear; }
 		}
 
+		/// <summary>
+		/// Once a return has loaded, this return's processor recalculates it with notifications
+		/// off. Other engines' loads are ignored. (TaxProcessor.9.cs, left out of the build, holds
+		/// the Studio version of this callback.)
+		/// </summary>
+		public void EndLoadingCallBack(object sender)
+		{
+			TaxEngineManager loaded = sender as TaxEngineManager;
+			if (!YB || loaded == null || loaded.SIN != engMgr.SIN)
+				return;
+			bool oldDisableNotification = engMgr.DisableNotification;
+			engMgr.DisableNotification = true;
+			RecalculateReturn(true);
+			engMgr.DisableNotification = oldDisableNotification;
+		}
+
 		private bool m_inComputation;
 
 		/// <summary>
