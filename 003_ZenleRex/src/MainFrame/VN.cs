@@ -3,7 +3,8 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MainFrame;
-using TaxEngine;
+using A;
+using ZenleRex.TaxEngine;
 
 namespace MainFrame
 {
@@ -267,6 +268,26 @@ namespace MainFrame
 					theParent.Hide();
 				}
 			}
+		}
+
+		/// <summary>
+		/// The names the A dialogs use for this panel: L = InEditMode, M = CloseClick, N = CancelClick.
+		/// </summary>
+		public bool L
+		{
+			set { InEditMode = value; }
+		}
+
+		public event System.EventHandler M
+		{
+			add { CloseClick += value; }
+			remove { CloseClick -= value; }
+		}
+
+		public event System.EventHandler N
+		{
+			add { CancelClick += value; }
+			remove { CancelClick -= value; }
 		}
 
 		private void panel_Resize(object sender, System.EventArgs e)

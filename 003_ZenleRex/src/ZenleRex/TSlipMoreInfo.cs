@@ -8,7 +8,7 @@ namespace ZenleRex
 {
 	public class TSlipMoreInfo: System.Windows.Forms.Form
 	{
-		private ZenleRex.TaxEngine.TaxEngineManager taxEngine;
+		private global::ZenleRex.TaxEngine.TaxEngineManager taxEngine;
 		private int slipIndex;
 		/// <summary>
 		/// Row 0 is the header: column 3 is the slip key for the engine and column 6 goes to every
@@ -31,6 +31,22 @@ namespace ZenleRex
 		private System.Windows.Forms.Panel scrollPanel;
 		private OkCancel okCancel;
 		private System.ComponentModel.Container components;
+
+		/// <summary>
+		/// Details screen for one slip line whose amount is the sum of several boxes. defs row 0
+		/// names the slip (English text 0, French text 1, engine key 3); the rows below are the
+		/// boxes, read from and written to the engine for slip number slipIndex.
+		/// </summary>
+		public TSlipMoreInfo(ZenleRex.TaxEngine.TaxEngineManager taxEngine, int slipIndex, bool isFrench, string[,] defs)
+		{
+			this.taxEngine = taxEngine;
+			this.slipIndex = slipIndex;
+			this.slipData = defs;
+			InitializeComponent();
+			titleLabel.Text = isFrench ? slipData[0, 1] : slipData[0, 0];
+			LoadLabels(isFrench);
+			LoadAmounts();
+		}
 
 
 		protected override void Dispose(bool disposing )

@@ -179,7 +179,7 @@ namespace ZenleRex
 					oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
 				}
 
-				if(TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				if(global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 				{
 					if(Rn9wqrBngT != null)
 					{
@@ -189,7 +189,7 @@ namespace ZenleRex
 					ia5wCf3WcH.Checked = true;
 					F4cwmStqQJ.Checked = false;
 					AdjwU8GhDa.Text = "English";
-					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
+					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
 					foreach(ToolStripItem item in wNIwDiLEul.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
@@ -267,7 +267,7 @@ namespace ZenleRex
 					ia5wCf3WcH.Checked = false;
 					F4cwmStqQJ.Checked = true;
 					AdjwU8GhDa.Text = "Français";
-					ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
+					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
 
 					foreach(ToolStripItem item in wNIwDiLEul.Items)
 					{
@@ -337,37 +337,37 @@ namespace ZenleRex
 				
 				// Panel titles are set after both branches so they follow the language in either
 				// case.
-				S3NwNkEsRs.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
-				nl.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
-				bTtwjoTMi4.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
-				eWQcwA80kQ.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
-				Ka0cc3UBvX.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
-				AAHcKSna5Z.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
-				yh9waKc9iR.Title = TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
+				S3NwNkEsRs.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
+				nl.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
+				bTtwjoTMi4.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
+				eWQcwA80kQ.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
+				Ka0cc3UBvX.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
+				AAHcKSna5Z.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
+				yh9waKc9iR.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
 		
 				if(o0PwlE3tJi != null)
 				{
 					o0PwlE3tJi.UpdateLanguage(
-						TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
 				if(HriwTu59BY != null)
 				{
 					((ZenleRexForms)HriwTu59BY).UpdateLanguage(
-							TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
+							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
 				if(Ka0cc3UBvX.Controls.Count >= 1)
 				{
 					HelpControl helpControl = Ka0cc3UBvX.Controls[0] as HelpControl;
 					
-					if(helpControl != null && TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+					if(helpControl != null && global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 					{
-						helpControl.SetHelpFile(ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
+						helpControl.SetHelpFile(global::ZenleRex.TaxEngine.ApplicationStorage.InstallDir + "Support\\Help\\Overview_fr.htm");
 					}
 					else if(helpControl != null)
 					{
-						string helpFile = ZenleRex.TaxEngine.ApplicationStorage.InstallDir +
+						string helpFile = global::ZenleRex.TaxEngine.ApplicationStorage.InstallDir +
 							"Support\\Help\\Overview.htm";
 						// Turns the Windows separators into the platform's, for example
 						// "Support\Help" on Windows stays as is.
@@ -382,16 +382,16 @@ namespace ZenleRex
 			}
 		}
 
-		public static ZenleRex.TaxEngine.TaxFormLanguage Language
+		public static global::ZenleRex.TaxEngine.TaxFormLanguage Language
 		{
 			get
 			{
-				return ZenleRex.TaxEngine.ApplicationStorage.Language;
+				return global::ZenleRex.TaxEngine.ApplicationStorage.Language;
 			}
 
 			set
 			{
-				ZenleRex.TaxEngine.ApplicationStorage.Language = value;
+				global::ZenleRex.TaxEngine.ApplicationStorage.Language = value;
 			}
 		}
 
@@ -407,24 +407,24 @@ namespace ZenleRex
 				{
 					if(menuItem == ia5wCf3WcH)
 					{
-						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
 					}
 					else
 					{
-						ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.English;
+						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.English;
 					}
 				}
 				else
 				{
-					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = 
-							ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? 
+					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = 
+							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? 
 								TaxFormLanguage.English : TaxFormLanguage.French;
 				}
 
 				WiEwv0s16k.IsFrench = 
-					ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
+					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
 				// Storing the language in ApplicationStorage keeps it for the next start.
-				Language = ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
+				Language = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
 				this.RebuildTreeAndTaxExplorer();
 
 				for(int index = 0; index < eWQcwA80kQ.Controls.Count; index++)
@@ -783,8 +783,8 @@ namespace ZenleRex
 		{
 			if(!TaxAnalyser.CanInvoke)
 			{
-				MessageBox.Show(this, ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((ZenleRex.TaxEngine.MSGID)242),
-					"ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
+				MessageBox.Show(this, global::ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((global::ZenleRex.TaxEngine.MSGID)242),
+					"ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
