@@ -17,12 +17,12 @@ namespace ZenleRex.TaxEngine
 		{
 			// The manager's data rep is reused when it holds Quebec data; otherwise a fresh one is
 			// created and handed to S with the SIN and newDb flag.
-			dbRep = currentEngineMgr.R as TaxQCDataRep;
+			dbRep = currentEngineMgr.ProvinceInfo as TaxQCDataRep;
 
 			if (dbRep==null) 
 			{
 				dbRep = new TaxQCDataRep();
-				currentEngineMgr.S(dbRep,currentEngineMgr.SIN,newDb);
+				currentEngineMgr.InitProvinceFromDataset(dbRep,currentEngineMgr.SIN,newDb);
 			}
     
 			row11   = dbRep.TP_D.Rows[rowId] as TaxQCDataRep.TP_DRow;
