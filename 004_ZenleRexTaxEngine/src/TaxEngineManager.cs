@@ -23,7 +23,7 @@ namespace ZenleRex.TaxEngine
 	/// The TaxEngineManager contains the data representing a tax return.
 	/// An instance of this class is required to access the tax data.
 	/// </summary>
-	public class TaxEngineManager
+	public partial class TaxEngineManager
 	{
 
         # region Static events
