@@ -72,7 +72,7 @@ namespace ZenleRex
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+			this.pictureBox1.Image = MissingResources.Image(resources, "pictureBox1.Image");
 			this.pictureBox1.Location = new System.Drawing.Point(12, 3);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(32, 32);

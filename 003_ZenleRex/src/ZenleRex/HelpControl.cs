@@ -192,7 +192,7 @@ namespace ZenleRex
 			// tStripHomeBnt
 			// 
 			this.tStripHomeBnt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.tStripHomeBnt.Image = ((System.Drawing.Image)(resources.GetObject("tStripHomeBnt.Image")));
+			this.tStripHomeBnt.Image = MissingResources.Image(resources, "tStripHomeBnt.Image");
 			this.tStripHomeBnt.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tStripHomeBnt.Name = "tStripHomeBnt";
 			this.tStripHomeBnt.Size = new System.Drawing.Size(36, 36);
@@ -202,7 +202,7 @@ namespace ZenleRex
 			// tStripRefreshBnt
 			// 
 			this.tStripRefreshBnt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.tStripRefreshBnt.Image = ((System.Drawing.Image)(resources.GetObject("tStripRefreshBnt.Image")));
+			this.tStripRefreshBnt.Image = MissingResources.Image(resources, "tStripRefreshBnt.Image");
 			this.tStripRefreshBnt.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tStripRefreshBnt.Name = "tStripRefreshBnt";
 			this.tStripRefreshBnt.Size = new System.Drawing.Size(36, 36);
@@ -212,7 +212,7 @@ namespace ZenleRex
 			// tStripStopBnt
 			// 
 			this.tStripStopBnt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.tStripStopBnt.Image = ((System.Drawing.Image)(resources.GetObject("tStripStopBnt.Image")));
+			this.tStripStopBnt.Image = MissingResources.Image(resources, "tStripStopBnt.Image");
 			this.tStripStopBnt.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tStripStopBnt.Name = "tStripStopBnt";
 			this.tStripStopBnt.Size = new System.Drawing.Size(36, 36);
@@ -222,7 +222,7 @@ namespace ZenleRex
 			// tStripForwardBnt
 			// 
 			this.tStripForwardBnt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.tStripForwardBnt.Image = ((System.Drawing.Image)(resources.GetObject("tStripForwardBnt.Image")));
+			this.tStripForwardBnt.Image = MissingResources.Image(resources, "tStripForwardBnt.Image");
 			this.tStripForwardBnt.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tStripForwardBnt.Name = "tStripForwardBnt";
 			this.tStripForwardBnt.Size = new System.Drawing.Size(36, 36);
@@ -232,7 +232,7 @@ namespace ZenleRex
 			// tStripBackBnt
 			// 
 			this.tStripBackBnt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-			this.tStripBackBnt.Image = ((System.Drawing.Image)(resources.GetObject("tStripBackBnt.Image")));
+			this.tStripBackBnt.Image = MissingResources.Image(resources, "tStripBackBnt.Image");
 			this.tStripBackBnt.ImageTransparentColor = System.Drawing.Color.Magenta;
 			this.tStripBackBnt.Name = "tStripBackBnt";
 			this.tStripBackBnt.Size = new System.Drawing.Size(36, 36);

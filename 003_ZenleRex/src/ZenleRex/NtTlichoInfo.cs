@@ -79,7 +79,7 @@ namespace ZenleRex
 			// 
 			// pictureBox1
 			// 
-			this.picF.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox1.BackgroundImage")));
+			this.picF.BackgroundImage = MissingResources.Image(resources, "pictureBox1.BackgroundImage");
 			this.picF.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 			this.picF.Location = new System.Drawing.Point(0, 26);
 			this.picF.Name = "pictureBox1";
@@ -99,7 +99,7 @@ namespace ZenleRex
 			// 
 			// picE
 			// 
-			this.picE.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox2.BackgroundImage")));
+			this.picE.BackgroundImage = MissingResources.Image(resources, "pictureBox2.BackgroundImage");
 			this.picE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 			this.picE.Location = new System.Drawing.Point(0, 26);
 			this.picE.Name = "pictureBox2";

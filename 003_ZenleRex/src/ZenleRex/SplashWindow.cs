@@ -76,7 +76,7 @@ namespace ZenleRex
 			// 
 			this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
 			this.pictureBox1.ForeColor = System.Drawing.SystemColors.Window;
-			this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+			this.pictureBox1.Image = MissingResources.Image(resources, "pictureBox1.Image");
 			this.pictureBox1.Location = new System.Drawing.Point(144, 120);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(264, 144);

@@ -305,7 +305,7 @@ namespace ZenleRex
             this.forwardBnt.TabIndex = 7;
             this.forwardBnt.Click += new EventHandler(this.forwardBnt_Click);
             this.imageList1.ImageSize = new Size(0x10, 0x10);
-            this.imageList1.ImageStream = (ImageListStreamer) manager.GetObject("imageList1.ImageStream");
+            this.imageList1.ImageStream = MissingResources.ImageStream(manager, "imageList1.ImageStream");
             this.imageList1.TransparentColor = Color.Transparent;
             this.backBnt.FlatStyle = FlatStyle.Flat;
             this.backBnt.ForeColor = Color.Transparent;

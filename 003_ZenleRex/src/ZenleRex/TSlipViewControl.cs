@@ -883,7 +883,7 @@ namespace ZenleRex
 			panel2.Size = new Size(650, 25);
 			panel2.TabIndex = 9;
 			pictureBox1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			pictureBox1.Image = (Image)componentResourceManager.GetObject("pictureBox1.Image");
+			pictureBox1.Image = MissingResources.Image(componentResourceManager, "pictureBox1.Image");
 			pictureBox1.Location = new Point(302, -1);
 			pictureBox1.Name = "pictureBox1";
 			pictureBox1.Size = new Size(48, 23);

@@ -202,7 +202,7 @@ namespace ZenleRex
 			// 
 			// ProvAvailFormAddBnt
 			// 
-			this.ProvAvailFormAddBnt.Image = ((System.Drawing.Image)(resources.GetObject("ProvAvailFormAddBnt.Image")));
+			this.ProvAvailFormAddBnt.Image = MissingResources.Image(resources, "ProvAvailFormAddBnt.Image");
 			this.ProvAvailFormAddBnt.Location = new System.Drawing.Point(464, 272);
 			this.ProvAvailFormAddBnt.Name = "ProvAvailFormAddBnt";
 			this.ProvAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -211,7 +211,7 @@ namespace ZenleRex
 			// 
 			// FedAvailFormAddBnt
 			// 
-			this.FedAvailFormAddBnt.Image = ((System.Drawing.Image)(resources.GetObject("FedAvailFormAddBnt.Image")));
+			this.FedAvailFormAddBnt.Image = MissingResources.Image(resources, "FedAvailFormAddBnt.Image");
 			this.FedAvailFormAddBnt.Location = new System.Drawing.Point(144, 272);
 			this.FedAvailFormAddBnt.Name = "FedAvailFormAddBnt";
 			this.FedAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -304,7 +304,7 @@ namespace ZenleRex
 			// 
 			// FedAddedFormRemoveBnt
 			// 
-			this.FedAddedFormRemoveBnt.Image = ((System.Drawing.Image)(resources.GetObject("FedAddedFormRemoveBnt.Image")));
+			this.FedAddedFormRemoveBnt.Image = MissingResources.Image(resources, "FedAddedFormRemoveBnt.Image");
 			this.FedAddedFormRemoveBnt.Location = new System.Drawing.Point(192, 272);
 			this.FedAddedFormRemoveBnt.Name = "FedAddedFormRemoveBnt";
 			this.FedAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);
@@ -313,7 +313,7 @@ namespace ZenleRex
 			// 
 			// ProvAddedFormRemoveBnt
 			// 
-			this.ProvAddedFormRemoveBnt.Image = ((System.Drawing.Image)(resources.GetObject("ProvAddedFormRemoveBnt.Image")));
+			this.ProvAddedFormRemoveBnt.Image = MissingResources.Image(resources, "ProvAddedFormRemoveBnt.Image");
 			this.ProvAddedFormRemoveBnt.Location = new System.Drawing.Point(512, 272);
 			this.ProvAddedFormRemoveBnt.Name = "ProvAddedFormRemoveBnt";
 			this.ProvAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);

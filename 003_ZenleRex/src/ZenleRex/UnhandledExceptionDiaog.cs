@@ -89,7 +89,7 @@ namespace ZenleRex
 			// 
 			// pictureBox1
 			// 
-			pictureBox1.Image = (Image) resources.GetObject("pictureBox1.Image");
+			pictureBox1.Image = MissingResources.Image(resources, "pictureBox1.Image");
 			pictureBox1.Location = new Point(8, 288);
 			pictureBox1.Name = "pictureBox1";
 			pictureBox1.Size = new Size(32, 32);
@@ -107,7 +107,7 @@ namespace ZenleRex
 			Controls.Add(label2);
 			Controls.Add(StackTraceText);
 			Controls.Add(label1);
-			Icon = (Icon) resources.GetObject("$this.Icon");
+			Icon = MissingResources.Icon(resources, "$this.Icon");
 			Name = "UnhandledExceptionDiaog";
 			Text = "Unexpected Error";
 			ResumeLayout(false);
