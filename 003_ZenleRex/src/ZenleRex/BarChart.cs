@@ -27,7 +27,7 @@ namespace ZenleRex
         /// Rotates the origin to the bar centre so the amount reads bottom to top. The transform is
         /// reset afterwards so later drawing is not rotated.
         /// </summary>
-        private void DrawAmountLabel(Graphics graphics, double amount, int x, int y)
+        private void DrawAmountLabel(System.Drawing.Graphics graphics, double amount, int x, int y)
         {
             graphics.TranslateTransform(x, y);
 

@@ -1925,6 +1925,20 @@ namespace ZenleRex {
             public string infirmDesc;
             public DependTrsfer transfer;
 
+            /// <summary>A new dependant with only a name, no expenses and no transfer claimed.</summary>
+            public ChildInfo(string firstName, string lastName) {
+                this.firstName = firstName;
+                this.lastName = lastName;
+                dob = "";
+                sin = "";
+                infirm = "";
+                relation = "";
+                address = "";
+                infirmDesc = "";
+                _expenses = new ChildCareExpCollection();
+                transfer = new DependTrsfer();
+            }
+
             /// <summary>
             /// Copies the transfer and the expenses as new objects, so later edits to cp do not
             /// reach this instance.

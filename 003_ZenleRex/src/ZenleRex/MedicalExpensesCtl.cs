@@ -27,6 +27,15 @@ namespace ZenleRex
         }
 
         /// <summary>
+        /// Claims user control working on the return of the given engine manager.
+        /// </summary>
+        public MedicalExpensesCtl(TaxEngineManager engine)
+            : this()
+        {
+            Data = engine;
+        }
+
+        /// <summary>
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.Container components = null;

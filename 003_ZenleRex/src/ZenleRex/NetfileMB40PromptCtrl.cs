@@ -185,7 +185,7 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private SizeF Measure0(string whatToMeasure, Font what)
 		{
-			Graphics g = System.Drawing.Graphics.FromImage(new Bitmap(1, 1));
+			System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(new Bitmap(1, 1));
 
 			return g.MeasureString(whatToMeasure, what);
 		}

@@ -201,7 +201,7 @@ namespace ZenleRex
 		/// </summary>
 		private SizeF Measure(string text, Font font)
 		{
-			Graphics g = Graphics.FromImage(new Bitmap(1,1));
+			System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(new Bitmap(1,1));
 			return g.MeasureString(text, font);
 		}
 

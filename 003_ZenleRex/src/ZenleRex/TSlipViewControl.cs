@@ -20,6 +20,15 @@ namespace ZenleRex
 
 		internal static bool AppIsRunningOnMono;
 
+		/// <summary>
+		/// The name TSlipCell reads AppIsRunningOnMono by: on Mono each grid editor is handed its
+		/// grid directly instead of through the base cell initialisation.
+		/// </summary>
+		internal static bool CountrySpecific
+		{
+			get { return AppIsRunningOnMono; }
+		}
+
 		private int _selectedColumn;
 
 		private IContainer components;
