@@ -28,6 +28,24 @@ namespace ZenleRex
         private System.Windows.Forms.ListBox provList;
         private System.ComponentModel.Container components = null;
 
+        /// <summary>
+        /// Province-of-employment picker for T4 slip number slip: lists the provinces in the
+        /// chosen language and selects the one stored in the slip's box 10, whichever language it
+        /// was stored in.
+        /// </summary>
+        public T4EmplProv(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine, int slip, bool isFrench)
+        {
+            taxManager = taxEngine;
+            slipIndex = slip;
+            InitializeComponent();
+            provList.Items.AddRange(isFrench ? frProvinces : engProvinces);
+            string stored = taxManager.GetString("T4", "Line10", slipIndex);
+            if (stored.Length != 0)
+            {
+                provList.SelectedIndex = provList.Items.IndexOf(chkProvMsg(chkProvMsg(stored, !isFrench), isFrench));
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string chkProvMsg(string msg, bool engToFrench)
 		{
