@@ -8,6 +8,18 @@ namespace ZenleRex {
 		private static string englishVersionUrl = "http://updates.example/ver08/version_en.xml";
 		private static string frenchVersionUrl = "http://updates.example/ver08/version_fr.xml";
 
+		/// <summary>
+		/// The update server is the one named by the UpdateServer setting; with none set it is
+		/// this machine (http://localhost). The version files sit under /ver08/ on it.
+		/// </summary>
+		public CheckForUpdate() {
+			string server = ApplicationStorage.GetProperty("UpdateServer");
+			if (server == null || server.Length == 0)
+				server = "http://localhost";
+			englishVersionUrl = server.TrimEnd('/') + "/ver08/version_en.xml";
+			frenchVersionUrl = server.TrimEnd('/') + "/ver08/version_fr.xml";
+		}
+
 		private string currentVersion;
 		public string CurrentVersion {
 			get { return currentVersion; }
