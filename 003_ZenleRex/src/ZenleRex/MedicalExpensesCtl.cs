@@ -1184,7 +1184,7 @@ namespace ZenleRex
         /// <summary>
         /// Tax engine manager.
         /// </summary>
-        TaxEngineManager Data = TaxEngineManager.GetInstance;
+        TaxEngineManager Data = TaxApplication.CurrentEngineManager;
 
         /// <summary>
         /// Is Ontario totals flag.
