@@ -853,7 +853,20 @@ namespace ZenleRex
 			// the call, since the control does not keep the pointer.
 			lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(nn));
 			Marshal.StructureToPtr(nn, lParam, false);
-			res = SendMessage(instructionText.Handle, EM_FORMATRANGE, wp, lParam);
+			try
+			{
+				res = SendMessage(instructionText.Handle, EM_FORMATRANGE, wp, lParam);
+			}
+			catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+			{
+				// No user32 (Mono): the instructions are drawn as plain text in the same inset area.
+				Marshal.FreeCoTaskMem(lParam);
+				e.Graphics.ReleaseHdc(hdc);
+				System.Drawing.Rectangle area = e.MarginBounds;
+				area = new System.Drawing.Rectangle(area.Left + 10, area.Top + 14, area.Width - 10, area.Height - 14);
+				e.Graphics.DrawString(instructionText.Text, instructionText.Font, System.Drawing.Brushes.Black, area);
+				return instructionText.Text.Length;
+			}
 			Marshal.FreeCoTaskMem(lParam);
 			// Release the device context handle obtained by a previous call.
 			e.Graphics.ReleaseHdc(hdc);
