@@ -37,6 +37,23 @@ namespace A
 			Controls.Add(amountBox);
 		}
 
+		/// <summary>
+		/// Set by SH for the amount lines that get no live column total.
+		/// </summary>
+		public bool L { get; set; }
+
+		/// <summary>
+		/// Shows a new amount (a column total) without reporting it.
+		/// </summary>
+		public double P
+		{
+			set
+			{
+				amount = value;
+				amountBox.Text = NI.E(value);
+			}
+		}
+
 		private void AmountKeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (e.KeyChar == (char)Keys.Enter)

@@ -6,6 +6,7 @@ namespace A
     using System.Drawing.Drawing2D;
     using System.Resources;
     using System.Windows.Forms;
+    using MainFrame;
 
     /// <summary>
     /// Layout comes from a string table. Row 0 holds the titles in both languages, a tab label

@@ -295,6 +295,14 @@ namespace MainFrame
 			}
 		}
 
+		/// <summary>
+		/// SumBaseFinancialsInCSEPC under the name the A screens use.
+		/// </summary>
+		public double V
+		{
+			get { return SumBaseFinancialsInCSEPC; }
+		}
+
 
 		private void edit_ON(object sender, int tSlipId, int lineNumber, double amount)
 		{

@@ -56,6 +56,15 @@ namespace MainFrame
 		/// The bold flag only decides whether the label reacts to mouse down; the font is bold
 		/// either way.
 		/// </summary>
+		/// <summary>
+		/// CaptionChanged under the name the A screens use.
+		/// </summary>
+		public event TN E
+		{
+			add { CaptionChanged += value; }
+			remove { CaptionChanged -= value; }
+		}
+
 		private void InitLabel(string text, bool bold)
 		{
 			this.labelCaption				=	new System.Windows.Forms.Label();
