@@ -8,6 +8,10 @@ using System.Windows.Forms;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using MainFrame;
+// PDFsharp 6 draws with its own point and rectangle types; the PDF code names them by the
+// System.Drawing names it was written with.
+using PointF = PdfSharp.Drawing.XPoint;
+using RectangleF = PdfSharp.Drawing.XRect;
 
 namespace A {
  /// <summary>
@@ -283,12 +287,12 @@ namespace A {
 
 	 XGraphics gfx = XGraphics.FromPdfPage(page);
 
-	 XPen pen = new XPen(Color.Black, 1.0);
-	 XPen thickpen = new XPen(Color.Black, 2.0);
-	 XSolidBrush brush = new XSolidBrush(Color.Black);
-	 XFont fontnorm7 = new XFont(PO.B(11566), 9.0, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
-	 XFont fontbold7 = new XFont(PO.B(11566), 9.0, XFontStyle.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
-	 XFont fontbold123 = new XFont(PO.B(11566), 11.0, XFontStyle.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+	 XPen pen = new XPen(XColors.Black, 1.0);
+	 XPen thickpen = new XPen(XColors.Black, 2.0);
+	 XSolidBrush brush = new XSolidBrush(XColors.Black);
+	 XFont fontnorm7 = new XFont(PO.B(11566), 9.0, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+	 XFont fontbold7 = new XFont(PO.B(11566), 9.0, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+	 XFont fontbold123 = new XFont(PO.B(11566), 11.0, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
 
 	 PointF point = new PointF(200, 50);
 	 gfx.DrawString(PO.B(133470), fontbold123, brush, point);
@@ -310,7 +314,7 @@ namespace A {
 	 // Summary box: 5 rows of 20 pt from y = 90 to 210. Only the label column (195 pt wide) is
 	 // filled grey.
 	 RectangleF rect1 = new RectangleF(xo, ySec1w - 10, xSec1x - 5, 5 * yo + 20);
-	 gfx.DrawRectangle(new XSolidBrush(Color.LightGray), rect1);
+	 gfx.DrawRectangle(new XSolidBrush(XColors.LightGray), rect1);
 	 gfx.DrawLine(thickpen, new PointF(xo, ySec1w - 10), new PointF(xo + 4 * xSec1w, ySec1w - 10));
 	 gfx.DrawLine(thickpen, new PointF(xo, ySec1w + 5 * yo + 10), new PointF(xo + 4 * xSec1w, ySec1w + 5 * yo + 10));
 	 gfx.DrawLine(thickpen, new PointF(xo, ySec1w - 11), new PointF(xo, ySec1w + 5 * yo + 11));
@@ -366,7 +370,7 @@ namespace A {
 	 yEntryOrigin += yo + 10;
 	 PointF end = new PointF(xo + 4 * xSec1w, yEntryOrigin - 10);
 	 rect1 = new RectangleF(origin.X, origin.Y, end.X - origin.X, end.Y - origin.Y);
-	 gfx.DrawRectangle(new XSolidBrush(Color.LightGray), rect1);
+	 gfx.DrawRectangle(new XSolidBrush(XColors.LightGray), rect1);
 	 gfx.DrawLine(thickpen, origin, new PointF(xo + 4 * xSec1w, ySec2w - 10));
 	 gfx.DrawLine(thickpen, new PointF(xo, yEntryOrigin - 10), end);
 
@@ -476,7 +480,7 @@ namespace A {
 	 yEntryOrigin += yo + 10;
 	 end = new PointF(xo + 4 * xSec1w, yEntryOrigin - 10);
 	 rect1 = new RectangleF(origin.X, origin.Y, end.X - origin.X, end.Y - origin.Y);
-	 gfx.DrawRectangle(new XSolidBrush(Color.LightGray), rect1);
+	 gfx.DrawRectangle(new XSolidBrush(XColors.LightGray), rect1);
 	 gfx.DrawLine(thickpen, origin, new PointF(xo + 4 * xSec1w, ySec3w - 10));
 	 gfx.DrawLine(thickpen, new PointF(xo, yEntryOrigin - 10), end);
 
@@ -575,8 +579,8 @@ namespace A {
 	  PdfDocument document = new PdfDocument();
 	  List<PdfPage> pages = BuildPages(document);
 
-	  XSolidBrush brush = new XSolidBrush(Color.Black);
-	  XFont font = new XFont(PO.B(11566), 9.0, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+	  XSolidBrush brush = new XSolidBrush(XColors.Black);
+	  XFont font = new XFont(PO.B(11566), 9.0, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
 	  PointF point = new PointF(490, 25);
 
 	  // Page numbers can be stamped only after every page exists, because each one shows the
