@@ -1828,9 +1828,9 @@ namespace A
 			RI dialog = new RI(this.Profile, adjustments, underEighteen);
 			if (dialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
 			{
-				this.entries[entry].S = dialog.ND;
-				this.taxAdjustedTextBox.Text = string.Format("{0:f2}", dialog.OD);
-				this.taxWillPayAdjTextBox.Text = string.Format("{0:f2}", dialog.PD);
+				this.entries[entry].S = dialog.Schedule;
+				this.taxAdjustedTextBox.Text = string.Format("{0:f2}", dialog.NetRefund);
+				this.taxWillPayAdjTextBox.Text = string.Format("{0:f2}", dialog.NetRefundSchedule5);
 			}
 			// Reset after the dialog so that checking Adjusted again does not reopen it by itself.
 			this.adjustmentsReset = false;
