@@ -9,13 +9,15 @@ namespace A
 	public class D
 	{
 		/// <summary>
-		/// One package: its name (X) and sort key (W), whether it is offered (F), whether it is
-		/// included by default (V), and whether the user moved it into the included list (D).
+		/// One package: its name (X) and sort key (W), the form it stands for (B, the tag of its node
+		/// in ZG's tree), whether it is offered (F), whether it is included by default (V), and
+		/// whether the user moved it into the included list (D).
 		/// </summary>
 		public sealed class A
 		{
 			public string X = "";
 			public string W = "";
+			public string B = "";
 			public bool F;
 			public bool V;
 			public bool D;
