@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxFormLibrary;
-using ZenleRex.TaxDataRep;
-using SeriousBit.Licensing.XML;
+using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 using SeriousBit.Licensing;
 using System.Windows.Forms;
 
