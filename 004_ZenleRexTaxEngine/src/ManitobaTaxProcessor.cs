@@ -1,8 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using static ZenleRex.TaxEngine.TaxDataRep;
-using static ZenleRex.TaxEngine.ZenleRexDB;
+using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 
 namespace ZenleRex.TaxEngine
 {

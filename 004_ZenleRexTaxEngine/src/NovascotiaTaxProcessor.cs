@@ -1,7 +1,6 @@
 using System.Collections.Specialized;
 using System.Data;
-using static ZenleRex.TaxEngine.TaxDataRep;
-using static ZenleRex.TaxEngine.ZenleRexDB;
+using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 using System;
 
 namespace ZenleRex.TaxEngine

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
-using static ZenleRex.TaxEngine.TaxDataRep;
-using static ZenleRex.TaxEngine.ZenleRexDB;
+using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 using ZenleRex;
 
 namespace ZenleRex.TaxEngine

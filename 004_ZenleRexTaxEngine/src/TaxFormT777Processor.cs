@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxFormLibrary;
-using static ZenleRex.TaxEngine.TaxDataRep;
-using static ZenleRex.TaxEngine.ZenleRexDB;
+using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
 using System.Collections.Specialized;
 using System.IO;
 

@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxEngine;
-using MagicLib;
+using ZenleRex.TaxEngine;
+using A;
 
 namespace MainFrame
 {
@@ -293,6 +293,14 @@ namespace MainFrame
 				}
 				return rv;
 			}
+		}
+
+		/// <summary>
+		/// SumBaseFinancialsInCSEPC under the name the A screens use.
+		/// </summary>
+		public double V
+		{
+			get { return SumBaseFinancialsInCSEPC; }
 		}
 
 

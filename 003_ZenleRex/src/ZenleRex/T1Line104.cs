@@ -1,6 +1,6 @@
 namespace ZenleRex
 {
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
@@ -45,7 +45,7 @@ namespace ZenleRex
 		private TextBox grantNet2;
 		private Container components = null;
 
-		public T1Line104(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
+		public T1Line104(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine)
 		{
 			this.InitializeComponent();
 			this.taxEngine = taxEngine;

@@ -36,13 +36,40 @@ namespace ZenleRex
 		private System.Windows.Forms.ListView ProvAddedFormsList;
 		private System.Windows.Forms.ColumnHeader form4;
 		private System.Windows.Forms.ColumnHeader desc4;
-		private ZenleRex.OkCancel okCancel1;
+		private global::ZenleRex.OkCancel okCancel1;
 		
 
 		/// <summary>
 		/// Provincial moves look forms up here, while federal moves use updatedForms.
 		/// </summary>
 		private Forms.ZenleRexForms orgForms;
+
+		/// <summary>
+		/// Lists the optional forms of the federal set (fedForms) and of the provincial set
+		/// (provForms): loaded ones under "added", the others under "available". Moving a form
+		/// between the lists marks it changed; the caller applies the changes after OK.
+		/// </summary>
+		public TaxFormList(Forms.ZenleRexForms fedForms, Forms.ZenleRexForms provForms)
+		{
+			InitializeComponent();
+			this.updatedForms = fedForms;
+			this.orgForms = provForms;
+			FillLists(updatedForms, FedAvailFormsList, FedAddedFormsList);
+			FillLists(orgForms, ProvAvailFormsList, ProvAddedFormsList);
+		}
+
+		private void FillLists(Forms.ZenleRexForms forms, ListView available, ListView added)
+		{
+			if (forms == null || forms.AllForms == null)
+				return;
+			for (int j = 0; j < forms.AllForms.Length; j++)
+			{
+				if (forms.AllForms[j] == null || !forms.AllForms[j].optional)
+					continue;
+				string[] item = { forms.AllForms[j].ShortDesc, forms.AllForms[j].Desc };
+				(forms.AllForms[j].loaded ? added : available).Items.Add(new ListViewItem(item));
+			}
+		}
 
 		protected override void Dispose(bool disposing)
 		{
@@ -86,7 +113,7 @@ namespace ZenleRex
 			this.FedAddedFormsLbl = new System.Windows.Forms.Label();
 			this.FedAddedFormRemoveBnt = new System.Windows.Forms.Button();
 			this.ProvAddedFormRemoveBnt = new System.Windows.Forms.Button();
-			this.okCancel1 = new ZenleRex.OkCancel();
+			this.okCancel1 = new global::ZenleRex.OkCancel();
 			this.AvailableFormGroup.SuspendLayout();
 			this.AddedFormGroup.SuspendLayout();
 			this.SuspendLayout();
@@ -175,7 +202,7 @@ namespace ZenleRex
 			// 
 			// ProvAvailFormAddBnt
 			// 
-			this.ProvAvailFormAddBnt.Image = ((System.Drawing.Image)(resources.GetObject("ProvAvailFormAddBnt.Image")));
+			this.ProvAvailFormAddBnt.Image = MissingResources.Image(resources, "ProvAvailFormAddBnt.Image");
 			this.ProvAvailFormAddBnt.Location = new System.Drawing.Point(464, 272);
 			this.ProvAvailFormAddBnt.Name = "ProvAvailFormAddBnt";
 			this.ProvAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -184,7 +211,7 @@ namespace ZenleRex
 			// 
 			// FedAvailFormAddBnt
 			// 
-			this.FedAvailFormAddBnt.Image = ((System.Drawing.Image)(resources.GetObject("FedAvailFormAddBnt.Image")));
+			this.FedAvailFormAddBnt.Image = MissingResources.Image(resources, "FedAvailFormAddBnt.Image");
 			this.FedAvailFormAddBnt.Location = new System.Drawing.Point(144, 272);
 			this.FedAvailFormAddBnt.Name = "FedAvailFormAddBnt";
 			this.FedAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -277,7 +304,7 @@ namespace ZenleRex
 			// 
 			// FedAddedFormRemoveBnt
 			// 
-			this.FedAddedFormRemoveBnt.Image = ((System.Drawing.Image)(resources.GetObject("FedAddedFormRemoveBnt.Image")));
+			this.FedAddedFormRemoveBnt.Image = MissingResources.Image(resources, "FedAddedFormRemoveBnt.Image");
 			this.FedAddedFormRemoveBnt.Location = new System.Drawing.Point(192, 272);
 			this.FedAddedFormRemoveBnt.Name = "FedAddedFormRemoveBnt";
 			this.FedAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);
@@ -286,7 +313,7 @@ namespace ZenleRex
 			// 
 			// ProvAddedFormRemoveBnt
 			// 
-			this.ProvAddedFormRemoveBnt.Image = ((System.Drawing.Image)(resources.GetObject("ProvAddedFormRemoveBnt.Image")));
+			this.ProvAddedFormRemoveBnt.Image = MissingResources.Image(resources, "ProvAddedFormRemoveBnt.Image");
 			this.ProvAddedFormRemoveBnt.Location = new System.Drawing.Point(512, 272);
 			this.ProvAddedFormRemoveBnt.Name = "ProvAddedFormRemoveBnt";
 			this.ProvAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);

@@ -1,0 +1,43 @@
+using System;
+using System.Globalization;
+
+namespace A
+{
+	/// <summary>
+	/// The application state that the classes of other versions share, written from their callers
+	/// over this program's engine: the edition/language (F), the current return (RB) and the
+	/// returns by engine ID, the recent returns, and the texts the grids accept. The members that
+	/// go through the engine are in SS.2.cs.
+	/// </summary>
+	public sealed partial class SS
+	{
+		/// <summary>
+		/// The edition and language the program runs as.
+		/// </summary>
+		public static GS F = GS.English;
+
+		/// <summary>
+		/// Y/N answers: cR and eR are the stored yes and no; dR and fR the other spellings accepted.
+		/// </summary>
+		public static readonly string cR = "Y";
+		public static readonly string dR = "Yes";
+		public static readonly string eR = "N";
+		public static readonly string fR = "No";
+
+		/// <summary>
+		/// The currency sign, taken out of typed amounts.
+		/// </summary>
+		public static string yi
+		{
+			get { return CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol; }
+		}
+
+		/// <summary>
+		/// The date format of the grids.
+		/// </summary>
+		public static string jg
+		{
+			get { return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
+		}
+	}
+}
