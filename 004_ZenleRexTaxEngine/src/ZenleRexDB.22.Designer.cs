@@ -296,9 +296,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnOincDes.MaxLength = 64;
                 this.columnShades1.MaxLength = 64;
                 this.columnShades2.MaxLength = 64;
-                this.columnPart1 = new global::System.Data.DataColumn("Part1", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnPart1 = new global::System.Data.DataColumn("Part1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPart1);
-                this.columnPart2 = new global::System.Data.DataColumn("Part2", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnPart2 = new global::System.Data.DataColumn("Part2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPart2);
                 this.columnOInc1 = new global::System.Data.DataColumn("OInc1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOInc1);

@@ -722,7 +722,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine7.MaxLength = 4;
                 this.columnLine8.MaxLength = 4;
                 this.columnLine9.MaxLength = 4;
-                this.columnYear = new global::System.Data.DataColumn("Year", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnYear = new global::System.Data.DataColumn("Year", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYear);
                 this.columnL6765 = new global::System.Data.DataColumn("L6765", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6765);
