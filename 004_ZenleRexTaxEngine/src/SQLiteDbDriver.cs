@@ -242,6 +242,8 @@ namespace NativeDbDriver
                         for (int i = 0; i < dr.FieldCount; i++)
                         {
                             string fld = dr.GetName(i);
+                            if (fld.Equals("SIN"))
+                                fld = TaxDatabase.SinName(table);
                             if (!table.Columns.Contains(fld) || dr.IsDBNull(i))
                                 continue;
                             object val = dr.GetValue(i);
@@ -268,7 +270,7 @@ namespace NativeDbDriver
                 DataColumn c = table.Columns[i];
                 if (i != 0)
                     sb.Append(", ");
-                sb.Append(Quote(c.ColumnName) + " " + SqlType(c.DataType));
+                sb.Append(Quote(SqlName(table, c)) + " " + SqlType(c.DataType));
             }
             sb.Append(")");
             Execute(sb.ToString());
@@ -305,7 +307,7 @@ namespace NativeDbDriver
                         names.Append(", ");
                         values.Append(", ");
                     }
-                    names.Append(Quote(c.ColumnName));
+                    names.Append(Quote(SqlName(tb, c)));
                     values.Append(p);
                     com.Parameters.AddWithValue(p, row[c]);
                 }
@@ -314,7 +316,7 @@ namespace NativeDbDriver
                 if (count != 1)
                     throw new Exception("Insert failed (" + tb.TableName + ")");
             }
-            RecordReturn(Convert.ToInt32(row["SIN"]));
+            RecordReturn(Convert.ToInt32(row[TaxDatabase.SinName(tb)]));
         }
 
         /// <summary>
@@ -326,13 +328,13 @@ namespace NativeDbDriver
         {
             tryUpdate = false;
             DataTable tb = row.Table;
-            if (!tb.Columns.Contains("SIN"))
+            if (!tb.Columns.Contains(TaxDatabase.SinName(tb)))
                 return;
-            int sin = Convert.ToInt32(row["SIN"]);
+            int sin = Convert.ToInt32(row[TaxDatabase.SinName(tb)]);
             int seq = RowSeq(row, DataRowVersion.Default);
             foreach (DataColumn c in tb.Columns)
             {
-                if (IsKey(c.ColumnName) || row.IsNull(c))
+                if (IsKey(tb, c.ColumnName) || row.IsNull(c))
                     continue;
                 int type;
                 object intVal, dblVal, strVal;
@@ -368,7 +370,7 @@ namespace NativeDbDriver
             {
                 foreach (DataColumn c in tb.Columns)
                 {
-                    if (IsRowKey(tb, c.ColumnName))
+                    if (IsKey(tb, c.ColumnName))
                         continue;
                     string p = "@p" + com.Parameters.Count;
                     if (set.Length != 0)
@@ -390,13 +392,13 @@ namespace NativeDbDriver
         public void UpdateRow(string tableName, DataRow row)
         {
             DataTable tb = row.Table;
-            if (!tb.Columns.Contains("SIN"))
+            if (!tb.Columns.Contains(TaxDatabase.SinName(tb)))
                 return;
-            int sin = Convert.ToInt32(row["SIN"]);
+            int sin = Convert.ToInt32(row[TaxDatabase.SinName(tb)]);
             int seq = RowSeq(row, DataRowVersion.Default);
             foreach (DataColumn c in tb.Columns)
             {
-                if (IsKey(c.ColumnName))
+                if (IsKey(tb, c.ColumnName))
                     continue;
                 int type;
                 object intVal, dblVal, strVal;
@@ -449,13 +451,13 @@ namespace NativeDbDriver
         {
             DataRowVersion version = row.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
             DataTable tb = row.Table;
-            if (!tb.Columns.Contains("SIN"))
+            if (!tb.Columns.Contains(TaxDatabase.SinName(tb)))
                 return;
-            int sin = Convert.ToInt32(row["SIN", version]);
+            int sin = Convert.ToInt32(row[TaxDatabase.SinName(tb), version]);
             int seq = RowSeq(row, version);
             foreach (DataColumn c in tb.Columns)
             {
-                if (IsKey(c.ColumnName))
+                if (IsKey(tb, c.ColumnName))
                     continue;
                 DeleteField(tableName, sin, seq, c.ColumnName);
             }
@@ -637,16 +639,17 @@ namespace NativeDbDriver
             return HasColumn(tableName, "Name") && HasColumn(tableName, "StrVal") && HasColumn(tableName, "DblVal");
         }
 
-        // SIN and SEQ locate a row; they are not stored as fields.
-        private static bool IsKey(string columnName)
+        // The SIN and SEQ columns locate a row; they are not stored as fields.
+        private static bool IsKey(DataTable tb, string columnName)
         {
-            return string.Equals(columnName, "SIN", StringComparison.OrdinalIgnoreCase) ||
+            return columnName.Equals(TaxDatabase.SinName(tb)) ||
                    string.Equals(columnName, "SEQ", StringComparison.OrdinalIgnoreCase);
         }
 
-        private static bool IsRowKey(DataTable tb, string columnName)
+        // The table's SIN column is stored as SIN, whatever the DataSet names it.
+        private static string SqlName(DataTable tb, DataColumn c)
         {
-            return IsKey(columnName);
+            return c.ColumnName.Equals(TaxDatabase.SinName(tb)) ? "SIN" : c.ColumnName;
         }
 
         private static int RowSeq(DataRow row, DataRowVersion version)
@@ -661,16 +664,16 @@ namespace NativeDbDriver
             StringBuilder where = new StringBuilder();
             foreach (DataColumn c in row.Table.Columns)
             {
-                if (!IsRowKey(row.Table, c.ColumnName))
+                if (!IsKey(row.Table, c.ColumnName))
                     continue;
                 where.Append(where.Length == 0 ? " WHERE " : " AND ");
                 if (row.IsNull(c, version))
                 {
-                    where.Append(Quote(c.ColumnName) + " IS NULL");
+                    where.Append(Quote(SqlName(row.Table, c)) + " IS NULL");
                     continue;
                 }
                 string p = "@k" + com.Parameters.Count;
-                where.Append(Quote(c.ColumnName) + " = " + p);
+                where.Append(Quote(SqlName(row.Table, c)) + " = " + p);
                 com.Parameters.AddWithValue(p, row[c, version]);
             }
             return where.ToString();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data;
+using System.Reflection;
 
 namespace ZenleRex.TaxEngine
 {
@@ -81,6 +82,24 @@ namespace ZenleRex.TaxEngine
             if (dt == null)
                 return false;
             return dt.Columns.Contains("Seq");
+        }
+
+        /// <summary>
+        /// The name of the table's SIN column: "SIN", or, where the DataSet names that column
+        /// through a hidden string, the name of its typed SINColumn.
+        /// </summary>
+        internal static string SinName(DataTable dt)
+        {
+            if (dt.Columns.Contains("SIN"))
+                return "SIN";
+            PropertyInfo p = dt.GetType().GetProperty("SINColumn");
+            if (p != null)
+            {
+                DataColumn c = p.GetValue(dt, null) as DataColumn;
+                if (c != null)
+                    return c.ColumnName;
+            }
+            return "SIN";
         }
 
         /// <summary>

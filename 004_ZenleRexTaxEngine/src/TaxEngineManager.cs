@@ -516,7 +516,7 @@ namespace ZenleRex.TaxEngine
 							newr[col.ColumnName] = (int)0;
 						}
 					}
-					newr["SIN"] = sin;
+					newr[TaxDatabase.SinName(edt)] = sin;
 					edt.Rows.Add(newr);
 					if (med.taxDs.isMultiColumnTable(edt.TableName))
 					{
@@ -552,7 +552,7 @@ namespace ZenleRex.TaxEngine
                             newr[col.ColumnName] = (int)0;
                         }
                     }
-                    newr["SIN"] = sin;
+                    newr[TaxDatabase.SinName(adt)] = sin;
                     adt.Rows.Add(newr);
                     adt.AcceptChanges();
                 }
@@ -879,7 +879,7 @@ namespace ZenleRex.TaxEngine
                     newr[col.ColumnName] = (int)0;
                 }
             }
-            newr["SIN"] = sin;
+            newr[TaxDatabase.SinName(dt)] = sin;
             newr["Seq"] = rn;
             dt.Rows.Add(newr);
             disableNotifications = false;
@@ -1739,7 +1739,7 @@ namespace ZenleRex.TaxEngine
                             newr[col.ColumnName] = (int)0;
                         }
                     }
-                    newr["SIN"] = sin;
+                    newr[TaxDatabase.SinName(dt)] = sin;
                     dt.Rows.Add(newr);
                     dt.AcceptChanges();
                 }
@@ -1787,7 +1787,7 @@ namespace ZenleRex.TaxEngine
             {
                 foreach (DataRow dr in dt.Rows)
                 {
-                    dr["SIN"] = SIN;
+                    dr[TaxDatabase.SinName(dt)] = SIN;
                 }
             }
             if (ProvTables != null)
@@ -1796,7 +1796,7 @@ namespace ZenleRex.TaxEngine
                 {
                     foreach (DataRow dr in dt.Rows)
                     {
-                        dr["SIN"] = SIN;
+                        dr[TaxDatabase.SinName(dt)] = SIN;
                     }
                 }
             }
@@ -2027,7 +2027,7 @@ namespace ZenleRex.TaxEngine
                     return;
 
 			// row number == internal identifier that should not change
-			if(e.Row.IsNull("Seq") || e.Row.IsNull("SIN"))
+			if(e.Row.IsNull("Seq") || e.Row.IsNull(TaxDatabase.SinName(e.Row.Table)))
 				return;
             ProcessColumnChangedEventArgs ce = new ProcessColumnChangedEventArgs(e.Row.Table.TableName,
 				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["Seq"]),
@@ -2406,14 +2406,14 @@ namespace ZenleRex.TaxEngine
 							DataTableCollection dtc = mem.taxDs.GetFedTables();
 							foreach (DataTable dtf in dtc)
 							{
-								dtf.Rows[rowno]["SIN"] = inValue;
+								dtf.Rows[rowno][TaxDatabase.SinName(dtf)] = inValue;
 							}
 							DataTableCollection prov = mem.taxDs.GetProvTables();
 							if (prov != null)
 							{
 								foreach (DataTable dtp in prov)
 								{
-									dtp.Rows[rowno]["SIN"] = inValue;
+									dtp.Rows[rowno][TaxDatabase.SinName(dtp)] = inValue;
 								}
 							}
 							disableNotifications = save;
@@ -2464,7 +2464,7 @@ namespace ZenleRex.TaxEngine
 												nr[dc1.ColumnName] = (int)0;
 											}
 										}
-										nr["SIN"] = dt.Rows[0]["SIN"];
+										nr[TaxDatabase.SinName(dt)] = dt.Rows[0][TaxDatabase.SinName(dt)];
 										nr["Seq"] = i;
 										dt.Rows.Add(nr);
 									}
@@ -2556,7 +2556,7 @@ namespace ZenleRex.TaxEngine
             int sin = (int)med.taxDs.UserInfo.Rows[rowno]["SIN"];
             foreach (DataRow dr1 in dt1.Rows)
             {
-                if (sin == (int)dr1["SIN"])
+                if (sin == (int)dr1[TaxDatabase.SinName(dt1)])
                     found++;
             }
             return found;
@@ -2593,7 +2593,7 @@ namespace ZenleRex.TaxEngine
             {
                 DataRow dr = dt.NewRow();
                 dt.Rows.Add(dr);
-                dr["SIN"] = this._SIN;
+                dr[TaxDatabase.SinName(dt)] = this._SIN;
                 dr["Seq"] = highest + 1;
                 dr["Name"] = frm;
                 dt.AcceptChanges();

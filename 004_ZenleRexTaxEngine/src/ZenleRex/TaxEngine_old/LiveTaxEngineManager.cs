@@ -307,7 +307,7 @@ namespace ZenleRex.TaxEngine_old
                 if (dataTable.Columns.Contains(p_name))
                 {
                     bool hasSeq = dataTable.Columns.Contains("SEQ");
-                    string filter = "SIN = " + p_sin;
+                    string filter = TaxDatabase.SinName(dataTable) + " = " + p_sin;
                     if (hasSeq)
                     {
                         filter = filter + " AND SEQ = " + p_seq;
@@ -317,7 +317,7 @@ namespace ZenleRex.TaxEngine_old
                     if (rows.GetLength(0) == 0)
                     {
                         DataRow dataRow = dataTable.NewRow();
-                        dataRow["SIN"] = p_sin;
+                        dataRow[TaxDatabase.SinName(dataTable)] = p_sin;
                         if (hasSeq && p_seq != -1)
                         {
                             dataRow["SEQ"] = p_seq;
@@ -482,8 +482,8 @@ namespace ZenleRex.TaxEngine_old
                     {
                         foreach (DataRow dataRow in dataTable.Rows)
                         {
-                            if (!dataRow.IsNull("SIN"))
-                                dataRow["SIN"] = m_currReturn;
+                            if (!dataRow.IsNull(TaxDatabase.SinName(dataTable)))
+                                dataRow[TaxDatabase.SinName(dataTable)] = m_currReturn;
                         }
                     }
                 }
@@ -539,7 +539,7 @@ namespace ZenleRex.TaxEngine_old
 
                     for (int i = 0; i < engineTable.Columns.Count; i++)
                     {
-                        if (!engineTable.Columns[i].ColumnName.Equals("SIN") &&
+                        if (!engineTable.Columns[i].ColumnName.Equals(TaxDatabase.SinName(engineTable)) &&
                             !IsEmpty(dataRow[i], true))
                         {
                             isEmptyRow = false;
@@ -551,11 +551,11 @@ namespace ZenleRex.TaxEngine_old
                         continue;
 
                     DataRow newRow = dataTable.NewRow();
-                    newRow["SIN"] = p_engine.SIN;
+                    newRow[TaxDatabase.SinName(dataTable)] = p_engine.SIN;
 
                     for (int i = 0; i < dataTable.Columns.Count; i++)
                     {
-                        if (!dataTable.Columns[i].ColumnName.Equals("SIN"))
+                        if (!dataTable.Columns[i].ColumnName.Equals(TaxDatabase.SinName(dataTable)))
                         {
                             if (dataTable.Columns[i].ColumnName.Equals("SEQ"))
                             {
@@ -631,7 +631,7 @@ namespace ZenleRex.TaxEngine_old
             bool isEmptyRow = true;
             for (int i = 0; i < table.Columns.Count; i++)
             {
-                if (!table.Columns[i].ColumnName.Equals("SIN") &&
+                if (!table.Columns[i].ColumnName.Equals(TaxDatabase.SinName(table)) &&
                     !IsEmpty(p_row[i], true))
                 {
                     isEmptyRow = false;
@@ -649,7 +649,7 @@ namespace ZenleRex.TaxEngine_old
                     DataRow linkedRow = linkedTable.Rows[row];
                     for (int j = 0; j < linkedTable.Columns.Count; j++)
                     {
-                        if (!linkedTable.Columns[j].ColumnName.Equals("SIN") &&
+                        if (!linkedTable.Columns[j].ColumnName.Equals(TaxDatabase.SinName(linkedTable)) &&
                             !IsEmpty(linkedRow[j], p_alwaysChange || m_unprcTables.Contains(p_tableName)))
                         {
                             isEmptyRow = false;
@@ -849,7 +849,7 @@ namespace ZenleRex.TaxEngine_old
                                   int p_sin, int p_seq)
         {
             DataRow dataRow = p_table.NewRow();
-            dataRow["SIN"] = p_sin;
+            dataRow[TaxDatabase.SinName(p_table)] = p_sin;
             if (p_seq != -1)
                 dataRow["SEQ"] = p_seq;
 
@@ -919,7 +919,7 @@ namespace ZenleRex.TaxEngine_old
                         {
                             bool isEmptyValue = IsEmpty(m_engine.GetData(e.tableName, e.columnName, e.row), true);
                             bool hasRow = e.row != -1;
-                            string filter = string.Format("SIN = {0}", number);
+                            string filter = string.Format(TaxDatabase.SinName(dataTable) + " = {0}", number);
 
                             DataRow[] array = dataTable.Select(filter);
                             if (array.GetLength(0) == 0)
