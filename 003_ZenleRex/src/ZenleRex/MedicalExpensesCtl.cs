@@ -27,6 +27,15 @@ namespace ZenleRex
         }
 
         /// <summary>
+        /// Claims user control working on the return of the given engine manager.
+        /// </summary>
+        public MedicalExpensesCtl(TaxEngineManager engine)
+            : this()
+        {
+            Data = engine;
+        }
+
+        /// <summary>
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.Container components = null;
@@ -1175,7 +1184,7 @@ namespace ZenleRex
         /// <summary>
         /// Tax engine manager.
         /// </summary>
-        TaxEngineManager Data = TaxEngineManager.GetInstance;
+        TaxEngineManager Data = TaxApplication.CurrentEngineManager;
 
         /// <summary>
         /// Is Ontario totals flag.
