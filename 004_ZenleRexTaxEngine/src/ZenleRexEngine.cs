@@ -1,7 +1,6 @@
 using System;
 using ZenleRex.TaxFormLibrary;
 using static ZenleRex.TaxEngine.TaxDataRep; using static ZenleRex.TaxEngine.ZenleRexDB;
-using SeriousBit.Licensing.XML;
 using SeriousBit.Licensing;
 using System.Windows.Forms;
 
