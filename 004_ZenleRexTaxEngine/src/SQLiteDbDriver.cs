@@ -244,6 +244,8 @@ namespace NativeDbDriver
                             string fld = dr.GetName(i);
                             if (fld.Equals("SIN"))
                                 fld = TaxDatabase.SinName(table);
+                            else if (fld.Equals("Seq") && !fields)
+                                fld = TaxDatabase.SeqName(table);
                             if (!table.Columns.Contains(fld) || dr.IsDBNull(i))
                                 continue;
                             object val = dr.GetValue(i);
@@ -642,21 +644,23 @@ namespace NativeDbDriver
         // The SIN and SEQ columns locate a row; they are not stored as fields.
         private static bool IsKey(DataTable tb, string columnName)
         {
-            return columnName.Equals(TaxDatabase.SinName(tb)) ||
-                   string.Equals(columnName, "SEQ", StringComparison.OrdinalIgnoreCase);
+            return columnName.Equals(TaxDatabase.SinName(tb)) || columnName.Equals(TaxDatabase.SeqName(tb));
         }
 
-        // The table's SIN column is stored as SIN, whatever the DataSet names it.
+        // The table's SIN and Seq columns are stored as SIN and Seq, whatever the DataSet names them.
         private static string SqlName(DataTable tb, DataColumn c)
         {
-            return c.ColumnName.Equals(TaxDatabase.SinName(tb)) ? "SIN" : c.ColumnName;
+            if (c.ColumnName.Equals(TaxDatabase.SinName(tb)))
+                return "SIN";
+            return c.ColumnName.Equals(TaxDatabase.SeqName(tb)) ? "Seq" : c.ColumnName;
         }
 
         private static int RowSeq(DataRow row, DataRowVersion version)
         {
-            if (!row.Table.Columns.Contains("SEQ") || row.IsNull(row.Table.Columns["SEQ"], version))
+            string seq = TaxDatabase.SeqName(row.Table);
+            if (!row.Table.Columns.Contains(seq) || row.IsNull(row.Table.Columns[seq], version))
                 return -1;
-            return Convert.ToInt32(row["SEQ", version]);
+            return Convert.ToInt32(row[seq, version]);
         }
 
         private static string RowKeyWhere(SqliteCommand com, DataRow row, DataRowVersion version)

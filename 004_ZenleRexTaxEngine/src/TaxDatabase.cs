@@ -81,7 +81,7 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(tableName);
             if (dt == null)
                 return false;
-            return dt.Columns.Contains("Seq");
+            return dt.Columns.Contains(SeqName(dt));
         }
 
         /// <summary>
@@ -90,16 +90,30 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         internal static string SinName(DataTable dt)
         {
-            if (dt.Columns.Contains("SIN"))
-                return "SIN";
-            PropertyInfo p = dt.GetType().GetProperty("SINColumn");
+            return TypedName(dt, "SIN");
+        }
+
+        /// <summary>
+        /// The name of the table's row number column (Seq), found the same way as SinName.
+        /// </summary>
+        internal static string SeqName(DataTable dt)
+        {
+            return TypedName(dt, "Seq");
+        }
+
+        private static string TypedName(DataTable dt, string name)
+        {
+            if (dt.Columns.Contains(name))
+                return name;
+            PropertyInfo p = dt.GetType().GetProperty(name + "Column",
+                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
             if (p != null)
             {
                 DataColumn c = p.GetValue(dt, null) as DataColumn;
                 if (c != null)
                     return c.ColumnName;
             }
-            return "SIN";
+            return name;
         }
 
         /// <summary>

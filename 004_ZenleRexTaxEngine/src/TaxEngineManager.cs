@@ -224,16 +224,16 @@ namespace ZenleRex.TaxEngine
             DataTable rep = FindTable(FedFormsTable);
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("Seq"))
-                    repr["Seq"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull(TaxDatabase.SeqName(rep)))
+                    repr[TaxDatabase.SeqName(rep)] = rep.Rows.IndexOf(repr);
             }
 
 
             rep = FindTable(ProvFormsTable);
             foreach (DataRow repr in rep.Rows)
             {
-                if (repr.IsNull("Seq"))
-                    repr["Seq"] = rep.Rows.IndexOf(repr);
+                if (repr.IsNull(TaxDatabase.SeqName(rep)))
+                    repr[TaxDatabase.SeqName(rep)] = rep.Rows.IndexOf(repr);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -507,9 +507,9 @@ namespace ZenleRex.TaxEngine
 					DataRow newr = edt.NewRow();
 					foreach (DataColumn col in edt.Columns)
 					{
-						if (col.DataType.ToString().Equals("System.Decimal"))
+						if (col.DataType.ToString().Equals("System.Double"))
 						{
-							newr[col.ColumnName] = (decimal)0;
+							newr[col.ColumnName] = 0d;
 						}
 						else if (col.DataType.ToString().Equals("System.Int32"))
 						{
@@ -543,9 +543,9 @@ namespace ZenleRex.TaxEngine
                     DataRow newr = adt.NewRow();
                     foreach (DataColumn col in adt.Columns)
                     {
-                        if (col.DataType.ToString().Equals("System.Decimal"))
+                        if (col.DataType.ToString().Equals("System.Double"))
                         {
-                            newr[col.ColumnName] = (decimal)0;
+                            newr[col.ColumnName] = 0d;
                         }
                         if (col.DataType.ToString().Equals("System.Int32"))
                         {
@@ -562,16 +562,16 @@ namespace ZenleRex.TaxEngine
                     {
                         foreach (DataColumn col in adt.Columns)
                         {
-                            if (col.DataType.ToString().Equals("System.Decimal"))
+                            if (col.DataType.ToString().Equals("System.Double"))
                             {
                                 try
                                 {
                                     if (ar.IsNull(col.ColumnName))
-                                        ar[col.ColumnName] = (decimal)0;
+                                        ar[col.ColumnName] = 0d;
                                 }
                                 catch(System.InvalidCastException)
                                 {
-                                    ar[col.ColumnName] = (decimal)0;
+                                    ar[col.ColumnName] = 0d;
                                 }
                             }
                             else if (col.DataType.ToString().Equals("System.Int32"))
@@ -617,9 +617,9 @@ namespace ZenleRex.TaxEngine
                 DataRow newr = dti.NewRow();
                 foreach (DataColumn col in dti.Columns)
                 {
-                    if (col.DataType.ToString().Equals("System.Decimal"))
+                    if (col.DataType.ToString().Equals("System.Double"))
                     {
-                        newr[col.ColumnName] = (decimal)0;
+                        newr[col.ColumnName] = 0d;
                     }
                     else if (col.DataType.ToString().Equals("System.Int32"))
                     {
@@ -870,9 +870,9 @@ namespace ZenleRex.TaxEngine
             int sin = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
             foreach (DataColumn col in dt.Columns)
             {
-                if (col.DataType.ToString().Equals("System.Decimal"))
+                if (col.DataType.ToString().Equals("System.Double"))
                 {
-                    newr[col.ColumnName] = (decimal)0;
+                    newr[col.ColumnName] = 0d;
                 }
                 if (col.DataType.ToString().Equals("System.Int32"))
                 {
@@ -880,7 +880,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
             newr[TaxDatabase.SinName(dt)] = sin;
-            newr["Seq"] = rn;
+            newr[TaxDatabase.SeqName(dt)] = rn;
             dt.Rows.Add(newr);
             disableNotifications = false;
             return rn;
@@ -1682,14 +1682,14 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(FedFormsTable);
 			foreach (DataRow dr in dt.Rows)
 			{
-				if (dr.IsNull("Seq"))
-					dr["Seq"] = dt.Rows.IndexOf(dr);
+				if (dr.IsNull(TaxDatabase.SeqName(dt)))
+					dr[TaxDatabase.SeqName(dt)] = dt.Rows.IndexOf(dr);
 			}
 			dt = FindTable(ProvFormsTable);
             foreach (DataRow drU in dt.Rows)
             {
-                if (drU.IsNull("Seq"))
-                    drU["Seq"] = dt.Rows.IndexOf(drU);
+                if (drU.IsNull(TaxDatabase.SeqName(dt)))
+                    drU[TaxDatabase.SeqName(dt)] = dt.Rows.IndexOf(drU);
             }
 
             InitMathClassMaps(med.taxDs.GetFedTables());
@@ -1730,9 +1730,9 @@ namespace ZenleRex.TaxEngine
                     int sin = Convert.ToInt32(FindTable(InfoTable).Rows[rowno]["SIN"]);
                     foreach (DataColumn col in dt.Columns)
                     {
-                        if (col.DataType.ToString().Equals("System.Decimal"))
+                        if (col.DataType.ToString().Equals("System.Double"))
                         {
-                            newr[col.ColumnName] = (decimal)0;
+                            newr[col.ColumnName] = 0d;
                         }
                         if (col.DataType.ToString().Equals("System.Int32"))
                         {
@@ -1749,10 +1749,10 @@ namespace ZenleRex.TaxEngine
                     {
                         foreach (DataColumn col in dt.Columns)
                         {
-                            if (col.DataType.ToString().Equals("System.Decimal"))
+                            if (col.DataType.ToString().Equals("System.Double"))
                             {
                                 if (dr.IsNull(col.Ordinal))
-                                    dr[col.ColumnName] = (decimal)0;
+                                    dr[col.ColumnName] = 0d;
                             }
                             else if (col.DataType.ToString().Equals("System.Int32"))
                             {
@@ -2027,10 +2027,10 @@ namespace ZenleRex.TaxEngine
                     return;
 
 			// row number == internal identifier that should not change
-			if(e.Row.IsNull("Seq") || e.Row.IsNull(TaxDatabase.SinName(e.Row.Table)))
+			if(e.Row.IsNull(TaxDatabase.SeqName(e.Row.Table)) || e.Row.IsNull(TaxDatabase.SinName(e.Row.Table)))
 				return;
             ProcessColumnChangedEventArgs ce = new ProcessColumnChangedEventArgs(e.Row.Table.TableName,
-				                                                e.Column.ColumnName, Convert.ToInt32(e.Row["Seq"]),
+				                                                e.Column.ColumnName, Convert.ToInt32(e.Row[TaxDatabase.SeqName(e.Row.Table)]),
                                                                 e.Row[e.Column.ColumnName]);
             OnProcessMemDbColumnChanged(ce);
 			if ((disableNotifications) || (loading))
@@ -2306,7 +2306,7 @@ namespace ZenleRex.TaxEngine
 					{
 						switch (typeName)
 						{
-							case "System.Decimal":
+							case "System.Double":
 								inValue = 0d;
 								break;
 							case "System.Int32":
@@ -2343,7 +2343,7 @@ namespace ZenleRex.TaxEngine
 					switch(typeName)
 					{
 						// string to double
-						case "System.Decimal":
+						case "System.Double":
 							double doub = 0;
 							if(!double.TryParse(valAvail, out doub))
 							{
@@ -2423,7 +2423,7 @@ namespace ZenleRex.TaxEngine
 							bool found = false;
 							if (row < dt.Rows.Count)
 							{
-								if (row == (int)dt.Rows[row]["Seq"])
+								if (row == (int)dt.Rows[row][TaxDatabase.SeqName(dt)])
 								{
 									found = true;
 									dt.Rows[row][cname] = inValue;
@@ -2434,7 +2434,7 @@ namespace ZenleRex.TaxEngine
 							{
 								foreach (DataRow r in dt.Rows)
 								{
-									if (row == (int)r["Seq"])
+									if (row == (int)r[TaxDatabase.SeqName(dt)])
 									{
 										found = true;
 										r[cname] = inValue;
@@ -2455,9 +2455,9 @@ namespace ZenleRex.TaxEngine
 										nr = dt.NewRow();
 										foreach (DataColumn dc1 in dt.Columns)
 										{
-											if (dc1.DataType.ToString().Equals("System.Decimal"))
+											if (dc1.DataType.ToString().Equals("System.Double"))
 											{
-												nr[dc1.ColumnName] = (decimal)0;
+												nr[dc1.ColumnName] = 0d;
 											}
 											if (dc1.DataType.ToString().Equals("System.Int32"))
 											{
@@ -2465,7 +2465,7 @@ namespace ZenleRex.TaxEngine
 											}
 										}
 										nr[TaxDatabase.SinName(dt)] = dt.Rows[0][TaxDatabase.SinName(dt)];
-										nr["Seq"] = i;
+										nr[TaxDatabase.SeqName(dt)] = i;
 										dt.Rows.Add(nr);
 									}
 									disableNotifications = disSave;
@@ -2582,7 +2582,7 @@ namespace ZenleRex.TaxEngine
                     add = true;
                     break;
                 }
-                int r1 = Convert.ToInt32(dr["Seq"]);
+                int r1 = Convert.ToInt32(dr[TaxDatabase.SeqName(dt)]);
                 if (r1 > highest)
                 {
                     highest = r1;
@@ -2594,7 +2594,7 @@ namespace ZenleRex.TaxEngine
                 DataRow dr = dt.NewRow();
                 dt.Rows.Add(dr);
                 dr[TaxDatabase.SinName(dt)] = this._SIN;
-                dr["Seq"] = highest + 1;
+                dr[TaxDatabase.SeqName(dt)] = highest + 1;
                 dr["Name"] = frm;
                 dt.AcceptChanges();
             }
@@ -2924,14 +2924,14 @@ namespace ZenleRex.TaxEngine
 				}
                 else if (row < dt.Rows.Count)
                 {
-                    if (row == (int)dt.Rows[row]["Seq"])
+                    if (row == (int)dt.Rows[row][TaxDatabase.SeqName(dt)])
                     {
                         return dt.Rows[row][columnName];
                     }
                 }
                 foreach (DataRow r in dt.Rows)
                 {
-                    if (row == (int)r["Seq"])
+                    if (row == (int)r[TaxDatabase.SeqName(dt)])
                     {
                         return r[columnName];
                     }
@@ -3165,42 +3165,42 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add(important.RSTR.B(1636043), tfs3);
 
                 TaxFormT2042Processor i1 = new TaxFormT2042Processor(this, 0);
-                printTableHash.Add("Fed_T2042Math", i1);
-                printTableHash.Add("Fed_T2042Math2", i1);
-                printTableHash.Add("Prov_T2042Auxiliary", i1);
-                printTableHash.Add("Fed_T2042Math3", i1);
+                printTableHash.Add(DR.T2042P1.TableName, i1);
+                printTableHash.Add(DR.T2042P2.TableName, i1);
+                printTableHash.Add(DR.T2042P3.TableName, i1);
+                printTableHash.Add(DR.T2042P4.TableName, i1);
                 for (int i = 1; i < 6; i++)
                 {
-                    SetData("Fed_T2042Math", "Seq", i, i);
-                    SetData("Fed_T2042Math2", "Seq", i, i);
-                    SetData("Prov_T2042Auxiliary", "Seq", i, i);
-                    SetData("Fed_T2042Math3", "Seq", i, i);
+                    SetData(DR.T2042P1.TableName, TaxDatabase.SeqName(DR.T2042P1), i, i);
+                    SetData(DR.T2042P2.TableName, TaxDatabase.SeqName(DR.T2042P2), i, i);
+                    SetData(DR.T2042P3.TableName, TaxDatabase.SeqName(DR.T2042P3), i, i);
+                    SetData(DR.T2042P4.TableName, TaxDatabase.SeqName(DR.T2042P4), i, i);
                     
                     i1 = new TaxFormT2042Processor(this, i);
-                    printTableHash.Add("Fed_T2042Math&&&" + i, i1);
-                    printTableHash.Add("Fed_T2042Math2&&&" + i, i1);
-                    printTableHash.Add("Prov_T2042Auxiliary&&&" + i, i1);
-                    printTableHash.Add("Fed_T2042Math3&&&" + i, i1);
+                    printTableHash.Add(DR.T2042P1.TableName + "&&&" + i, i1);
+                    printTableHash.Add(DR.T2042P2.TableName + "&&&" + i, i1);
+                    printTableHash.Add(DR.T2042P3.TableName + "&&&" + i, i1);
+                    printTableHash.Add(DR.T2042P4.TableName + "&&&" + i, i1);
                 }
 
 
                 TaxFormT2124Processor t1 = new TaxFormT2124Processor(this, 0);
-                printTableHash.Add("Fed_T2124Math", t1);
-                printTableHash.Add("Fed_T2124MathTest", t1);
-                printTableHash.Add("Fed_T2124Math_Prov", t1);
-                printTableHash.Add("Prov_MathQBPA", t1);
+                printTableHash.Add(DR.T2124P1.TableName, t1);
+                printTableHash.Add(DR.T2124P2.TableName, t1);
+                printTableHash.Add(DR.T2124P3.TableName, t1);
+                printTableHash.Add(DR.T2124P4.TableName, t1);
                 for (int i = 1; i < 24; i++)
                 {
-                    SetData("Fed_T2124Math", "Seq", i, i);
-                    SetData("Fed_T2124MathTest", "Seq", i, i);
-                    SetData("Fed_T2124Math_Prov", "Seq", i, i);
-                    SetData("Prov_MathQBPA", "Seq", i, i);
+                    SetData(DR.T2124P1.TableName, TaxDatabase.SeqName(DR.T2124P1), i, i);
+                    SetData(DR.T2124P2.TableName, TaxDatabase.SeqName(DR.T2124P2), i, i);
+                    SetData(DR.T2124P3.TableName, TaxDatabase.SeqName(DR.T2124P3), i, i);
+                    SetData(DR.T2124P4.TableName, TaxDatabase.SeqName(DR.T2124P4), i, i);
 
                     t1 = new TaxFormT2124Processor(this, i);
-                    printTableHash.Add("Fed_T2124Math&&&" + i, t1);
-                    printTableHash.Add("Fed_T2124MathTest&&&" + i, t1);
-                    printTableHash.Add("Fed_T2124Math_Prov&&&" + i, t1);
-                    printTableHash.Add("Prov_MathQBPA&&&" + i, t1);
+                    printTableHash.Add(DR.T2124P1.TableName + "&&&" + i, t1);
+                    printTableHash.Add(DR.T2124P2.TableName + "&&&" + i, t1);
+                    printTableHash.Add(DR.T2124P3.TableName + "&&&" + i, t1);
+                    printTableHash.Add(DR.T2124P4.TableName + "&&&" + i, t1);
                 }
 
                 
@@ -3219,6 +3219,8 @@ namespace ZenleRex.TaxEngine
                 {
                     SetData(important.RSTR.B(1636253), "Seq", i, i);
                     SetData(important.RSTR.B(1636260), "Seq", i, i);
+                    SetData(DR.T776P1.TableName, TaxDatabase.SeqName(DR.T776P1), i, i);
+                    SetData(DR.T776P2.TableName, TaxDatabase.SeqName(DR.T776P2), i, i);
 
                     t776 = new TaxFormT776Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636275) + i, t776);
@@ -3231,27 +3233,28 @@ namespace ZenleRex.TaxEngine
                 for (int i = 1; i < 3; i++)
                 {
                     SetData(important.RSTR.B(1636299), "Seq", i, i);
+                    SetData(DR.T777.TableName, TaxDatabase.SeqName(DR.T777), i, i);
 
                     t777 = new TaxFormT777Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636313) + i, t777);
                 }
 
                 TaxFormT657Processor t657 = new TaxFormT657Processor(this);
-                printTableHash.Add("Fed_T657Math", t657);
-                printTableHash.Add("Prov_Quebec667", t657);
-                printTableHash.Add("Prov_Quebec668", t657);
+                printTableHash.Add(DR.T657P1.TableName, t657);
+                printTableHash.Add(DR.T657P2.TableName, t657);
+                printTableHash.Add(DR.T657P3.TableName, t657);
                 TaxFormGST370Processor g1 = new TaxFormGST370Processor(this);
-                printTableHash.Add("GST370Math", g1);
+                printTableHash.Add(DR.GST370.TableName, g1);
                 TaxFormT691Processor t691 = new TaxFormT691Processor(this);
-                printTableHash.Add("Fed_T691Math", t691);
+                printTableHash.Add(DR.T691.TableName, t691);
                 TaxFormT2222Processor t2222 = new TaxFormT2222Processor(this);
-                printTableHash.Add("T2222Math", t2222);
-                printTableHash.Add("Prov_T2222Math", t2222);
+                printTableHash.Add(DR.T2222.TableName, t2222);
+                printTableHash.Add(DR.T2222Att.TableName, t2222);
 
                 TaxFormT1229Processor t1229 = new TaxFormT1229Processor(this);
-                printTableHash.Add("Fed_T1229Math", t1229);
+                printTableHash.Add(DR.T1229.TableName, t1229);
                 TaxFormT1AProcessor t1a = new TaxFormT1AProcessor(this);
-                printTableHash.Add("Fed_T1AMath", t1a);
+                printTableHash.Add(DR.T1A.TableName, t1a);
                 disableNotifications = daCheck;
             }
             // look for the row specific processor first

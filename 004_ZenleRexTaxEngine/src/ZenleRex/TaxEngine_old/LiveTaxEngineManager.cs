@@ -306,11 +306,11 @@ namespace ZenleRex.TaxEngine_old
 
                 if (dataTable.Columns.Contains(p_name))
                 {
-                    bool hasSeq = dataTable.Columns.Contains("SEQ");
+                    bool hasSeq = dataTable.Columns.Contains(TaxDatabase.SeqName(dataTable));
                     string filter = TaxDatabase.SinName(dataTable) + " = " + p_sin;
                     if (hasSeq)
                     {
-                        filter = filter + " AND SEQ = " + p_seq;
+                        filter = filter + " AND " + TaxDatabase.SeqName(dataTable) + " = " + p_seq;
                     }
 
                     DataRow[] rows = dataTable.Select(filter);
@@ -320,7 +320,7 @@ namespace ZenleRex.TaxEngine_old
                         dataRow[TaxDatabase.SinName(dataTable)] = p_sin;
                         if (hasSeq && p_seq != -1)
                         {
-                            dataRow["SEQ"] = p_seq;
+                            dataRow[TaxDatabase.SeqName(dataTable)] = p_seq;
                         }
 
                         dataTable.Rows.Add(dataRow);
@@ -395,7 +395,7 @@ namespace ZenleRex.TaxEngine_old
                 m_changedTables = new StringCollection();
                 foreach (DataTable dataTable in m_userDb.Tables)
                 {
-                    bool hasSeq = dataTable.Columns.Contains("SEQ");
+                    bool hasSeq = dataTable.Columns.Contains(TaxDatabase.SeqName(dataTable));
                     int seq = -1;
                     bool tableRecorded = m_secondaryTableNames.Contains(dataTable.TableName);
                     string text = dataTable.TableName;
@@ -406,7 +406,7 @@ namespace ZenleRex.TaxEngine_old
                     foreach (DataRow dataRow in dataTable.Rows)
                     {
                         if (hasSeq)
-                            seq = (int)dataRow["SEQ"];
+                            seq = (int)dataRow[TaxDatabase.SeqName(dataTable)];
 
                         foreach (DataColumn dataColumn in dataTable.Columns)
                         {
@@ -557,7 +557,7 @@ namespace ZenleRex.TaxEngine_old
                     {
                         if (!dataTable.Columns[i].ColumnName.Equals(TaxDatabase.SinName(dataTable)))
                         {
-                            if (dataTable.Columns[i].ColumnName.Equals("SEQ"))
+                            if (dataTable.Columns[i].ColumnName.Equals(TaxDatabase.SeqName(dataTable)))
                             {
                                 newRow[i] =
                                     dataRow[dataTable.Columns[i].ColumnName];
@@ -851,7 +851,7 @@ namespace ZenleRex.TaxEngine_old
             DataRow dataRow = p_table.NewRow();
             dataRow[TaxDatabase.SinName(p_table)] = p_sin;
             if (p_seq != -1)
-                dataRow["SEQ"] = p_seq;
+                dataRow[TaxDatabase.SeqName(p_table)] = p_seq;
 
             p_table.Rows.Add(dataRow);
             return dataRow;
@@ -939,9 +939,9 @@ namespace ZenleRex.TaxEngine_old
                                 {
                                     foreach (DataRow existingRow in array)
                                     {
-                                        if (!existingRow.IsNull("SEQ"))
+                                        if (!existingRow.IsNull(TaxDatabase.SeqName(dataTable)))
                                         {
-                                            if ((int)existingRow["SEQ"] == e.row)
+                                            if ((int)existingRow[TaxDatabase.SeqName(dataTable)] == e.row)
                                             {
                                                 UpdateRow(existingRow, e);
                                                 return;
