@@ -16,9 +16,8 @@ namespace ZenleRex.TaxEngine.Properties
         internal const string ProfessionalFrenchName = "profession libérale";
         internal const string FishingName = "fishing";
         internal const string FishingFrenchName = "pêche";
-        // Part1/Part2 of T2124P1 (business or professional) hold 1 or 0.
-        internal const double YES = 1;
-        internal const double NO = 0;
+        internal const string YES = "1";
+        internal const string NO = "0";
         // Commission income: box 42 of the T4 slips; fishing income: the T4F slips.
         internal const string CommissionMultiForm = "T4";
         internal const string CommissionMultiField = "Line42";
