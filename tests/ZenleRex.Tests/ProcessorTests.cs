@@ -1,0 +1,64 @@
+using System;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    public class ProcessorTests
+    {
+        // Table and column names as the return's DataSet holds them.
+        static readonly TaxDataRep Names = new TaxDataRep();
+
+        static TaxEngineManager AlbertaReturn()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            new AlbertaTaxProcessor(engine, engine.ID);
+            return engine;
+        }
+
+        static void SetIncome(TaxEngineManager engine, double otherEmployment)
+        {
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, otherEmployment);
+        }
+
+        static double FederalTax(TaxEngineManager engine)
+        {
+            return engine.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line8Column.ColumnName);
+        }
+
+        [Fact]
+        public void AlbertaReturnGetsFederalAndProvincialTaxOnIncomeLessDeductions()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            engine.SetData(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line256Column.ColumnName, 10000.0);
+            SetIncome(engine, 60000.0);
+
+            Assert.Equal(50000.0, engine.GetValue(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line260Column.ColumnName), 2);
+            // 2008: 15% to 37,885 (5,683), 22% above: 5,683 + 12,115 x 22% = 8,348.30.
+            Assert.Equal(8348.30, FederalTax(engine), 2);
+            // Alberta: a flat 10% of taxable income.
+            Assert.Equal(5000.0, engine.GetValue(Names.P428.TableName, Names.P428.Line3Column.ColumnName), 2);
+        }
+
+        [Theory]
+        [InlineData(37885.0, 5682.75)]   // top of the 15% bracket
+        [InlineData(37886.0, 5683.22)]   // first dollar at 22%
+        public void FederalTaxChangesRateAtTheFirstBracketBoundary(double income, double tax)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            SetIncome(engine, income);
+            Assert.Equal(tax, FederalTax(engine), 2);
+        }
+
+        [Theory]
+        [InlineData(400.0, 300.0)]
+        [InlineData(750.0, 475.0)]
+        [InlineData(5000.0, 650.0)]   // the credit stops at 650
+        public void PoliticalContributionCreditFollowsTheBandsUpToItsLimit(double given, double credit)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            engine.SetData(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line409Column.ColumnName, given);
+            Assert.Equal(credit, engine.GetValue(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line410Column.ColumnName), 2);
+        }
+    }
+}
