@@ -867,5 +867,27 @@ namespace ZenleRex.TaxEngine {
 			code += global::A.UEU.B(8605);
 			return code;
 		}
+
+		/// <summary>
+		/// Copies rental statement row (both pages) to the same row of the spouse's return; the
+		/// spouse's engine adds the row when it has fewer. SIN and Seq stay the spouse's own.
+		/// </summary>
+		public static void CopyToSpouceReturn(TaxEngineManager engine, int row)
+		{
+			int spouseId = engine.SpouseReturnId;
+			DataTable[] pages = { engine.HB.T776P1, engine.HB.T776P2 };
+			foreach (DataTable page in pages)
+			{
+				if (row >= page.Rows.Count)
+					continue;
+				DataRow source = page.Rows[row];
+				foreach (DataColumn column in page.Columns)
+				{
+					if (column.ColumnName.Equals("SIN") || column.ColumnName.Equals("Seq"))
+						continue;
+					engine.SetData(spouseId, page.TableName, column.ColumnName, row, source[column]);
+				}
+			}
+		}
 	}
 }

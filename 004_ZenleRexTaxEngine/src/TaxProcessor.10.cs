@@ -366,6 +366,24 @@ namespace ZenleRex.TaxEngine
 			return total;
 		}
 
+		/// <summary>
+		/// Copies this return's federal Schedule 12 (the S12F2 form) to the spouse's return, all
+		/// but the SIN.
+		/// </summary>
+		public static void CopyFS12ToSpouceReturn(TaxEngineManager engine)
+		{
+			DataTable schedule = engine.FindTable(TaxGlobalContants.S12F2);
+			if (schedule == null || schedule.Rows.Count == 0)
+				return;
+			int spouseId = engine.SpouseReturnId;
+			foreach (DataColumn column in schedule.Columns)
+			{
+				if (column.ColumnName.Equals("SIN"))
+					continue;
+				engine.SetData(spouseId, schedule.TableName, column.ColumnName, schedule.Rows[0][column]);
+			}
+		}
+
 		// The calls below name forms that neither the DataSets nor any other file hold (T1131,
 		// T2202 slip details, care conversion, form 5, U32, T2208 part 2, line 699, FP-244,
 		// M-1245, property sharing plan, 25-year sum): there is no data for them to work on.
