@@ -3,7 +3,7 @@ namespace ZenleRex.TaxEngine
     // Name holders: the form, table and column names that the processors pass to GetValue,
     // GetMultiValue, SetValue and the error reports. Where the DataSet holds a table by that
     // name in plain text the value is that name; otherwise each carries its own name.
-    public class Fields
+    internal class Fields
     {
         public const string L019 = "L019";
         public const string L020 = "L020";
@@ -50,7 +50,7 @@ namespace ZenleRex.TaxEngine
         public const string Strategy1_CheckBox = "Strategy1_CheckBox";
         public const string Strategy2_CheckBox = "Strategy2_CheckBox";
     }
-    public class Forms
+    internal class Forms
     {
         public const string COMMON = "COMMON";
         public const string FED = "FED";
@@ -62,7 +62,7 @@ namespace ZenleRex.TaxEngine
         public const string T4A = "T4A";
         public const string T4RIF = "T4RIF";
     }
-    public class TaxSchedule2Constants
+    internal class TaxSchedule2Constants
     {
         public const string Col = "Col";
         public const string No = "No";
@@ -80,7 +80,7 @@ namespace ZenleRex.TaxEngine
         public const string t = "t";
         public const string x = "x";
     }
-    public class BAS_NAME
+    internal class BAS_NAME
     {
         public const string BODY = "BODY";
         public const string E1 = "E1";
@@ -92,7 +92,7 @@ namespace ZenleRex.TaxEngine
         public const string S4 = "S4";
         public const string S5 = "S5";
     }
-    public class ControlSymbol
+    internal class ControlSymbol
     {
         public const string ID_INV = "ID_INV";
         public const string ID_NOT_MARRIED = "ID_NOT_MARRIED";
@@ -111,7 +111,7 @@ namespace ZenleRex.TaxEngine
         public const string STR_NO = "N";
         public const string STR_YES = "Y";
     }
-    public class TaxFormID
+    internal class TaxFormID
     {
         public const string CC_LINE8 = "CC_LINE8";
         public const string CC_TABLE = "CC_TABLE";
@@ -127,7 +127,7 @@ namespace ZenleRex.TaxEngine
         public const string T1TABLE_LINE6 = "T1TABLE_LINE6";
         public const string TTABLE_TABLE = "TTABLE_TABLE";
     }
-    public class TaxBaseYearConstants
+    internal class TaxBaseYearConstants
     {
         public const string Federal_T1 = "Federal_T1";
         public const string P428_LivedOnVesselConstantFive = "P428_LivedOnVesselConstantFive";
@@ -143,14 +143,14 @@ namespace ZenleRex.TaxEngine
         public const string T2_NLCABenefitsReceived = "T2_NLCABenefitsReceived";
         public const string T2_ReceivedNLCABenefits = "T2_ReceivedNLCABenefits";
     }
-    public class Prefix
+    internal class Prefix
     {
         public const string FED_WORKSHEET = "FED_WORKSHEET";
         public const string FED_WORKSHEET_306 = "FED_WORKSHEET_306";
         public const string FED_WORKSHEET_315 = "FED_WORKSHEET_315";
         public const string FED_WORKSHEET_331 = "FED_WORKSHEET_331";
     }
-    public class Strings
+    internal class Strings
     {
         public const string B1510_Info = "B1510_Info";
         public const string B3100_Info = "B3100_Info";
@@ -164,7 +164,7 @@ namespace ZenleRex.TaxEngine
         public const string B3743_Info = "B3743_Info";
         public const string NU_NETFILES = "NU_NETFILES";
     }
-    public class FED_SYMBOL
+    internal class FED_SYMBOL
     {
         public const string LINE114 = "LINE114";
         public const string LINE121 = "LINE121";
@@ -176,19 +176,19 @@ namespace ZenleRex.TaxEngine
         public const string LINE301 = "LINE301";
         public const string LINE35 = "LINE35";
     }
-    public class T1Data
+    internal class T1Data
     {
         public const string T1103 = "T1103";
         public const string T2042 = "T2042P1";
         public const string T2042_MULTI = "T2042P3";
         public const string T2125 = "T2125";
     }
-    public class TaxData
+    internal class TaxData
     {
         public const string T1163NET = "T1163NET";
         public const string T1163OLD = "T1163OLD";
     }
-    public class TaxConstantManager
+    internal class TaxConstantManager
     {
         public const string NST1285_LINE10 = "NST1285_LINE10";
         public const string NST1285_LINE12 = "NST1285_LINE12";
@@ -198,52 +198,52 @@ namespace ZenleRex.TaxEngine
         public const string NST1285_LINE20 = "NST1285_LINE20";
         public const string PROV_CODE_YT = "PROV_CODE_YT";
     }
-    public class EngineEnum
+    internal class EngineEnum
     {
         public const string ENUM_NO = "N";
     }
-    public class TaxError
+    internal class TaxError
     {
         public const string INVALID_FUNCTION_CALL = "INVALID_FUNCTION_CALL";
     }
-    public class PSN
+    internal class PSN
     {
         public const string name = "name";
     }
-    public class T2124P4Data
+    internal class T2124P4Data
     {
         public const string T3400 = "T3400";
     }
-    public class T2124P1Data
+    internal class T2124P1Data
     {
         public const string T3920 = "T3920";
     }
-    public class T2042Data
+    internal class T2042Data
     {
         public const string A3100 = "A3100";
         public const string L4921 = "L4921";
         public const string L4925 = "L4925";
     }
-    public class T2125Data
+    internal class T2125Data
     {
         public const string L2970 = "L2970";
         public const string L8840 = "L8840";
     }
-    public class T1103Data
+    internal class T1103Data
     {
         public const string L4458 = "L4458";
     }
-    public class Schedule8T1Report
+    internal class Schedule8T1Report
     {
         public const string LINE_LZ = "LINE_LZ";
     }
-    public class FED_SYMBOLValue
+    internal class FED_SYMBOLValue
     {
         // Check box values: IsChecked takes the column's own name as checked.
         public const string CHECKED = "MB0";
         public const string NOT_CHECKED = "";
     }
-    public class T5013Processor
+    internal class T5013Processor
     {
         // Business kinds of a T5013 slip; 0 is none.
         public const int RENTAL = 1;
@@ -252,14 +252,14 @@ namespace ZenleRex.TaxEngine
         public const int PARTNERSHIP = 4;
         public const int PARTNERSHIP_LINE5 = 5;
     }
-    public class Reports
+    internal class Reports
     {
         public class T1ARec
         {
             public const string SCHEDULE_9 = "SCHEDULE_9";
         }
     }
-    public class TableName
+    internal class TableName
     {
         public const string COL = "COL";
         public const string LINE = "LINE";
