@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine
         {
             // dob is expected to start with a four-digit year. Age is counted from the tax year,
             // not from today, and any parse failure or negative result gives 0.
-            string dob = System.Convert.ToString(engMgr.HB.UserInfo.Rows[rowId]["dob"]);
+            string dob = System.Convert.ToString(engMgr.HB.UserInfo.Rows[rowId]["DateOfBirth"]);
             try
             {
                 int age = TaxEngineManager.TAX_YEAR - System.Convert.ToInt32(dob.Substring(0, 4));
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine
         /// <returns></returns>
         public int SpouseAge()
         {
-            string dob = System.Convert.ToString(engMgr.HB.UserInfo.Rows[rowId]["spouceDob"]);
+            string dob = System.Convert.ToString(engMgr.HB.UserInfo.Rows[rowId]["SpouseDOB"]);
             try
             {
                 // Only an eight-character date is used; anything else, including empty, reads as

@@ -192,7 +192,7 @@ namespace ZenleRex.TaxEngine
 			partYear = false;
 			int first = 1;
 			int last = 12;
-			string dob = GetString(userInfo, "dob");
+			string dob = GetString(userInfo, "DateOfBirth");
 			if (dob.Length >= 6)
 			{
 				int year = Convert.ToInt32(dob.Substring(0, 4));
