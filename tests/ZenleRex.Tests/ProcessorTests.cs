@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Xunit;
 using ZenleRex.TaxEngine;
 
@@ -11,9 +12,21 @@ namespace ZenleRex.Tests
 
         static TaxEngineManager AlbertaReturn()
         {
+            AlbertaTaxProcessor processor;
+            return AlbertaReturn(out processor);
+        }
+
+        static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
+        {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
-            new AlbertaTaxProcessor(engine, engine.ID);
+            processor = new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
+        }
+
+        class Steps : NetfileProgress
+        {
+            public int Count;
+            public void NewStep() { Count++; }
         }
 
         static void SetIncome(TaxEngineManager engine, double otherEmployment)
@@ -59,6 +72,22 @@ namespace ZenleRex.Tests
             TaxEngineManager engine = AlbertaReturn();
             engine.SetData(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line409Column.ColumnName, given);
             Assert.Equal(credit, engine.GetValue(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line410Column.ColumnName), 2);
+        }
+
+        [Fact]
+        public void NetfileIsWrittenWithTheEmbeddedLineTables()
+        {
+            // GenNetFile reads TaxEngine.OfflineNetfileIRR.xml (IRR, FederalNetfileLines) and
+            // Alberta's TaxEngine.netfile_AB; a missing resource stops it with an exception.
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = AlbertaReturn(out processor);
+            SetIncome(engine, 60000.0);
+            string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".txt");
+            processor.GenNetFile(file, new Steps());
+
+            string text = File.ReadAllText(file, System.Text.Encoding.GetEncoding("ISO-8859-1"));
+            Assert.StartsWith("<HEADER PRODUCT=", text);
+            Assert.Contains("<FILER>", text);
         }
     }
 }
