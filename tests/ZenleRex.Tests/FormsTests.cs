@@ -105,6 +105,25 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
+        public void MultiCopyFormsCountTheirPages()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            ZenleRexFedForms fed = new ZenleRexFedForms(engine, new Tabs(), 850, 1100);
+
+            // fifty Schedule 3 rows a copy: 120 rows print three copies, from rows 0, 50 and 100
+            for (int r = 0; r < 120; r++)
+                engine.SetData("AttachS3", "Name", r, "Share " + r);
+            System.Collections.Specialized.StringCollection pages = new System.Collections.Specialized.StringCollection();
+            Assert.Equal(new int[] { 0, 50, 100 }, fed.FindForm("FS3Attach").AddPrintForms(pages));
+
+            // a business copy adds its sixth page (T1139) only when its gross or net income is positive
+            engine.SetData("T2124P4", "LineG", 2, 1200.0);
+            pages.Clear();
+            Assert.Equal(6, fed.FindForm("FT2124_3").AddPrintForms(pages).Length);
+            Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
+        }
+
+        [Fact]
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
