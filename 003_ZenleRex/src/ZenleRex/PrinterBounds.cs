@@ -27,13 +27,51 @@ namespace ZenleRex
 		private const int VERTRES = 10;
 
 		/// <summary>
-		/// Declared with the GDI capability indexes above but not called here.
+		/// GDI device capabilities at the indexes above; only the printer-page constructor asks.
 		/// </summary>
 		[DllImport("gdi32.dll")]
 		private static extern int GetDeviceCaps(
 			IntPtr hdc, // device-context handle
 			int nIndex  // index of capability
 		);
+
+		/// <summary>
+		/// Printable area of a printer page, in hundredths of an inch with the origin at the
+		/// printer's hard margins (where PrintPage's Graphics starts): HardRight and HardBottom
+		/// are the printable width and height, Bounds the margin bounds in that frame. The device
+		/// capabilities come from gdi32; where there is none (Mono) the printer's PageSettings
+		/// give the same figures.
+		/// </summary>
+		public PrinterBounds(System.Drawing.Printing.PrintPageEventArgs e)
+		{
+			try
+			{
+				IntPtr hdc = e.Graphics.GetHdc();
+				try
+				{
+					float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY;
+					HardMarginLeft = (int)(GetDeviceCaps(hdc, PHYSICALOFFSETX) * 100 / dpiX);
+					HardMarginTop = (int)(GetDeviceCaps(hdc, PHYSICALOFFSETY) * 100 / dpiY);
+					HardWidth = (int)(GetDeviceCaps(hdc, HORZRES) * 100 / dpiX);
+					HardHeight = (int)(GetDeviceCaps(hdc, VERTRES) * 100 / dpiY);
+				}
+				finally
+				{
+					e.Graphics.ReleaseHdc(hdc);
+				}
+			}
+			catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException || ex is NotImplementedException)
+			{
+				RectangleF printable = e.PageSettings.PrintableArea;
+				HardMarginLeft = (int)e.PageSettings.HardMarginX;
+				HardMarginTop = (int)e.PageSettings.HardMarginY;
+				HardWidth = (int)(e.PageSettings.Landscape ? printable.Height : printable.Width);
+				HardHeight = (int)(e.PageSettings.Landscape ? printable.Width : printable.Height);
+			}
+			HardRight = HardWidth;
+			HardBottom = HardHeight;
+			Bounds = new Rectangle(e.MarginBounds.Left - HardMarginLeft, e.MarginBounds.Top - HardMarginTop, e.MarginBounds.Width, e.MarginBounds.Height);
+		}
 
 		public PrinterBounds(PdfEventArgs e)
 		{
