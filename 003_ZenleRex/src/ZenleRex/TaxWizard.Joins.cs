@@ -1,0 +1,62 @@
+namespace ZenleRex
+{
+	using System.Drawing;
+	using System.Windows.Forms;
+	using Crownwood.Magic.Controls;
+	using ZenleRex.TaxEngine;
+
+	/// <summary>
+	/// Joins for TaxWizard, whose partial files come from two decompiles: the handler files name
+	/// the same things under obfuscated names (TaxWizard.2/.6/.7) and readable ones (.3/.4/.5),
+	/// and TaxWizard.cs declares its controls under generic designer names. Here each name the
+	/// handlers use for one thing is pointed at the one object: the wizard control, the engine
+	/// accessor, the shared lookup lists (filled by the static constructor in TaxWizard.7).
+	/// Still missing before the class builds: the remaining control fields, InitializeComponent
+	/// (page order, layout, event wiring) and the helpers CheckPersonalInfo, CheckSpouseInfo,
+	/// FinishWizard, IsLetter, SbKw4GZ60g, SetTitle, UpdateNetIncome, UpdateSpouseControls,
+	/// UpdateSpouseIncomeState, UpdateSpouseInfo, UpdateTextBoxes and vt.
+	/// </summary>
+	public partial class TaxWizard : Form
+	{
+		/// <summary>True when the wizard starts a new return rather than editing the open one.</summary>
+		private bool isNewReturn;
+
+		public TaxWizard(bool isNewReturn)
+		{
+			this.isNewReturn = isNewReturn;
+			InitializeComponent();
+		}
+
+		// The wizard control under the three names the handler files use.
+		private WizardControl wizardControl { get { return wizardControl1; } }
+		private WizardControl rXRcVJXEAI { get { return wizardControl1; } }
+		private WizardControl ccnBTN_WizTaxReturn_Next { get { return wizardControl1; } }
+
+		// The current engine manager under the names the handler files use.
+		private TaxEngineManager GetEngine() { return EngineManager; }
+		private TaxEngineManager GetTaxReturn() { return EngineManager; }
+		private TaxEngineManager GetProvFedIn() { return EngineManager; }
+		private TaxEngineManager GetTaxData() { return EngineManager; }
+		private TaxEngineManager AafcWW1PC7() { return EngineManager; }
+
+		// Lookup lists filled once by the static constructor (TaxWizard.7).
+		private static object[] sn, Fo9c1xSfQN, so, sp, KqycR3gqIh, XGbc0fA581, sq, XfdcgBYnhf, AoDc43EPCv, Vsvcl0rYDK;
+		private static Color aVkckZfTWE;
+
+		// The same lists under the readable names of TaxWizard.5.
+		private static object[] englishExtraOptions { get { return sn; } }
+		private static object[] frenchExtraOptions { get { return Fo9c1xSfQN; } }
+		private static object[] englishMonths { get { return KqycR3gqIh; } }
+		private static object[] frenchMonths { get { return XGbc0fA581; } }
+		private static object[] englishProvinces { get { return sq; } }
+		private static object[] frenchProvinces { get { return XfdcgBYnhf; } }
+		private static object[] englishMaritalStatuses { get { return AoDc43EPCv; } }
+		private static object[] frenchMaritalStatuses { get { return Vsvcl0rYDK; } }
+
+		/// <summary>Month names in English, for other dialogs' date pickers (ChildCare).</summary>
+		public static object[] EnglishMonths { get { return KqycR3gqIh; } }
+
+		/// <summary>Month names in French, for other dialogs' date pickers (ChildCare).</summary>
+		public static object[] FrenchMonths { get { return XGbc0fA581; } }
+	}
+}
