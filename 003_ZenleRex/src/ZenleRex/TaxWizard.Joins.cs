@@ -41,7 +41,8 @@ namespace ZenleRex
 
 		// Lookup lists filled once by the static constructor (TaxWizard.7).
 		private static object[] sn, Fo9c1xSfQN, so, sp, KqycR3gqIh, XGbc0fA581, sq, XfdcgBYnhf, AoDc43EPCv, Vsvcl0rYDK;
-		private static Color aVkckZfTWE;
+		// The type-level colour of TaxWizard.cs under the name the static constructor uses.
+		private static Color aVkckZfTWE { get { return sharedColor; } set { sharedColor = value; } }
 
 		// The same lists under the readable names of TaxWizard.5.
 		private static object[] englishExtraOptions { get { return sn; } }
