@@ -89,6 +89,22 @@ namespace ZenleRex.TaxEngine
 			get { return m_taxYear; }
 		}
 
+		/// <summary>
+		/// Once a return has loaded, this return's processor recalculates it with notifications
+		/// off. Other engines' loads are ignored. (TaxProcessor.9.cs, left out of the build, holds
+		/// the Studio version of this callback.)
+		/// </summary>
+		public void EndLoadingCallBack(object sender)
+		{
+			TaxEngineManager loaded = sender as TaxEngineManager;
+			if (!YB || loaded == null || loaded.SIN != engMgr.SIN)
+				return;
+			bool oldDisableNotification = engMgr.DisableNotification;
+			engMgr.DisableNotification = true;
+			RecalculateReturn(true);
+			engMgr.DisableNotification = oldDisableNotification;
+		}
+
 		private bool m_inComputation;
 
 		/// <summary>
@@ -176,7 +192,7 @@ namespace ZenleRex.TaxEngine
 			partYear = false;
 			int first = 1;
 			int last = 12;
-			string dob = GetString(userInfo, "dob");
+			string dob = GetString(userInfo, "DateOfBirth");
 			if (dob.Length >= 6)
 			{
 				int year = Convert.ToInt32(dob.Substring(0, 4));
@@ -348,6 +364,24 @@ namespace ZenleRex.TaxEngine
 					total += exp.exp;
 			}
 			return total;
+		}
+
+		/// <summary>
+		/// Copies this return's federal Schedule 12 (the S12F2 form) to the spouse's return, all
+		/// but the SIN.
+		/// </summary>
+		public static void CopyFS12ToSpouceReturn(TaxEngineManager engine)
+		{
+			DataTable schedule = engine.FindTable(TaxGlobalContants.S12F2);
+			if (schedule == null || schedule.Rows.Count == 0)
+				return;
+			int spouseId = engine.SpouseReturnId;
+			foreach (DataColumn column in schedule.Columns)
+			{
+				if (column.ColumnName.Equals("SIN"))
+					continue;
+				engine.SetData(spouseId, schedule.TableName, column.ColumnName, schedule.Rows[0][column]);
+			}
 		}
 
 		// The calls below name forms that neither the DataSets nor any other file hold (T1131,

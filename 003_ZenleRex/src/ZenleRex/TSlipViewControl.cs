@@ -20,6 +20,15 @@ namespace ZenleRex
 
 		internal static bool AppIsRunningOnMono;
 
+		/// <summary>
+		/// The name TSlipCell reads AppIsRunningOnMono by: on Mono each grid editor is handed its
+		/// grid directly instead of through the base cell initialisation.
+		/// </summary>
+		internal static bool CountrySpecific
+		{
+			get { return AppIsRunningOnMono; }
+		}
+
 		private int _selectedColumn;
 
 		private IContainer components;
@@ -883,7 +892,7 @@ namespace ZenleRex
 			panel2.Size = new Size(650, 25);
 			panel2.TabIndex = 9;
 			pictureBox1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			pictureBox1.Image = (Image)componentResourceManager.GetObject("pictureBox1.Image");
+			pictureBox1.Image = MissingResources.Image(componentResourceManager, "pictureBox1.Image");
 			pictureBox1.Location = new Point(302, -1);
 			pictureBox1.Name = "pictureBox1";
 			pictureBox1.Size = new Size(48, 23);
