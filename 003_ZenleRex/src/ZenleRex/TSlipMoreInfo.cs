@@ -37,7 +37,7 @@ namespace ZenleRex
 		/// names the slip (English text 0, French text 1, engine key 3); the rows below are the
 		/// boxes, read from and written to the engine for slip number slipIndex.
 		/// </summary>
-		public TSlipMoreInfo(ZenleRex.TaxEngine.TaxEngineManager taxEngine, int slipIndex, bool isFrench, string[,] defs)
+		public TSlipMoreInfo(global::ZenleRex.TaxEngine.TaxEngineManager taxEngine, int slipIndex, bool isFrench, string[,] defs)
 		{
 			this.taxEngine = taxEngine;
 			this.slipIndex = slipIndex;

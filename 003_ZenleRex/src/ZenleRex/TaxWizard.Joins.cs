@@ -3,7 +3,7 @@ namespace ZenleRex
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Crownwood.Magic.Controls;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	/// <summary>
 	/// Joins for TaxWizard, whose partial files come from two decompiles: the handler files name
