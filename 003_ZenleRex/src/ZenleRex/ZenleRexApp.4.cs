@@ -12,6 +12,7 @@ using ZenleRex.Controls;
 using ZenleRex.TaxEngine;
 using ZenleRex.Forms;
 using System.Runtime.CompilerServices;
+using NativeDbDriver;
 
 namespace ZenleRex
 {

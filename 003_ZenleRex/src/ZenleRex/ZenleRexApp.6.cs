@@ -14,6 +14,7 @@ using Crownwood.Magic.Controls;
 using ZenleRex.Forms;
 using ZenleRex.TaxEngine;
 using TaxFormGraphics;
+using NativeDbDriver;
 
 namespace ZenleRex
 {

@@ -14,6 +14,7 @@ using Crownwood.Magic.Controls;
 using ZenleRex.Forms;
 using ZenleRex.TaxEngine;
 using SeriousBit.Licensing;
+using NativeDbDriver;
 
 namespace ZenleRex
 {
