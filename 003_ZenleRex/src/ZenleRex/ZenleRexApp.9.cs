@@ -142,6 +142,8 @@ namespace ZenleRex
 
 			// Toolbar: only New, Open, Language and Help until a return is open.
 			CreateToolBar(true);
+			// The returns explorer, docked on the left.
+			CreateDockingWindows();
 
 			// Start page, help page and slips.
 			StartPageCtrl startPage = new StartPageCtrl();
