@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 using Crownwood.Magic.Docking;
 
-namespace ZenleRex
+namespace A
 {
-    public sealed partial class ZenleRex : Form
+    public sealed partial class BM : Form
     {
         /// <summary>
         /// Builds the file menu. Each item's Tag holds an AM pair built from PO strings; the first
