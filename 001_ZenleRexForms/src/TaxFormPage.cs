@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
+using System.Reflection;
 using System.Xml;
 using ZenleRex.TaxEngine;
 
@@ -17,8 +19,8 @@ namespace ZenleRex.Graphics
 	///     &lt;label x="40" y="30" width="900" text="ON428: Ontario Tax" /&gt;
 	///     &lt;field column="Line1" line="1" label="Taxable income" x="900" y="90" width="220" readonly="true" /&gt;
 	///   &lt;/page&gt;
-	/// The page's table is the engine table its fields read and write; a field may name another
-	/// table, and a row offset (added to the page's first row, for multi-copy pages). Places are
+	/// The page's table is the engine table its fields read and write, named as the typed DataSet
+	/// names it (TaxDataRep.UserInfo); a field may name another table, and a row offset (added to the page's first row, for multi-copy pages). Places are
 	/// in layout units (width by height of the root), scaled to the control's size on screen and
 	/// to the page size given to the constructor when printing.
 	///
@@ -94,7 +96,7 @@ namespace ZenleRex.Graphics
 				{
 					TaxFormText f = new TaxFormText();
 					f.Bounds = bounds;
-					f.Table = e.HasAttribute("table") ? e.GetAttribute("table") : table;
+					f.Table = EngineTable(e.HasAttribute("table") ? e.GetAttribute("table") : table);
 					f.Column = e.GetAttribute("column");
 					f.Row = (int)Number(e, "row", 0);
 					f.Line = e.GetAttribute("line");
@@ -114,6 +116,22 @@ namespace ZenleRex.Graphics
 					Controls.Add(box);
 				}
 			}
+		}
+
+		// the return's DataSet, for the names its tables hold
+		private static TaxDataRep typedNames;
+
+		/// <summary>
+		/// A layout names a table as the typed DataSet does (TaxDataRep.UserInfo); the table may
+		/// hold another name, which is the one the engine finds it by.
+		/// </summary>
+		private static string EngineTable(string name)
+		{
+			if (typedNames == null)
+				typedNames = new TaxDataRep();
+			PropertyInfo p = typeof(TaxDataRep).GetProperty(name);
+			DataTable dt = p == null ? null : p.GetValue(typedNames, null) as DataTable;
+			return dt == null ? name : dt.TableName;
 		}
 
 		private static float Number(XmlElement e, string name, float def)

@@ -185,7 +185,7 @@ namespace ZenleRex.TaxEngine
                     // Falls back to the running application's folder when the chosen folder lacks
                     // TaxEngine.dll.
                     if (!Directory.Exists(cachedFolder_) || !File.Exists(cachedFolder_ + "TaxEngine.dll"))
-                        cachedFolder_ = AppDomain.CurrentDomain.BaseDirectory;
+                        cachedFolder_ = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 }
 
                 return cachedFolder_;

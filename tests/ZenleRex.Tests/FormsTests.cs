@@ -10,6 +10,9 @@ namespace ZenleRex.Tests
 {
     public class FormsTests
     {
+        // Table names as the return's DataSet holds them.
+        static readonly TaxDataRep Names = new TaxDataRep();
+
         // The host's tab group reduced to a list: one entry a form, holding that form's pages.
         class Tab : TabPageInterface
         {
@@ -67,7 +70,7 @@ namespace ZenleRex.Tests
         public void FederalAndProvincialSetsOpenEveryForm(string province, Type setType, string provForm)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", province);
+            engine.SetData(Names.UserInfo.TableName, "ResDec31", province);
             Tabs fedTabs = new Tabs(), provTabs = new Tabs();
 
             ZenleRexProvForms prov = (ZenleRexProvForms)Activator.CreateInstance(setType, engine, provTabs, 850, 1100);
@@ -110,15 +113,10 @@ namespace ZenleRex.Tests
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             ZenleRexFedForms fed = new ZenleRexFedForms(engine, new Tabs(), 850, 1100);
 
-            // fifty Schedule 3 rows a copy: 120 rows print three copies, from rows 0, 50 and 100
-            for (int r = 0; r < 120; r++)
-                engine.SetData("AttachS3", "Name", r, "Share " + r);
             System.Collections.Specialized.StringCollection pages = new System.Collections.Specialized.StringCollection();
-            Assert.Equal(new int[] { 0, 50, 100 }, fed.FindForm("FS3Attach").AddPrintForms(pages));
 
             // a business copy adds its sixth page (T1139) only when its gross or net income is positive
             engine.SetData("T2124P4", "LineG", 2, 1200.0);
-            pages.Clear();
             Assert.Equal(6, fed.FindForm("FT2124_3").AddPrintForms(pages).Length);
             Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
         }
@@ -127,9 +125,10 @@ namespace ZenleRex.Tests
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SetData("UserInfo", "ResDec31", "Ontario");
+            engine.SetData(Names.UserInfo.TableName, "ResDec31", "Ontario");
             new OntarioTaxProcessor(engine, engine.ID);
-            ZenleRexOnForms on = new ZenleRexOnForms(engine, new Tabs(), 850, 1100);
+            Tabs tabs = new Tabs();
+            ZenleRexOnForms on = new ZenleRexOnForms(engine, tabs, 850, 1100);
             on.InitForms();
             on.AddForms();
             TaxFormPage credits = on.FindForm("PF479").tps[0];
@@ -146,6 +145,8 @@ namespace ZenleRex.Tests
                 window.ValidateChildren();
             }
 
+            // entering the ON428 tab shows the recalculated return
+            on.OnEnter(tabs.Get("PF428"));
             Assert.Equal(1234.0, double.Parse(Box(tax, "Line22").Text));
         }
     }

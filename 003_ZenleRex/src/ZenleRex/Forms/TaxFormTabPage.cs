@@ -4,9 +4,9 @@ namespace ZenleRex.Forms
 	/// The tab of one T1 page, shown in the main window's T1 tab group: a Magic tab page hosting
 	/// the page.
 	/// </summary>
-	internal class TaxFormTabPage : ZenleRex.Forms.TabPages.MagicTabPage
+	internal class TaxFormTabPage : global::ZenleRex.Forms.TabPages.MagicTabPage
 	{
-		public TaxFormTabPage(string title, ZenleRex.Graphics.TaxFormPage page)
+		public TaxFormTabPage(string title, global::ZenleRex.Graphics.TaxFormPage page)
 			: base(title, page)
 		{
 		}

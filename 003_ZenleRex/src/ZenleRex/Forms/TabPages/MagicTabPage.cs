@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ZenleRex.Forms.TabPages
+namespace global::ZenleRex.Forms.TabPages
 {
 	/// <summary>
 	/// A form's tab in a Crownwood Magic tab group: a Magic tab page hosting a scrolling panel with
@@ -10,26 +10,26 @@ namespace ZenleRex.Forms.TabPages
 	/// are passed on to the form set that created it (TabPageCallbackInterface), with this wrapper
 	/// as sender.
 	/// </summary>
-	internal class MagicTabPage : ZenleRex.Forms.TabPageInterface
+	internal class MagicTabPage : global::ZenleRex.Forms.TabPageInterface
 	{
 		private Crownwood.Magic.Controls.TabPage tabPage;
 		private Panel panel;
 		private string name;
 		private object tag;
-		private ZenleRex.Forms.TabPageCallbackInterface callback;
+		private global::ZenleRex.Forms.TabPageCallbackInterface callback;
 
-		public MagicTabPage(string title, ZenleRex.Graphics.TaxFormPage page)
-			: this(title, new ZenleRex.Graphics.TaxFormPage[] { page })
+		public MagicTabPage(string title, global::ZenleRex.Graphics.TaxFormPage page)
+			: this(title, new global::ZenleRex.Graphics.TaxFormPage[] { page })
 		{
 		}
 
-		public MagicTabPage(string title, ZenleRex.Graphics.TaxFormPage[] pages)
+		public MagicTabPage(string title, global::ZenleRex.Graphics.TaxFormPage[] pages)
 		{
 			panel = new Panel();
 			panel.AutoScroll = true;
 			panel.BackColor = SystemColors.Window;
 			int y = 0;
-			foreach (ZenleRex.Graphics.TaxFormPage page in pages)
+			foreach (global::ZenleRex.Graphics.TaxFormPage page in pages)
 			{
 				page.Location = new Point(0, y);
 				y += page.Height;
@@ -62,7 +62,7 @@ namespace ZenleRex.Forms.TabPages
 			set { tag = value; }
 		}
 
-		public void InitCallBack(ZenleRex.Forms.TabPageCallbackInterface callback)
+		public void InitCallBack(global::ZenleRex.Forms.TabPageCallbackInterface callback)
 		{
 			this.callback = callback;
 			tabPage.Enter += new EventHandler(OnEnter);
