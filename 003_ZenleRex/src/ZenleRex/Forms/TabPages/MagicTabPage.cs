@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace global::ZenleRex.Forms.TabPages
+namespace ZenleRex.Forms.TabPages
 {
 	/// <summary>
 	/// A form's tab in a Crownwood Magic tab group: a Magic tab page hosting a scrolling panel with
