@@ -97,3 +97,21 @@ namespace ZenleRex.Graphics
 		}
 	}
 }
+
+namespace ZenleRex.Graphics
+{
+	/// <summary>
+	/// The box of an entry field on screen: it knows the engine table, column and rows it shows,
+	/// so that a command raised from it (TaxApplication.GotoForm with the box as sender) can tell
+	/// which form copy and which line it came from.
+	/// </summary>
+	public class TaxFormWinFormComponent : TextBox
+	{
+		public string TableName;
+		public string ColumnName;
+		/// <summary>First row of the page's form copy (0 for single forms).</summary>
+		public int Row;
+		/// <summary>Row of the engine table the field shows.</summary>
+		public int RowId;
+	}
+}

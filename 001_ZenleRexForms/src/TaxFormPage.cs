@@ -103,7 +103,11 @@ namespace ZenleRex.Graphics
 					f.Label = e.GetAttribute("label");
 					f.ReadOnly = e.GetAttribute("readonly") == "true";
 
-					TextBox box = new TextBox();
+					TaxFormWinFormComponent box = new TaxFormWinFormComponent();
+					box.TableName = f.Table;
+					box.ColumnName = f.Column;
+					box.Row = row < 0 ? 0 : row;
+					box.RowId = FieldRow(f);
 					box.BorderStyle = BorderStyle.FixedSingle;
 					box.TextAlign = HorizontalAlignment.Right;
 					box.ReadOnly = f.ReadOnly;
