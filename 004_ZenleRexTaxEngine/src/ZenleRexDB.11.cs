@@ -36,8 +36,8 @@ namespace ZenleRex.TaxEngine {
                 // The base handler runs first, then the typed event is raised. The row is cast to
                 // T1163P3Row, so only rows of that type can reach this table's handlers.
                 base.OnRowChanged(e);
-                if ((this.T1163P3RowChangee != null)) {
-                    this.T1163P3RowChangee(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
+                if ((this.T1163P3RowChanged != null)) {
+                    this.T1163P3RowChanged(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -49,8 +49,8 @@ namespace ZenleRex.TaxEngine {
                 // Same order as OnRowChanged. The base call comes first, then the typed changing
                 // event is raised when it has subscribers.
                 base.OnRowChanging(e);
-                if ((this.T1163P3RowChangingg != null)) {
-                    this.T1163P3RowChangingg(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
+                if ((this.T1163P3RowChanging != null)) {
+                    this.T1163P3RowChanging(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -61,8 +61,8 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 // A deleted row is still passed in the typed event argument along with the action.
                 base.OnRowDeleted(e);
-                if ((this.T1163P3RowDeleteded != null)) {
-                    this.T1163P3RowDeleteded(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
+                if ((this.T1163P3RowDeleted != null)) {
+                    this.T1163P3RowDeleted(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
                 }
             }
             
@@ -73,8 +73,8 @@ namespace ZenleRex.TaxEngine {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised before the delete completes, after the base handler has run.
                 base.OnRowDeleting(e);
-                if ((this.T1163P3RowDeletingVar != null)) {
-                    this.T1163P3RowDeletingVar(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
+                if ((this.T1163P3RowDeleting != null)) {
+                    this.T1163P3RowDeleting(this, new T1163P3RowChangeEvent(((T1163P3Row)(e.Row)), e.Action));
                 }
             }
 

@@ -17,8 +17,8 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ago != null)) {
-                    this.ago(this, new T2042P1RowChangeEvent(((T2042P1Row)(e.Row)), e.Action));
+                if ((this.T2042P1RowDeleting != null)) {
+                    this.T2042P1RowDeleting(this, new T2042P1RowChangeEvent(((T2042P1Row)(e.Row)), e.Action));
                 }
             }
             

@@ -473,32 +473,32 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ajp != null)) {
-                    this.ajp(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
+                if ((this.T776P1RowChanged != null)) {
+                    this.T776P1RowChanged(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ajo != null)) {
-                    this.ajo(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
+                if ((this.T776P1RowChanging != null)) {
+                    this.T776P1RowChanging(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ajr != null)) {
-                    this.ajr(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
+                if ((this.T776P1RowDeleted != null)) {
+                    this.T776P1RowDeleted(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ajq != null)) {
-                    this.ajq(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
+                if ((this.T776P1RowDeleting != null)) {
+                    this.T776P1RowDeleting(this, new T776P1RowChangeEvent(((T776P1Row)(e.Row)), e.Action));
                 }
             }
             

@@ -404,13 +404,13 @@ namespace ZenleRex.TaxEngine {
 
                 private global::System.Data.DataColumn columnLine2_7;
 
-                private TP_BRowChangeEventHandler TP_BRowChanging;
+                public event TP_BRowChangeEventHandler TP_BRowChanging;
 
-                private TP_BRowChangeEventHandler TP_BRowChanged;
+                public event TP_BRowChangeEventHandler TP_BRowChanged;
 
-                private TP_BRowChangeEventHandler TP_BRowDeleting;
+                public event TP_BRowChangeEventHandler TP_BRowDeleting;
 
-                private TP_BRowChangeEventHandler TP_BRowDeleted;
+                public event TP_BRowChangeEventHandler TP_BRowDeleted;
                 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public TP_BDataTable() {

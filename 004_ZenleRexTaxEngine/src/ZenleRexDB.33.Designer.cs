@@ -362,32 +362,32 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tm != null)) {
-                    this.tm(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
+                if ((this.TP_DRowChanged != null)) {
+                    this.TP_DRowChanged(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.tl != null)) {
-                    this.tl(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
+                if ((this.TP_DRowChanging != null)) {
+                    this.TP_DRowChanging(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.tp != null)) {
-                    this.tp(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
+                if ((this.TP_DRowDeleted != null)) {
+                    this.TP_DRowDeleted(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tn != null)) {
-                    this.tn(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
+                if ((this.TP_DRowDeleting != null)) {
+                    this.TP_DRowDeleting(this, new TP_DRowChangeEvent(((TP_DRow)(e.Row)), e.Action));
                 }
             }
             

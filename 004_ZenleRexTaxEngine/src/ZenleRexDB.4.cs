@@ -172,32 +172,32 @@ namespace ZenleRex.TaxEngine {
                 // The base handler runs first so the table's own row event is raised before the
                 // typed event carries the same row and action.
                 base.OnRowChanged(e);
-                if ((this.xf != null)) {
-                    this.xf(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
+                if ((this.MB479RowChanged != null)) {
+                    this.MB479RowChanged(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.xe != null)) {
-                    this.xe(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
+                if ((this.MB479RowChanging != null)) {
+                    this.MB479RowChanging(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.xh != null)) {
-                    this.xh(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
+                if ((this.MB479RowDeleted != null)) {
+                    this.MB479RowDeleted(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.xg != null)) {
-                    this.xg(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
+                if ((this.MB479RowDeleting != null)) {
+                    this.MB479RowDeleting(this, new MB479RowChangeEvent(((MB479Row)(e.Row)), e.Action));
                 }
             }
             
