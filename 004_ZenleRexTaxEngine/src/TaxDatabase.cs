@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Data;
+using System.Reflection;
 
 namespace ZenleRex.TaxEngine
 {
@@ -80,7 +81,39 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(tableName);
             if (dt == null)
                 return false;
-            return dt.Columns.Contains("Seq");
+            return dt.Columns.Contains(SeqName(dt));
+        }
+
+        /// <summary>
+        /// The name of the table's SIN column: "SIN", or, where the DataSet names that column
+        /// through a hidden string, the name of its typed SINColumn.
+        /// </summary>
+        internal static string SinName(DataTable dt)
+        {
+            return TypedName(dt, "SIN");
+        }
+
+        /// <summary>
+        /// The name of the table's row number column (Seq), found the same way as SinName.
+        /// </summary>
+        internal static string SeqName(DataTable dt)
+        {
+            return TypedName(dt, "Seq");
+        }
+
+        private static string TypedName(DataTable dt, string name)
+        {
+            if (dt.Columns.Contains(name))
+                return name;
+            PropertyInfo p = dt.GetType().GetProperty(name + "Column",
+                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            if (p != null)
+            {
+                DataColumn c = p.GetValue(dt, null) as DataColumn;
+                if (c != null)
+                    return c.ColumnName;
+            }
+            return name;
         }
 
         /// <summary>
