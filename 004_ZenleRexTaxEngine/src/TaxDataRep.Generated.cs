@@ -37,6 +37,8 @@ namespace ZenleRex.TaxEngine {
 
         private UserT2204DataTable tableUserT2204;
 
+        private UCDataTable tableUC;
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataRep() {
             this.InitClass();
@@ -127,6 +129,15 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UCDataTable UC {
+            get {
+                return this.tableUC;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             TaxDataRep cln = ((TaxDataRep)(base.Clone()));
             cln.InitVars();
@@ -169,6 +180,9 @@ namespace ZenleRex.TaxEngine {
                 }
                 if ((ds.Tables["UserT2204"] != null)) {
                     base.Tables.Add(new UserT2204DataTable(ds.Tables["UserT2204"]));
+                }
+                if ((ds.Tables["UC"] != null)) {
+                    base.Tables.Add(new UCDataTable(ds.Tables["UC"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -257,6 +271,12 @@ namespace ZenleRex.TaxEngine {
                     this.tableUserT2204.InitVars();
                 }
             }
+            this.tableUC = ((UCDataTable)(base.Tables["UC"]));
+            if ((initTable == true)) {
+                if ((this.tableUC != null)) {
+                    this.tableUC.InitVars();
+                }
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -286,6 +306,8 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableTSlips);
             this.tableUserT2204 = new UserT2204DataTable();
             base.Tables.Add(this.tableUserT2204);
+            this.tableUC = new UCDataTable();
+            base.Tables.Add(this.tableUC);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -339,6 +361,11 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeUC() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -377,6 +404,8 @@ namespace ZenleRex.TaxEngine {
         public delegate void TSlipsRowChangeEventHandler(object sender, TSlipsRowChangeEvent e);
 
         public delegate void UserT2204RowChangeEventHandler(object sender, UserT2204RowChangeEvent e);
+
+        public delegate void UCRowChangeEventHandler(object sender, UCRowChangeEvent e);
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
@@ -21397,6 +21426,8 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnSIN;
 
+            private global::System.Data.DataColumn columnLBANKR;
+
             private global::System.Data.DataColumn columnLCCTB;
 
             private global::System.Data.DataColumn columnLNCBS;
@@ -21499,6 +21530,13 @@ namespace ZenleRex.TaxEngine {
             public global::System.Data.DataColumn SINColumn {
                 get {
                     return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LBANKRColumn {
+                get {
+                    return this.columnLBANKR;
                 }
             }
 
@@ -21769,10 +21807,11 @@ namespace ZenleRex.TaxEngine {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SummeryRow AddSummeryRow(int SIN, double LCCTB, double LNCBS, double LCDB, double LROV, double Line236_1, double LGST, double LNACL, double LCTQ, double Line235, double LCCTBS, double LNCBSS, double LCDBS, double LROVS, double CHMON, string MyName, string SpName, double L150S, double L236_1S, double L236S, double L257S, double L260S, double L420S, double L428S, double L435S, double L437S, double L482S, double L484S, double L485S, string GST_S, double LGSTS, double July, double Oct, double Jan, double Apr) {
+            public SummeryRow AddSummeryRow(int SIN, string LBANKR, double LCCTB, double LNCBS, double LCDB, double LROV, double Line236_1, double LGST, double LNACL, double LCTQ, double Line235, double LCCTBS, double LNCBSS, double LCDBS, double LROVS, double CHMON, string MyName, string SpName, double L150S, double L236_1S, double L236S, double L257S, double L260S, double L420S, double L428S, double L435S, double L437S, double L482S, double L484S, double L485S, string GST_S, double LGSTS, double July, double Oct, double Jan, double Apr) {
                 SummeryRow rowSummeryRow = ((SummeryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         SIN,
+                        LBANKR,
                         LCCTB,
                         LNCBS,
                         LCDB,
@@ -21832,6 +21871,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSIN = base.Columns["SIN"];
+                this.columnLBANKR = base.Columns["LBANKR"];
                 this.columnLCCTB = base.Columns["LCCTB"];
                 this.columnLNCBS = base.Columns["LNCBS"];
                 this.columnLCDB = base.Columns["LCDB"];
@@ -21872,6 +21912,8 @@ namespace ZenleRex.TaxEngine {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
+                this.columnLBANKR = new global::System.Data.DataColumn("LBANKR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLBANKR);
                 this.columnLCCTB = new global::System.Data.DataColumn("LCCTB", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLCCTB);
                 this.columnLNCBS = new global::System.Data.DataColumn("LNCBS", typeof(double), null, global::System.Data.MappingType.Element);
@@ -22057,6 +22099,31 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSINNull() {
                 this[this.tableSummery.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LBANKR {
+                get {
+                    try {
+                        return ((string)(this[this.tableSummery.LBANKRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LBANKR\' in table \'Summery\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSummery.LBANKRColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLBANKRNull() {
+                return this.IsNull(this.tableSummery.LBANKRColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLBANKRNull() {
+                this[this.tableSummery.LBANKRColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23967,6 +24034,603 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UserT2204Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class UCDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnL4;
+
+            private global::System.Data.DataColumn columnL212;
+
+            private global::System.Data.DataColumn columnL214;
+
+            private global::System.Data.DataColumn columnL2830;
+
+            private global::System.Data.DataColumn columnPaid18;
+
+            private global::System.Data.DataColumn columnUCCBRepayment;
+
+            private global::System.Data.DataColumn columnRepaymentOfSocialAssistance;
+
+            private global::System.Data.DataColumn columnMedical;
+
+            private global::System.Data.DataColumn columnHBRepayment;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCDataTable() {
+                this.TableName = "UC";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal UCDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected UCDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L4Column {
+                get {
+                    return this.columnL4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L212Column {
+                get {
+                    return this.columnL212;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L214Column {
+                get {
+                    return this.columnL214;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L2830Column {
+                get {
+                    return this.columnL2830;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Paid18Column {
+                get {
+                    return this.columnPaid18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UCCBRepaymentColumn {
+                get {
+                    return this.columnUCCBRepayment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RepaymentOfSocialAssistanceColumn {
+                get {
+                    return this.columnRepaymentOfSocialAssistance;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MedicalColumn {
+                get {
+                    return this.columnMedical;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HBRepaymentColumn {
+                get {
+                    return this.columnHBRepayment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCRow this[int index] {
+                get {
+                    return ((UCRow)(this.Rows[index]));
+                }
+            }
+
+            public event UCRowChangeEventHandler UCRowChanging;
+
+            public event UCRowChangeEventHandler UCRowChanged;
+
+            public event UCRowChangeEventHandler UCRowDeleting;
+
+            public event UCRowChangeEventHandler UCRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddUCRow(UCRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCRow AddUCRow(int SIN, double L4, double L212, double L214, double L2830, double Paid18, double UCCBRepayment, double RepaymentOfSocialAssistance, double Medical, double HBRepayment) {
+                UCRow rowUCRow = ((UCRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        L4,
+                        L212,
+                        L214,
+                        L2830,
+                        Paid18,
+                        UCCBRepayment,
+                        RepaymentOfSocialAssistance,
+                        Medical,
+                        HBRepayment};
+                rowUCRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowUCRow);
+                return rowUCRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                UCDataTable cln = ((UCDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new UCDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnL4 = base.Columns["L4"];
+                this.columnL212 = base.Columns["L212"];
+                this.columnL214 = base.Columns["L214"];
+                this.columnL2830 = base.Columns["L2830"];
+                this.columnPaid18 = base.Columns["Paid18"];
+                this.columnUCCBRepayment = base.Columns["UCCBRepayment"];
+                this.columnRepaymentOfSocialAssistance = base.Columns["RepaymentOfSocialAssistance"];
+                this.columnMedical = base.Columns["Medical"];
+                this.columnHBRepayment = base.Columns["HBRepayment"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnL4 = new global::System.Data.DataColumn("L4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL4);
+                this.columnL212 = new global::System.Data.DataColumn("L212", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL212);
+                this.columnL214 = new global::System.Data.DataColumn("L214", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL214);
+                this.columnL2830 = new global::System.Data.DataColumn("L2830", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL2830);
+                this.columnPaid18 = new global::System.Data.DataColumn("Paid18", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPaid18);
+                this.columnUCCBRepayment = new global::System.Data.DataColumn("UCCBRepayment", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUCCBRepayment);
+                this.columnRepaymentOfSocialAssistance = new global::System.Data.DataColumn("RepaymentOfSocialAssistance", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepaymentOfSocialAssistance);
+                this.columnMedical = new global::System.Data.DataColumn("Medical", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMedical);
+                this.columnHBRepayment = new global::System.Data.DataColumn("HBRepayment", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHBRepayment);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCRow NewUCRow() {
+                return ((UCRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UCRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(UCRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.UCRowChanged != null)) {
+                    this.UCRowChanged(this, new UCRowChangeEvent(((UCRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.UCRowChanging != null)) {
+                    this.UCRowChanging(this, new UCRowChangeEvent(((UCRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.UCRowDeleted != null)) {
+                    this.UCRowDeleted(this, new UCRowChangeEvent(((UCRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.UCRowDeleting != null)) {
+                    this.UCRowDeleting(this, new UCRowChangeEvent(((UCRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveUCRow(UCRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "UCDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class UCRow : global::System.Data.DataRow {
+
+            private UCDataTable tableUC;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal UCRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableUC = ((UCDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableUC.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableUC.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableUC.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L4 {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.L4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L4\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.L4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL4Null() {
+                return this.IsNull(this.tableUC.L4Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL4Null() {
+                this[this.tableUC.L4Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L212 {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.L212Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L212\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.L212Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL212Null() {
+                return this.IsNull(this.tableUC.L212Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL212Null() {
+                this[this.tableUC.L212Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L214 {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.L214Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L214\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.L214Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL214Null() {
+                return this.IsNull(this.tableUC.L214Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL214Null() {
+                this[this.tableUC.L214Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L2830 {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.L2830Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L2830\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.L2830Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL2830Null() {
+                return this.IsNull(this.tableUC.L2830Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL2830Null() {
+                this[this.tableUC.L2830Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Paid18 {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.Paid18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Paid18\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.Paid18Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaid18Null() {
+                return this.IsNull(this.tableUC.Paid18Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaid18Null() {
+                this[this.tableUC.Paid18Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double UCCBRepayment {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.UCCBRepaymentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'UCCBRepayment\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.UCCBRepaymentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUCCBRepaymentNull() {
+                return this.IsNull(this.tableUC.UCCBRepaymentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUCCBRepaymentNull() {
+                this[this.tableUC.UCCBRepaymentColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double RepaymentOfSocialAssistance {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.RepaymentOfSocialAssistanceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RepaymentOfSocialAssistance\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.RepaymentOfSocialAssistanceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRepaymentOfSocialAssistanceNull() {
+                return this.IsNull(this.tableUC.RepaymentOfSocialAssistanceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRepaymentOfSocialAssistanceNull() {
+                this[this.tableUC.RepaymentOfSocialAssistanceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Medical {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.MedicalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Medical\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.MedicalColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMedicalNull() {
+                return this.IsNull(this.tableUC.MedicalColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMedicalNull() {
+                this[this.tableUC.MedicalColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double HBRepayment {
+                get {
+                    try {
+                        return ((double)(this[this.tableUC.HBRepaymentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HBRepayment\' in table \'UC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUC.HBRepaymentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHBRepaymentNull() {
+                return this.IsNull(this.tableUC.HBRepaymentColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHBRepaymentNull() {
+                this[this.tableUC.HBRepaymentColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class UCRowChangeEvent : global::System.EventArgs {
+
+            private UCRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCRowChangeEvent(UCRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UCRow Row {
                 get {
                     return this.eventRow;
                 }
