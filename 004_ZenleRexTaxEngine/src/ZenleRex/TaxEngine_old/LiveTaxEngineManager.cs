@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine_old
                     if (!m_linkTables.Contains(storageName))
                         m_linkTables.Add(storageName, key);
                     else
-                        m_linkTables[storageName] = m_linkTables[storageName] + "," + (string)key;
+                        m_linkTables[storageName] = m_linkTables[storageName] + ";" + (string)key;
                 }
 
                 return m_tableNames;
