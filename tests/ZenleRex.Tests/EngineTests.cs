@@ -1,0 +1,104 @@
+using System;
+using System.IO;
+using NativeDbDriver;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    public class EngineTests
+    {
+        // Table and column names as the return's DataSet holds them.
+        static readonly TaxDataRep Names = new TaxDataRep();
+
+        static string NewReturnFile()
+        {
+            return Path.Combine(Path.GetTempPath(), "zr-engine-" + Guid.NewGuid().ToString("N") + ".09t");
+        }
+
+        static SQLiteDbDriver Driver(string file, string password)
+        {
+            return password == null ? new SQLiteDbDriver(file) : new SQLiteDbDriver(file, password);
+        }
+
+        // A return with a filer, an income, a deduction and a second T4 slip.
+        static TaxEngineManager FilledReturn()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = 46454286;
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName, "Ann");
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Ontario");
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 60000.0);
+            engine.SetData(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line256Column.ColumnName, 10000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 1234.5);
+            return engine;
+        }
+
+        static string Save(TaxEngineManager engine, string password)
+        {
+            string file = NewReturnFile();
+            SQLiteDbDriver driver = Driver(file, password);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDriverDb();
+            return file;
+        }
+
+        // As the main window opens a return file.
+        static TaxEngineManager Open(string file, string password)
+        {
+            SQLiteDbDriver driver = Driver(file, password);
+            driver.Open();
+            SchemaVersion.VersionCheck(driver, ProductVersionType.ZENLEREX);
+            UserId user = driver.ListUsers(null)[0];
+            return TaxApplication.EngineForId(TaxApplication.Load(driver, user));
+        }
+
+        [Theory]
+        [InlineData(null)]
+        [InlineData("secret")]
+        public void ReturnSavedToAFileOpensInANewEngineWithTheSameValues(string password)
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = Save(engine, password);
+
+            TaxEngineManager opened = Open(file, password);
+
+            Assert.NotSame(engine, opened);
+            Assert.Equal(46454286, opened.SIN);
+            Assert.Equal("Ann", opened.GetString(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName));
+            Assert.Equal("ON", opened.ProvSymbol);
+            Assert.Equal(60000.0, opened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
+            Assert.Equal(10000.0, opened.GetValue(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line256Column.ColumnName));
+            Assert.Equal(1234.5, opened.GetValue(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2));
+        }
+
+        [Fact]
+        public void ChangesSavedIntoTheOpenFileReplaceTheOldValues()
+        {
+            string file = Save(FilledReturn(), null);
+            TaxEngineManager opened = Open(file, null);
+
+            opened.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
+            opened.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
+            opened.Save();
+            opened.CloseDb();
+
+            TaxEngineManager reopened = Open(file, null);
+            Assert.Equal(70000.0, reopened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
+            Assert.Equal(0.0, reopened.GetValue(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2));
+        }
+
+        [Fact]
+        public void PasswordProtectedReturnIsRefusedWithoutItsPassword()
+        {
+            string file = Save(FilledReturn(), "secret");
+
+            // The main window asks for a password when Open fails with "PASSWORD".
+            Exception none = Assert.Throws<Exception>(() => new SQLiteDbDriver(file).Open());
+            Exception wrong = Assert.Throws<Exception>(() => new SQLiteDbDriver(file, "secreT").Open());
+            Assert.Equal("PASSWORD", none.Message);
+            Assert.Equal("PASSWORD", wrong.Message);
+        }
+    }
+}
