@@ -4,8 +4,9 @@ namespace ZenleRex.TaxEngine
     // form list and the column that tells the province.
     public class Tables
     {
-        public const string RETURN = "UserInfo";
-        public const string FORMLIST = "UserFedForms";
+        // by the names the DataSet gives those tables
+        public static readonly string RETURN = new ZenleRexDB.UserInfoDataTable().TableName;
+        public static readonly string FORMLIST = new ZenleRexDB.UserFedFormsDataTable().TableName;
     }
 
     public class RetCols
