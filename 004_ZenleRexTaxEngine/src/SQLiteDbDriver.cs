@@ -194,8 +194,12 @@ namespace NativeDbDriver
                     using (SqliteCommand com = _con.CreateCommand())
                     {
                         com.CommandText = "SELECT Name, IntVal, StrVal FROM " + Quote(table) +
-                                          " WHERE SIN = @sin AND Name IN ('FirstName', 'LastName', 'ProvTerr', 'PhoneNumber')";
+                                          " WHERE SIN = @sin AND Name IN (@first, @last, @prov, @phone)";
                         com.Parameters.AddWithValue("@sin", sin);
+                        com.Parameters.AddWithValue("@first", "FirstName");
+                        com.Parameters.AddWithValue("@last", "LastName");
+                        com.Parameters.AddWithValue("@prov", "ProvTerr");
+                        com.Parameters.AddWithValue("@phone", "PhoneNumber");
                         using (SqliteDataReader dr = com.ExecuteReader())
                         {
                             while (dr.Read())
