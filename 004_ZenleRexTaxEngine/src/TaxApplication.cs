@@ -281,8 +281,9 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// Reads the keys RecentReturn1..4 and RecentReturnPassword1..4. An entry is kept only when
-        /// both its file and password are non-empty, and it is stored as "file#password". Skipped
-        /// keys shift later entries up.
+        /// both its file and password are non-empty, and it is stored as "file;password" (the
+        /// "name;file" form that AddFileToHistory and the menus use). Skipped keys shift later
+        /// entries up.
         /// </summary>
         public static StringCollection RecentReturns
         {
@@ -298,7 +299,7 @@ namespace ZenleRex.TaxEngine
                     string file = ApplicationStorage.GetProperty("prefs", "RecentReturn" + Convert.ToString(i));
                     string pwd = ApplicationStorage.GetProperty("prefs", "RecentReturnPassword" + Convert.ToString(i));
                     if (file != null && file.Length != 0 && pwd != null && pwd.Length != 0)
-                        m_recentReturns.Add(file + "#" + pwd);
+                        m_recentReturns.Add(file + ";" + pwd);
 
                 }
                 return m_recentReturns;
@@ -315,8 +316,8 @@ namespace ZenleRex.TaxEngine
                 for (int i = 0; i < 4 && i < RecentReturns.Count; ++i)
                 {
                     string s = RecentReturns[i];
-                    string filename = s.Substring(0, s.IndexOf("#"));
-                    string key = s.Substring(s.IndexOf("#") + 1);
+                    string filename = s.Substring(0, s.IndexOf(";"));
+                    string key = s.Substring(s.IndexOf(";") + 1);
                     // Set RecentReturn & RecentReturnPassword
                     ApplicationStorage.SetProperty("prefs", "RecentReturn" + Convert.ToString(i + 1), filename);
                     ApplicationStorage.SetProperty("prefs", "RecentReturnPassword" + Convert.ToString(i + 1), key);

@@ -90,6 +90,19 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
+        public void SavedFileIsKeptAmongTheRecentReturnsUnderTheReturnsName()
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = NewReturnFile();
+
+            engine.AddFileToHistory(file);
+
+            Assert.Equal(file, engine.FileName(engine.ReturnName));
+            Assert.Equal(engine.ReturnName, ApplicationStorage.GetProperty("prefs", "RecentReturn1"));
+            Assert.Equal(file, ApplicationStorage.GetProperty("prefs", "RecentReturnPassword1"));
+        }
+
+        [Fact]
         public void PasswordProtectedReturnIsRefusedWithoutItsPassword()
         {
             string file = Save(FilledReturn(), "secret");
