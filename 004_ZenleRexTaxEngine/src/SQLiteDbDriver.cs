@@ -194,12 +194,12 @@ namespace NativeDbDriver
                     using (SqliteCommand com = _con.CreateCommand())
                     {
                         com.CommandText = "SELECT Name, IntVal, StrVal FROM " + Quote(table) +
-                                          " WHERE SIN = @sin AND Name IN (@first, @last, @prov, @phone)";
+                                          " WHERE SIN = @sin AND Name IN (@first, @last, @phone, @res)";
                         com.Parameters.AddWithValue("@sin", sin);
                         com.Parameters.AddWithValue("@first", "FirstName");
                         com.Parameters.AddWithValue("@last", "LastName");
-                        com.Parameters.AddWithValue("@prov", "ProvTerr");
                         com.Parameters.AddWithValue("@phone", "PhoneNumber");
+                        com.Parameters.AddWithValue("@res", "ResDec31");
                         using (SqliteDataReader dr = com.ExecuteReader())
                         {
                             while (dr.Read())
@@ -212,7 +212,7 @@ namespace NativeDbDriver
                         }
                     }
                 }
-                UserId user = new UserId(Field(info, "FirstName"), Field(info, "LastName"), sin, Field(info, "ProvTerr"), this);
+                UserId user = new UserId(Field(info, "FirstName"), Field(info, "LastName"), sin, ProvinceCode(Field(info, "ResDec31")), this);
                 user.PhoneNumber = Field(info, "PhoneNumber");
                 user.Desc = _description;
                 users.Add(user);
@@ -539,6 +539,20 @@ namespace NativeDbDriver
             if (t == typeof(double) || t == typeof(decimal) || t == typeof(float))
                 return "REAL";
             return "TEXT";
+        }
+
+        // Provinces and territories in the east-to-west order whose index is the return's province
+        // code ("04" is Quebec, the code TaxEngineManager looks for).
+        private static readonly string[] ProvinceOrder = { "NL", "PE", "NS", "NB", "QC", "ON", "MB", "SK", "AB", "BC", "YT", "NT", "NU" };
+
+        /// <summary>
+        /// The two-digit code of the province of residence on December 31, or "" when it is not
+        /// known.
+        /// </summary>
+        private static string ProvinceCode(string province)
+        {
+            int i = Array.IndexOf(ProvinceOrder, TaxEngineManager.NewDisconnectedManager().ProvicialSymbol(province));
+            return i < 0 ? "" : i.ToString("00");
         }
 
         private static string Field(Dictionary<string, string> info, string name)

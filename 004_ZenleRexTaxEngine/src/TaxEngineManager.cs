@@ -949,7 +949,7 @@ namespace ZenleRex.TaxEngine
                 return "NU";
             if (p.StartsWith("PRINCE"))
                 return "PE";
-            if (p.StartsWith("QUEBEC"))
+            if (p.StartsWith("QUEBEC") || p.StartsWith("QUÉBEC"))
                 return "QC";
             if (p.StartsWith("SASKATCHEWAN"))
                 return "SK";

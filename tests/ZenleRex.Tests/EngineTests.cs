@@ -74,6 +74,23 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
+        public void QuebecReturnOpensWithTheQuebecTables()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Québec");
+            string file = Save(engine, null);
+
+            SQLiteDbDriver driver = Driver(file, null);
+            driver.Open();
+            Assert.Equal("04", driver.ListUsers(null)[0].Province);
+            driver.Close();
+            TaxEngineManager opened = Open(file, null);
+
+            Assert.Equal("QC", opened.ProvSymbol);
+            Assert.NotNull(opened.ProvTables);
+        }
+
+        [Fact]
         public void ChangesSavedIntoTheOpenFileReplaceTheOldValues()
         {
             string file = Save(FilledReturn(), null);
