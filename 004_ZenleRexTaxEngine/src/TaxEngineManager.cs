@@ -671,10 +671,11 @@ namespace ZenleRex.TaxEngine
                 if (GetString("Prov_YESNO", "QC_Stat_Nomadic").Equals("InsNomb1"))
                     return true;
 
+                // MaritalStatus: 1 married, 2 common-law (the wizard's order)
                 string stype = GetString(InfoTable, "MaritalStatus");
-                if (stype.Equals("2"))
+                if (stype.Equals("1"))
                     return true;
-                if (stype.Equals("3"))
+                if (stype.Equals("2"))
                     return true;
                 return false;
           }

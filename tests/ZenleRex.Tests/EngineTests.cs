@@ -119,6 +119,18 @@ namespace ZenleRex.Tests
             Assert.Equal(file, ApplicationStorage.GetProperty("prefs", "RecentReturnPassword1"));
         }
 
+        [Theory]
+        [InlineData("1", true)]    // married
+        [InlineData("2", true)]    // common-law
+        [InlineData("3", false)]   // widowed
+        [InlineData("6", false)]   // single
+        public void FilerIsMarriedOnlyWhenMarriedOrCommonLaw(string maritalStatus, bool married)
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, maritalStatus);
+            Assert.Equal(married, engine.IsMaried);
+        }
+
         [Fact]
         public void PasswordProtectedReturnIsRefusedWithoutItsPassword()
         {
