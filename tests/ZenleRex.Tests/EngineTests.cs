@@ -74,6 +74,23 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
+        public void QuebecReturnOpensWithTheQuebecTables()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Québec");
+            string file = Save(engine, null);
+
+            SQLiteDbDriver driver = Driver(file, null);
+            driver.Open();
+            Assert.Equal("04", driver.ListUsers(null)[0].Province);
+            driver.Close();
+            TaxEngineManager opened = Open(file, null);
+
+            Assert.Equal("QC", opened.ProvSymbol);
+            Assert.NotNull(opened.ProvTables);
+        }
+
+        [Fact]
         public void ChangesSavedIntoTheOpenFileReplaceTheOldValues()
         {
             string file = Save(FilledReturn(), null);
@@ -87,6 +104,31 @@ namespace ZenleRex.Tests
             TaxEngineManager reopened = Open(file, null);
             Assert.Equal(70000.0, reopened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
             Assert.Equal(0.0, reopened.GetValue(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2));
+        }
+
+        [Fact]
+        public void SavedFileIsKeptAmongTheRecentReturnsUnderTheReturnsName()
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = NewReturnFile();
+
+            engine.AddFileToHistory(file);
+
+            Assert.Equal(file, engine.FileName(engine.ReturnName));
+            Assert.Equal(engine.ReturnName, ApplicationStorage.GetProperty("prefs", "RecentReturn1"));
+            Assert.Equal(file, ApplicationStorage.GetProperty("prefs", "RecentReturnPassword1"));
+        }
+
+        [Theory]
+        [InlineData("1", true)]    // married
+        [InlineData("2", true)]    // common-law
+        [InlineData("3", false)]   // widowed
+        [InlineData("6", false)]   // single
+        public void FilerIsMarriedOnlyWhenMarriedOrCommonLaw(string maritalStatus, bool married)
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, maritalStatus);
+            Assert.Equal(married, engine.IsMaried);
         }
 
         [Fact]
