@@ -2757,6 +2757,22 @@ namespace ZenleRex.TaxEngine
                 return "";
             }
         }
+
+        /// <summary>
+        /// Return the value at the given table and column in the engine specified by retId, as
+        /// a number (0 when it is not one), like GetNumber(tableName, columnName).
+        /// </summary>
+        public int GetNumber(int retId, string tableName, string columnName)
+        {
+            try
+            {
+                return Convert.ToInt32(GetData(retId, tableName, columnName));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
         
         /// <summary>
 		/// Return the value at the given table and column.

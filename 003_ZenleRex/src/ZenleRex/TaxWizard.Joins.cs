@@ -61,3 +61,9 @@ namespace ZenleRex
 		public static object[] FrenchMonths { get { return XGbc0fA581; } }
 	}
 }
+
+// Namespaces that TaxWizard.7 names in using directives but from which it uses nothing
+// (declared empty, as Namespaces.cs does for the main window's files).
+namespace ZenleRex.TaxFormGraphics { }
+namespace ZenleRex.PrintEngine { }
+namespace ZenleRex.FormsManager { }
