@@ -1,0 +1,108 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Crownwood.Magic.Controls;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    /// <summary>
+    /// Drives the interview wizard (TaxWizard) as the main window opens it for a new return:
+    /// its own pages, handlers and engine reads and writes. The controls are the wizard's private
+    /// fields, reached by the names its handlers use.
+    /// </summary>
+    public class WizardTests
+    {
+        static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        static TaxWizard OpenOnPersonalPage(out TaxEngineManager engine, out WizardControl wizard)
+        {
+            engine = TaxApplication.NewReturn(true);
+            TaxWizard form = new TaxWizard(true);
+            form.Show();
+            Application.DoEvents();
+            wizard = Get<WizardControl>(form, "wizardControl1");
+            wizard.OnNextButton(wizard, EventArgs.Empty);
+            Assert.Same(Get<WizardPage>(form, "personalInfoPage"), wizard.SelectedPage);
+            return form;
+        }
+
+        static void FillPersonalInfo(TaxWizard form, string first, string last, string sin)
+        {
+            Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
+            Get<TextBox>(form, "wbEcbfR0y4").Text = first;
+            Get<TextBox>(form, "ss").Text = last;
+            Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
+            Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
+            Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
+            Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
+            Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
+            Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+        }
+
+        [Theory]
+        // Each return gets its own SIN: the wizard refuses one that another open return holds.
+        [InlineData("Ontario", "046454286")]
+        [InlineData("Québec", "130692544")]
+        public void PersonalInfoAndProvinceOfResidenceGoToTheReturn(string province, string sin)
+        {
+            TaxEngineManager engine;
+            WizardControl wizard;
+            TaxWizard form = OpenOnPersonalPage(out engine, out wizard);
+            try
+            {
+                FillPersonalInfo(form, "Marie", "Tremblay", sin);
+                Assert.Equal(WizardControl.Status.Yes, wizard.EnableNextButton);
+                wizard.OnNextButton(wizard, EventArgs.Empty);
+
+                Assert.Equal("Marie", engine.GetData("UserInfo", "FirstName").ToString());
+                Assert.Equal("Tremblay", engine.GetData("UserInfo", "LastName").ToString());
+                Assert.Equal(Convert.ToInt32(sin), Convert.ToInt32(engine.GetData("UserInfo", "SIN")));
+                Assert.Equal("19700315", engine.GetData("UserInfo", "DateOfBirth").ToString());
+
+                Assert.Same(Get<WizardPage>(form, "addressPage"), wizard.SelectedPage);
+                ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
+                // The first province chosen brings the one-time Québec notice (a message box);
+                // choosing another first keeps this run free of it, as it would for a user.
+                residence.SelectedItem = "Alberta";
+                residence.SelectedItem = province;
+                Assert.Equal(WizardControl.Status.Yes, wizard.EnableNextButton);
+                wizard.OnNextButton(wizard, EventArgs.Empty);
+
+                Assert.Equal(province, engine.GetData("UserInfo", "ResDec31").ToString());
+                // The Tlicho / Labrador Inuit page is only for the Northwest Territories and
+                // Newfoundland and Labrador, so Next goes on to the marital status page.
+                Assert.Same(Get<WizardPage>(form, "maritalStatusPage"), wizard.SelectedPage);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PersonalPageRefusesNextWhileTheLastNameIsEmpty()
+        {
+            TaxEngineManager engine;
+            WizardControl wizard;
+            TaxWizard form = OpenOnPersonalPage(out engine, out wizard);
+            try
+            {
+                FillPersonalInfo(form, "Marie", "", "193456787");
+                Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
+                Assert.False(wizard.NextButton.Enabled);
+
+                Get<TextBox>(form, "ss").Text = "Tremblay";
+                Assert.True(wizard.NextButton.Enabled);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+    }
+}
