@@ -18,12 +18,12 @@ namespace ZenleRex
 	{
 		// Controls the handler files name (each under the name its fullest handler uses).
 		private Button clearSelfEmployedButton;
-		private CheckBox firstReturnCheckBox, nameChangedCheckBox, nameUnchangedCheckBox, tlichoYesCheckBox, tlichoNoCheckBox, maritalStatusChangedCheckBox, linkedReturnCheckBox, spouseSelfEmployedCheckBox;
+		private CheckBox tlichoYesCheckBox, tlichoNoCheckBox, linkedReturnCheckBox, spouseSelfEmployedCheckBox;
 		private CheckBox netfileOptionCheckBox, chkSpouseNoIncome3207, citizenYesCheckBox, citizenNoCheckBox, electionsYesCheckBox, electionsNoCheckBox, politicalCheckBox, dependantsCheckBox;
 		private CheckBox rrspCheckBox, tuitionCheckBox, donationsCheckBox, medicalExpensesCheckBox, bankruptcyYesCheckBox, deceasedYesCheckBox, RtHF4Athab, XjXFgkPiIG;
 		private ChildCare childCare;
-		private ComboBox titleComboBox, birthMonthComboBox, choiceComboBox1, choiceComboBox2, residenceProvinceComboBox, currentProvinceComboBox, selfEmployedProvinceComboBox, maritalStatusComboBox;
-		private ComboBox spouseBirthMonthComboBox, spouseBirthDayComboBox, extraOptionsComboBox;
+		private ComboBox choiceComboBox1, choiceComboBox2, selfEmployedProvinceComboBox, maritalStatusComboBox;
+		private ComboBox extraOptionsComboBox;
 		private Crownwood.Magic.Controls.WizardPage instructionsPage, personalInfoPage, addressPage, tlichoPage, maritalStatusPage, spouseIncomePage, craQuestionsPage, citizenPage;
 		private Crownwood.Magic.Controls.WizardPage additionalInfoPage, provincialInfoPage, checklistPage, rc62Page, t3Page, t4Page, t4aPage, t4ePage;
 		private Crownwood.Magic.Controls.WizardPage t4rspPage, t4rifPage, t4psPage, t4aOasPage, t4apPage, t5Page, t5007Page, t5008Page;
@@ -53,25 +53,18 @@ namespace ZenleRex
 		private RadioButton postContactFaxRadioButton, postContactMailRadioButton, postContactClientRadioButton;
 		private TextBox wbEcbfR0y4, ss, to, ZCXKQW8OKk, RFEKjvNh0t, XitKCeT5SI, Vv2Kwx9Qw6, Cu6sEBnbx1;
 		private TextBox FWGKLQ843u, syj8fUg602, T9bFpo37wI, J4yK97Y1dJ, pMCKyUs57X, tg, sP08w7o5JM, tf;
-		private TextBox ZHe8c7NfIe, ps08tQuNJ6, K32KMuaZdR, bO18KslOds, spouseFirstNameTextBox, spouseLastNameTextBox, spouseSin1TextBox, spouseSin2TextBox;
-		private TextBox spouseSin3TextBox, spouseBirthYearTextBox, txtSpouseNetIncome, txtSpouseUCCB, txtSpouseUCCBRepayment, txtSpouseRDSPIncome, txtSpouseRDSPRepayment, TextBox_TaxWizard_SchedA6;
+		private TextBox ZHe8c7NfIe, ps08tQuNJ6, K32KMuaZdR, bO18KslOds, spouseSin1TextBox, spouseSin2TextBox;
+		private TextBox spouseSin3TextBox, txtSpouseNetIncome, txtSpouseUCCB, txtSpouseUCCBRepayment, txtSpouseRDSPIncome, txtSpouseRDSPRepayment, TextBox_TaxWizard_SchedA6;
 		private TextBox TxtBx_TaxWizard_Sched11Prov, TB_WzrdTaxReturn_PersonalDiscover3, TB_WzrdTaxReturn_PersonalDiscover4, TB_WzrdTaxReturn_PersonalDescr5, TxtBx_TaxWizard_FederalPolitical, TxtBx_TaxWizard_ProvincialPolitical, LRkFi8waVM, XRws7CZ2Pf;
 
 		// The same controls under the other names the handler files use for them.
 		private Crownwood.Magic.Controls.WizardPage YQlcYPrgt7 { get { return personalInfoPage; } }
-		private ComboBox yP88VcwYIW { get { return titleComboBox; } }
-		private CheckBox JgFssIvjum { get { return firstReturnCheckBox; } }
-		private CheckBox LAm8pI9e5U { get { return nameChangedCheckBox; } }
-		private CheckBox FAT8a0c3OY { get { return nameUnchangedCheckBox; } }
-		private ComboBox nYYSTjh9so { get { return birthMonthComboBox; } }
 		private ComboBox su { get { return choiceComboBox1; } }
 		private ComboBox HPGKB0dp5S { get { return choiceComboBox2; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode { get { return pMCKyUs57X; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode2 { get { return tg; } }
 		private TextBox TxtBx_TaxWizard_TaxReturn { get { return sP08w7o5JM; } }
-		private ComboBox PVCKe2VlR0 { get { return residenceProvinceComboBox; } }
 		private ComboBox Comp_TaxWizard_Province { get { return residenceProvinceComboBox; } }
-		private ComboBox ta { get { return currentProvinceComboBox; } }
 		private ComboBox DjBKXHiqPN { get { return selfEmployedProvinceComboBox; } }
 		private Crownwood.Magic.Controls.WizardPage Jyl8zVF1R6 { get { return tlichoPage; } }
 		private Label RadBtn_TaxWizard_PersonalForeignPayer { get { return tlichoQuestionLabel; } }
@@ -82,15 +75,12 @@ namespace ZenleRex
 		private ComboBox kiBsmngQFq { get { return maritalStatusComboBox; } }
 		private ComboBox cmbMaritalStatus { get { return maritalStatusComboBox; } }
 		private ComboBox Comp_TaxWizard_FamilyStatus { get { return maritalStatusComboBox; } }
-		private CheckBox Dfdsh6Ukrn { get { return maritalStatusChangedCheckBox; } }
 		private CheckBox ui { get { return linkedReturnCheckBox; } }
 		private CheckBox chkB_Taxz_PersonDebt { get { return linkedReturnCheckBox; } }
 		private Panel Sncsk0Lwys { get { return ownColorPanel; } }
 		private Panel gX7sl3NGxb { get { return spouseColorPanel; } }
 		private Panel AKhsuKnI32 { get { return linkedReturnPanel; } }
-		private TextBox xvrSIg9ptp { get { return spouseFirstNameTextBox; } }
 		private TextBox TB_TaxWizard_PersonalProvince_spouse { get { return spouseFirstNameTextBox; } }
-		private TextBox KVaS2JEYYS { get { return spouseLastNameTextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity_spouse { get { return spouseLastNameTextBox; } }
 		private TextBox KYySX51q8t { get { return spouseSin1TextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode_spouse { get { return spouseSin1TextBox; } }
@@ -98,11 +88,8 @@ namespace ZenleRex
 		private TextBox TB_TaxWizard_PersonalProvince { get { return spouseSin2TextBox; } }
 		private TextBox lgVS6eNkSv { get { return spouseSin3TextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity { get { return spouseSin3TextBox; } }
-		private TextBox rsmSHLoADa { get { return spouseBirthYearTextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode { get { return spouseBirthYearTextBox; } }
-		private ComboBox op7SBQdbDG { get { return spouseBirthMonthComboBox; } }
 		private ComboBox Comp_TaxWizard_AssignPA { get { return spouseBirthMonthComboBox; } }
-		private ComboBox T9MSAikXcn { get { return spouseBirthDayComboBox; } }
 		private ComboBox Comp_TaxWizard_MaritalStatus { get { return spouseBirthDayComboBox; } }
 		private ComboBox choiceComboBox3 { get { return spouseBirthDayComboBox; } }
 		private CheckBox chkSpouseSelfEmployed { get { return spouseSelfEmployedCheckBox; } }
