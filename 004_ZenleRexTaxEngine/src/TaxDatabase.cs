@@ -125,7 +125,22 @@ namespace ZenleRex.TaxEngine
                 return Tables[tName];
             if (m_provincialDataDb != null && m_provincialDataDb.Tables.Contains(tName))
                 return m_provincialDataDb.Tables[tName];
-            return null;
+            // A table that the DataSet names through a hidden string is found by the plain name
+            // the DataSet's own code gives it (ReadXmlSerializable: ds.Tables["UserInfo"] makes the
+            // UserInfoDataTable), which is the name of its typed member (this.UserInfo), as SinName
+            // finds a column.
+            DataTable typed = TypedTable(this, tName);
+            if (typed == null && m_provincialDataDb != null)
+                typed = TypedTable(m_provincialDataDb, tName);
+            return typed;
+        }
+
+        private static DataTable TypedTable(DataSet ds, string name)
+        {
+            PropertyInfo p = ds.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (p == null || !typeof(DataTable).IsAssignableFrom(p.PropertyType))
+                return null;
+            return p.GetValue(ds, null) as DataTable;
         }
     }
 }

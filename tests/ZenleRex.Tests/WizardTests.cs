@@ -75,8 +75,8 @@ namespace ZenleRex.Tests
 
                 Assert.Equal(province, engine.GetData("UserInfo", "ResDec31").ToString());
                 // The Tlicho / Labrador Inuit page is only for the Northwest Territories and
-                // Newfoundland and Labrador, so Next goes on to the marital status page.
-                Assert.Same(Get<WizardPage>(form, "maritalStatusPage"), wizard.SelectedPage);
+                // Newfoundland and Labrador: leaving the address page marks it for the walk to skip.
+                Assert.Equal("N", Get<WizardPage>(form, "tlichoPage").Tag);
             }
             finally
             {
