@@ -91,3 +91,9 @@ namespace ZenleRex
 		private ComboBox T9MSAikXcn { get { return spouseBirthDayComboBox; } }
 	}
 }
+
+// Namespaces that TaxWizard.7 names in using directives but from which it uses nothing
+// (declared empty, as Namespaces.cs does for the main window's files).
+namespace ZenleRex.TaxFormGraphics { }
+namespace ZenleRex.PrintEngine { }
+namespace ZenleRex.FormsManager { }
