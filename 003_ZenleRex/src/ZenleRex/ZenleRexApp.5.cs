@@ -103,7 +103,7 @@ namespace ZenleRex
 					ssdlg.Show();
 					break;
 				case "L476":
-					global::ZenleRex.Forms.DetailedAmount dlg = new global::ZenleRex.Forms.DetailedAmount("L476Details");
+					global::ZenleRex.DetailedAmount dlg = new global::ZenleRex.DetailedAmount("L476Details");
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						dlg.Title = "Tax paid by instalments";
@@ -115,7 +115,7 @@ namespace ZenleRex
 					dlg.ShowDialog(this);
 					break;
 				case "L221_2":
-					global::ZenleRex.Forms.DetailedAmount iaDlg = new global::ZenleRex.Forms.DetailedAmount("L221_2Details");
+					global::ZenleRex.DetailedAmount iaDlg = new global::ZenleRex.DetailedAmount("L221_2Details");
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						iaDlg.Title = "Interest expenses";
