@@ -19,6 +19,7 @@ namespace ZenleRex.Tests
         public void MainBuildsTheWindowWithItsTabs()
         {
             UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
+            ZenleRex.TaxEngine.ApplicationStorage.Language = ZenleRex.TaxEngine.TaxFormLanguage.English;
             Assembly program = Assembly.Load("ZenleRex");
             Type appType = program.GetType("ZenleRex.ZenleRexApp", true);
             MethodInfo main = appType.GetMethod("Main", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);

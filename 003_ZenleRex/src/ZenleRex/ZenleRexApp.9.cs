@@ -163,6 +163,14 @@ namespace ZenleRex
 			CreateFedTSlipButtons();
 
 			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
+
+			// The engine reports through the application: its messages, the form it asks to
+			// show, the end of a calculation (the status bar's result) and linked-return refreshes.
+			TaxApplication.ProcessError += new TaxApplication.ProcessErrorEventHandler(ShowDisplayMessage);
+			TaxApplication.ProcessChangeForm += new TaxApplication.ProcessChangeFormEventHandler(OnGotoForm);
+			TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
+			TaxApplication.RefreshLinkedReturns += new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
+			this.Disposed += new EventHandler(OnMainDisposed);
 			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
 			RebuildTreeAndTaxExplorer();
 
@@ -234,6 +242,15 @@ namespace ZenleRex
 		{
 			if (e.CloseReason == CloseReason.UserClosing && ConfirmExitingApp() == false)
 				e.Cancel = true;
+		}
+
+		/// <summary>A closed window no longer hears the engine.</summary>
+		private void OnMainDisposed(object sender, EventArgs e)
+		{
+			TaxApplication.ProcessError -= new TaxApplication.ProcessErrorEventHandler(ShowDisplayMessage);
+			TaxApplication.ProcessChangeForm -= new TaxApplication.ProcessChangeFormEventHandler(OnGotoForm);
+			TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
+			TaxApplication.RefreshLinkedReturns -= new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 		}
 
 		/// <summary>Zoom of the form pages, in percent.</summary>
