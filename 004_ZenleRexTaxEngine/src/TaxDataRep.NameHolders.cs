@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
         // flag values that the T5013 code reads through this holder.
         public class SSXXXData
         {
-            public const string BNUMB = "BNUMB";
+            public const string BNUMB = "BNumb";
             public const string BUSPROF_NAICS_TABLE = "BUSPROF_NAICS_TABLE";
             public const string FALSE = "0";
             public const string FARMING_NAICS_TABLE = "FARMING_NAICS_TABLE";
@@ -34,8 +34,8 @@ namespace ZenleRex.TaxEngine
             public const string L140 = "Line140";
             public const string L160 = "Line160";
             public const string L17 = "Line17";
-            public const string L1_E = "L1_E";
-            public const string L1_S = "L1_S";
+            public const string L1_E = "Line1_e";
+            public const string L1_S = "Line1_s";
             public const string L20 = "Line20";
             public const string L21 = "Line21";
             public const string L23 = "Line23";
@@ -51,13 +51,13 @@ namespace ZenleRex.TaxEngine
             public const string L43 = "Line43";
             public const string L90 = "Line90";
             public const string NAICS = "Naics";
-            public const string PARTICIPATION_PERCENTAGE = "PARTICIPATION_PERCENTAGE";
+            public const string PARTICIPATION_PERCENTAGE = "Line10";
             public const string RENTAL_NAICS_CODE = "531111";
-            public const string T5L1 = "T5L1";
-            public const string T5L20 = "T5L20";
-            public const string T5L20_1 = "T5L20_1";
-            public const string T5L21 = "T5L21";
-            public const string T5L34 = "T5L34";
+            public const string T5L1 = "Name";
+            public const string T5L20 = "Line20";
+            public const string T5L20_1 = "Line20_1";
+            public const string T5L21 = "Line21";
+            public const string T5L34 = "Line34";
             public const string TRUE = "1";
         }
     }

@@ -1321,7 +1321,7 @@ namespace ZenleRex.TaxEngine
 
             Netfile.L5351 = GetMultiValue("Box18", "OAS") + userNetIncome.Line232_7;
             Netfile.L5330 = 0;
-            DataTable dt = engMgr.HB.Tables["T5013"];
+            DataTable dt = engMgr.HB.T5013;
             if (Nzero(userIncome.Line122) && dt != null)
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -1376,7 +1376,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int count = 0;
-                DataTable dt = engMgr.HB.Tables["T5013"];
+                DataTable dt = engMgr.HB.T5013;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (T5013HasSFDRecords(i))
@@ -3714,7 +3714,7 @@ namespace ZenleRex.TaxEngine
             if (!engMgr.IsBankrupt)
             {
                 int nextSFDId = 1;
-                DataTable dt = engMgr.HB.Tables["T5013"];
+                DataTable dt = engMgr.HB.T5013;
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (T5013HasSFDRecords(i))
@@ -3968,7 +3968,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private String InnerSFDContentGenBarCodeMethod(bool isFirst)
         {
-            DataTable dt = engMgr.HB.Tables["T5013"];
+            DataTable dt = engMgr.HB.T5013;
             int numSFDs = 0;
             for (int i = 0; i < dt.Rows.Count; i++)
             {

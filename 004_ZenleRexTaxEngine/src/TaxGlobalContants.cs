@@ -32,12 +32,14 @@ namespace ZenleRex.TaxEngine
         public static double MedicalExpONMov = 2401;
 
         // Form, table and column names and symbols that the processors read through these fields.
-        // X1796 is the T691 form as the engine registers its processor (Fed_T691Math); TAX_Y1/F01 is
+        // X1796 is the T691 table, the name under which the engine registers its processor; TAX_Y1/F01 is
         // line 260 of UserTaxableIncome (its DataSet name, hidden string 2678), the
-        // taxable income that Schedule 1 line 1 takes. The others carry their own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
+        // taxable income that Schedule 1 line 1 takes. XP6 is the T4 slip table (the DataSet and the
+        // processors name it with hidden string 1702) and XP62...ASCPPC its boxes 26, 14, 24, 28, 18,
+        // 16 and 17. The others carry their own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
         public static int AGE18 = 18;
         public static int AGE70 = 70;
-        public static string ASCPPC = "ASCPPC";
+        public static string ASCPPC = "Line17";
         public static string BASRDTO = "BASRDTO";
         public static string BMSAMT = "BMSAMT";
         public static string CBLC6AP = "CBLC6AP";
@@ -47,13 +49,13 @@ namespace ZenleRex.TaxEngine
         public static string CLS_S14F1 = "CLS_S14F1";
         public static string CLS_X778LIST = "CLS_X778LIST";
         public static string CLS_XT936 = "CLS_XT936";
-        public static string CPPEXP = "CPPEXP";
+        public static string CPPEXP = "Line28_1";
         public static string DAY1A = "DAY1A";
         public static string DAY1B = "DAY1B";
         public static string DAYICJ1 = "DAYICJ1";
-        public static string EIDEXMPT = "EIDEXMPT";
-        public static string EIPRM = "EIPRM";
-        public static string EMPBENFT = "EMPBENFT";
+        public static string EIDEXMPT = "Line28_2";
+        public static string EIPRM = "Line18";
+        public static string EMPBENFT = "Line14";
         public static string F01 = "Line260";
         public static string F10431 = "F10431";
         public static string F10457_3 = "F10457_3";
@@ -98,7 +100,7 @@ namespace ZenleRex.TaxEngine
         public static string HIC = "HIC";
         public static string HICJ = "HICJ";
         public static string INFIRM_YES = "Y";
-        public static string IPAMT = "IPAMT";
+        public static string IPAMT = "Line16";
         public static string L103 = "L103";
         public static string L104 = "L104";
         public static string L125 = "L125";
@@ -117,7 +119,7 @@ namespace ZenleRex.TaxEngine
         public static string NLLowTaxNoClaim = "";
         public static string NLT1272Field1 = "NLT1272Field1";
         public static string OTEARN = "OTEARN";
-        public static string OTEI = "OTEI";
+        public static string OTEI = "Line24";
         public static string OTHASCHDS = "OTHASCHDS";
         public static string OTHBENEFT = "OTHBENEFT";
         public static string P428Field4 = "P428Field4";
@@ -147,7 +149,7 @@ namespace ZenleRex.TaxEngine
         public static string TP_NB = "NB";
         public static string UNIT = "UNIT";
         public static string X1 = "X1";
-        public static string X1796 = "Fed_T691Math";
+        public static string X1796 = new TaxDataRep.T691DataTable().TableName;
         public static string X4092 = "X4092";
         public static string X423 = "X423";
         public static string X424 = "X424";
@@ -157,8 +159,8 @@ namespace ZenleRex.TaxEngine
         public static string XCS1 = "XCS1";
         public static string XLA = "XLA";
         public static string XLL = "XLL";
-        public static string XP6 = "XP6";
-        public static string XP62 = "XP62";
+        public static string XP6 = global::A.UEU.B(1702);
+        public static string XP62 = "Line26";
         public static string XP7 = "XP7";
 
         

@@ -19,6 +19,9 @@ namespace ZenleRex.Tests
         static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
+            // Identification: a single filer born in 1970.
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, "6");
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.DateOfBirthColumn.ColumnName, "19700101");
             processor = new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
         }
@@ -43,7 +46,7 @@ namespace ZenleRex.Tests
         public void AlbertaReturnGetsFederalAndProvincialTaxOnIncomeLessDeductions()
         {
             TaxEngineManager engine = AlbertaReturn();
-            engine.SetData(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line256Column.ColumnName, 10000.0);
+            engine.SetData(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line253Column.ColumnName, 10000.0);   // net capital losses of other years
             SetIncome(engine, 60000.0);
 
             Assert.Equal(50000.0, engine.GetValue(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line260Column.ColumnName), 2);
