@@ -19,9 +19,15 @@ namespace ZenleRex.Tests
         static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
-            // Identification: a single filer born in 1970.
-            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, "6");
-            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.DateOfBirthColumn.ColumnName, "19700101");
+            // Identification: a single filer in Calgary, born in 1970.
+            string[,] identification = {
+                { Names.UserInfo.FirstNameColumn.ColumnName, "ANN" }, { Names.UserInfo.LastNameColumn.ColumnName, "DOE" },
+                { Names.UserInfo.CityColumn.ColumnName, "CALGARY" }, { Names.UserInfo.PostalCodeColumn.ColumnName, "T2P1J9" },
+                { Names.UserInfo.ProvTerrColumn.ColumnName, "AB" }, { Names.UserInfo.ResDec31Column.ColumnName, "AB" },
+                { Names.UserInfo.LanguageColumn.ColumnName, "E" }, { Names.UserInfo.GSTCreditColumn.ColumnName, "N" },
+                { Names.UserInfo.MaritalStatusColumn.ColumnName, "6" }, { Names.UserInfo.DateOfBirthColumn.ColumnName, "19700101" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
             processor = new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
         }
