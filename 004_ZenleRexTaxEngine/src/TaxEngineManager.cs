@@ -1963,11 +1963,13 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Closes the storage of the return (see CloseDb).
+        /// Closes the connection to the return's storage after a save. Unlike CloseDb the return
+        /// stays attached to its storage, so Save opens it again.
         /// </summary>
         public void CloseDriverDb()
         {
-            CloseDb();
+            if (med != null && med.ioDb != null && med.ioDb.DbDriver != null)
+                med.ioDb.DbDriver.Close();
         }
 
         /// <summary>

@@ -91,15 +91,17 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void ChangesSavedIntoTheOpenFileReplaceTheOldValues()
+        public void ChangesSavedIntoTheReturnsFileReplaceTheOldValues()
         {
-            string file = Save(FilledReturn(), null);
-            TaxEngineManager opened = Open(file, null);
+            TaxEngineManager engine = FilledReturn();
+            string file = Save(engine, null);
 
-            opened.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
-            opened.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
-            opened.Save();
-            opened.CloseDb();
+            // as after "Save As": the return stays with its file and is saved into it again
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
+            Assert.False(engine.DataSaved);
+            engine.Save();
+            engine.CloseDriverDb();
 
             TaxEngineManager reopened = Open(file, null);
             Assert.Equal(70000.0, reopened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
