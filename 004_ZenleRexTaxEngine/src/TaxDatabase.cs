@@ -101,6 +101,15 @@ namespace ZenleRex.TaxEngine
             return TypedName(dt, "Seq");
         }
 
+        /// <summary>
+        /// The name of the table's column that the DataSet's typed accessor nameColumn holds,
+        /// where the table has no column by that name (its name is a hidden string).
+        /// </summary>
+        internal static string ColumnName(DataTable dt, string name)
+        {
+            return TypedName(dt, name);
+        }
+
         private static string TypedName(DataTable dt, string name)
         {
             if (dt.Columns.Contains(name))
@@ -117,7 +126,8 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// The federal table tName, else the provincial one, else null.
+        /// The federal table tName, else the provincial one, else the table of the typed accessor
+        /// named tName (where the DataSet names that table by a hidden string), else null.
         /// </summary>
         public DataTable FindTable(string tName)
         {
@@ -125,6 +135,12 @@ namespace ZenleRex.TaxEngine
                 return Tables[tName];
             if (m_provincialDataDb != null && m_provincialDataDb.Tables.Contains(tName))
                 return m_provincialDataDb.Tables[tName];
+            foreach (DataSet ds in new DataSet[] { this, m_provincialDataDb })
+            {
+                PropertyInfo p = ds == null ? null : ds.GetType().GetProperty(tName, BindingFlags.Public | BindingFlags.Instance);
+                if (p != null && typeof(DataTable).IsAssignableFrom(p.PropertyType))
+                    return p.GetValue(ds, null) as DataTable;
+            }
             return null;
         }
     }

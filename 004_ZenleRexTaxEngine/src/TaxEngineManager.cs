@@ -2300,6 +2300,7 @@ namespace ZenleRex.TaxEngine
 				DataTable dt = mem.FindTable(tname);
 				if (dt == null)
 					return;
+				cname = TaxDatabase.ColumnName(dt, cname);
 
 				string typeName = "";
 				try
@@ -2402,7 +2403,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals(InfoTable))
+						if (cname.Equals("SIN") && dt.TableName.Equals(InfoTable))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2921,6 +2922,7 @@ namespace ZenleRex.TaxEngine
 			try
 			{
 				DataTable dt = mem.FindTable(tableName);
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				if (row == -1)
 				{
 					return dt.Rows[0][columnName];
@@ -3032,6 +3034,7 @@ namespace ZenleRex.TaxEngine
 					}
 					return "0";
 				}
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				try
 				{
 					return dt.Rows[rowno][columnName];
