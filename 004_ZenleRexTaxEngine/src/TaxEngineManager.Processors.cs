@@ -7,8 +7,8 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public partial class TaxEngineManager
 	{
-		public const string T5013_SUPPLEMENT_TABLE = "Fed_T2124Math";
-		public const string T5013_SUPP_TABLES = "Fed_T2042Math";
+		public static readonly string T5013_SUPPLEMENT_TABLE = new ZenleRexDB.T2124P1DataTable().TableName;
+		public static readonly string T5013_SUPP_TABLES = new ZenleRexDB.T2042P1DataTable().TableName;
 		public static readonly string T3_TABLE = important.RSTR.B(1636152);
 		public static readonly string T3_SUPP_TABLES = important.RSTR.B(1636253);
 		public static readonly string T3_SET_TABLES = important.RSTR.B(1636299);
