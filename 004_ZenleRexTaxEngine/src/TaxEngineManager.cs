@@ -1963,11 +1963,13 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Closes the storage of the return (see CloseDb).
+        /// Closes the connection to the return's storage after a save. Unlike CloseDb the return
+        /// stays attached to its storage, so Save opens it again.
         /// </summary>
         public void CloseDriverDb()
         {
-            CloseDb();
+            if (med != null && med.ioDb != null && med.ioDb.DbDriver != null)
+                med.ioDb.DbDriver.Close();
         }
 
         /// <summary>
@@ -2298,6 +2300,7 @@ namespace ZenleRex.TaxEngine
 				DataTable dt = mem.FindTable(tname);
 				if (dt == null)
 					return;
+				cname = TaxDatabase.ColumnName(dt, cname);
 
 				string typeName = "";
 				try
@@ -2400,7 +2403,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals(InfoTable))
+						if (cname.Equals("SIN") && dt.TableName.Equals(InfoTable))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2935,6 +2938,7 @@ namespace ZenleRex.TaxEngine
 			try
 			{
 				DataTable dt = mem.FindTable(tableName);
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				if (row == -1)
 				{
 					return dt.Rows[0][columnName];
@@ -3046,6 +3050,7 @@ namespace ZenleRex.TaxEngine
 					}
 					return "0";
 				}
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				try
 				{
 					return dt.Rows[rowno][columnName];
