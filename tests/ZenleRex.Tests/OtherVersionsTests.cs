@@ -59,5 +59,41 @@ namespace ZenleRex.Tests
                 Assert.False(superForms.D);
             }
         }
+
+        // SN (MainFrame) totals a slip's lines from the return: each line names a column of the
+        // slip's table (column 3 of the line table), read at the slip's row through ZS.IE.
+        [Fact]
+        public void SlipLinesAddUpFromTheReturn()
+        {
+            ZenleRex.TaxEngine.TaxEngineManager engine = ZenleRex.TaxEngine.TaxApplication.NewReturn(true);
+            engine.DisableNotification = true;
+            System.Data.DataTable table = null;
+            System.Collections.Generic.List<string> amounts = new System.Collections.Generic.List<string>();
+            foreach (System.Data.DataTable candidate in engine.FedTables)
+            {
+                if (!engine.IsMultiRowTable(candidate.TableName))
+                    continue;
+                amounts.Clear();
+                foreach (System.Data.DataColumn column in candidate.Columns)
+                    if (column.DataType == typeof(double) && amounts.Count < 2)
+                        amounts.Add(column.ColumnName);
+                if (amounts.Count == 2) { table = candidate; break; }
+            }
+            Assert.NotNull(table);
+            engine.NewRow(table.TableName);
+            int slip = engine.NewRow(table.TableName);
+            table.Rows[slip][amounts[0]] = 120.25;
+            table.Rows[slip][amounts[1]] = 30.5;
+            string[,] lines = new string[,]
+            {
+                { "Slip", "Slip", "", table.TableName, "", "", "" },
+                { "Line 1", "Line 1", "1", amounts[0], "", "", "0" },
+                { "Line 2", "Line 2", "2", amounts[1], "", "", "0" },
+            };
+            using (MainFrame.SN dialog = new MainFrame.SN(A.SS.RB, slip, true, lines))
+            {
+                Assert.Equal(150.75, dialog.SumBaseFinancialsInCSEPC, 2);
+            }
+        }
     }
 }
