@@ -741,6 +741,9 @@ namespace ZenleRex
 			this.UGpSjoVpJ3.Location = new Point(69, 334); this.UGpSjoVpJ3.Size = new Size(51, 22); this.UGpSjoVpJ3.Text = "2"; this.specialSituationsPage.Controls.Add(this.UGpSjoVpJ3);
 			this.LjjSQ1xcAs.Location = new Point(126, 334); this.LjjSQ1xcAs.Size = new Size(51, 22); this.LjjSQ1xcAs.Text = "3"; this.specialSituationsPage.Controls.Add(this.LjjSQ1xcAs);
 			this.taxProfessionalPage.SubTitle = "Tax professional options"; this.taxProfessionalPage.AutoScroll = true;
+			// The tax professional page reads the preparer's e-file settings (EfilePage_Enter); without
+			// them (not the professional edition) the walk skips it.
+			if (TaxApplication.EfileSettings == null) this.taxProfessionalPage.Tag = "N";
 			this.businessAddressNoticeRadioButton.Location = new Point(10, 20); this.businessAddressNoticeRadioButton.Size = new Size(560, 38); this.businessAddressNoticeRadioButton.Text = "You have your client's authorization to have ONLY the notice of assessment sent to the preparer's business address."; this.alternateAddressGroupBox.Controls.Add(this.businessAddressNoticeRadioButton);
 			this.businessAddressRefundRadioButton.Location = new Point(10, 64); this.businessAddressRefundRadioButton.Size = new Size(560, 38); this.businessAddressRefundRadioButton.Text = "You have your client's authorization to have the notice of assessment and the refund sent to the preparer's business address."; this.alternateAddressGroupBox.Controls.Add(this.businessAddressRefundRadioButton);
 			this.mailingAddressNoticeRadioButton.Location = new Point(10, 108); this.mailingAddressNoticeRadioButton.Size = new Size(560, 38); this.mailingAddressNoticeRadioButton.Text = "You have your client's authorization to have ONLY the notice of assessment sent to the preparer's mailing address."; this.alternateAddressGroupBox.Controls.Add(this.mailingAddressNoticeRadioButton);
