@@ -671,10 +671,11 @@ namespace ZenleRex.TaxEngine
                 if (GetString("Prov_YESNO", "QC_Stat_Nomadic").Equals("InsNomb1"))
                     return true;
 
+                // MaritalStatus: 1 married, 2 common-law (the wizard's order)
                 string stype = GetString(InfoTable, "MaritalStatus");
-                if (stype.Equals("2"))
+                if (stype.Equals("1"))
                     return true;
-                if (stype.Equals("3"))
+                if (stype.Equals("2"))
                     return true;
                 return false;
           }
@@ -949,7 +950,7 @@ namespace ZenleRex.TaxEngine
                 return "NU";
             if (p.StartsWith("PRINCE"))
                 return "PE";
-            if (p.StartsWith("QUEBEC"))
+            if (p.StartsWith("QUEBEC") || p.StartsWith("QUÉBEC"))
                 return "QC";
             if (p.StartsWith("SASKATCHEWAN"))
                 return "SK";
@@ -1962,11 +1963,13 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Closes the storage of the return (see CloseDb).
+        /// Closes the connection to the return's storage after a save. Unlike CloseDb the return
+        /// stays attached to its storage, so Save opens it again.
         /// </summary>
         public void CloseDriverDb()
         {
-            CloseDb();
+            if (med != null && med.ioDb != null && med.ioDb.DbDriver != null)
+                med.ioDb.DbDriver.Close();
         }
 
         /// <summary>
@@ -2297,6 +2300,7 @@ namespace ZenleRex.TaxEngine
 				DataTable dt = mem.FindTable(tname);
 				if (dt == null)
 					return;
+				cname = TaxDatabase.ColumnName(dt, cname);
 
 				string typeName = "";
 				try
@@ -2399,7 +2403,7 @@ namespace ZenleRex.TaxEngine
 					{
 						// change the return number (i.e. SIN number) for all federal
 						// and provincial tables
-						if (cname.Equals("SIN") && tname.Equals(InfoTable))
+						if (cname.Equals("SIN") && dt.TableName.Equals(InfoTable))
 						{
 							bool save = disableNotifications;
 							disableNotifications = true;
@@ -2757,6 +2761,22 @@ namespace ZenleRex.TaxEngine
                 return "";
             }
         }
+
+        /// <summary>
+        /// Return the value at the given table and column in the engine specified by retId, as
+        /// a number (0 when it is not one), like GetNumber(tableName, columnName).
+        /// </summary>
+        public int GetNumber(int retId, string tableName, string columnName)
+        {
+            try
+            {
+                return Convert.ToInt32(GetData(retId, tableName, columnName));
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
+        }
         
         /// <summary>
 		/// Return the value at the given table and column.
@@ -2918,6 +2938,7 @@ namespace ZenleRex.TaxEngine
 			try
 			{
 				DataTable dt = mem.FindTable(tableName);
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				if (row == -1)
 				{
 					return dt.Rows[0][columnName];
@@ -3029,6 +3050,7 @@ namespace ZenleRex.TaxEngine
 					}
 					return "0";
 				}
+				columnName = TaxDatabase.ColumnName(dt, columnName);
 				try
 				{
 					return dt.Rows[rowno][columnName];

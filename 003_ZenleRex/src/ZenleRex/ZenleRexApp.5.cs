@@ -103,7 +103,7 @@ namespace ZenleRex
 					ssdlg.Show();
 					break;
 				case "L476":
-					global::ZenleRex.Forms.DetailedAmount dlg = new global::ZenleRex.Forms.DetailedAmount("L476Details");
+					global::ZenleRex.DetailedAmount dlg = new global::ZenleRex.DetailedAmount("L476Details");
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						dlg.Title = "Tax paid by instalments";
@@ -115,7 +115,7 @@ namespace ZenleRex
 					dlg.ShowDialog(this);
 					break;
 				case "L221_2":
-					global::ZenleRex.Forms.DetailedAmount iaDlg = new global::ZenleRex.Forms.DetailedAmount("L221_2Details");
+					global::ZenleRex.DetailedAmount iaDlg = new global::ZenleRex.DetailedAmount("L221_2Details");
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
 						iaDlg.Title = "Interest expenses";
@@ -776,11 +776,11 @@ namespace ZenleRex
 
 			// The first collection is tried before the second, and at most one tab is selected.
 			// The form tree is rebuilt only when a lookup reports a change through the ref flag.
-			if (o0PwlE3tJi.GoToForms(e, ref changed))
+			if (o0PwlE3tJi.GoToForms(e, out changed))
 			{
 				S3NwNkEsRs.Selected = true;
 			}
-			else if (HriwTu59BY.GoToForms(e, ref changed))
+			else if (HriwTu59BY.GoToForms(e, out changed))
 			{
 				nl.Selected = true;
 			}
