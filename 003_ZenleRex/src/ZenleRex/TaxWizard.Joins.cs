@@ -11,10 +11,9 @@ namespace ZenleRex
 	/// and TaxWizard.cs declares its controls under generic designer names. Here each name the
 	/// handlers use for one thing is pointed at the one object: the wizard control, the engine
 	/// accessor, the shared lookup lists (filled by the static constructor in TaxWizard.7).
-	/// Still missing before the class builds: the remaining control fields, InitializeComponent
-	/// (page order, layout, event wiring) and the helpers CheckPersonalInfo, CheckSpouseInfo,
-	/// FinishWizard, IsLetter, SbKw4GZ60g, SetTitle, UpdateNetIncome, UpdateSpouseControls,
-	/// UpdateSpouseIncomeState, UpdateSpouseInfo, UpdateTextBoxes and vt.
+	/// The remaining control fields, InitializeComponent (page order, layout, event wiring) and
+	/// the helpers the files call under other names (CheckPersonalInfo, CheckSpouseInfo, ...) are
+	/// in TaxWizard.Designer.cs.
 	/// </summary>
 	public partial class TaxWizard : Form
 	{
