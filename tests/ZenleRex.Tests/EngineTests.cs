@@ -74,19 +74,63 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void ChangesSavedIntoTheOpenFileReplaceTheOldValues()
+        public void QuebecReturnOpensWithTheQuebecTables()
         {
-            string file = Save(FilledReturn(), null);
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Québec");
+            string file = Save(engine, null);
+
+            SQLiteDbDriver driver = Driver(file, null);
+            driver.Open();
+            Assert.Equal("04", driver.ListUsers(null)[0].Province);
+            driver.Close();
             TaxEngineManager opened = Open(file, null);
 
-            opened.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
-            opened.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
-            opened.Save();
-            opened.CloseDb();
+            Assert.Equal("QC", opened.ProvSymbol);
+            Assert.NotNull(opened.ProvTables);
+        }
+
+        [Fact]
+        public void ChangesSavedIntoTheReturnsFileReplaceTheOldValues()
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = Save(engine, null);
+
+            // as after "Save As": the return stays with its file and is saved into it again
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
+            Assert.False(engine.DataSaved);
+            engine.Save();
+            engine.CloseDriverDb();
 
             TaxEngineManager reopened = Open(file, null);
             Assert.Equal(70000.0, reopened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
             Assert.Equal(0.0, reopened.GetValue(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2));
+        }
+
+        [Fact]
+        public void SavedFileIsKeptAmongTheRecentReturnsUnderTheReturnsName()
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = NewReturnFile();
+
+            engine.AddFileToHistory(file);
+
+            Assert.Equal(file, engine.FileName(engine.ReturnName));
+            Assert.Equal(engine.ReturnName, ApplicationStorage.GetProperty("prefs", "RecentReturn1"));
+            Assert.Equal(file, ApplicationStorage.GetProperty("prefs", "RecentReturnPassword1"));
+        }
+
+        [Theory]
+        [InlineData("1", true)]    // married
+        [InlineData("2", true)]    // common-law
+        [InlineData("3", false)]   // widowed
+        [InlineData("6", false)]   // single
+        public void FilerIsMarriedOnlyWhenMarriedOrCommonLaw(string maritalStatus, bool married)
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, maritalStatus);
+            Assert.Equal(married, engine.IsMaried);
         }
 
         [Fact]
