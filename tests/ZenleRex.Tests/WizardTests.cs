@@ -45,9 +45,10 @@ namespace ZenleRex.Tests
         }
 
         [Theory]
-        // Each return gets its own SIN: the wizard refuses one that another open return holds.
-        [InlineData("Ontario", "046454286")]
-        [InlineData("Québec", "130692544")]
+        // Each return gets its own SIN (none that another test uses): the wizard refuses one that
+        // another open return holds.
+        [InlineData("Ontario", "718246358")]
+        [InlineData("Québec", "729361485")]
         public void PersonalInfoAndProvinceOfResidenceGoToTheReturn(string province, string sin)
         {
             TaxEngineManager engine;
@@ -92,7 +93,7 @@ namespace ZenleRex.Tests
             TaxWizard form = OpenOnPersonalPage(out engine, out wizard);
             try
             {
-                FillPersonalInfo(form, "Marie", "", "193456787");
+                FillPersonalInfo(form, "Marie", "", "738415264");
                 Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
                 Assert.False(wizard.NextButton.Enabled);
 

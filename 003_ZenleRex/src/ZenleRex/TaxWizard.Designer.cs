@@ -3,7 +3,7 @@ namespace ZenleRex
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	/// <summary>
 	/// The designer part of TaxWizard, which the first commit lacks: the controls the handler files
@@ -242,7 +242,15 @@ namespace ZenleRex
 		private void UpdateTextBoxes(string firstName, string lastName) { SetWizardTitle(firstName, lastName); }
 		private string vt(object province) { return TranslateProvince(province); }
 		private bool IsLetter(string name) { return IsValidName(name); }
-		private void FinishWizard() { Wizard_Finish(this, EventArgs.Empty); }
+		/// <summary>
+		/// Finish leaves the shown page as Next does (WizardPageLeave saves the personal page when it
+		/// is the one shown), then hides the wizard (Wizard_Finish).
+		/// </summary>
+		private void FinishWizard()
+		{
+			Wizard_WizardPageLeave(wizardControl1.SelectedPage, wizardControl1);
+			Wizard_Finish(this, EventArgs.Empty);
+		}
 
 		private void InitializeComponent()
 		{

@@ -3,7 +3,7 @@ namespace ZenleRex
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using ZenleRex.TaxEngine;
+	using global::ZenleRex.TaxEngine;
 
 	// The extra-information controls that TaxWizard.6 places on its additional-information pages
 	// (federal, and Manitoba and Nova Scotia among the provinces) and that are in no file. Written
