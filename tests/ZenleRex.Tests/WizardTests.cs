@@ -67,6 +67,8 @@ namespace ZenleRex.Tests
 
                 Assert.Same(Get<WizardPage>(form, "addressPage"), wizard.SelectedPage);
                 ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
+                // The province of residence on December 31 is required: no Next without it.
+                Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
                 // The first province chosen brings the one-time Québec notice (a message box);
                 // choosing another first keeps this run free of it, as it would for a user.
                 residence.SelectedItem = "Alberta";
