@@ -45,9 +45,10 @@ namespace ZenleRex.Tests
         }
 
         [Theory]
-        // Each return gets its own SIN: the wizard refuses one that another open return holds.
-        [InlineData("Ontario", "046454286")]
-        [InlineData("Québec", "130692544")]
+        // Each return gets its own SIN (none that another test uses): the wizard refuses one that
+        // another open return holds.
+        [InlineData("Ontario", "718246358")]
+        [InlineData("Québec", "729361485")]
         public void PersonalInfoAndProvinceOfResidenceGoToTheReturn(string province, string sin)
         {
             TaxEngineManager engine;
@@ -66,6 +67,8 @@ namespace ZenleRex.Tests
 
                 Assert.Same(Get<WizardPage>(form, "addressPage"), wizard.SelectedPage);
                 ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
+                // The province of residence on December 31 is required: no Next without it.
+                Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
                 // The first province chosen brings the one-time Québec notice (a message box);
                 // choosing another first keeps this run free of it, as it would for a user.
                 residence.SelectedItem = "Alberta";
@@ -92,7 +95,7 @@ namespace ZenleRex.Tests
             TaxWizard form = OpenOnPersonalPage(out engine, out wizard);
             try
             {
-                FillPersonalInfo(form, "Marie", "", "193456787");
+                FillPersonalInfo(form, "Marie", "", "738415264");
                 Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
                 Assert.False(wizard.NextButton.Enabled);
 
