@@ -116,24 +116,16 @@ namespace ZenleRex
 				ng = (int)(8.5 * graphics.DpiX);
 				nh = (int)(11.0 * graphics.DpiY);
 			}
-			VZnwHZNYbK = Path.Combine(ApplicationStorage.InstallDir, "TaxForms") + Path.DirectorySeparatorChar;
+			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
 
-			// Licence: no key is accepted by the stand-in, so the trial counter decides.
+			// Licence: no key is accepted by the stand-in, so the trial counter decides. Saving a
+			// new return counts one use and an expired counter refuses the save (OnTaxFileSave,
+			// OnTaxFileSaveAs).
 			serialsManager = new SerialsManager("ZenleRex", "");
 			YFcw4E7Dj2 = ApplicationStorage.GetBomb(serialsManager);
-			if (YFcw4E7Dj2 != null)
-			{
-				if (YFcw4E7Dj2.IsExpired)
-				{
-					ShowMessage(this, "The trial period of ZenleRex " + TaxEngineManager.TAX_YEARST + " has ended.",
-						"La période d'essai de ZenleRex " + TaxEngineManager.TAX_YEARST + " est terminée.", TaxEngineSeverity.STOP);
-					throw new InvalidOperationException("Trial expired");
-				}
-				YFcw4E7Dj2.Increase();
-			}
 
 			// Menus.
 			MenuStrip menu = wNIwDiLEul;
