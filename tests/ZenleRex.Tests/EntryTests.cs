@@ -1,0 +1,144 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    /// <summary>
+    /// Entering a return: T-slips through the slip panel (TSlipManager, TSlipViewControl) and the
+    /// line-item dialogs, each over a return made with TaxEngineManager. The controls are the
+    /// dialogs' private fields, reached by the names their handlers use.
+    /// </summary>
+    public class EntryTests
+    {
+        static readonly TaxDataRep Names = new TaxDataRep();
+
+        static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        // A return as the main window opens one: the engine with its province's processor (Alberta).
+        static TaxEngineManager NewReturn()
+        {
+            TaxEngineManager engine = NewReturn();
+            new AlbertaTaxProcessor(engine, engine.ID);
+            return engine;
+        }
+
+        static double Value(TaxEngineManager engine, string table, string column)
+        {
+            return engine.GetValue(table, column);
+        }
+
+        static TSlipViewControl ShowT4(TaxEngineManager engine, Panel panel)
+        {
+            TSlipManager slips = new TSlipManager(engine, panel);
+            slips.Show_T4(false);
+            foreach (Control c in panel.Controls)
+                if (c is TSlipViewControl)
+                    return (TSlipViewControl)c;
+            return null;
+        }
+
+        // Grid row of a T4 box in TSlipManager's T4 definition: row r of the grid is definition row r+1.
+        const int Box14 = 2, Box22 = 7;
+
+        [Fact]
+        public void T4SlipsEnteredInTheGridGoToTheEngineAndChangeTheTax()
+        {
+            TaxEngineManager engine = NewReturn();
+            Form host = new Form();
+            Panel panel = new Panel();
+            panel.Size = new System.Drawing.Size(800, 600);
+            host.Controls.Add(panel);
+            host.Show();
+            try
+            {
+                TSlipViewControl view = ShowT4(engine, panel);
+                DataGridView grid = Get<DataGridView>(view, "tSlipView");
+                double taxBefore = Value(engine, Names.UserFederalTax.TableName, Names.UserFederalTax.Line8Column.ColumnName);
+
+                // First slip: employment income and tax deducted.
+                grid.Rows[Box14].Cells[0].Value = "$40,000.00";
+                grid.Rows[Box22].Cells[0].Value = "6000";
+                // A second slip in the next column.
+                grid.Rows[Box14].Cells[1].Value = "10000";
+                grid.Rows[Box22].Cells[1].Value = "1500";
+
+                Assert.Equal(40000.0, engine.GetValue("T4", "Line14", 0), 2);
+                Assert.Equal(50000.0, engine.GetMultiValue("T4", "Line14"), 2);
+                Assert.Equal(7500.0, engine.GetMultiValue("T4", "Line22"), 2);
+                Assert.Equal(50000.0, Value(engine, Names.UserIncome.TableName, Names.UserIncome.Line101Column.ColumnName), 2);
+                double taxWithTwo = Value(engine, Names.UserFederalTax.TableName, Names.UserFederalTax.Line8Column.ColumnName);
+                Assert.True(taxWithTwo > taxBefore);
+
+                // The first slip is taken out by clearing its boxes.
+                grid.Rows[Box14].Cells[0].Value = "";
+                grid.Rows[Box22].Cells[0].Value = "";
+                Assert.Equal(10000.0, engine.GetMultiValue("T4", "Line14"), 2);
+                Assert.Equal(10000.0, Value(engine, Names.UserIncome.TableName, Names.UserIncome.Line101Column.ColumnName), 2);
+                Assert.True(Value(engine, Names.UserFederalTax.TableName, Names.UserFederalTax.Line8Column.ColumnName) < taxWithTwo);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DonationItemsInTheDialogBecomeTheScheduleNineClaim()
+        {
+            TaxEngineManager engine = NewReturn();
+            CharitableDonations donations = new CharitableDonations();
+            Form host = new Form();
+            host.Controls.Add(donations);
+            host.Show();
+            try
+            {
+                DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(donations, "detailedAmountList1"), "amountList");
+                // A new return has one empty item, which the grid shows first.
+                items.Rows.Add("150", "Food bank");
+                items.Rows.Add("250.50", "Hospital");
+                items.Rows.Add("100", "Church");
+                donations.Commit();
+
+                Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
+                Assert.Equal(500.5, engine.GetValue("UserSchedule9", "Claim"), 2);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MedicalExpensesGoToLine330AndABadAmountIsRefused()
+        {
+            TaxEngineManager engine = NewReturn();
+            MedicalExpenses dialog = new MedicalExpenses(engine);
+            dialog.Show();
+            try
+            {
+                MedicalExpensesCtl ctl = Get<MedicalExpensesCtl>(dialog, "medical");
+                Get<TextBox>(ctl, "tboxAtt").Text = "1000";
+                Get<TextBox>(ctl, "tboxVanExp").Text = "500";
+                TextBox other = Get<TextBox>(ctl, "tboxOthExp");
+                other.Text = "12x";
+                // Text that does not parse is put back to zero.
+                Assert.Equal("0.0", other.Text);
+                other.Text = "2,500.00";
+                ctl.commit();
+
+                Assert.Equal(2500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_O"), 2);
+                Assert.Equal(4000.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+    }
+}
