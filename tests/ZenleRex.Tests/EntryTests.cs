@@ -23,7 +23,7 @@ namespace ZenleRex.Tests
         // A return as the main window opens one: the engine with its province's processor (Alberta).
         static TaxEngineManager NewReturn()
         {
-            TaxEngineManager engine = NewReturn();
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
             new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
         }
