@@ -19,6 +19,17 @@ namespace ZenleRex.TaxEngine
 
         public TaxDatabase()
         {
+            // The itemised-amount lists that DetailedAmount and DetailedAmountList edit by name
+            // and that neither DataSet holds; each has S9Details' shape (one row per item).
+            foreach (string name in new string[] { "L221_2Details", "L232Details", "L476Details", "MedDetails", "RRSP1Details", "RRSP2Details" })
+            {
+                DataTable dt = new DataTable(name);
+                dt.Columns.Add("SIN", typeof(int));
+                dt.Columns.Add("Seq", typeof(int));
+                dt.Columns.Add("Amount", typeof(double));
+                dt.Columns.Add("Desc", typeof(string));
+                Tables.Add(dt);
+            }
         }
 
         /// <summary>

@@ -140,5 +140,41 @@ namespace ZenleRex.Tests
                 dialog.Dispose();
             }
         }
+
+        [Fact]
+        public void Line232DialogShowsTheItemisedAmountAndSavesTheRowsAndTotal()
+        {
+            TaxEngineManager engine = NewReturn();
+            engine.SetData("L232Details", "Amount", 0, 100.0);
+            engine.SetData("L232Details", "Amount", 1, 50.25);
+            string[,] rows = (string[,])typeof(T1AdditionalInputManager).GetField("m_Line232Para", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            T1AdditionalInput dialog = new T1AdditionalInput(rows);
+            dialog.Show();
+            try
+            {
+                TextBox[] boxes = Get<TextBox[]>(dialog, "txts");
+                // Row 11 is the "Other deductions..." item list, row 3 the RDSP repayment.
+                Assert.Equal("150.25", boxes[11].Text);
+
+                // A minus sign is refused as it is typed; digits go through.
+                MethodInfo keyPress = typeof(T1AdditionalInput).GetMethod("txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                KeyPressEventArgs minus = new KeyPressEventArgs('-');
+                keyPress.Invoke(dialog, new object[] { boxes[3], minus });
+                Assert.True(minus.Handled);
+                KeyPressEventArgs digit = new KeyPressEventArgs('7');
+                keyPress.Invoke(dialog, new object[] { boxes[3], digit });
+                Assert.False(digit.Handled);
+
+                boxes[3].Text = "200";
+                Assert.Equal("350.25", boxes[12].Text);
+                typeof(T1AdditionalInput).GetMethod("okCancel1_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+
+                Assert.Equal(200.0, engine.GetValue("UserNetIncome", "Line232_9"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
     }
 }
