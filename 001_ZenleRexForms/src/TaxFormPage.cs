@@ -365,5 +365,38 @@ namespace ZenleRex.Graphics
 			}
 			base.Dispose(disposing);
 		}
+
+		/// <summary>
+		/// Whether the page is laid out across (wider than high).
+		/// </summary>
+		public bool Landscape
+		{
+			get { return designWidth > designHeight; }
+		}
+
+		/// <summary>
+		/// Hands each text of the page, as Print places it at (x, y) in the page size given to the
+		/// constructor, to draw: the text, its box, whether it is a field's value (else a label or
+		/// caption), and the font size Print uses. For drawing surfaces other than Graphics.
+		/// </summary>
+		public void PrintItems(PrintItem draw, float x, float y)
+		{
+			float sx = pageWidth / designWidth, sy = pageHeight / designHeight;
+			float size = Math.Max(1f, 16f * sy);
+			foreach (TaxFormComponent c in components)
+			{
+				RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + c.Bounds.Y * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
+				TaxFormText f = c as TaxFormText;
+				if (f == null)
+				{
+					draw(c.Text, r, false, size);
+					continue;
+				}
+				draw(f.Caption, new RectangleF(x + 40 * sx, r.Y, Math.Max(0, r.X - x - 50 * sx), r.Height), false, size);
+				draw(f.Box.Text, r, true, size);
+			}
+		}
+
+		public delegate void PrintItem(string text, RectangleF box, bool value, float fontSize);
 	}
 }

@@ -21,10 +21,48 @@ namespace A
 			public bool F;
 			public bool V;
 			public bool D;
+			/// <summary>Sort code (the form's ID).</summary>
+			public int U;
+			internal global::ZenleRex.Forms.ZenleRexForm form;
+
+			/// <summary>
+			/// Adds the package's page layouts to the print list and gives the row of each page.
+			/// </summary>
+			public int[] S(StringCollection printList)
+			{
+				return form.AddPrintForms(printList);
+			}
 		}
 
 		public A[] JC = new A[0];
 
 		public StringCollection KC = new StringCollection();
+
+		public D()
+		{
+		}
+
+		/// <summary>
+		/// The packages of a form set: each form of it (name, description, ID) and the names of
+		/// the forms the return uses.
+		/// </summary>
+		public D(global::ZenleRex.Forms.ZenleRexForms forms)
+		{
+			System.Collections.ArrayList list = new System.Collections.ArrayList();
+			foreach (global::ZenleRex.Forms.ZenleRexForm f in forms.AllForms)
+			{
+				if (f == null)
+					continue;
+				A item = new A();
+				item.X = f.name;
+				item.W = f.Desc;
+				item.B = f.name;
+				item.U = f.ID;
+				item.form = f;
+				list.Add(item);
+			}
+			JC = (A[])list.ToArray(typeof(A));
+			KC = forms.PrintForms;
+		}
 	}
 }

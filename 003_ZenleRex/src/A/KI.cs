@@ -9,6 +9,7 @@ using PdfSharp.Pdf;
 
 namespace A
 {
+    using A = global::A.D.A;
     /// <summary>Wizard for printing the current Form 1040 package to paper.</summary>
     public sealed class KI : Form
     {
@@ -1968,9 +1969,9 @@ namespace A
         }
         private void DrawHeaderText(QG args, string text, float size, PointF where)
         {
-            XSolidBrush xbrush = new XSolidBrush(Color.Black);
-            XFont xf = new XFont("Courier New", size, XFontStyle.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfFontEncoding.WinAnsi));
-            args.B.DrawString(text, xf, xbrush, where);
+            XSolidBrush xbrush = new XSolidBrush(XColor.FromArgb(Color.Black.ToArgb()));
+            XFont xf = new XFont("Courier New", size, XFontStyleEx.Regular, new PdfSharp.Drawing.XPdfFontOptions(PdfFontEncoding.WinAnsi));
+            args.B.DrawString(text, xf, xbrush, new XPoint(where.X, where.Y));
         }
 
         /// <summary>
@@ -2467,11 +2468,11 @@ namespace A
                     else
                     {
                         PointF trial_pos = new PointF(0, 400);
-                        XSolidBrush xbrush = new XSolidBrush(Color.Gray);
-                        XFont xf = new XFont("Courier New", 70, XFontStyle.Bold, new PdfSharp.Drawing.XPdfFontOptions(PdfFontEncoding.WinAnsi));
+                        XSolidBrush xbrush = new XSolidBrush(XColor.FromArgb(Color.Gray.ToArgb()));
+                        XFont xf = new XFont("Courier New", 70, XFontStyleEx.Bold, new PdfSharp.Drawing.XPdfFontOptions(PdfFontEncoding.WinAnsi));
                         XGraphicsState state = pdfArg.B.Save();
                         pdfArg.B.RotateTransform(-45);
-                        pdfArg.B.DrawString("Print Preview", xf, xbrush, trial_pos);
+                        pdfArg.B.DrawString("Print Preview", xf, xbrush, new XPoint(trial_pos.X, trial_pos.Y));
                         pdfArg.B.Restore();
                     }
                 }

@@ -12,6 +12,14 @@ namespace A
         public PdfSharp.Drawing.XGraphics B;
         public PdfSharp.Pdf.PdfPage C;
 
+        /// <summary>
+        /// The first PDF page of a run is where the program first writes PDF text.
+        /// </summary>
+        static QG()
+        {
+            PdfFonts.Install();
+        }
+
         public QG(PdfSharp.Drawing.XGraphics graphics, PdfSharp.Pdf.PdfPage page)
         {
             this.A = false;

@@ -315,5 +315,29 @@ namespace A
 		{
 			Help.ShowHelp(owner, link);
 		}
+
+		/// <summary>
+		/// The engine that holds this return.
+		/// </summary>
+		public TaxEngineManager Engine
+		{
+			get { return engine; }
+		}
+
+		/// <summary>
+		/// The return's netfile manager.
+		/// </summary>
+		public MR EB
+		{
+			get { return MR.C(engine); }
+		}
+
+		/// <summary>
+		/// Whether the return is still being loaded (its values are not to be read yet).
+		/// </summary>
+		public bool WB
+		{
+			get { return engine.Loading; }
+		}
 	}
 }

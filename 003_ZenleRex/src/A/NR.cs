@@ -1,0 +1,45 @@
+using ZenleRex.TaxEngine;
+
+namespace A
+{
+	/// <summary>
+	/// The print wizard's view of the tax program: the netfile lists of MR (IL: questions, JL:
+	/// warnings, HL: what still stops the return) and the preparer's cover text. This program's
+	/// engine keeps no cover text for the preparer, so WP is false, XP is 0 and BQ/AQ are empty.
+	/// </summary>
+	public class NR : MR
+	{
+		public NR(TaxProcessor processor) : base(processor)
+		{
+		}
+
+		/// <summary>
+		/// Whether the preparer's cover text is printed.
+		/// </summary>
+		public bool WP()
+		{
+			return BQ().Length != 0;
+		}
+
+		/// <summary>
+		/// The preparer's cover text.
+		/// </summary>
+		public string BQ()
+		{
+			return "";
+		}
+
+		/// <summary>
+		/// Number of years whose cover text AQ gives (AQ(true) the first, AQ(false) the second).
+		/// </summary>
+		public int XP
+		{
+			get { return 0; }
+		}
+
+		public string AQ(bool first)
+		{
+			return "";
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace A
+{
+	/// <summary>
+	/// The on-screen preview of a print run.
+	/// </summary>
+	public class SI : PrintPreviewDialog
+	{
+	}
+}
