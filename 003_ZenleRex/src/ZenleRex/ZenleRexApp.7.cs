@@ -417,8 +417,9 @@ namespace ZenleRex
             if (GetCurrentTaxReturn().DataSaved == false)
                 return;
 
-            PrintWizard printWizard = new PrintWizard(GetCurrentTaxReturn(), ne, o0PwlE3tJi,
-                HriwTu59BY, oBSw0kgAso, primaryOption);
+            global::A.D fixedForms = new global::A.D(o0PwlE3tJi);
+            global::A.KI printWizard = new global::A.KI(new global::A.ZS(GetCurrentTaxReturn()), new global::A.NR(ne), fixedForms,
+                new global::A.E(HriwTu59BY, fixedForms), oBSw0kgAso, primaryOption);
             printWizard.ShowDialog();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -485,7 +486,8 @@ namespace ZenleRex
             }
             
 
-            NetfileWizard wizard = new NetfileWizard();
+            global::A.MR.B(ne);
+            global::A.PH wizard = new global::A.PH();
             DialogResult diagResult = wizard.ShowDialog();
             // Cancel and Yes both return early, so the wizard is disposed only on the remaining
             // results.
