@@ -27,6 +27,8 @@ namespace A
 		STUDIOFED,
 		STUDIOSB,
 		CynetorOnlineApplication,
-		CynetorCDROM
+		CynetorCDROM,
+		F,
+		Corporation
 	}
 }

@@ -87,7 +87,7 @@ namespace A
                                                 return;
                                             }
                                         }
-                                        this.YN.TE(QR.Error, RR.K32_INVALID_SSN);
+                                        this.YN.TE(global::A.QR.Error, global::A.RR.K32_INVALID_SSN);
                                         // All three boxes are cleared, so the whole number is
                                         // retyped starting from the first box.
                                         LB.Text = MB.Text = NB.Text = "";
@@ -97,9 +97,9 @@ namespace A
                                 }
                                 // Zero and numbers that GFU.BI rejects are refused whether or not
                                 // the number changed.
-                                if (enteredSsn == 0 || !GFU.BI(enteredSsn))
+                                if (enteredSsn == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(enteredSsn))
                                 {
-                                    this.YN.TE(QR.Error, RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
+                                    this.YN.TE(global::A.QR.Error, global::A.RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
                                     LB.Text = MB.Text = NB.Text = "";
                                     bool focused = LB.Focus();
                                     return;
@@ -116,7 +116,7 @@ namespace A
                                             // accepted.
                                             if (birthYear < 1900 || birthYear > global::A.ZS.B)
                                             {
-                                                this.YN.TE(QR.Error, RR.Q35_YEAR_SHOULD_BE_BETWEEN);
+                                                this.YN.TE(global::A.QR.Error, global::A.RR.Q35_YEAR_SHOULD_BE_BETWEEN);
                                                 EB.Text = "";
                                                 return;
                                             }
@@ -259,7 +259,7 @@ namespace A
             string message = global::A.PO.B(312796);
             // The prompt text differs when SS.F is GS.Garnerel; the caption is PO.B(7167) followed
             // by ZS.C.
-            if (global::A.SS.F == GS.Garnerel)
+            if (global::A.SS.F == global::A.GS.Garnerel)
             {
                 message = global::A.PO.B(312909);
             }
@@ -308,7 +308,7 @@ namespace A
             this.Y.Text = this.YN.ME(global::A.PO.B(2624), global::A.PO.B(2663)).ToString();
             if (this.X.Text.Length != 0)
             {
-                if (global::A.SS.F == GS.Generic)
+                if (global::A.SS.F == global::A.GS.Generic)
                 {
                     this.Text = global::A.PO.B(313039)
                     + this.X.Text
@@ -403,7 +403,7 @@ namespace A
 
         private void RO(string firstName, string lastName)
         {
-            if (global::A.SS.F == GS.Generic)
+            if (global::A.SS.F == global::A.GS.Generic)
             {
                 HO form = this;
                 Crownwood.Magic.Controls.WizardControl wizard = this.L;
@@ -450,9 +450,9 @@ namespace A
                 int ssn = Convert.ToInt32(ssnText);
                 // The length is checked separately because a box can hold fewer than three digits.
                 // "12", "345", "678" would parse to a plausible 8-digit number.
-                if (ssnText.Length != 9 || ssn == 0 || !GFU.BI(ssn))
+                if (ssnText.Length != 9 || ssn == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(ssn))
                 {
-                    this.YN.TE(QR.Error, RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
+                    this.YN.TE(global::A.QR.Error, global::A.RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
                 }
                 else if (QB != ssn)
                 {

@@ -675,7 +675,7 @@ namespace A
 						// refuses.
 						int fileNumber = Convert.ToInt32(DH.Text + CH.Text + BH.Text);
 
-						if (fileNumber == 0 || !GFU.BI(fileNumber))
+						if (fileNumber == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(fileNumber))
 						{
 							this.YN.TE(global::A.QR.Error, global::A.RR.InvalidTaxFileNumber);
 
@@ -709,7 +709,7 @@ namespace A
 								{
 									int fileNumber = Convert.ToInt32(DH.Text + CH.Text + BH.Text);
 
-									if (fileNumber == 0 || !GFU.BI(fileNumber))
+									if (fileNumber == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(fileNumber))
 									{
 										this.YN.TE(global::A.QR.Error, global::A.RR.InvalidTaxFileNumber);
 

@@ -379,7 +379,7 @@ namespace A
             // For TaxForm_941 the KK page is taken out of the page collection rather than hidden.
             // The KK field and its controls still exist, but the wizard no longer steps through
             // that page.
-            if (SS.AB == HS.TaxForm_941)
+            if (global::A.SS.AB == global::A.HS.TaxForm_941)
             {
                 L.WizardPages.Remove(KK);
             }
@@ -487,7 +487,7 @@ namespace A
         {
             get
             {
-                return SS.RB;
+                return global::A.SS.RB;
             }
         }
 

@@ -39,5 +39,23 @@ namespace A
 		{
 			get { return CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern; }
 		}
+
+		/// <summary>
+		/// The address that new returns take when theirs is empty: P the city, Q the province's
+		/// name. No file of this program sets it, so it stays null and A.HO keeps the return's own
+		/// values.
+		/// </summary>
+		public static SS.a E;
+
+		/// <summary>
+		/// The kind of form set the program runs for; this program's is none of the business ones.
+		/// </summary>
+		public static HS AB = HS.IE;
+
+		public sealed class a
+		{
+			public string P;
+			public string Q;
+		}
 	}
 }

@@ -315,5 +315,29 @@ namespace A
 		{
 			Help.ShowHelp(owner, link);
 		}
+
+		/// <summary>
+		/// Whether an open return already has this social insurance number.
+		/// </summary>
+		public bool BD(int sin)
+		{
+			return TaxApplication.SinExists(sin);
+		}
+
+		/// <summary>
+		/// Adds a federal form to the return, so that its table exists.
+		/// </summary>
+		public void YD(string form)
+		{
+			engine.AddFedForm(form);
+		}
+
+		/// <summary>
+		/// Adds a provincial form to the return, so that its table exists.
+		/// </summary>
+		public void ZD(string form)
+		{
+			engine.AddProvForm(form);
+		}
 	}
 }

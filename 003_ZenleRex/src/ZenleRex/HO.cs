@@ -102,7 +102,7 @@ namespace A
 				// tab control; the Refresh below repaints the form.
 				Crownwood.Magic.Controls.TabControl.ThemeColor = ctrl.Color;
 				// The colour is passed on as one ARGB integer, alpha included.
-				this.YN.TD(PO.B(2624), PO.B(264141), 0, ctrl.Color.ToArgb());
+				this.YN.TD(global::A.PO.B(2624), global::A.PO.B(264141), 0, ctrl.Color.ToArgb());
 				base.Refresh();
 			}
 		}
@@ -117,7 +117,7 @@ namespace A
 				// A BC of -1 leaves the colour on HM only; nothing is passed on.
 				if (index != -1)
 				{
-					this.YN.TD(index, PO.B(2624), PO.B(264141), 0, ctrl.Color.ToArgb());
+					this.YN.TD(index, global::A.PO.B(2624), global::A.PO.B(264141), 0, ctrl.Color.ToArgb());
 				}
 			}
 		}
@@ -131,7 +131,7 @@ namespace A
 				JN = true;
 				L.EnableNextButton = WizardControl.Status.Yes;
 				RJ rJ = new RJ(this.YN, FJ);
-				rJ.BC(false, PO.B(22897));
+				rJ.BC(false, global::A.PO.B(22897));
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace A
                
 
 				RJ rJ = new RJ(this.YN, SM);
-				rJ.BC(false, PO.B(22904));
+				rJ.BC(false, global::A.PO.B(22904));
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace A
 				JN = true;
 				L.EnableNextButton = WizardControl.Status.Yes;
 				RJ rJ = new RJ(this.YN, TM);
-				rJ.BC(false, PO.B(22911));
+				rJ.BC(false, global::A.PO.B(22911));
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace A
           
 
             RJ rJ = new RJ(this.YN, UM);
-				rJ.BC(false, PO.B(22918));
+				rJ.BC(false, global::A.PO.B(22918));
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace A
 				JN = true;
 				L.EnableNextButton = WizardControl.Status.Yes;
 				RJ rJ = new RJ(this.YN, VM);
-				rJ.BC(false, PO.B(22925));
+				rJ.BC(false, global::A.PO.B(22925));
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace A
 				L.EnableNextButton = WizardControl.Status.Yes;
                 
 			RJ rJ = new RJ(this.YN, WM);
-				rJ.BC(false, PO.B(22932));
+				rJ.BC(false, global::A.PO.B(22932));
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace A
 				L.EnableNextButton = WizardControl.Status.Yes;
 				
                 RJ rJ = new RJ(this.YN, XM);
-				rJ.BC(false, PO.B(22941));
+				rJ.BC(false, global::A.PO.B(22941));
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace A
 				JN = true;
 				L.EnableNextButton = WizardControl.Status.Yes;
 				RJ rJ = new RJ(this.YN, YM);
-				rJ.BC(false, PO.B(22950));
+				rJ.BC(false, global::A.PO.B(22950));
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace A
 				L.EnableNextButton = WizardControl.Status.Yes;
 			
                 RJ rJ = new RJ(this.YN, ZM);
-				rJ.BC(false, PO.B(22959));
+				rJ.BC(false, global::A.PO.B(22959));
 			}
 		}
 	}

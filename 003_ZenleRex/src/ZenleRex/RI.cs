@@ -220,8 +220,8 @@ namespace ZenleRex
 			this.lbl21V = new System.Windows.Forms.Label();
 			this.chk5Line2 = new System.Windows.Forms.CheckBox();
 			this.chk5Line4 = new System.Windows.Forms.CheckBox();
-			this.refreshPanel1 = new global::ZenleRex.VN();
-			this.zenleRexDB = PP.B();
+			this.refreshPanel1 = new global::MainFrame.VN();
+			this.zenleRexDB = new global::ZenleRex.TaxEngine.ZenleRexDB();
 			this.tabControl.SuspendLayout();
 			this.tabSchedule1.SuspendLayout();
 			this.grpSchedule1.SuspendLayout();
