@@ -41,5 +41,14 @@ namespace A
 		{
 			return "";
 		}
+
+		/// <summary>
+		/// The kind of the return the processor works for: its jurisdiction's symbol (BM and ZG
+		/// pick the return's views and the source images by it).
+		/// </summary>
+		public string SL
+		{
+			get { return processor.ProvSymbol; }
+		}
 	}
 }
