@@ -1,10 +1,15 @@
+using System;
 using System.Data;
 
 namespace A
 {
 	/// <summary>
-	/// A row of that version's dependants table: E the date of birth (yyyymmdd), MB whether the
-	/// row has no date of birth entered (such rows are not counted).
+	/// The typed row of that version's database, as IN (its tax systems, GoverningAgencies) and ZL
+	/// (its dependants) read it: D the name, E the date of birth as yyyymmdd; KB and MB tell that
+	/// the one or the other is not entered. Written from those callers: the column names are Name
+	/// (IN's query orders by it) and dob (the dependant's date of birth in this program's
+	/// ZenleRexDB). The engine of this program builds its own typed rows, so only a table whose
+	/// rows are made as MWB gives these to the callers.
 	/// </summary>
 	public class MWB : DataRow
 	{
@@ -12,14 +17,24 @@ namespace A
 		{
 		}
 
+		public string D
+		{
+			get { return KB() ? "" : Convert.ToString(this["Name"]); }
+		}
+
 		public string E
 		{
-			get { return this["BirthDate"].ToString(); }
+			get { return MB() ? "" : Convert.ToString(this["dob"]); }
+		}
+
+		public bool KB()
+		{
+			return IsNull("Name");
 		}
 
 		public bool MB()
 		{
-			return IsNull("BirthDate");
+			return IsNull("dob");
 		}
 	}
 }
