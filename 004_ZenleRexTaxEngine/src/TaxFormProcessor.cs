@@ -2009,7 +2009,7 @@ namespace ZenleRex.TaxEngine
         private bool BankAccountProvided()
         {
             if (IsChecked("T183", "WorksheetDD") ||
-                GetString("T183", "TransitNum").Equals(""))
+                !GetString("T183", "TransitNum").Equals(""))
             {
                 return true;
             }

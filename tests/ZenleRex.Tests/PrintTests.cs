@@ -18,12 +18,26 @@ namespace ZenleRex.Tests
         static TaxEngineManager AlbertaReturn(string sin, out TaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
+            // a single filer in Calgary, born in 1970, with employment income, as a return file is
+            // opened: the processor is built and the amount read while the engine is loading
+            string[,] identification = {
+                { "FirstName", "ANN" }, { "LastName", "TREMBLAY" }, { "SIN", sin },
+                { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ProvTerr", "AB" }, { "ResDec31", "Alberta" },
+                { "Language", "E" }, { "GSTCredit", "R" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
+            engine.Loading = true;
             processor = new AlbertaTaxProcessor(engine, engine.ID);
-            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Alberta");
-            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName, "Ann");
-            engine.SetData(Names.UserInfo.TableName, "LastName", "Tremblay");
-            engine.SetData(Names.UserInfo.TableName, "SIN", sin);
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 61234.0);
+            engine.SetData(Names.UserIncome.TableName, "ForeignProperty", "No");
+            engine.Loading = false;
+            // ProcessNetfileOnlyLines (TaxFormProcessor.cs:1210) reads the first row of a table
+            // "bankruptcyChecked" that no DataSet of the engine defines yet; until it does, the
+            // return gets it here (not bankrupt, no amounts).
+            System.Data.DataTable bk = new System.Data.DataTable("bankruptcyChecked");
+            bk.Columns.Add("bankruptcyNotChecked"); bk.Columns.Add("Amt", typeof(double)); bk.Columns.Add("OAS", typeof(double));
+            bk.Rows.Add("N", 0.0, 0.0);
+            ((System.Data.DataSet)typeof(TaxEngineManager).GetProperty("HB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine, null)).Tables.Add(bk);
             return engine;
         }
 
@@ -69,7 +83,7 @@ namespace ZenleRex.Tests
             string text = PageText(file);
             Assert.True(PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount >= 4);
             Assert.Contains("61234", text);
-            Assert.Contains("Tremblay", text);
+            Assert.Contains("TREMBLAY", text);
         }
 
         class Steps : A.THC
@@ -84,15 +98,21 @@ namespace ZenleRex.Tests
             TaxProcessor processor;
             TaxEngineManager engine = AlbertaReturn("130692544", out processor);
             A.MR.B(processor);
-            A.MR netfile = new A.ZS(engine).EB;
-            // the netfile wizard's order: eligibility, session (netfile-only lines), errors, file
+            A.ZS application = new A.ZS(engine);
+            A.MR netfile = application.EB;
+            // the netfile wizard's order: eligibility, session (netfile-only lines, written with
+            // the views' notification off), errors, file
             Assert.Empty(netfile.GL());
+            application.KD = true;
             netfile.KL();
+            application.KD = false;
             Assert.Empty(netfile.HL());
             string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".tax");
             Steps steps = new Steps();
             netfile.EL(file, steps);
+            application.KD = true;
             netfile.FL();
+            application.KD = false;
             Assert.StartsWith("<HEADER PRODUCT=", File.ReadAllText(file, Encoding.GetEncoding("ISO-8859-1")));
             Assert.True(steps.Count > 0);
 

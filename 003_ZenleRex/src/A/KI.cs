@@ -218,10 +218,17 @@ namespace A
             }
             // Zero margins make MarginBounds equal the page bounds, so the YE text area is the
             // whole page minus its fixed insets.
+            // Without a printer (Mono) the page settings cannot be read; PDF output needs none.
+            try
+            {
             printDocument.DefaultPageSettings.Margins.Bottom = 0;
             printDocument.DefaultPageSettings.Margins.Top = 0;
             printDocument.DefaultPageSettings.Margins.Left = 0;
             printDocument.DefaultPageSettings.Margins.Right = 0;
+            }
+            catch (System.Drawing.Printing.InvalidPrinterException)
+            {
+            }
             // DocumentName is the job name shown in print status and queue windows.
             if (SS.F == GS.French)
             {
