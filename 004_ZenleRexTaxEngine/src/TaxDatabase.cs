@@ -141,7 +141,63 @@ namespace ZenleRex.TaxEngine
                 if (p != null && typeof(DataTable).IsAssignableFrom(p.PropertyType))
                     return p.GetValue(ds, null) as DataTable;
             }
+            string typed = BoundTableName(GetType(), tName);
+            if (typed != null && Tables.Contains(typed))
+                return Tables[typed];
             return null;
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<string, string> s_boundNames =
+            new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>
+        /// The name of the typed table that the DataSet's own InitVars binds under tName, where the
+        /// table names itself otherwise (its constructor and the DataSet's InitVars name it apart,
+        /// one of them through a hidden string): on a copy of the DataSet each such table is given
+        /// the name tName in turn, and the one that InitVars then binds to its typed member is it.
+        /// null when none is.
+        /// </summary>
+        private static string BoundTableName(Type dsType, string tName)
+        {
+            string key = dsType.FullName + "/" + tName;
+            lock (s_boundNames)
+            {
+                string found;
+                if (s_boundNames.TryGetValue(key, out found))
+                    return found;
+                DataSet probe = (DataSet)Activator.CreateInstance(dsType);
+                MethodInfo initVars = dsType.GetMethod("InitVars", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
+                System.Collections.Generic.List<PropertyInfo> members = new System.Collections.Generic.List<PropertyInfo>();
+                System.Collections.Generic.List<DataTable> tables = new System.Collections.Generic.List<DataTable>();
+                foreach (PropertyInfo p in dsType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                    if (typeof(DataTable).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0)
+                    {
+                        members.Add(p);
+                        tables.Add(p.GetValue(probe, null) as DataTable);
+                    }
+                for (int i = 0; i < members.Count; i++)
+                {
+                    PropertyInfo p = members[i];
+                    DataTable dt = tables[i];
+                    if (initVars == null || dt == null || found != null || dt.DataSet != probe)
+                        continue;
+                    string own = dt.TableName;
+                    dt.TableName = tName;
+                    try
+                    {
+                        initVars.Invoke(probe, null);
+                        if (p.GetValue(probe, null) == dt)
+                            found = own;
+                    }
+                    catch (TargetInvocationException)
+                    {
+                    }
+                    dt.TableName = own;
+                    initVars.Invoke(probe, null);
+                }
+                s_boundNames[key] = found;
+                return found;
+            }
         }
     }
 }

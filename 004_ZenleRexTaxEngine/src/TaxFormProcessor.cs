@@ -686,7 +686,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         protected bool MultipleRows(string tableName, string columnName)
         {
-            DataTable table = engMgr.HB.Tables[tableName];
+            DataTable table = engMgr.FindTable(tableName);
             if (table == null)
                 return false;
             if (table.Rows.Count <= 1)
@@ -717,7 +717,7 @@ namespace ZenleRex.TaxEngine
         {
             double retVal = 0;
 
-            DataTable table = engMgr.HB.Tables[tableName];
+            DataTable table = engMgr.FindTable(tableName);
             if (table == null)
                 return 0;
 
@@ -765,7 +765,7 @@ namespace ZenleRex.TaxEngine
         {
             int count = System.Convert.ToInt32(engMgr.HB.Tables[TaxEngineManager.SLIPCOUNT_TABLE].Rows[rowId][TaxEngineManager.SLIPREAD_COL]);
 
-            DataTable table = engMgr.HB.Tables[tableName];
+            DataTable table = engMgr.FindTable(tableName);
 
             if (table == null)
                 return null;
