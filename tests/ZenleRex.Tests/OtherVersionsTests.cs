@@ -95,5 +95,44 @@ namespace ZenleRex.Tests
                 Assert.Equal(150.75, dialog.SumBaseFinancialsInCSEPC, 2);
             }
         }
+
+        private static T Static<T>(Type owner, string name)
+        {
+            return (T)owner.GetField(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        }
+
+        // A.HO's address page: Next stays off while the city (AC) is empty, whatever else is
+        // entered, and comes on once it is typed; the city refuses digits.
+        [Fact]
+        public void NewReturnWizardRefusesAnAddressWithoutACity()
+        {
+            ZenleRex.TaxEngine.TaxApplication.NewReturn(true);
+            using (A.HO wizard = new A.HO(false))
+            {
+                Crownwood.Magic.Controls.WizardControl control = Field<Crownwood.Magic.Controls.WizardControl>(wizard, "L");
+                ComboBox kind = Static<ComboBox>(typeof(A.HO), "ID");
+                if (kind.Items.Count == 0)
+                    kind.Items.Add("T1");
+                TextBox city = Static<TextBox>(typeof(A.HO), "AC");
+                city.Text = "";
+                Static<ComboBox>(typeof(A.HO), "CC").SelectedIndex = 0;
+                Static<TextBox>(typeof(A.HO), "LD").Text = "K1A";
+                Static<TextBox>(typeof(A.HO), "MD").Text = "0B1";
+                kind.SelectedIndex = 0;
+                Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.No, control.EnableNextButton);
+
+                MethodInfo cityKey = typeof(A.HO).GetMethod("AR", BindingFlags.Instance | BindingFlags.NonPublic);
+                KeyPressEventArgs digit = new KeyPressEventArgs('4');
+                cityKey.Invoke(wizard, new object[] { city, digit });
+                Assert.True(digit.Handled);
+                Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.No, control.EnableNextButton);
+
+                city.Text = "Ottawa";
+                KeyPressEventArgs letter = new KeyPressEventArgs('a');
+                cityKey.Invoke(wizard, new object[] { city, letter });
+                Assert.False(letter.Handled);
+                Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.Yes, control.EnableNextButton);
+            }
+        }
     }
 }
