@@ -947,6 +947,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnSIN);
                 this.columnGSTMax = new global::System.Data.DataColumn("GSTMax", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGSTMax);
+                this.columnGSTMax.DefaultValue = ((string)(""));
                 this.columnLNACL = new global::System.Data.DataColumn("LNACL", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLNACL);
                 this.columnLine3 = new global::System.Data.DataColumn("Line3", typeof(double), null, global::System.Data.MappingType.Element);
@@ -5330,6 +5331,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine78);
                 this.columnLowTax = new global::System.Data.DataColumn("LowTax", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLowTax);
+                this.columnLowTax.DefaultValue = ((string)(""));
                 this.columnLine25 = new global::System.Data.DataColumn("Line25", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine25);
                 this.columnPolit = new global::System.Data.DataColumn("Polit", typeof(double), null, global::System.Data.MappingType.Element);
@@ -5582,6 +5584,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL2_7);
                 this.columndob = new global::System.Data.DataColumn("dob", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndob);
+                this.columndob.DefaultValue = ((string)(""));
                 this.columnLine5_3 = new global::System.Data.DataColumn("Line5_3", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine5_3);
                 this.columnLine5_7 = new global::System.Data.DataColumn("Line5_7", typeof(double), null, global::System.Data.MappingType.Element);
@@ -5676,6 +5679,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine6_8);
                 this.columnpst = new global::System.Data.DataColumn("pst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpst);
+                this.columnpst.DefaultValue = ((string)(""));
                 this.columnLine22A = new global::System.Data.DataColumn("Line22A", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine22A);
                 this.columnLine22B = new global::System.Data.DataColumn("Line22B", typeof(double), null, global::System.Data.MappingType.Element);
@@ -5688,8 +5692,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine52_1);
                 this.columnL5838Over = new global::System.Data.DataColumn("L5838Over", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5838Over);
+                this.columnL5838Over.DefaultValue = ((string)(""));
                 this.columnL5833Over = new global::System.Data.DataColumn("L5833Over", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5833Over);
+                this.columnL5833Over.DefaultValue = ((string)(""));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12691,8 +12697,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columninchold);
                 this.columnLine11_s = new global::System.Data.DataColumn("Line11_s", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine11_s);
+                this.columnLine11_s.DefaultValue = ((string)(""));
                 this.columnLine12_s = new global::System.Data.DataColumn("Line12_s", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine12_s);
+                this.columnLine12_s.DefaultValue = ((string)(""));
                 this.columnLine63_1 = new global::System.Data.DataColumn("Line63_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine63_1);
                 this.columnL2_1 = new global::System.Data.DataColumn("L2_1", typeof(double), null, global::System.Data.MappingType.Element);
@@ -12773,12 +12781,16 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine30);
                 this.columncheck1 = new global::System.Data.DataColumn("check1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncheck1);
+                this.columncheck1.DefaultValue = ((string)(""));
                 this.columncheck2 = new global::System.Data.DataColumn("check2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncheck2);
+                this.columncheck2.DefaultValue = ((string)(""));
                 this.columncheck3 = new global::System.Data.DataColumn("check3", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncheck3);
+                this.columncheck3.DefaultValue = ((string)(""));
                 this.columncheck4 = new global::System.Data.DataColumn("check4", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncheck4);
+                this.columncheck4.DefaultValue = ((string)(""));
                 this.columnLine11_1 = new global::System.Data.DataColumn("Line11_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine11_1);
                 this.columnLine12_1 = new global::System.Data.DataColumn("Line12_1", typeof(double), null, global::System.Data.MappingType.Element);
@@ -12819,6 +12831,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine40MB0);
                 this.columnLine40MB1 = new global::System.Data.DataColumn("Line40MB1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine40MB1);
+                this.columnLine40MB1.DefaultValue = ((string)(""));
                 this.columnLine40 = new global::System.Data.DataColumn("Line40", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine40);
                 this.columnLine41 = new global::System.Data.DataColumn("Line41", typeof(double), null, global::System.Data.MappingType.Element);
@@ -12847,6 +12860,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnSpeCreditProv);
                 this.columnBtntBCOwed = new global::System.Data.DataColumn("BtntBCOwed", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBtntBCOwed);
+                this.columnBtntBCOwed.DefaultValue = ((string)(""));
                 this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine1);
                 this.columnLine2 = new global::System.Data.DataColumn("Line2", typeof(double), null, global::System.Data.MappingType.Element);
@@ -12995,6 +13009,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine69_1);
                 this.columnpst = new global::System.Data.DataColumn("pst", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnpst);
+                this.columnpst.DefaultValue = ((string)(""));
                 this.columnLine22A = new global::System.Data.DataColumn("Line22A", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine22A);
                 this.columnLine22B = new global::System.Data.DataColumn("Line22B", typeof(double), null, global::System.Data.MappingType.Element);
@@ -13013,22 +13028,31 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine40MBS);
                 this.columnAddr1 = new global::System.Data.DataColumn("Addr1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddr1);
+                this.columnAddr1.DefaultValue = ((string)(""));
                 this.columnAddr2 = new global::System.Data.DataColumn("Addr2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddr2);
+                this.columnAddr2.DefaultValue = ((string)(""));
                 this.columnAddr3 = new global::System.Data.DataColumn("Addr3", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddr3);
+                this.columnAddr3.DefaultValue = ((string)(""));
                 this.columnL6324 = new global::System.Data.DataColumn("L6324", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6324);
+                this.columnL6324.DefaultValue = ((string)(""));
                 this.columnL6325 = new global::System.Data.DataColumn("L6325", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6325);
+                this.columnL6325.DefaultValue = ((string)(""));
                 this.columnL6328 = new global::System.Data.DataColumn("L6328", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6328);
+                this.columnL6328.DefaultValue = ((string)(""));
                 this.columnL6329 = new global::System.Data.DataColumn("L6329", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6329);
+                this.columnL6329.DefaultValue = ((string)(""));
                 this.columnL6326 = new global::System.Data.DataColumn("L6326", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6326);
+                this.columnL6326.DefaultValue = ((string)(""));
                 this.columnL6327 = new global::System.Data.DataColumn("L6327", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6327);
+                this.columnL6327.DefaultValue = ((string)(""));
                 this.columnL6115 = new global::System.Data.DataColumn("L6115", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6115);
             }
@@ -21914,6 +21938,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnSIN);
                 this.columnLBANKR = new global::System.Data.DataColumn("LBANKR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLBANKR);
+                this.columnLBANKR.DefaultValue = ((string)(""));
                 this.columnLCCTB = new global::System.Data.DataColumn("LCCTB", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLCCTB);
                 this.columnLNCBS = new global::System.Data.DataColumn("LNCBS", typeof(double), null, global::System.Data.MappingType.Element);
@@ -21944,8 +21969,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnCHMON);
                 this.columnMyName = new global::System.Data.DataColumn("MyName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMyName);
+                this.columnMyName.DefaultValue = ((string)(""));
                 this.columnSpName = new global::System.Data.DataColumn("SpName", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSpName);
+                this.columnSpName.DefaultValue = ((string)(""));
                 this.columnL150S = new global::System.Data.DataColumn("L150S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL150S);
                 this.columnL236_1S = new global::System.Data.DataColumn("L236_1S", typeof(double), null, global::System.Data.MappingType.Element);
@@ -21972,6 +21999,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL485S);
                 this.columnGST_S = new global::System.Data.DataColumn("GST_S", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGST_S);
+                this.columnGST_S.DefaultValue = ((string)(""));
                 this.columnLGSTS = new global::System.Data.DataColumn("LGSTS", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLGSTS);
                 this.columnJuly = new global::System.Data.DataColumn("July", typeof(double), null, global::System.Data.MappingType.Element);

@@ -149,13 +149,15 @@ namespace ZenleRex.TaxEngine
 
         private static readonly System.Collections.Generic.Dictionary<string, string> s_boundNames =
             new System.Collections.Generic.Dictionary<string, string>();
+        private static readonly System.Collections.Generic.Dictionary<Type, object[]> s_probes =
+            new System.Collections.Generic.Dictionary<Type, object[]>();
 
         /// <summary>
         /// The name of the typed table that the DataSet's own InitVars binds under tName, where the
         /// table names itself otherwise (its constructor and the DataSet's InitVars name it apart,
-        /// one of them through a hidden string): on a copy of the DataSet each such table is given
-        /// the name tName in turn, and the one that InitVars then binds to its typed member is it.
-        /// null when none is.
+        /// one of them through a hidden string): on a copy of the DataSet each table that InitVars
+        /// leaves unbound is given the name tName in turn, and the one that InitVars then binds to
+        /// its typed member is it. null when none is.
         /// </summary>
         private static string BoundTableName(Type dsType, string tName)
         {
@@ -165,35 +167,51 @@ namespace ZenleRex.TaxEngine
                 string found;
                 if (s_boundNames.TryGetValue(key, out found))
                     return found;
-                DataSet probe = (DataSet)Activator.CreateInstance(dsType);
-                MethodInfo initVars = dsType.GetMethod("InitVars", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
-                System.Collections.Generic.List<PropertyInfo> members = new System.Collections.Generic.List<PropertyInfo>();
-                System.Collections.Generic.List<DataTable> tables = new System.Collections.Generic.List<DataTable>();
-                foreach (PropertyInfo p in dsType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
-                    if (typeof(DataTable).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0)
-                    {
-                        members.Add(p);
-                        tables.Add(p.GetValue(probe, null) as DataTable);
-                    }
-                for (int i = 0; i < members.Count; i++)
+                object[] probe;
+                if (!s_probes.TryGetValue(dsType, out probe))
                 {
-                    PropertyInfo p = members[i];
-                    DataTable dt = tables[i];
-                    if (initVars == null || dt == null || found != null || dt.DataSet != probe)
-                        continue;
+                    DataSet ds = (DataSet)Activator.CreateInstance(dsType);
+                    MethodInfo initVars = dsType.GetMethod("InitVars", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null);
+                    System.Collections.Generic.List<PropertyInfo> members = new System.Collections.Generic.List<PropertyInfo>();
+                    System.Collections.Generic.List<DataTable> tables = new System.Collections.Generic.List<DataTable>();
+                    foreach (PropertyInfo p in dsType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                        if (typeof(DataTable).IsAssignableFrom(p.PropertyType) && p.GetIndexParameters().Length == 0)
+                        {
+                            members.Add(p);
+                            tables.Add(p.GetValue(ds, null) as DataTable);
+                        }
+                    if (initVars != null)
+                        initVars.Invoke(ds, new object[] { false });
+                    for (int i = members.Count - 1; i >= 0; i--)
+                        if (tables[i] == null || tables[i].DataSet != ds || members[i].GetValue(ds, null) != null)
+                        {
+                            members.RemoveAt(i);
+                            tables.RemoveAt(i);
+                        }
+                    probe = new object[] { ds, initVars, members, tables };
+                    s_probes[dsType] = probe;
+                }
+                DataSet probeDs = (DataSet)probe[0];
+                MethodInfo init = (MethodInfo)probe[1];
+                System.Collections.Generic.List<PropertyInfo> unbound = (System.Collections.Generic.List<PropertyInfo>)probe[2];
+                System.Collections.Generic.List<DataTable> unboundTables = (System.Collections.Generic.List<DataTable>)probe[3];
+                for (int i = 0; init != null && found == null && i < unbound.Count; i++)
+                {
+                    DataTable dt = unboundTables[i];
+                    if (probeDs.Tables.Contains(tName))
+                        break;
                     string own = dt.TableName;
                     dt.TableName = tName;
                     try
                     {
-                        initVars.Invoke(probe, null);
-                        if (p.GetValue(probe, null) == dt)
+                        init.Invoke(probeDs, new object[] { false });
+                        if (unbound[i].GetValue(probeDs, null) == dt)
                             found = own;
                     }
                     catch (TargetInvocationException)
                     {
                     }
                     dt.TableName = own;
-                    initVars.Invoke(probe, null);
                 }
                 s_boundNames[key] = found;
                 return found;

@@ -4106,8 +4106,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine53);
                 this.columnLine54_1 = new global::System.Data.DataColumn(global::A.UEU.B(133446), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine54_1);
+                this.columnLine54_1.DefaultValue = ((string)(""));
                 this.columnLine54_2 = new global::System.Data.DataColumn(global::A.UEU.B(792978), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine54_2);
+                this.columnLine54_2.DefaultValue = ((string)(""));
                 this.columnLine55 = new global::System.Data.DataColumn(global::A.UEU.B(17729), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine55);
                 this.columnLine56 = new global::System.Data.DataColumn(global::A.UEU.B(18335), typeof(int), null, global::System.Data.MappingType.Element);
@@ -4130,6 +4132,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine72);
                 this.columnLine74 = new global::System.Data.DataColumn(global::A.UEU.B(133747), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine74);
+                this.columnLine74.DefaultValue = ((string)(""));
                 this.columnLine76 = new global::System.Data.DataColumn(global::A.UEU.B(133773), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine76);
                 this.columnLine78 = new global::System.Data.DataColumn(global::A.UEU.B(18536), typeof(double), null, global::System.Data.MappingType.Element);
@@ -4158,6 +4161,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine72_1);
                 this.columnLine74_1 = new global::System.Data.DataColumn(global::A.UEU.B(793093), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine74_1);
+                this.columnLine74_1.DefaultValue = ((string)(""));
                 this.columnLine76_1 = new global::System.Data.DataColumn(global::A.UEU.B(793110), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine76_1);
                 this.columnLine78_1 = new global::System.Data.DataColumn(global::A.UEU.B(793127), typeof(double), null, global::System.Data.MappingType.Element);
