@@ -17599,6 +17599,66 @@ namespace ZenleRex.TaxEngine {
 
             private global::System.Data.DataColumn columnLine5808_1;
 
+            private global::System.Data.DataColumn columnLine1_1;
+
+            private global::System.Data.DataColumn columnLine1_2;
+
+            private global::System.Data.DataColumn columnLine1_3;
+
+            private global::System.Data.DataColumn columnLine1_4;
+
+            private global::System.Data.DataColumn columnLine1_5;
+
+            private global::System.Data.DataColumn columnLine1_6;
+
+            private global::System.Data.DataColumn columnLine2_1;
+
+            private global::System.Data.DataColumn columnLine2_2;
+
+            private global::System.Data.DataColumn columnLine2_3;
+
+            private global::System.Data.DataColumn columnLine2_4;
+
+            private global::System.Data.DataColumn columnLine2_5;
+
+            private global::System.Data.DataColumn columnLine2_6;
+
+            private global::System.Data.DataColumn columnLine3_1;
+
+            private global::System.Data.DataColumn columnLine3_2;
+
+            private global::System.Data.DataColumn columnLine3_3;
+
+            private global::System.Data.DataColumn columnLine3_4;
+
+            private global::System.Data.DataColumn columnLine3_5;
+
+            private global::System.Data.DataColumn columnLine3_6;
+
+            private global::System.Data.DataColumn columnLine4_1;
+
+            private global::System.Data.DataColumn columnLine4_2;
+
+            private global::System.Data.DataColumn columnLine4_3;
+
+            private global::System.Data.DataColumn columnLine4_4;
+
+            private global::System.Data.DataColumn columnLine4_5;
+
+            private global::System.Data.DataColumn columnLine4_6;
+
+            private global::System.Data.DataColumn columnLine5_1;
+
+            private global::System.Data.DataColumn columnLine5_2;
+
+            private global::System.Data.DataColumn columnLine5_3;
+
+            private global::System.Data.DataColumn columnLine5_4;
+
+            private global::System.Data.DataColumn columnLine5_5;
+
+            private global::System.Data.DataColumn columnLine5_6;
+
             private global::System.Data.DataColumn columnLine5816_2;
 
             private global::System.Data.DataColumn columnLine5816_3;
@@ -18619,6 +18679,36 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine5808_4 = base.Columns["Line5808_4"];
                 this.columnLine5808_5 = base.Columns["Line5808_5"];
                 this.columnLine5808_1 = base.Columns["Line5808_1"];
+                this.columnLine1_1 = base.Columns["Line1_1"];
+                this.columnLine1_2 = base.Columns["Line1_2"];
+                this.columnLine1_3 = base.Columns["Line1_3"];
+                this.columnLine1_4 = base.Columns["Line1_4"];
+                this.columnLine1_5 = base.Columns["Line1_5"];
+                this.columnLine1_6 = base.Columns["Line1_6"];
+                this.columnLine2_1 = base.Columns["Line2_1"];
+                this.columnLine2_2 = base.Columns["Line2_2"];
+                this.columnLine2_3 = base.Columns["Line2_3"];
+                this.columnLine2_4 = base.Columns["Line2_4"];
+                this.columnLine2_5 = base.Columns["Line2_5"];
+                this.columnLine2_6 = base.Columns["Line2_6"];
+                this.columnLine3_1 = base.Columns["Line3_1"];
+                this.columnLine3_2 = base.Columns["Line3_2"];
+                this.columnLine3_3 = base.Columns["Line3_3"];
+                this.columnLine3_4 = base.Columns["Line3_4"];
+                this.columnLine3_5 = base.Columns["Line3_5"];
+                this.columnLine3_6 = base.Columns["Line3_6"];
+                this.columnLine4_1 = base.Columns["Line4_1"];
+                this.columnLine4_2 = base.Columns["Line4_2"];
+                this.columnLine4_3 = base.Columns["Line4_3"];
+                this.columnLine4_4 = base.Columns["Line4_4"];
+                this.columnLine4_5 = base.Columns["Line4_5"];
+                this.columnLine4_6 = base.Columns["Line4_6"];
+                this.columnLine5_1 = base.Columns["Line5_1"];
+                this.columnLine5_2 = base.Columns["Line5_2"];
+                this.columnLine5_3 = base.Columns["Line5_3"];
+                this.columnLine5_4 = base.Columns["Line5_4"];
+                this.columnLine5_5 = base.Columns["Line5_5"];
+                this.columnLine5_6 = base.Columns["Line5_6"];
                 this.columnLine5816_2 = base.Columns["Line5816_2"];
                 this.columnLine5816_3 = base.Columns["Line5816_3"];
                 this.columnLine5816_1 = base.Columns["Line5816_1"];
@@ -18767,6 +18857,66 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine5808_5);
                 this.columnLine5808_1 = new global::System.Data.DataColumn("Line5808_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine5808_1);
+                this.columnLine1_1 = new global::System.Data.DataColumn("Line1_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_1);
+                this.columnLine1_2 = new global::System.Data.DataColumn("Line1_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_2);
+                this.columnLine1_3 = new global::System.Data.DataColumn("Line1_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_3);
+                this.columnLine1_4 = new global::System.Data.DataColumn("Line1_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_4);
+                this.columnLine1_5 = new global::System.Data.DataColumn("Line1_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_5);
+                this.columnLine1_6 = new global::System.Data.DataColumn("Line1_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine1_6);
+                this.columnLine2_1 = new global::System.Data.DataColumn("Line2_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_1);
+                this.columnLine2_2 = new global::System.Data.DataColumn("Line2_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_2);
+                this.columnLine2_3 = new global::System.Data.DataColumn("Line2_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_3);
+                this.columnLine2_4 = new global::System.Data.DataColumn("Line2_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_4);
+                this.columnLine2_5 = new global::System.Data.DataColumn("Line2_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_5);
+                this.columnLine2_6 = new global::System.Data.DataColumn("Line2_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine2_6);
+                this.columnLine3_1 = new global::System.Data.DataColumn("Line3_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_1);
+                this.columnLine3_2 = new global::System.Data.DataColumn("Line3_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_2);
+                this.columnLine3_3 = new global::System.Data.DataColumn("Line3_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_3);
+                this.columnLine3_4 = new global::System.Data.DataColumn("Line3_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_4);
+                this.columnLine3_5 = new global::System.Data.DataColumn("Line3_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_5);
+                this.columnLine3_6 = new global::System.Data.DataColumn("Line3_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine3_6);
+                this.columnLine4_1 = new global::System.Data.DataColumn("Line4_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_1);
+                this.columnLine4_2 = new global::System.Data.DataColumn("Line4_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_2);
+                this.columnLine4_3 = new global::System.Data.DataColumn("Line4_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_3);
+                this.columnLine4_4 = new global::System.Data.DataColumn("Line4_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_4);
+                this.columnLine4_5 = new global::System.Data.DataColumn("Line4_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_5);
+                this.columnLine4_6 = new global::System.Data.DataColumn("Line4_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine4_6);
+                this.columnLine5_1 = new global::System.Data.DataColumn("Line5_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_1);
+                this.columnLine5_2 = new global::System.Data.DataColumn("Line5_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_2);
+                this.columnLine5_3 = new global::System.Data.DataColumn("Line5_3", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_3);
+                this.columnLine5_4 = new global::System.Data.DataColumn("Line5_4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_4);
+                this.columnLine5_5 = new global::System.Data.DataColumn("Line5_5", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_5);
+                this.columnLine5_6 = new global::System.Data.DataColumn("Line5_6", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine5_6);
                 this.columnLine5816_2 = new global::System.Data.DataColumn("Line5816_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine5816_2);
                 this.columnLine5816_3 = new global::System.Data.DataColumn("Line5816_3", typeof(double), null, global::System.Data.MappingType.Element);

@@ -127,6 +127,9 @@ namespace ZenleRex.TaxEngine {
             /// assigned in InitClass and reassigned by name in InitVars.
             /// </summary>
             private global::System.Data.DataColumn columnSIN;
+            // Other earnings of the slip, read by the processors as TaxGlobalContants.OTEARN.
+            private global::System.Data.DataColumn columnOTEARN;
+
             
             private global::System.Data.DataColumn columnSeq;
             
@@ -688,6 +691,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine81 = base.Columns["Line81"];
                 this.columnLine84 = base.Columns["Line84"];
                 this.columnLine85 = base.Columns["Line85"];
+                this.columnOTEARN = base.Columns["OTEARN"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -778,6 +782,8 @@ namespace ZenleRex.TaxEngine {
                 // Both Line28 columns accept at most two characters, so a value like "ABC" fails.
                 this.columnLine28_1.MaxLength = 2;
                 this.columnLine28_2.MaxLength = 2;
+                this.columnOTEARN = new global::System.Data.DataColumn("OTEARN", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOTEARN);
             }
             
             /// <summary>
