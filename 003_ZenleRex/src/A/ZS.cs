@@ -315,5 +315,53 @@ namespace A
 		{
 			Help.ShowHelp(owner, link);
 		}
+
+		/// <summary>
+		/// The engine that holds this return.
+		/// </summary>
+		public TaxEngineManager Engine
+		{
+			get { return engine; }
+		}
+
+		/// <summary>
+		/// The return's netfile manager.
+		/// </summary>
+		public MR EB
+		{
+			get { return MR.C(engine); }
+		}
+
+		/// <summary>
+		/// Whether the return is still being loaded (its values are not to be read yet).
+		/// </summary>
+		public bool WB
+		{
+			get { return engine.Loading; }
+		}
+
+		/// <summary>
+		/// Whether an open return already has this social insurance number.
+		/// </summary>
+		public bool BD(int sin)
+		{
+			return TaxApplication.SinExists(sin);
+		}
+
+		/// <summary>
+		/// Adds a federal form to the return, so that its table exists.
+		/// </summary>
+		public void YD(string form)
+		{
+			engine.AddFedForm(form);
+		}
+
+		/// <summary>
+		/// Adds a provincial form to the return, so that its table exists.
+		/// </summary>
+		public void ZD(string form)
+		{
+			engine.AddProvForm(form);
+		}
 	}
 }

@@ -116,24 +116,16 @@ namespace ZenleRex
 				ng = (int)(8.5 * graphics.DpiX);
 				nh = (int)(11.0 * graphics.DpiY);
 			}
-			VZnwHZNYbK = Path.Combine(ApplicationStorage.InstallDir, "TaxForms") + Path.DirectorySeparatorChar;
+			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
 
-			// Licence: no key is accepted by the stand-in, so the trial counter decides.
+			// Licence: no key is accepted by the stand-in, so the trial counter decides. Saving a
+			// new return counts one use and an expired counter refuses the save (OnTaxFileSave,
+			// OnTaxFileSaveAs).
 			serialsManager = new SerialsManager("ZenleRex", "");
 			YFcw4E7Dj2 = ApplicationStorage.GetBomb(serialsManager);
-			if (YFcw4E7Dj2 != null)
-			{
-				if (YFcw4E7Dj2.IsExpired)
-				{
-					ShowMessage(this, "The trial period of ZenleRex " + TaxEngineManager.TAX_YEARST + " has ended.",
-						"La période d'essai de ZenleRex " + TaxEngineManager.TAX_YEARST + " est terminée.", TaxEngineSeverity.STOP);
-					throw new InvalidOperationException("Trial expired");
-				}
-				YFcw4E7Dj2.Increase();
-			}
 
 			// Menus.
 			MenuStrip menu = wNIwDiLEul;
@@ -163,6 +155,14 @@ namespace ZenleRex
 			CreateFedTSlipButtons();
 
 			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
+
+			// The engine reports through the application: its messages, the form it asks to
+			// show, the end of a calculation (the status bar's result) and linked-return refreshes.
+			TaxApplication.ProcessError += new TaxApplication.ProcessErrorEventHandler(ShowDisplayMessage);
+			TaxApplication.ProcessChangeForm += new TaxApplication.ProcessChangeFormEventHandler(OnGotoForm);
+			TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
+			TaxApplication.RefreshLinkedReturns += new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
+			this.Disposed += new EventHandler(OnMainDisposed);
 			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
 			RebuildTreeAndTaxExplorer();
 
@@ -234,6 +234,15 @@ namespace ZenleRex
 		{
 			if (e.CloseReason == CloseReason.UserClosing && ConfirmExitingApp() == false)
 				e.Cancel = true;
+		}
+
+		/// <summary>A closed window no longer hears the engine.</summary>
+		private void OnMainDisposed(object sender, EventArgs e)
+		{
+			TaxApplication.ProcessError -= new TaxApplication.ProcessErrorEventHandler(ShowDisplayMessage);
+			TaxApplication.ProcessChangeForm -= new TaxApplication.ProcessChangeFormEventHandler(OnGotoForm);
+			TaxApplication.ProcessEndProcessing -= new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
+			TaxApplication.RefreshLinkedReturns -= new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 		}
 
 		/// <summary>Zoom of the form pages, in percent.</summary>
