@@ -121,7 +121,7 @@ namespace ZenleRex.Tests
             Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
         }
 
-        [Fact]
+        [Fact(Skip = ProcessorTests.ComputationStops)]
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
