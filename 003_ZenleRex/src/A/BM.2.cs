@@ -6,7 +6,7 @@ namespace A{public sealed partial class BM:System.Windows.Forms.Form{
 bool BE(){if(WD()==System.Windows.Forms.DialogResult.Cancel)return false;if(M){IQ.B(GB);M=false;}
 // Title, theme and stored fields reset only when YC() or DB is zero; otherwise EB.CB(0) runs
 // instead.
-try{Cursor=System.Windows.Forms.Cursors.WaitCursor;if(!QN.FB)JC.QC();JC.WC();EB.EB();if(GC!=null&&GC.Contains(AB))GC.Remove(AB);if(JC.YC()==0||EB.DB==0){Crownwood.Magic.Controls.TabControl.ThemeColor=System.Drawing.Color.LightSkyBlue;PC();Text=QN.FB?PO.B(221049)+ZS.C+PO.B(212357):(PO.B(7167)+ZS.C);AB="";JB=null;IB=null;}else EB.CB(0);}
+try{Cursor=System.Windows.Forms.Cursors.WaitCursor;if(!QN.FB)JC.QC();JC.WC();EB.RemoveCurrentSource();if(GC!=null&&GC.Contains(AB))GC.Remove(AB);if(JC.YC()==0||EB.Count==0){Crownwood.Magic.Controls.TabControl.ThemeColor=System.Drawing.Color.LightSkyBlue;PC();Text=QN.FB?PO.B(221049)+ZS.C+PO.B(212357):(PO.B(7167)+ZS.C);AB="";JB=null;IB=null;}else EB.FocusAtLastNode(0);}
 finally{Cursor=System.Windows.Forms.Cursors.Default;}
 return true;}
 /// <summary>

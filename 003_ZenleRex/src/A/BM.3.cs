@@ -423,11 +423,11 @@ namespace A
                             break;
 
                         case 40:
-                            TH.DC();
+                            TH.Conting2B();
                             break;
 
                         case 41:
-                            TH.AC();
+                            TH.SeafarersQ4();
                             break;
 
                         case 42:
@@ -455,7 +455,7 @@ namespace A
                             break;
                         }
                         case 46:
-                            TH.KB();
+                            TH.PostCheckRequired();
                             break;
 
                         case 47:
@@ -794,19 +794,19 @@ namespace A
                             break;
                         }
                         case 58:
-                            TH.GB();
+                            TH.AlertBox();
                             break;
 
                         case 59:
-                            TH.HB();
+                            TH.ComplexityWarning();
                             break;
 
                         case 60:
-                            TH.JB();
+                            TH.Other();
                             break;
 
                         case 61:
-                            TH.IB();
+                            TH.GoneWarning();
                             break;
 
                         case 62:
@@ -816,22 +816,22 @@ namespace A
                             break;
                         }
                         case 63:
-                            TH.MB();
+                            TH.JoinNoCheck();
                             break;
 
                         case 64:
                             if (((NR) this.I).SL.Equals(PO.B(22658)) || ((NR) this.I).SL.Equals(PO.B(22713)))
                             {
-                                TH.NB();
+                                TH.NavalArchitect();
                             }
                             break;
 
                         case 65:
-                            TH.SB();
+                            TH.BISC();
                             break;
 
                         case 66:
-                            TH.UB();
+                            TH.ShareDeal();
                             break;
 
                         case 67:
@@ -841,24 +841,24 @@ namespace A
                             {
                                 // The item's SG is passed through only when the sender is a YEU.
                                 // Any other sender does nothing.
-                                TH.TB(item.SG);
+                                TH.CompanyAccountsCheck(item.SG);
                             }
                             break;
                         }
                         case 68:
-                            TH.PB();
+                            TH.AdventurousActivityUser();
                             break;
 
                         case 69:
-                            TH.YB();
+                            TH.SeafarersQ2();
                             break;
 
                         case 70:
-                            TH.QB();
+                            TH.NonDoms();
                             break;
 
                         case 71:
-                            TH.RB();
+                            TH.YesNo();
                             break;
 
                         case 72:
@@ -877,7 +877,7 @@ namespace A
                             }
                             if (this.JC.ME(PO.B(70038), PO.B(258943)).ToString().Equals(PO.B(4289)) && returnToMain)
                             {
-                                TH.OB();
+                                TH.NICESOP();
                                 // The loop re-runs TH.OB after every message. It ends only when HE
                                 // returns false or the flag field equals PO.B(4289). The message
                                 // box offers only OK, so the user cannot leave the loop any other
@@ -886,7 +886,7 @@ namespace A
                                 {
                                     string message = TR.H(RR.MissingInformation);
                                     MessageBox.Show(this, message, PO.B(7167) + ZS.C, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                                    TH.OB();
+                                    TH.NICESOP();
                                 }
                             }
                             if (returnToMain)
@@ -924,7 +924,7 @@ namespace A
                             break;
                         }
                         case 77:
-                            TH.BC();
+                            TH.SeafarersQ5();
                             break;
 
                         case 78:
@@ -941,23 +941,23 @@ namespace A
                             break;
                         }
                         case 79:
-                            TH.VB();
+                            TH.PA2();
                             break;
 
                         case 80:
-                            TH.WB();
+                            TH.Seafarers();
                             break;
 
                         case 81:
-                            TH.XB();
+                            TH.SeafarersQ1();
                             break;
 
                         case 82:
-                            TH.ZB();
+                            TH.SeafarersQ3();
                             break;
 
                         case 83:
-                            TH.CC();
+                            TH.OtherDialog();
                             break;
 
                         default:
@@ -969,7 +969,7 @@ namespace A
             // This is the fallback for null commands, commands missing from the map, and indexes
             // without a case. TH.EC gets the first chance, and FE runs only when it returns false.
             // A null B is passed on as is.
-            if (!handled && !TH.EC(B))
+            if (!handled && !TH.CreatesDialog(B))
             {
                 this.FE(B);
             }

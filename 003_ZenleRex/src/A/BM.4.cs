@@ -173,7 +173,7 @@ public sealed partial class BM : Form {
 
         if (oldIndex != newIndex) {
             I.OR = true;
-            EB.BB(newIndex);
+            EB.SetHashCode(newIndex);
         }
 
         // The six fields are reset to 0.0 or the empty string only when TB goes from true to
@@ -224,7 +224,7 @@ public sealed partial class BM : Form {
                         }
                     }
                     JC.KD = false;
-                    EB.X(recordIndex, I);
+                    EB.CorrectSource(recordIndex, I);
                     SF(this, recordIndex, I);
                     double amount = JC.IE(PO.B(54893), PO.B(243174));
                     JC.ZC(newIndex);
@@ -262,7 +262,7 @@ public sealed partial class BM : Form {
         JC.NC();
         JC.KD = false;
         int index = Convert.ToInt32(JC.ME(PO.B(2624), PO.B(36673)));
-        EB.W(index, I);
+        EB.FocusSource(index, I);
         SF(this, index, I);
     }
 
@@ -360,7 +360,7 @@ public sealed partial class BM : Form {
     private void OF() {
         if (EB != null) {
             if (JB != null && IB != null) {
-                EB.FB(JB, IB);
+                EB.ExplorerSettings(JB, IB);
             }
         }
 
@@ -784,7 +784,7 @@ public sealed partial class BM : Form {
 
         Cursor = Cursors.Default;
 
-        EB.FB(JB, IB);
+        EB.ExplorerSettings(JB, IB);
 
         RC(true);
 
@@ -830,7 +830,7 @@ public sealed partial class BM : Form {
 
         int lockedIndex = JC.LE(PO.B(2624), PO.B(126667));
 
-        ZR locked = EB.Y(lockedIndex);
+        ZR locked = EB.GetProcessorOf(lockedIndex);
 
         if (locked != null) {
             I = locked;

@@ -324,8 +324,8 @@ namespace A
                 {
                     return;
                 }
-                this.EB.EB(B);
-                if (this.EB.DB == 0)
+                this.EB.RemoveSource(B);
+                if (this.EB.Count == 0)
                 {
                     TabControl.ThemeColor = Color.LightSkyBlue;
                     this.PC();
@@ -343,7 +343,7 @@ namespace A
                 }
                 else
                 {
-                    this.EB.CB(0);
+                    this.EB.FocusAtLastNode(0);
                 }
             }
             catch (Exception)
@@ -380,9 +380,9 @@ namespace A
                 {
                     this.JC.ZC(previousId);
                     this.P = previousIndex;
-                    if (this.JC.YC() != 0 && this.EB != null && this.EB.DB > 0)
+                    if (this.JC.YC() != 0 && this.EB != null && this.EB.Count > 0)
                     {
-                        this.EB.CB(0);
+                        this.EB.FocusAtLastNode(0);
                     }
                 }
                 dialog.Dispose();
@@ -419,7 +419,7 @@ namespace A
                     {
                         this.JC.TD(PO.B(2624), PO.B(126667), returnId);
                     }
-                    this.EB.T(linkedName, linkedId, this.SD(true, linkedIndex, false));
+                    this.EB.InsertSource(linkedName, linkedId, this.SD(true, linkedIndex, false));
                     linkedValue = this.JC.IE(PO.B(54893), PO.B(243174));
                     this.I.YL(true);
                     this.I.PR = true;
@@ -445,11 +445,11 @@ namespace A
                 if (this.JC.AC)
                 {
                     this.JC.CC.IB();
-                    this.EB.U(this.JC.JB, name, returnId, this.I);
+                    this.EB.UpdateForm(this.JC.JB, name, returnId, this.I);
                 }
                 else
                 {
-                    this.EB.T(name, returnId, this.I);
+                    this.EB.InsertSource(name, returnId, this.I);
                 }
                 if (!this.I.CP)
                 {
@@ -500,7 +500,7 @@ namespace A
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                if (this.EB != null && this.EB.AB(B.G))
+                if (this.EB != null && this.EB.LookForTab(B.G))
                 {
                     this.Cursor = Cursors.Default;
                     this.JC.TE(QR.K, RR.CD);
@@ -569,7 +569,7 @@ namespace A
                                 this.JC.TD(PO.B(2624), PO.B(126667), returnId);
                             }
                             this.RD(false, false);
-                            this.EB.T(linkedName, linkedReturnId, this.I);
+                            this.EB.InsertSource(linkedName, linkedReturnId, this.I);
                             this.I.PR = false;
                         }
                         else
@@ -584,14 +584,14 @@ namespace A
                     if (this.JC.AC)
                     {
                         int currentId = this.JC.BB;
-                        this.EB.U(this.JC.JB, name, currentId, this.I);
+                        this.EB.UpdateForm(this.JC.JB, name, currentId, this.I);
                         int linkId = Convert.ToInt32(this.JC.ME(PO.B(2624), PO.B(126667)));
                         SS.ZB(linkId);
                         SS.ZB(currentId);
                     }
                     else
                     {
-                        this.EB.T(name, returnId, this.I);
+                        this.EB.InsertSource(name, returnId, this.I);
                     }
                     this.I.PR = false;
                     this.YB.Enabled = true;

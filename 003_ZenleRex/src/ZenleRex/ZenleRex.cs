@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Crownwood.Magic.Docking;
+using ZenleRex;
 
 namespace A
 {
@@ -162,8 +163,8 @@ namespace A
                 return;
             }
             EB = new ZG(JC);
-            EB.D += new ZG.XG(SF);
-            EB.E += new ZG.YG(BG);
+            EB.Source_Change += new ZG.SourceChangeHandler(SF);
+            EB.OutputForm_Change += new ZG.OutputFormChangeHandler(BG);
             // The IDE visual style applies to every content this manager hosts.
             BB = new DockingManager(this, Crownwood.Magic.Common.VisualStyle.IDE);
             // LB and YB set where docked windows are placed among the form's other docked
