@@ -26,24 +26,24 @@ public sealed partial class BM : Form {
     /// message box appears instead.
     /// </summary>
     private void IF(object A, EventArgs B) {
-        FN reportForm;
+        global::ZenleRex.NetFileErrors reportForm;
         StringCollection list;
         list = ((NR)I).GL();
 
         if (list.Count != 0) {
-            reportForm = new FN(list, 2);
+            reportForm = new global::ZenleRex.NetFileErrors(list, global::ZenleRex.NetFileErrors.ErrorType.NotEligible);
             reportForm.Show();
         } else {
             list = ((NR)I).HL();
 
             if (list.Count != 0) {
-                reportForm = new FN(list, 0);
+                reportForm = new global::ZenleRex.NetFileErrors(list, global::ZenleRex.NetFileErrors.ErrorType.Errors);
                 reportForm.Show();
             } else {
                 list = ((NR)I).JL();
 
                 if (list.Count != 0) {
-                    reportForm = new FN(list, 1);
+                    reportForm = new global::ZenleRex.NetFileErrors(list, global::ZenleRex.NetFileErrors.ErrorType.Warnings);
                     reportForm.Show();
                 } else {
                     DialogResult result = MessageBox.Show(this, TR.H((RR)32),
