@@ -71,11 +71,19 @@ namespace A
 		}
 
 		/// <summary>
-		/// The return's file, as the recent-returns history holds it.
+		/// The return's name, as the recent-returns history holds it (NB gives its file).
 		/// </summary>
 		public string JB
 		{
-			get { return engine.FileName(engine.ReturnName); }
+			get { return engine.ReturnName; }
+		}
+
+		/// <summary>
+		/// The file of the return with this name in the recent-returns history ("" if none).
+		/// </summary>
+		public string NB(string returnName)
+		{
+			return engine.FileName(returnName);
 		}
 
 		/// <summary>
@@ -362,6 +370,22 @@ namespace A
 		public void ZD(string form)
 		{
 			engine.AddProvForm(form);
+		}
+
+		/// <summary>
+		/// Writes the whole return into a new file (the password change rebuilds the file so).
+		/// </summary>
+		public void SC(YR file)
+		{
+			engine.SaveAsToDb(file.LB);
+		}
+
+		/// <summary>
+		/// Closes the return's file after SC.
+		/// </summary>
+		public void RC()
+		{
+			engine.CloseDriverDb();
 		}
 	}
 }
