@@ -14,5 +14,29 @@ namespace A
 		{
 			this.processor = processor;
 		}
+
+		/// <summary>
+		/// Whether the taxpayer of this return is married.
+		/// </summary>
+		public bool CP
+		{
+			get { return processor.IsMaried; }
+		}
+
+		/// <summary>
+		/// Claims (or withdraws) the provincial credits.
+		/// </summary>
+		public void XL(bool claim)
+		{
+			processor.ClaimProvincialCredits(claim);
+		}
+
+		/// <summary>
+		/// Claims (or withdraws) the credits.
+		/// </summary>
+		public void YL(bool claim)
+		{
+			processor.ClaimCredits(claim);
+		}
 	}
 }

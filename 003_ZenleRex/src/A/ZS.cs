@@ -387,5 +387,13 @@ namespace A
 		{
 			engine.CloseDriverDb();
 		}
+
+		/// <summary>
+		/// Takes the return off the recent-returns history (a new return has no file yet).
+		/// </summary>
+		public void IB()
+		{
+			engine.RemoveFileFromHistory();
+		}
 	}
 }
