@@ -30,6 +30,14 @@ namespace A
 		}
 
 		/// <summary>
+		/// Opens a new, empty return (the current one when activate is set).
+		/// </summary>
+		public static ZS QB(bool activate)
+		{
+			return new ZS(TaxApplication.NewReturn(activate));
+		}
+
+		/// <summary>
 		/// The recently opened returns ("name;file").
 		/// </summary>
 		public static StringCollection NB

@@ -395,5 +395,21 @@ namespace A
 		{
 			engine.RemoveFileFromHistory();
 		}
+
+		/// <summary>
+		/// The return's engine ID.
+		/// </summary>
+		public int CB
+		{
+			get { return engine.ID; }
+		}
+
+		/// <summary>
+		/// The data file the return is read from and written to.
+		/// </summary>
+		public YR DB
+		{
+			set { engine.DBDriver = value.LB; }
+		}
 	}
 }
