@@ -38,6 +38,22 @@ namespace A
 		}
 
 		/// <summary>
+		/// Loads the user's return from the data file and gives its engine ID.
+		/// </summary>
+		public static int BC(YR file, VR user)
+		{
+			return TaxApplication.Load(file.LB, user.User);
+		}
+
+		/// <summary>
+		/// Makes the return with this social insurance number the current one and gives its ID.
+		/// </summary>
+		public static int ZB(int sin)
+		{
+			return TaxApplication.Activate(sin);
+		}
+
+		/// <summary>
 		/// The recently opened returns ("name;file").
 		/// </summary>
 		public static StringCollection NB

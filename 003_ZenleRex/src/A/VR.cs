@@ -40,5 +40,13 @@ namespace A
 		{
 			get { return user.Status == ReturnStatus.OK ? "" : user.Status.ToString(); }
 		}
+
+		/// <summary>
+		/// The user entry of the data file.
+		/// </summary>
+		public UserId User
+		{
+			get { return user; }
+		}
 	}
 }
