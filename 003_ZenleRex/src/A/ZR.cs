@@ -38,5 +38,31 @@ namespace A
 		{
 			processor.ClaimCredits(claim);
 		}
+
+		/// <summary>
+		/// Whether the SIN of the return was changed (the return is then saved as a new one).
+		/// </summary>
+		public bool OR
+		{
+			get { return processor.SinChanged; }
+			set { processor.SinChanged = value; }
+		}
+
+		/// <summary>
+		/// Whether the return is new (not yet saved).
+		/// </summary>
+		public bool PR
+		{
+			get { return processor.NewReturn; }
+			set { processor.NewReturn = value; }
+		}
+
+		/// <summary>
+		/// Stops the processor from following its engine (before it is dropped).
+		/// </summary>
+		public void NR()
+		{
+			processor.Deactivate();
+		}
 	}
 }

@@ -284,11 +284,11 @@ namespace A
 		}
 
 		/// <summary>
-		/// Makes the return with this engine ID the current one and gives its ID.
+		/// Makes the return with this social insurance number the current one and gives its ID.
 		/// </summary>
-		public int ZC(int returnId)
+		public int ZC(int sin)
 		{
-			return TaxApplication.ActivateById(returnId);
+			return TaxApplication.Activate(sin);
 		}
 
 		public void QC()
