@@ -48,6 +48,7 @@ namespace A
 		/// </summary>
 		public D(global::ZenleRex.Forms.ZenleRexForms forms)
 		{
+			this.forms = forms;
 			System.Collections.ArrayList list = new System.Collections.ArrayList();
 			foreach (global::ZenleRex.Forms.ZenleRexForm f in forms.AllForms)
 			{
@@ -63,6 +64,24 @@ namespace A
 			}
 			JC = (A[])list.ToArray(typeof(A));
 			KC = forms.PrintForms;
+		}
+
+		private readonly global::ZenleRex.Forms.ZenleRexForms forms;
+
+		/// <summary>
+		/// Takes the form off the return's pages (a form the province does not use).
+		/// </summary>
+		public void BD(string form)
+		{
+			forms.RemoveForm(form);
+		}
+
+		/// <summary>
+		/// Relabels the pages in French (true) or English.
+		/// </summary>
+		public void IC(bool french)
+		{
+			forms.UpdateLanguage(french);
 		}
 	}
 }
