@@ -291,9 +291,26 @@ namespace A
 			return TaxApplication.Activate(sin);
 		}
 
+		/// <summary>
+		/// Closes the return's file (WC then closes the return): BM closes a return so, as
+		/// ZenleRexApp.CloseTaxFile does with CloseDb and Close. TC saves.
+		/// </summary>
 		public void QC()
 		{
+			engine.CloseDb();
+		}
+
+		public void TC()
+		{
 			engine.Save();
+		}
+
+		/// <summary>
+		/// Writes the return again from memory into its file (after the pages are rebuilt).
+		/// </summary>
+		public void NC()
+		{
+			engine.ReInitIODbFromMemory();
 		}
 
 		public void WC()
