@@ -11,6 +11,11 @@ namespace A
 	{
 		private readonly WizardControl wizard = new WizardControl();
 
+		/// <summary>
+		/// The main window's return explorer, handed over once it is docked.
+		/// </summary>
+		public static global::ZenleRex.ZG HK;
+
 		public FK()
 		{
 			wizard.Dock = DockStyle.Fill;
