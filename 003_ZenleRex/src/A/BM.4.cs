@@ -464,10 +464,10 @@ public sealed partial class BM : Form {
             }
 
             if (this.BC.Controls.Count >= 1) {
-                var panel = this.BC.Controls[0] as MI;
+                var panel = this.BC.Controls[0] as global::ZenleRex.HelpControl;
 
                 if (panel != null) {
-                    panel.O(WO.B() + PO.B(263846));
+                    panel.SetHelpFile(WO.B() + PO.B(263846));
                 }
             }
         } else {
@@ -559,10 +559,10 @@ public sealed partial class BM : Form {
             }
 
             if (this.BC.Controls.Count >= 1) {
-                var panel = this.BC.Controls[0] as MI;
+                var panel = this.BC.Controls[0] as global::ZenleRex.HelpControl;
 
                 if (panel != null) {
-                    panel.O(WO.B() + PO.B(264041));
+                    panel.SetHelpFile(WO.B() + PO.B(264041));
                 }
             }
         }

@@ -244,7 +244,7 @@ namespace A
             // On Windows, Path.DirectorySeparatorChar is already a backslash, so this leaves the
             // path unchanged there.
             helpPath = helpPath.Replace('\\', Path.DirectorySeparatorChar);
-            MI helpViewer = new MI(helpPath);
+            global::ZenleRex.HelpControl helpViewer = new global::ZenleRex.HelpControl(helpPath);
             this.BC.Controls.Add(helpViewer);
             helpViewer.Dock = DockStyle.Fill;
             this.OF();
