@@ -14,5 +14,55 @@ namespace A
 		{
 			this.processor = processor;
 		}
+
+		/// <summary>
+		/// Whether the taxpayer of this return is married.
+		/// </summary>
+		public bool CP
+		{
+			get { return processor.IsMaried; }
+		}
+
+		/// <summary>
+		/// Claims (or withdraws) the provincial credits.
+		/// </summary>
+		public void XL(bool claim)
+		{
+			processor.ClaimProvincialCredits(claim);
+		}
+
+		/// <summary>
+		/// Claims (or withdraws) the credits.
+		/// </summary>
+		public void YL(bool claim)
+		{
+			processor.ClaimCredits(claim);
+		}
+
+		/// <summary>
+		/// Whether the SIN of the return was changed (the return is then saved as a new one).
+		/// </summary>
+		public bool OR
+		{
+			get { return processor.SinChanged; }
+			set { processor.SinChanged = value; }
+		}
+
+		/// <summary>
+		/// Whether the return is new (not yet saved).
+		/// </summary>
+		public bool PR
+		{
+			get { return processor.NewReturn; }
+			set { processor.NewReturn = value; }
+		}
+
+		/// <summary>
+		/// Stops the processor from following its engine (before it is dropped).
+		/// </summary>
+		public void NR()
+		{
+			processor.Deactivate();
+		}
 	}
 }

@@ -71,11 +71,19 @@ namespace A
 		}
 
 		/// <summary>
-		/// The return's file, as the recent-returns history holds it.
+		/// The return's name, as the recent-returns history holds it (NB gives its file).
 		/// </summary>
 		public string JB
 		{
-			get { return engine.FileName(engine.ReturnName); }
+			get { return engine.ReturnName; }
+		}
+
+		/// <summary>
+		/// The file of the return with this name in the recent-returns history ("" if none).
+		/// </summary>
+		public string NB(string returnName)
+		{
+			return engine.FileName(returnName);
 		}
 
 		/// <summary>
@@ -276,16 +284,33 @@ namespace A
 		}
 
 		/// <summary>
-		/// Makes the return with this engine ID the current one and gives its ID.
+		/// Makes the return with this social insurance number the current one and gives its ID.
 		/// </summary>
-		public int ZC(int returnId)
+		public int ZC(int sin)
 		{
-			return TaxApplication.ActivateById(returnId);
+			return TaxApplication.Activate(sin);
 		}
 
+		/// <summary>
+		/// Closes the return's file (WC then closes the return): BM closes a return so, as
+		/// ZenleRexApp.CloseTaxFile does with CloseDb and Close. TC saves.
+		/// </summary>
 		public void QC()
 		{
+			engine.CloseDb();
+		}
+
+		public void TC()
+		{
 			engine.Save();
+		}
+
+		/// <summary>
+		/// Writes the return again from memory into its file (after the pages are rebuilt).
+		/// </summary>
+		public void NC()
+		{
+			engine.ReInitIODbFromMemory();
 		}
 
 		public void WC()
@@ -362,6 +387,46 @@ namespace A
 		public void ZD(string form)
 		{
 			engine.AddProvForm(form);
+		}
+
+		/// <summary>
+		/// Writes the whole return into a new file (the password change rebuilds the file so).
+		/// </summary>
+		public void SC(YR file)
+		{
+			engine.SaveAsToDb(file.LB);
+		}
+
+		/// <summary>
+		/// Closes the return's file after SC.
+		/// </summary>
+		public void RC()
+		{
+			engine.CloseDriverDb();
+		}
+
+		/// <summary>
+		/// Takes the return off the recent-returns history (a new return has no file yet).
+		/// </summary>
+		public void IB()
+		{
+			engine.RemoveFileFromHistory();
+		}
+
+		/// <summary>
+		/// The return's engine ID.
+		/// </summary>
+		public int CB
+		{
+			get { return engine.ID; }
+		}
+
+		/// <summary>
+		/// The data file the return is read from and written to.
+		/// </summary>
+		public YR DB
+		{
+			set { engine.DBDriver = value.LB; }
 		}
 	}
 }
