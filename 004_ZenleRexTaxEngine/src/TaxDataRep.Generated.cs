@@ -39,6 +39,20 @@ namespace ZenleRex.TaxEngine {
 
         private UCDataTable tableUC;
 
+        private bankruptcyCheckedDataTable tablebankruptcyChecked;
+
+        private Box18DataTable tableBox18;
+
+        private Box18ADataTable tableBox18A;
+
+        private Box70DataTable tableBox70;
+
+        private TuitionPSTUseDataTable tableTuitionPSTUse;
+
+        private SharesSummaryDataTable tableSharesSummary;
+
+        private CapitalDisposalDataTable tableCapitalDisposal;
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataRep() {
             this.InitClass();
@@ -138,6 +152,69 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public bankruptcyCheckedDataTable bankruptcyChecked {
+            get {
+                return this.tablebankruptcyChecked;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Box18DataTable Box18 {
+            get {
+                return this.tableBox18;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Box18ADataTable Box18A {
+            get {
+                return this.tableBox18A;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public Box70DataTable Box70 {
+            get {
+                return this.tableBox70;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TuitionPSTUseDataTable TuitionPSTUse {
+            get {
+                return this.tableTuitionPSTUse;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SharesSummaryDataTable SharesSummary {
+            get {
+                return this.tableSharesSummary;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public CapitalDisposalDataTable CapitalDisposal {
+            get {
+                return this.tableCapitalDisposal;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             TaxDataRep cln = ((TaxDataRep)(base.Clone()));
             cln.InitVars();
@@ -183,6 +260,27 @@ namespace ZenleRex.TaxEngine {
                 }
                 if ((ds.Tables["UC"] != null)) {
                     base.Tables.Add(new UCDataTable(ds.Tables["UC"]));
+                }
+                if ((ds.Tables["bankruptcyChecked"] != null)) {
+                    base.Tables.Add(new bankruptcyCheckedDataTable(ds.Tables["bankruptcyChecked"]));
+                }
+                if ((ds.Tables["Box18"] != null)) {
+                    base.Tables.Add(new Box18DataTable(ds.Tables["Box18"]));
+                }
+                if ((ds.Tables["Box18A"] != null)) {
+                    base.Tables.Add(new Box18ADataTable(ds.Tables["Box18A"]));
+                }
+                if ((ds.Tables["Box70"] != null)) {
+                    base.Tables.Add(new Box70DataTable(ds.Tables["Box70"]));
+                }
+                if ((ds.Tables["TuitionPSTUse"] != null)) {
+                    base.Tables.Add(new TuitionPSTUseDataTable(ds.Tables["TuitionPSTUse"]));
+                }
+                if ((ds.Tables["SharesSummary"] != null)) {
+                    base.Tables.Add(new SharesSummaryDataTable(ds.Tables["SharesSummary"]));
+                }
+                if ((ds.Tables["CapitalDisposal"] != null)) {
+                    base.Tables.Add(new CapitalDisposalDataTable(ds.Tables["CapitalDisposal"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -277,6 +375,48 @@ namespace ZenleRex.TaxEngine {
                     this.tableUC.InitVars();
                 }
             }
+            this.tablebankruptcyChecked = ((bankruptcyCheckedDataTable)(base.Tables["bankruptcyChecked"]));
+            if ((initTable == true)) {
+                if ((this.tablebankruptcyChecked != null)) {
+                    this.tablebankruptcyChecked.InitVars();
+                }
+            }
+            this.tableBox18 = ((Box18DataTable)(base.Tables["Box18"]));
+            if ((initTable == true)) {
+                if ((this.tableBox18 != null)) {
+                    this.tableBox18.InitVars();
+                }
+            }
+            this.tableBox18A = ((Box18ADataTable)(base.Tables["Box18A"]));
+            if ((initTable == true)) {
+                if ((this.tableBox18A != null)) {
+                    this.tableBox18A.InitVars();
+                }
+            }
+            this.tableBox70 = ((Box70DataTable)(base.Tables["Box70"]));
+            if ((initTable == true)) {
+                if ((this.tableBox70 != null)) {
+                    this.tableBox70.InitVars();
+                }
+            }
+            this.tableTuitionPSTUse = ((TuitionPSTUseDataTable)(base.Tables["TuitionPSTUse"]));
+            if ((initTable == true)) {
+                if ((this.tableTuitionPSTUse != null)) {
+                    this.tableTuitionPSTUse.InitVars();
+                }
+            }
+            this.tableSharesSummary = ((SharesSummaryDataTable)(base.Tables["SharesSummary"]));
+            if ((initTable == true)) {
+                if ((this.tableSharesSummary != null)) {
+                    this.tableSharesSummary.InitVars();
+                }
+            }
+            this.tableCapitalDisposal = ((CapitalDisposalDataTable)(base.Tables["CapitalDisposal"]));
+            if ((initTable == true)) {
+                if ((this.tableCapitalDisposal != null)) {
+                    this.tableCapitalDisposal.InitVars();
+                }
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -308,6 +448,20 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableUserT2204);
             this.tableUC = new UCDataTable();
             base.Tables.Add(this.tableUC);
+            this.tablebankruptcyChecked = new bankruptcyCheckedDataTable();
+            base.Tables.Add(this.tablebankruptcyChecked);
+            this.tableBox18 = new Box18DataTable();
+            base.Tables.Add(this.tableBox18);
+            this.tableBox18A = new Box18ADataTable();
+            base.Tables.Add(this.tableBox18A);
+            this.tableBox70 = new Box70DataTable();
+            base.Tables.Add(this.tableBox70);
+            this.tableTuitionPSTUse = new TuitionPSTUseDataTable();
+            base.Tables.Add(this.tableTuitionPSTUse);
+            this.tableSharesSummary = new SharesSummaryDataTable();
+            base.Tables.Add(this.tableSharesSummary);
+            this.tableCapitalDisposal = new CapitalDisposalDataTable();
+            base.Tables.Add(this.tableCapitalDisposal);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -366,6 +520,41 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializebankruptcyChecked() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeBox18() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeBox18A() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeBox70() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTuitionPSTUse() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSharesSummary() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeCapitalDisposal() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -406,6 +595,20 @@ namespace ZenleRex.TaxEngine {
         public delegate void UserT2204RowChangeEventHandler(object sender, UserT2204RowChangeEvent e);
 
         public delegate void UCRowChangeEventHandler(object sender, UCRowChangeEvent e);
+
+        public delegate void bankruptcyCheckedRowChangeEventHandler(object sender, bankruptcyCheckedRowChangeEvent e);
+
+        public delegate void Box18RowChangeEventHandler(object sender, Box18RowChangeEvent e);
+
+        public delegate void Box18ARowChangeEventHandler(object sender, Box18ARowChangeEvent e);
+
+        public delegate void Box70RowChangeEventHandler(object sender, Box70RowChangeEvent e);
+
+        public delegate void TuitionPSTUseRowChangeEventHandler(object sender, TuitionPSTUseRowChangeEvent e);
+
+        public delegate void SharesSummaryRowChangeEventHandler(object sender, SharesSummaryRowChangeEvent e);
+
+        public delegate void CapitalDisposalRowChangeEventHandler(object sender, CapitalDisposalRowChangeEvent e);
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
@@ -24809,6 +25012,2627 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UCRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class bankruptcyCheckedDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnbankruptcyNotChecked;
+
+            private global::System.Data.DataColumn columnAmt;
+
+            private global::System.Data.DataColumn columnOAS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedDataTable() {
+                this.TableName = "bankruptcyChecked";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal bankruptcyCheckedDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected bankruptcyCheckedDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bankruptcyNotCheckedColumn {
+                get {
+                    return this.columnbankruptcyNotChecked;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmtColumn {
+                get {
+                    return this.columnAmt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OASColumn {
+                get {
+                    return this.columnOAS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedRow this[int index] {
+                get {
+                    return ((bankruptcyCheckedRow)(this.Rows[index]));
+                }
+            }
+
+            public event bankruptcyCheckedRowChangeEventHandler bankruptcyCheckedRowChanging;
+
+            public event bankruptcyCheckedRowChangeEventHandler bankruptcyCheckedRowChanged;
+
+            public event bankruptcyCheckedRowChangeEventHandler bankruptcyCheckedRowDeleting;
+
+            public event bankruptcyCheckedRowChangeEventHandler bankruptcyCheckedRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddbankruptcyCheckedRow(bankruptcyCheckedRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedRow AddbankruptcyCheckedRow(int SIN, string bankruptcyNotChecked, double Amt, double OAS) {
+                bankruptcyCheckedRow rowbankruptcyCheckedRow = ((bankruptcyCheckedRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        bankruptcyNotChecked,
+                        Amt,
+                        OAS};
+                rowbankruptcyCheckedRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowbankruptcyCheckedRow);
+                return rowbankruptcyCheckedRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                bankruptcyCheckedDataTable cln = ((bankruptcyCheckedDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new bankruptcyCheckedDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnbankruptcyNotChecked = base.Columns["bankruptcyNotChecked"];
+                this.columnAmt = base.Columns["Amt"];
+                this.columnOAS = base.Columns["OAS"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnbankruptcyNotChecked = new global::System.Data.DataColumn("bankruptcyNotChecked", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbankruptcyNotChecked);
+                this.columnAmt = new global::System.Data.DataColumn("Amt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmt);
+                this.columnOAS = new global::System.Data.DataColumn("OAS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOAS);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedRow NewbankruptcyCheckedRow() {
+                return ((bankruptcyCheckedRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new bankruptcyCheckedRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(bankruptcyCheckedRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.bankruptcyCheckedRowChanged != null)) {
+                    this.bankruptcyCheckedRowChanged(this, new bankruptcyCheckedRowChangeEvent(((bankruptcyCheckedRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.bankruptcyCheckedRowChanging != null)) {
+                    this.bankruptcyCheckedRowChanging(this, new bankruptcyCheckedRowChangeEvent(((bankruptcyCheckedRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.bankruptcyCheckedRowDeleted != null)) {
+                    this.bankruptcyCheckedRowDeleted(this, new bankruptcyCheckedRowChangeEvent(((bankruptcyCheckedRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.bankruptcyCheckedRowDeleting != null)) {
+                    this.bankruptcyCheckedRowDeleting(this, new bankruptcyCheckedRowChangeEvent(((bankruptcyCheckedRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovebankruptcyCheckedRow(bankruptcyCheckedRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "bankruptcyCheckedDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class bankruptcyCheckedRow : global::System.Data.DataRow {
+
+            private bankruptcyCheckedDataTable tablebankruptcyChecked;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal bankruptcyCheckedRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablebankruptcyChecked = ((bankruptcyCheckedDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tablebankruptcyChecked.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'bankruptcyChecked\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebankruptcyChecked.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tablebankruptcyChecked.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tablebankruptcyChecked.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string bankruptcyNotChecked {
+                get {
+                    try {
+                        return ((string)(this[this.tablebankruptcyChecked.bankruptcyNotCheckedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'bankruptcyNotChecked\' in table \'bankruptcyChecked\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebankruptcyChecked.bankruptcyNotCheckedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsbankruptcyNotCheckedNull() {
+                return this.IsNull(this.tablebankruptcyChecked.bankruptcyNotCheckedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetbankruptcyNotCheckedNull() {
+                this[this.tablebankruptcyChecked.bankruptcyNotCheckedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Amt {
+                get {
+                    try {
+                        return ((double)(this[this.tablebankruptcyChecked.AmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amt\' in table \'bankruptcyChecked\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebankruptcyChecked.AmtColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmtNull() {
+                return this.IsNull(this.tablebankruptcyChecked.AmtColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmtNull() {
+                this[this.tablebankruptcyChecked.AmtColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OAS {
+                get {
+                    try {
+                        return ((double)(this[this.tablebankruptcyChecked.OASColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OAS\' in table \'bankruptcyChecked\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablebankruptcyChecked.OASColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOASNull() {
+                return this.IsNull(this.tablebankruptcyChecked.OASColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOASNull() {
+                this[this.tablebankruptcyChecked.OASColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class bankruptcyCheckedRowChangeEvent : global::System.EventArgs {
+
+            private bankruptcyCheckedRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedRowChangeEvent(bankruptcyCheckedRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bankruptcyCheckedRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class Box18DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnAmt;
+
+            private global::System.Data.DataColumn columnOAS;
+
+            private global::System.Data.DataColumn columnOtherBenef;
+
+            private global::System.Data.DataColumn columnCPP;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18DataTable() {
+                this.TableName = "Box18";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box18DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Box18DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmtColumn {
+                get {
+                    return this.columnAmt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OASColumn {
+                get {
+                    return this.columnOAS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OtherBenefColumn {
+                get {
+                    return this.columnOtherBenef;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CPPColumn {
+                get {
+                    return this.columnCPP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18Row this[int index] {
+                get {
+                    return ((Box18Row)(this.Rows[index]));
+                }
+            }
+
+            public event Box18RowChangeEventHandler Box18RowChanging;
+
+            public event Box18RowChangeEventHandler Box18RowChanged;
+
+            public event Box18RowChangeEventHandler Box18RowDeleting;
+
+            public event Box18RowChangeEventHandler Box18RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddBox18Row(Box18Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18Row AddBox18Row(int SIN, double Amt, double OAS, double OtherBenef, double CPP) {
+                Box18Row rowBox18Row = ((Box18Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Amt,
+                        OAS,
+                        OtherBenef,
+                        CPP};
+                rowBox18Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBox18Row);
+                return rowBox18Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Box18DataTable cln = ((Box18DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Box18DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnAmt = base.Columns["Amt"];
+                this.columnOAS = base.Columns["OAS"];
+                this.columnOtherBenef = base.Columns["OtherBenef"];
+                this.columnCPP = base.Columns["CPP"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnAmt = new global::System.Data.DataColumn("Amt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmt);
+                this.columnOAS = new global::System.Data.DataColumn("OAS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOAS);
+                this.columnOtherBenef = new global::System.Data.DataColumn("OtherBenef", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOtherBenef);
+                this.columnCPP = new global::System.Data.DataColumn("CPP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCPP);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18Row NewBox18Row() {
+                return ((Box18Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Box18Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Box18Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Box18RowChanged != null)) {
+                    this.Box18RowChanged(this, new Box18RowChangeEvent(((Box18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Box18RowChanging != null)) {
+                    this.Box18RowChanging(this, new Box18RowChangeEvent(((Box18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Box18RowDeleted != null)) {
+                    this.Box18RowDeleted(this, new Box18RowChangeEvent(((Box18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Box18RowDeleting != null)) {
+                    this.Box18RowDeleting(this, new Box18RowChangeEvent(((Box18Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveBox18Row(Box18Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Box18DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class Box18Row : global::System.Data.DataRow {
+
+            private Box18DataTable tableBox18;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box18Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBox18 = ((Box18DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableBox18.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'Box18\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableBox18.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableBox18.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Amt {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox18.AmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amt\' in table \'Box18\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18.AmtColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmtNull() {
+                return this.IsNull(this.tableBox18.AmtColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmtNull() {
+                this[this.tableBox18.AmtColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OAS {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox18.OASColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OAS\' in table \'Box18\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18.OASColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOASNull() {
+                return this.IsNull(this.tableBox18.OASColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOASNull() {
+                this[this.tableBox18.OASColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OtherBenef {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox18.OtherBenefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OtherBenef\' in table \'Box18\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18.OtherBenefColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOtherBenefNull() {
+                return this.IsNull(this.tableBox18.OtherBenefColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOtherBenefNull() {
+                this[this.tableBox18.OtherBenefColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CPP {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox18.CPPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CPP\' in table \'Box18\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18.CPPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCPPNull() {
+                return this.IsNull(this.tableBox18.CPPColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCPPNull() {
+                this[this.tableBox18.CPPColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class Box18RowChangeEvent : global::System.EventArgs {
+
+            private Box18Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18RowChangeEvent(Box18Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class Box18ADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnAmt;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ADataTable() {
+                this.TableName = "Box18A";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box18ADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Box18ADataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmtColumn {
+                get {
+                    return this.columnAmt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ARow this[int index] {
+                get {
+                    return ((Box18ARow)(this.Rows[index]));
+                }
+            }
+
+            public event Box18ARowChangeEventHandler Box18ARowChanging;
+
+            public event Box18ARowChangeEventHandler Box18ARowChanged;
+
+            public event Box18ARowChangeEventHandler Box18ARowDeleting;
+
+            public event Box18ARowChangeEventHandler Box18ARowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddBox18ARow(Box18ARow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ARow AddBox18ARow(int SIN, double Amt) {
+                Box18ARow rowBox18ARow = ((Box18ARow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Amt};
+                rowBox18ARow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBox18ARow);
+                return rowBox18ARow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Box18ADataTable cln = ((Box18ADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Box18ADataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnAmt = base.Columns["Amt"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnAmt = new global::System.Data.DataColumn("Amt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmt);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ARow NewBox18ARow() {
+                return ((Box18ARow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Box18ARow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Box18ARow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Box18ARowChanged != null)) {
+                    this.Box18ARowChanged(this, new Box18ARowChangeEvent(((Box18ARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Box18ARowChanging != null)) {
+                    this.Box18ARowChanging(this, new Box18ARowChangeEvent(((Box18ARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Box18ARowDeleted != null)) {
+                    this.Box18ARowDeleted(this, new Box18ARowChangeEvent(((Box18ARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Box18ARowDeleting != null)) {
+                    this.Box18ARowDeleting(this, new Box18ARowChangeEvent(((Box18ARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveBox18ARow(Box18ARow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Box18ADataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class Box18ARow : global::System.Data.DataRow {
+
+            private Box18ADataTable tableBox18A;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box18ARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBox18A = ((Box18ADataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableBox18A.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'Box18A\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18A.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableBox18A.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableBox18A.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Amt {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox18A.AmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amt\' in table \'Box18A\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox18A.AmtColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmtNull() {
+                return this.IsNull(this.tableBox18A.AmtColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmtNull() {
+                this[this.tableBox18A.AmtColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class Box18ARowChangeEvent : global::System.EventArgs {
+
+            private Box18ARow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ARowChangeEvent(Box18ARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box18ARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class Box70DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnDRPCode;
+
+            private global::System.Data.DataColumn columnProvDesc;
+
+            private global::System.Data.DataColumn columnAmt;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70DataTable() {
+                this.TableName = "Box70";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box70DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected Box70DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRPCodeColumn {
+                get {
+                    return this.columnDRPCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProvDescColumn {
+                get {
+                    return this.columnProvDesc;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmtColumn {
+                get {
+                    return this.columnAmt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70Row this[int index] {
+                get {
+                    return ((Box70Row)(this.Rows[index]));
+                }
+            }
+
+            public event Box70RowChangeEventHandler Box70RowChanging;
+
+            public event Box70RowChangeEventHandler Box70RowChanged;
+
+            public event Box70RowChangeEventHandler Box70RowDeleting;
+
+            public event Box70RowChangeEventHandler Box70RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddBox70Row(Box70Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70Row AddBox70Row(int SIN, int DRPCode, double ProvDesc, double Amt) {
+                Box70Row rowBox70Row = ((Box70Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        DRPCode,
+                        ProvDesc,
+                        Amt};
+                rowBox70Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowBox70Row);
+                return rowBox70Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                Box70DataTable cln = ((Box70DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new Box70DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnDRPCode = base.Columns["DRPCode"];
+                this.columnProvDesc = base.Columns["ProvDesc"];
+                this.columnAmt = base.Columns["Amt"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnDRPCode = new global::System.Data.DataColumn("DRPCode", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRPCode);
+                this.columnProvDesc = new global::System.Data.DataColumn("ProvDesc", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProvDesc);
+                this.columnAmt = new global::System.Data.DataColumn("Amt", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmt);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70Row NewBox70Row() {
+                return ((Box70Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Box70Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Box70Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.Box70RowChanged != null)) {
+                    this.Box70RowChanged(this, new Box70RowChangeEvent(((Box70Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.Box70RowChanging != null)) {
+                    this.Box70RowChanging(this, new Box70RowChangeEvent(((Box70Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.Box70RowDeleted != null)) {
+                    this.Box70RowDeleted(this, new Box70RowChangeEvent(((Box70Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.Box70RowDeleting != null)) {
+                    this.Box70RowDeleting(this, new Box70RowChangeEvent(((Box70Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveBox70Row(Box70Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "Box70DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class Box70Row : global::System.Data.DataRow {
+
+            private Box70DataTable tableBox70;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal Box70Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableBox70 = ((Box70DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableBox70.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'Box70\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox70.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableBox70.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableBox70.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DRPCode {
+                get {
+                    try {
+                        return ((int)(this[this.tableBox70.DRPCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DRPCode\' in table \'Box70\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox70.DRPCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDRPCodeNull() {
+                return this.IsNull(this.tableBox70.DRPCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDRPCodeNull() {
+                this[this.tableBox70.DRPCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ProvDesc {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox70.ProvDescColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProvDesc\' in table \'Box70\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox70.ProvDescColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProvDescNull() {
+                return this.IsNull(this.tableBox70.ProvDescColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProvDescNull() {
+                this[this.tableBox70.ProvDescColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Amt {
+                get {
+                    try {
+                        return ((double)(this[this.tableBox70.AmtColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amt\' in table \'Box70\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableBox70.AmtColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmtNull() {
+                return this.IsNull(this.tableBox70.AmtColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmtNull() {
+                this[this.tableBox70.AmtColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class Box70RowChangeEvent : global::System.EventArgs {
+
+            private Box70Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70RowChangeEvent(Box70Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Box70Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TuitionPSTUseDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnTuitionT1Column;
+
+            private global::System.Data.DataColumn columnExemptTuitionColumn;
+
+            private global::System.Data.DataColumn columnPSTPLCot;
+
+            private global::System.Data.DataColumn columnExemptionCreditColumn;
+
+            private global::System.Data.DataColumn columnPrevTuition;
+
+            private global::System.Data.DataColumn columnPortionnotColumn;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseDataTable() {
+                this.TableName = "TuitionPSTUse";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TuitionPSTUseDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TuitionPSTUseDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TuitionT1ColumnColumn {
+                get {
+                    return this.columnTuitionT1Column;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExemptTuitionColumnColumn {
+                get {
+                    return this.columnExemptTuitionColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PSTPLCotColumn {
+                get {
+                    return this.columnPSTPLCot;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExemptionCreditColumnColumn {
+                get {
+                    return this.columnExemptionCreditColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrevTuitionColumn {
+                get {
+                    return this.columnPrevTuition;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PortionnotColumnColumn {
+                get {
+                    return this.columnPortionnotColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseRow this[int index] {
+                get {
+                    return ((TuitionPSTUseRow)(this.Rows[index]));
+                }
+            }
+
+            public event TuitionPSTUseRowChangeEventHandler TuitionPSTUseRowChanging;
+
+            public event TuitionPSTUseRowChangeEventHandler TuitionPSTUseRowChanged;
+
+            public event TuitionPSTUseRowChangeEventHandler TuitionPSTUseRowDeleting;
+
+            public event TuitionPSTUseRowChangeEventHandler TuitionPSTUseRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTuitionPSTUseRow(TuitionPSTUseRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseRow AddTuitionPSTUseRow(int SIN, double TuitionT1Column, double ExemptTuitionColumn, double PSTPLCot, double ExemptionCreditColumn, double PrevTuition, double PortionnotColumn) {
+                TuitionPSTUseRow rowTuitionPSTUseRow = ((TuitionPSTUseRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        TuitionT1Column,
+                        ExemptTuitionColumn,
+                        PSTPLCot,
+                        ExemptionCreditColumn,
+                        PrevTuition,
+                        PortionnotColumn};
+                rowTuitionPSTUseRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTuitionPSTUseRow);
+                return rowTuitionPSTUseRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TuitionPSTUseDataTable cln = ((TuitionPSTUseDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TuitionPSTUseDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnTuitionT1Column = base.Columns["TuitionT1Column"];
+                this.columnExemptTuitionColumn = base.Columns["ExemptTuitionColumn"];
+                this.columnPSTPLCot = base.Columns["PSTPLCot"];
+                this.columnExemptionCreditColumn = base.Columns["ExemptionCreditColumn"];
+                this.columnPrevTuition = base.Columns["PrevTuition"];
+                this.columnPortionnotColumn = base.Columns["PortionnotColumn"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnTuitionT1Column = new global::System.Data.DataColumn("TuitionT1Column", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTuitionT1Column);
+                this.columnExemptTuitionColumn = new global::System.Data.DataColumn("ExemptTuitionColumn", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExemptTuitionColumn);
+                this.columnPSTPLCot = new global::System.Data.DataColumn("PSTPLCot", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPSTPLCot);
+                this.columnExemptionCreditColumn = new global::System.Data.DataColumn("ExemptionCreditColumn", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExemptionCreditColumn);
+                this.columnPrevTuition = new global::System.Data.DataColumn("PrevTuition", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrevTuition);
+                this.columnPortionnotColumn = new global::System.Data.DataColumn("PortionnotColumn", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPortionnotColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseRow NewTuitionPSTUseRow() {
+                return ((TuitionPSTUseRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TuitionPSTUseRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TuitionPSTUseRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TuitionPSTUseRowChanged != null)) {
+                    this.TuitionPSTUseRowChanged(this, new TuitionPSTUseRowChangeEvent(((TuitionPSTUseRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TuitionPSTUseRowChanging != null)) {
+                    this.TuitionPSTUseRowChanging(this, new TuitionPSTUseRowChangeEvent(((TuitionPSTUseRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TuitionPSTUseRowDeleted != null)) {
+                    this.TuitionPSTUseRowDeleted(this, new TuitionPSTUseRowChangeEvent(((TuitionPSTUseRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TuitionPSTUseRowDeleting != null)) {
+                    this.TuitionPSTUseRowDeleting(this, new TuitionPSTUseRowChangeEvent(((TuitionPSTUseRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTuitionPSTUseRow(TuitionPSTUseRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TuitionPSTUseDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class TuitionPSTUseRow : global::System.Data.DataRow {
+
+            private TuitionPSTUseDataTable tableTuitionPSTUse;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TuitionPSTUseRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTuitionPSTUse = ((TuitionPSTUseDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableTuitionPSTUse.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableTuitionPSTUse.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableTuitionPSTUse.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double TuitionT1Column {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.TuitionT1ColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TuitionT1Column\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.TuitionT1ColumnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTuitionT1ColumnNull() {
+                return this.IsNull(this.tableTuitionPSTUse.TuitionT1ColumnColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTuitionT1ColumnNull() {
+                this[this.tableTuitionPSTUse.TuitionT1ColumnColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ExemptTuitionColumn {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.ExemptTuitionColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExemptTuitionColumn\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.ExemptTuitionColumnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExemptTuitionColumnNull() {
+                return this.IsNull(this.tableTuitionPSTUse.ExemptTuitionColumnColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExemptTuitionColumnNull() {
+                this[this.tableTuitionPSTUse.ExemptTuitionColumnColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double PSTPLCot {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.PSTPLCotColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PSTPLCot\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.PSTPLCotColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPSTPLCotNull() {
+                return this.IsNull(this.tableTuitionPSTUse.PSTPLCotColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPSTPLCotNull() {
+                this[this.tableTuitionPSTUse.PSTPLCotColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ExemptionCreditColumn {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.ExemptionCreditColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ExemptionCreditColumn\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.ExemptionCreditColumnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExemptionCreditColumnNull() {
+                return this.IsNull(this.tableTuitionPSTUse.ExemptionCreditColumnColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExemptionCreditColumnNull() {
+                this[this.tableTuitionPSTUse.ExemptionCreditColumnColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double PrevTuition {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.PrevTuitionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PrevTuition\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.PrevTuitionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPrevTuitionNull() {
+                return this.IsNull(this.tableTuitionPSTUse.PrevTuitionColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPrevTuitionNull() {
+                this[this.tableTuitionPSTUse.PrevTuitionColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double PortionnotColumn {
+                get {
+                    try {
+                        return ((double)(this[this.tableTuitionPSTUse.PortionnotColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PortionnotColumn\' in table \'TuitionPSTUse\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTuitionPSTUse.PortionnotColumnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPortionnotColumnNull() {
+                return this.IsNull(this.tableTuitionPSTUse.PortionnotColumnColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPortionnotColumnNull() {
+                this[this.tableTuitionPSTUse.PortionnotColumnColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TuitionPSTUseRowChangeEvent : global::System.EventArgs {
+
+            private TuitionPSTUseRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseRowChangeEvent(TuitionPSTUseRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TuitionPSTUseRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SharesSummaryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnCLDP;
+
+            private global::System.Data.DataColumn columnACBShares;
+
+            private global::System.Data.DataColumn columnOutlay;
+
+            private global::System.Data.DataColumn columnAmount;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryDataTable() {
+                this.TableName = "SharesSummary";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SharesSummaryDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SharesSummaryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLDPColumn {
+                get {
+                    return this.columnCLDP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ACBSharesColumn {
+                get {
+                    return this.columnACBShares;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutlayColumn {
+                get {
+                    return this.columnOutlay;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmountColumn {
+                get {
+                    return this.columnAmount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryRow this[int index] {
+                get {
+                    return ((SharesSummaryRow)(this.Rows[index]));
+                }
+            }
+
+            public event SharesSummaryRowChangeEventHandler SharesSummaryRowChanging;
+
+            public event SharesSummaryRowChangeEventHandler SharesSummaryRowChanged;
+
+            public event SharesSummaryRowChangeEventHandler SharesSummaryRowDeleting;
+
+            public event SharesSummaryRowChangeEventHandler SharesSummaryRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSharesSummaryRow(SharesSummaryRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryRow AddSharesSummaryRow(int SIN, double CLDP, double ACBShares, double Outlay, double Amount) {
+                SharesSummaryRow rowSharesSummaryRow = ((SharesSummaryRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        CLDP,
+                        ACBShares,
+                        Outlay,
+                        Amount};
+                rowSharesSummaryRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSharesSummaryRow);
+                return rowSharesSummaryRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SharesSummaryDataTable cln = ((SharesSummaryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SharesSummaryDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnCLDP = base.Columns["CLDP"];
+                this.columnACBShares = base.Columns["ACBShares"];
+                this.columnOutlay = base.Columns["Outlay"];
+                this.columnAmount = base.Columns["Amount"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnCLDP = new global::System.Data.DataColumn("CLDP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLDP);
+                this.columnACBShares = new global::System.Data.DataColumn("ACBShares", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnACBShares);
+                this.columnOutlay = new global::System.Data.DataColumn("Outlay", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOutlay);
+                this.columnAmount = new global::System.Data.DataColumn("Amount", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAmount);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryRow NewSharesSummaryRow() {
+                return ((SharesSummaryRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SharesSummaryRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SharesSummaryRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SharesSummaryRowChanged != null)) {
+                    this.SharesSummaryRowChanged(this, new SharesSummaryRowChangeEvent(((SharesSummaryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SharesSummaryRowChanging != null)) {
+                    this.SharesSummaryRowChanging(this, new SharesSummaryRowChangeEvent(((SharesSummaryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SharesSummaryRowDeleted != null)) {
+                    this.SharesSummaryRowDeleted(this, new SharesSummaryRowChangeEvent(((SharesSummaryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SharesSummaryRowDeleting != null)) {
+                    this.SharesSummaryRowDeleting(this, new SharesSummaryRowChangeEvent(((SharesSummaryRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSharesSummaryRow(SharesSummaryRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SharesSummaryDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class SharesSummaryRow : global::System.Data.DataRow {
+
+            private SharesSummaryDataTable tableSharesSummary;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SharesSummaryRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSharesSummary = ((SharesSummaryDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableSharesSummary.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'SharesSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSharesSummary.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableSharesSummary.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableSharesSummary.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CLDP {
+                get {
+                    try {
+                        return ((double)(this[this.tableSharesSummary.CLDPColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CLDP\' in table \'SharesSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSharesSummary.CLDPColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLDPNull() {
+                return this.IsNull(this.tableSharesSummary.CLDPColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLDPNull() {
+                this[this.tableSharesSummary.CLDPColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double ACBShares {
+                get {
+                    try {
+                        return ((double)(this[this.tableSharesSummary.ACBSharesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ACBShares\' in table \'SharesSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSharesSummary.ACBSharesColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsACBSharesNull() {
+                return this.IsNull(this.tableSharesSummary.ACBSharesColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetACBSharesNull() {
+                this[this.tableSharesSummary.ACBSharesColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Outlay {
+                get {
+                    try {
+                        return ((double)(this[this.tableSharesSummary.OutlayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Outlay\' in table \'SharesSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSharesSummary.OutlayColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOutlayNull() {
+                return this.IsNull(this.tableSharesSummary.OutlayColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOutlayNull() {
+                this[this.tableSharesSummary.OutlayColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Amount {
+                get {
+                    try {
+                        return ((double)(this[this.tableSharesSummary.AmountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Amount\' in table \'SharesSummary\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSharesSummary.AmountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAmountNull() {
+                return this.IsNull(this.tableSharesSummary.AmountColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAmountNull() {
+                this[this.tableSharesSummary.AmountColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SharesSummaryRowChangeEvent : global::System.EventArgs {
+
+            private SharesSummaryRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryRowChangeEvent(SharesSummaryRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SharesSummaryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class CapitalDisposalDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnProceedsMonthColumn;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalDataTable() {
+                this.TableName = "CapitalDisposal";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CapitalDisposalDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected CapitalDisposalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProceedsMonthColumnColumn {
+                get {
+                    return this.columnProceedsMonthColumn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalRow this[int index] {
+                get {
+                    return ((CapitalDisposalRow)(this.Rows[index]));
+                }
+            }
+
+            public event CapitalDisposalRowChangeEventHandler CapitalDisposalRowChanging;
+
+            public event CapitalDisposalRowChangeEventHandler CapitalDisposalRowChanged;
+
+            public event CapitalDisposalRowChangeEventHandler CapitalDisposalRowDeleting;
+
+            public event CapitalDisposalRowChangeEventHandler CapitalDisposalRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddCapitalDisposalRow(CapitalDisposalRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalRow AddCapitalDisposalRow(int SIN, int ProceedsMonthColumn) {
+                CapitalDisposalRow rowCapitalDisposalRow = ((CapitalDisposalRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        ProceedsMonthColumn};
+                rowCapitalDisposalRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowCapitalDisposalRow);
+                return rowCapitalDisposalRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                CapitalDisposalDataTable cln = ((CapitalDisposalDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new CapitalDisposalDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnProceedsMonthColumn = base.Columns["ProceedsMonthColumn"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnProceedsMonthColumn = new global::System.Data.DataColumn("ProceedsMonthColumn", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProceedsMonthColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalRow NewCapitalDisposalRow() {
+                return ((CapitalDisposalRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CapitalDisposalRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CapitalDisposalRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.CapitalDisposalRowChanged != null)) {
+                    this.CapitalDisposalRowChanged(this, new CapitalDisposalRowChangeEvent(((CapitalDisposalRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.CapitalDisposalRowChanging != null)) {
+                    this.CapitalDisposalRowChanging(this, new CapitalDisposalRowChangeEvent(((CapitalDisposalRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.CapitalDisposalRowDeleted != null)) {
+                    this.CapitalDisposalRowDeleted(this, new CapitalDisposalRowChangeEvent(((CapitalDisposalRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.CapitalDisposalRowDeleting != null)) {
+                    this.CapitalDisposalRowDeleting(this, new CapitalDisposalRowChangeEvent(((CapitalDisposalRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveCapitalDisposalRow(CapitalDisposalRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "CapitalDisposalDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class CapitalDisposalRow : global::System.Data.DataRow {
+
+            private CapitalDisposalDataTable tableCapitalDisposal;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CapitalDisposalRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCapitalDisposal = ((CapitalDisposalDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableCapitalDisposal.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'CapitalDisposal\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCapitalDisposal.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableCapitalDisposal.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableCapitalDisposal.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProceedsMonthColumn {
+                get {
+                    try {
+                        return ((int)(this[this.tableCapitalDisposal.ProceedsMonthColumnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProceedsMonthColumn\' in table \'CapitalDisposal\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableCapitalDisposal.ProceedsMonthColumnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProceedsMonthColumnNull() {
+                return this.IsNull(this.tableCapitalDisposal.ProceedsMonthColumnColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProceedsMonthColumnNull() {
+                this[this.tableCapitalDisposal.ProceedsMonthColumnColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class CapitalDisposalRowChangeEvent : global::System.EventArgs {
+
+            private CapitalDisposalRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalRowChangeEvent(CapitalDisposalRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CapitalDisposalRow Row {
                 get {
                     return this.eventRow;
                 }

@@ -31,13 +31,6 @@ namespace ZenleRex.Tests
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 61234.0);
             engine.SetData(Names.UserIncome.TableName, "ForeignProperty", "No");
             engine.Loading = false;
-            // ProcessNetfileOnlyLines (TaxFormProcessor.cs:1210) reads the first row of a table
-            // "bankruptcyChecked" that no DataSet of the engine defines yet; until it does, the
-            // return gets it here (not bankrupt, no amounts).
-            System.Data.DataTable bk = new System.Data.DataTable("bankruptcyChecked");
-            bk.Columns.Add("bankruptcyNotChecked"); bk.Columns.Add("Amt", typeof(double)); bk.Columns.Add("OAS", typeof(double));
-            bk.Rows.Add("N", 0.0, 0.0);
-            ((System.Data.DataSet)typeof(TaxEngineManager).GetProperty("HB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine, null)).Tables.Add(bk);
             return engine;
         }
 
