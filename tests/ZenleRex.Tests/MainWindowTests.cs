@@ -18,6 +18,45 @@ namespace ZenleRex.Tests
         [Fact]
         public void MainBuildsTheWindowWithItsTabs()
         {
+            Thread ui;
+            Form window = StartWindow(out ui);
+
+            List<string> titles = (List<string>)window.Invoke(new Func<List<string>>(() => TabTitles(window)));
+            window.Invoke(new Action(window.Dispose));
+            ui.Join(20000);
+
+            Assert.Equal(new[] { "T1 General", "Federal Forms", "Provincial Forms", "T Slips", "Start Page", "Help", "Control Panel" },
+                titles.ToArray());
+        }
+
+        // The window's language command (OnLanguage, as the toolbar button sends it) switches the
+        // tab titles and the menus to French, and a second time back to English.
+        [Fact]
+        public void LanguageCommandSwitchesToFrenchAndBack()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            MethodInfo onLanguage = window.GetType().GetMethod("OnLanguage", BindingFlags.Instance | BindingFlags.NonPublic);
+            Func<string[]> texts = () => new[] { TabTitles(window)[0], TabTitles(window)[5], MenuTexts(window) };
+
+            string[] before = (string[])window.Invoke(texts);
+            string[] french = (string[])window.Invoke(new Func<string[]>(() => { onLanguage.Invoke(window, new object[] { null, EventArgs.Empty }); return texts(); }));
+            string[] back = (string[])window.Invoke(new Func<string[]>(() => { onLanguage.Invoke(window, new object[] { null, EventArgs.Empty }); return texts(); }));
+            window.Invoke(new Action(window.Dispose));
+            ui.Join(20000);
+
+            Assert.Equal(new[] { "T1 General", "Help" }, new[] { before[0], before[1] });
+            Assert.Equal(new[] { "T1 Générale", "Aide" }, new[] { french[0], french[1] });
+            Assert.Contains("|Aide|", french[2]);
+            Assert.DoesNotContain("|Aide|", before[2]);
+            Assert.Equal(before, back);
+            Assert.Equal(ZenleRex.TaxEngine.TaxFormLanguage.English, ZenleRex.TaxEngine.ApplicationStorage.Language);
+        }
+
+        // Starts the program through ZenleRexApp.Main on its own UI thread and returns its window
+        // once it is up.
+        private static Form StartWindow(out Thread ui)
+        {
             UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
             ZenleRex.TaxEngine.ApplicationStorage.Language = ZenleRex.TaxEngine.TaxFormLanguage.English;
             Assembly program = Assembly.Load("ZenleRex");
@@ -25,7 +64,7 @@ namespace ZenleRex.Tests
             MethodInfo main = appType.GetMethod("Main", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 
             Exception failure = null;
-            Thread ui = new Thread(() =>
+            ui = new Thread(() =>
             {
                 try { main.Invoke(null, new object[] { new string[0] }); }
                 catch (Exception e) { failure = e; }
@@ -49,13 +88,16 @@ namespace ZenleRex.Tests
             Assert.True(errorDialog == null, "Main failed: " + (errorDialog == null ? "" :
                 (string)errorDialog.Invoke(new Func<string>(() => AllText(errorDialog)))));
             Assert.NotNull(window);
+            return window;
+        }
 
-            List<string> titles = (List<string>)window.Invoke(new Func<List<string>>(() => TabTitles(window)));
-            window.Invoke(new Action(window.Dispose));
-            ui.Join(20000);
-
-            Assert.Equal(new[] { "T1 General", "Federal Forms", "Provincial Forms", "T Slips", "Start Page", "Help", "Control Panel" },
-                titles.ToArray());
+        // The top menu items' texts, each between bars.
+        private static string MenuTexts(Form window)
+        {
+            string s = "|";
+            foreach (ToolStripItem item in window.MainMenuStrip.Items)
+                s += item.Text + "|";
+            return s;
         }
 
         private static List<string> TabTitles(Form window)
