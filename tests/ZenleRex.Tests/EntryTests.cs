@@ -28,6 +28,46 @@ namespace ZenleRex.Tests
             return engine;
         }
 
+        // The control on a shown form, as the main window hosts it.
+        static Form Host(Control control)
+        {
+            Form host = new Form();
+            host.Controls.Add(control);
+            host.Show();
+            return host;
+        }
+
+        static Panel SlipPanel()
+        {
+            Panel panel = new Panel();
+            panel.Size = new System.Drawing.Size(800, 600);
+            return panel;
+        }
+
+        // The line 232 dialog over two items already in the return's L232Details list.
+        static T1AdditionalInput Line232Dialog(TaxEngineManager engine)
+        {
+            engine.SetData("L232Details", "Amount", 0, 100.0);
+            engine.SetData("L232Details", "Amount", 1, 50.25);
+            string[,] rows = (string[,])typeof(T1AdditionalInputManager).GetField("m_Line232Para", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            T1AdditionalInput dialog = new T1AdditionalInput(rows);
+            dialog.Show();
+            return dialog;
+        }
+
+        // Whether the dialog's key handler refuses a key typed into a box.
+        static bool Refused(T1AdditionalInput dialog, TextBox box, char key)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(key);
+            typeof(T1AdditionalInput).GetMethod("txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { box, e });
+            return e.Handled;
+        }
+
+        static void PressOK(T1AdditionalInput dialog)
+        {
+            typeof(T1AdditionalInput).GetMethod("okCancel1_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+        }
+
         static double Value(TaxEngineManager engine, string table, string column)
         {
             return engine.GetValue(table, column);
@@ -50,11 +90,8 @@ namespace ZenleRex.Tests
         public void T4SlipsEnteredInTheGridGoToTheEngineAndChangeTheTax()
         {
             TaxEngineManager engine = NewReturn();
-            Form host = new Form();
-            Panel panel = new Panel();
-            panel.Size = new System.Drawing.Size(800, 600);
-            host.Controls.Add(panel);
-            host.Show();
+            Panel panel = SlipPanel();
+            Form host = Host(panel);
             try
             {
                 TSlipViewControl view = ShowT4(engine, panel);
@@ -93,9 +130,7 @@ namespace ZenleRex.Tests
         {
             TaxEngineManager engine = NewReturn();
             CharitableDonations donations = new CharitableDonations();
-            Form host = new Form();
-            host.Controls.Add(donations);
-            host.Show();
+            Form host = Host(donations);
             try
             {
                 DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(donations, "detailedAmountList1"), "amountList");
@@ -145,11 +180,7 @@ namespace ZenleRex.Tests
         public void Line232DialogShowsTheItemisedAmountAndSavesTheRowsAndTotal()
         {
             TaxEngineManager engine = NewReturn();
-            engine.SetData("L232Details", "Amount", 0, 100.0);
-            engine.SetData("L232Details", "Amount", 1, 50.25);
-            string[,] rows = (string[,])typeof(T1AdditionalInputManager).GetField("m_Line232Para", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            T1AdditionalInput dialog = new T1AdditionalInput(rows);
-            dialog.Show();
+            T1AdditionalInput dialog = Line232Dialog(engine);
             try
             {
                 TextBox[] boxes = Get<TextBox[]>(dialog, "txts");
@@ -157,19 +188,126 @@ namespace ZenleRex.Tests
                 Assert.Equal("150.25", boxes[11].Text);
 
                 // A minus sign is refused as it is typed; digits go through.
-                MethodInfo keyPress = typeof(T1AdditionalInput).GetMethod("txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
-                KeyPressEventArgs minus = new KeyPressEventArgs('-');
-                keyPress.Invoke(dialog, new object[] { boxes[3], minus });
-                Assert.True(minus.Handled);
-                KeyPressEventArgs digit = new KeyPressEventArgs('7');
-                keyPress.Invoke(dialog, new object[] { boxes[3], digit });
-                Assert.False(digit.Handled);
+                Assert.True(Refused(dialog, boxes[3], '-'));
+                Assert.False(Refused(dialog, boxes[3], '7'));
 
                 boxes[3].Text = "200";
                 Assert.Equal("350.25", boxes[12].Text);
-                typeof(T1AdditionalInput).GetMethod("okCancel1_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                PressOK(dialog);
 
                 Assert.Equal(200.0, engine.GetValue("UserNetIncome", "Line232_9"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        // The entry side of the tests above, over a return with no processor attached: what the
+        // dialogs write must reach the engine's tables even though nothing is recomputed.
+
+        [Fact]
+        public void T4BoxesTypedInTheGridReachTheT4TableSlipBySlip()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            Panel panel = SlipPanel();
+            Form host = Host(panel);
+            try
+            {
+                TSlipViewControl view = ShowT4(engine, panel);
+                DataGridView grid = Get<DataGridView>(view, "tSlipView");
+                DataGridView totals = Get<DataGridView>(view, "totalView");
+                grid.Rows[Box14].Cells[0].Value = "$40,000.00";
+                grid.Rows[Box22].Cells[0].Value = "6000";
+                Assert.Equal(40000.0, engine.GetValue("T4", "Line14", 0), 2);
+                Assert.Equal(6000.0, engine.GetValue("T4", "Line22", 0), 2);
+
+                // A second slip in the next column adds to the totals.
+                grid.Rows[Box14].Cells[1].Value = "10000";
+                grid.Rows[Box22].Cells[1].Value = "1500";
+                Assert.Equal(10000.0, engine.GetValue("T4", "Line14", 1), 2);
+                Assert.Equal(50000.0, engine.GetMultiValue("T4", "Line14"), 2);
+                Assert.Equal(7500.0, engine.GetMultiValue("T4", "Line22"), 2);
+                Assert.Equal(TSlipViewControl.FormatValue("$", 50000.0), totals.Rows[Box14].Cells[0].Value);
+
+                // Clearing the first slip's boxes takes it out; the second stays.
+                grid.Rows[Box14].Cells[0].Value = "";
+                grid.Rows[Box22].Cells[0].Value = "";
+                Assert.Equal(0.0, engine.GetValue("T4", "Line14", 0), 2);
+                Assert.Equal(10000.0, engine.GetMultiValue("T4", "Line14"), 2);
+                Assert.Equal(1500.0, engine.GetMultiValue("T4", "Line22"), 2);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DonationItemsInTheDialogReachTheS9DetailsList()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            CharitableDonations donations = new CharitableDonations();
+            Form host = Host(donations);
+            try
+            {
+                DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(donations, "detailedAmountList1"), "amountList");
+                items.Rows.Add("150", "Food bank");
+                items.Rows.Add("250.50", "Hospital");
+                items.Rows.Add("100", "Church");
+                donations.Commit();
+
+                Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MedicalBoxesReachTheirLine330ColumnsAndABadAmountIsReset()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            MedicalExpenses dialog = new MedicalExpenses(engine);
+            dialog.Show();
+            try
+            {
+                MedicalExpensesCtl ctl = Get<MedicalExpensesCtl>(dialog, "medical");
+                Get<TextBox>(ctl, "tboxAtt").Text = "1000";
+                Get<TextBox>(ctl, "tboxVanExp").Text = "500";
+                TextBox other = Get<TextBox>(ctl, "tboxOthExp");
+                other.Text = "12x";
+                Assert.Equal("0.0", other.Text);
+                other.Text = "2,500.00";
+                ctl.commit();
+
+                Assert.Equal(1000.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_A"), 2);
+                Assert.Equal(500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_V"), 2);
+                Assert.Equal(2500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_O"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Line232DialogTotalsTheItemsRefusesAMinusAndSavesTheBoxes()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            T1AdditionalInput dialog = Line232Dialog(engine);
+            try
+            {
+                TextBox[] boxes = Get<TextBox[]>(dialog, "txts");
+                Assert.Equal("150.25", boxes[11].Text);
+                Assert.True(Refused(dialog, boxes[3], '-'));
+                boxes[3].Text = "200";
+                Assert.Equal("350.25", boxes[12].Text);
+                PressOK(dialog);
+
+                Assert.Equal(200.0, engine.GetValue("UserNetIncome", "Line232_9"), 2);
+                Assert.Equal(150.25, engine.GetDetailedAmount("L232Details"), 2);
             }
             finally
             {
