@@ -28,6 +28,16 @@ namespace ZenleRex.Tests
             return engine;
         }
 
+        // A return with no processor. It gets a SIN of its own, since a processor that another
+        // test left on TaxApplication's EndLoading event recomputes every return with its SIN.
+        static int nextSin = 900000001;
+        static TaxEngineManager EntryReturn()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = nextSin++;
+            return engine;
+        }
+
         // The control on a shown form, as the main window hosts it.
         static Form Host(Control control)
         {
@@ -209,7 +219,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void T4BoxesTypedInTheGridReachTheT4TableSlipBySlip()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            TaxEngineManager engine = EntryReturn();
             Panel panel = SlipPanel();
             Form host = Host(panel);
             try
@@ -246,7 +256,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void DonationItemsInTheDialogReachTheS9DetailsList()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            TaxEngineManager engine = EntryReturn();
             CharitableDonations donations = new CharitableDonations();
             Form host = Host(donations);
             try
@@ -268,7 +278,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void MedicalBoxesReachTheirLine330ColumnsAndABadAmountIsReset()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            TaxEngineManager engine = EntryReturn();
             MedicalExpenses dialog = new MedicalExpenses(engine);
             dialog.Show();
             try
@@ -295,7 +305,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void Line232DialogTotalsTheItemsRefusesAMinusAndSavesTheBoxes()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            TaxEngineManager engine = EntryReturn();
             T1AdditionalInput dialog = Line232Dialog(engine);
             try
             {
