@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using System.Reflection;
 using System.Xml;
 using ZenleRex.TaxEngine;
 
@@ -122,19 +121,13 @@ namespace ZenleRex.Graphics
 			}
 		}
 
-		// the return's DataSet, for the names its tables hold
-		private static TaxDataRep typedNames;
-
 		/// <summary>
 		/// A layout names a table as the typed DataSet does (TaxDataRep.UserInfo); the table may
-		/// hold another name, which is the one the engine finds it by.
+		/// hold another name, which the engine's FindTable resolves.
 		/// </summary>
-		private static string EngineTable(string name)
+		private string EngineTable(string name)
 		{
-			if (typedNames == null)
-				typedNames = new TaxDataRep();
-			PropertyInfo p = typeof(TaxDataRep).GetProperty(name);
-			DataTable dt = p == null ? null : p.GetValue(typedNames, null) as DataTable;
+			DataTable dt = engine == null ? null : engine.FindTable(name);
 			return dt == null ? name : dt.TableName;
 		}
 
