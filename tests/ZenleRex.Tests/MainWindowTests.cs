@@ -55,7 +55,7 @@ namespace ZenleRex.Tests
 
         // Starts the program through ZenleRexApp.Main on its own UI thread and returns its window
         // once it is up.
-        private static Form StartWindow(out Thread ui)
+        internal static Form StartWindow(out Thread ui)
         {
             UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
             ZenleRex.TaxEngine.ApplicationStorage.Language = ZenleRex.TaxEngine.TaxFormLanguage.English;
