@@ -533,10 +533,9 @@ namespace ZenleRex
             {
                 if (nodeType.Equals("Linked"))
                 {
-                    // This removes only from the top-level collection, where a pair node never
-                    // sits, so the pair stays under the returns folder and the two spouse nodes
-                    // are moved out of it below.
-                    this.taxReturnsTree.Nodes.Remove(nodeSelectedParent);
+                    // The pair leaves the returns folder (as the framework's Remove does with a
+                    // node of another collection); the two spouse nodes are moved out of it below.
+                    nodeSelectedParent.Remove();
 
                     // Add back single nodes
                     this.taxReturnsTree.Nodes[0].Nodes.Add(nodeSelectedParent.Nodes[0]);
@@ -665,14 +664,13 @@ namespace ZenleRex
             string nodeType = selectedNode.Tag as string;
             if (nodeType != null && nodeType.Equals("Linked"))
             {
-                // Removal goes through the top-level Nodes collection, which holds only the
-                // returns folder, so returns that sit under that folder are not touched by these
-                // calls.
-                this.taxReturnsTree.Nodes.Remove(selectedNode);
+                // The node leaves its own parent (the returns folder), as the framework's
+                // TreeNodeCollection.Remove does with a node of another collection.
+                selectedNode.Remove();
             }
             else
             {
-                this.taxReturnsTree.Nodes.Remove(this.taxReturnsTree.SelectedNode);
+                this.taxReturnsTree.SelectedNode.Remove();
             }
 
             _treeReset = false;
@@ -710,11 +708,11 @@ namespace ZenleRex
                 string nodeType = selectedNode.Tag as string;
                 if (nodeType != null && nodeType.Equals("Linked"))
                 {
-                    this.taxReturnsTree.Nodes.Remove(selectedNode);
+                    selectedNode.Remove();
                 }
                 else
                 {
-                    this.taxReturnsTree.Nodes.Remove(foundNode);
+                    foundNode.Remove();
                 }
 
                 _treeReset = false;

@@ -1,0 +1,354 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Crownwood.Magic.Controls;
+using Xunit;
+using Xunit.Abstractions;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    public class ReturnsTests
+    {
+        readonly ITestOutputHelper output;
+        public ReturnsTests(ITestOutputHelper output) { this.output = output; }
+
+        static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        static void Call(object owner, string method, params object[] args)
+        {
+            foreach (MethodInfo m in owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                if (m.Name == method && m.GetParameters().Length == args.Length)
+                {
+                    m.Invoke(owner, args);
+                    return;
+                }
+            throw new MissingMethodException(method);
+        }
+
+        // Runs a window command on its UI thread and answers each dialog it opens (modal ones
+        // included) on that thread with `answer`, until the command returns.
+        static void Run(Form window, Action command, Action<Form> answer)
+        {
+            IAsyncResult done = window.BeginInvoke(command);
+            HashSet<Form> seen = new HashSet<Form>();
+            Exception failure = null;
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done.IsCompleted)
+            {
+                if (DateTime.Now > end)
+                {
+                    string open = "";
+                    foreach (Form f in new ArrayList(Application.OpenForms)) open += f.GetType().Name + "(" + f.Visible + ") ";
+                    throw new TimeoutException(open + "\n" + log + failure);
+                }
+                Thread.Sleep(100);
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                    if (f != window && f.Visible && !seen.Contains(f))
+                    {
+                        seen.Add(f);
+                        window.BeginInvoke(new Action(() =>
+                        {
+                            try { answer(f); }
+                            catch (Exception e) { failure = failure ?? e; }
+                        }));
+                    }
+            }
+            window.EndInvoke(done);
+            if (failure != null)
+                throw new Exception("answering a dialog", failure);
+        }
+
+        static System.Text.StringBuilder log = new System.Text.StringBuilder();
+        static void Log(string s) { lock (log) log.AppendLine(s); }
+
+        // Walks the interview wizard of a new return as a user does: personal information, the
+        // province of residence, the marital status (single, or married to `spouseSin`), then Next
+        // through the remaining pages and Finish.
+        static void Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
+        {
+            WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
+            Next(wizard);
+            Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
+            Get<TextBox>(form, "wbEcbfR0y4").Text = first;
+            Get<TextBox>(form, "ss").Text = "Tremblay";
+            Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
+            Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
+            Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
+            Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
+            Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
+            Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+            Next(wizard);
+            ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
+            residence.Focus();
+            residence.SelectedItem = "Alberta";
+            residence.SelectedItem = province;
+            for (int i = 0; i < 60 && wizard.SelectedPage != Get<WizardPage>(form, "finishPage"); i++)
+            {
+                if (wizard.SelectedPage == Get<WizardPage>(form, "maritalStatusPage"))
+                {
+                    Get<ComboBox>(form, "maritalStatusComboBox").Focus();
+                    Get<ComboBox>(form, "maritalStatusComboBox").SelectedIndex = spouseSin == null ? 5 : 0;
+                    if (spouseSin != null)
+                    {
+                        Get<TextBox>(form, "spouseSin1TextBox").Text = spouseSin.Substring(0, 3);
+                        Get<TextBox>(form, "spouseSin2TextBox").Text = spouseSin.Substring(3, 3);
+                        Get<TextBox>(form, "spouseSin3TextBox").Text = spouseSin.Substring(6, 3);
+                    }
+                }
+                if (wizard.SelectedPage == Get<WizardPage>(form, "spouseIncomePage") && spouseSin != null)
+                    Get<CheckBox>(form, "chkSpouseNoIncome3207").Checked = true;
+                if (wizard.SelectedPage == Get<WizardPage>(form, "craQuestionsPage"))
+                {
+                    Get<RadioButton>(form, "rdbEnglish").Checked = true;
+                    Get<RadioButton>(form, "gstCreditNoCheckBox").Checked = true;
+                    Get<RadioButton>(form, "foreignPropertyNoCheckBox").Checked = true;
+                }
+                Log("page " + wizard.SelectedPage.SubTitle + " next=" + wizard.EnableNextButton + " finish=" + wizard.EnableFinishButton);
+                Assert.True(wizard.NextButton.Enabled, wizard.SelectedPage.SubTitle);
+                Next(wizard);
+            }
+            Assert.True(wizard.FinishButton.Enabled);
+            Call(wizard, "OnFinishButton", null, EventArgs.Empty);
+        }
+
+        // What a click on Next does.
+        static void Next(WizardControl wizard)
+        {
+            wizard.OnNextButton(wizard.NextButton, EventArgs.Empty);
+        }
+
+        // What each dialog that a command opens is answered with: the wizard walks a new return;
+        // a message box is read and answered; the save dialog gets a file name; the password
+        // dialogs get a password; the exit prompt is accepted.
+        class Answers
+        {
+            public Form Window;
+            public string First = "Marie", Sin, Province, SpouseSin, File, Password;
+            public Queue<string> Passwords = new Queue<string>();
+            public int PasswordAsked;
+            public DialogResult Message = DialogResult.OK;
+            public List<string> Messages = new List<string>();
+
+            public void To(Form f)
+            {
+                if (f is TaxWizard)
+                    Walk((TaxWizard)f, First, Sin, Province, SpouseSin);
+                else if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)));
+                    f.DialogResult = Message;
+                }
+                else if (f is GetNewPassword)
+                {
+                    Get<TextBox>(f, "passwordNew").Text = Password;
+                    Get<TextBox>(f, "passwordConfirm").Text = Password;
+                    Call(f, "OnOK", null, EventArgs.Empty);
+                }
+                else if (f is GetPassword)
+                {
+                    PasswordAsked++;
+                    Get<TextBox>(f, "passwordNew").Text = Passwords.Dequeue();
+                    Call(f, "okCancel_OK_Click", null, EventArgs.Empty);
+                }
+                else if (f is ExitPromptInfo)
+                    Call(f, "OnOK", null, EventArgs.Empty);
+                else
+                    SaveDialog(Window, File);
+            }
+        }
+
+        // Mono's save dialog: the file name typed in its name box, then its Save button.
+        static void SaveDialog(Form window, string file)
+        {
+            FileDialog dialog = Get<FileDialog>(window, "B4kwgVMb48");
+            BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(dialog)).Text = file;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(dialog)).PerformClick();
+        }
+
+        // A return file in a folder of its own, where the save dialog opens (a folder of other
+        // files makes Mono's dialog draw their thumbnails on a thread of its own).
+        static string NewFile()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zr-ret-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            ApplicationStorage.TaxFileSaveDir = dir;
+            return System.IO.Path.Combine(dir, "return.09t");
+        }
+
+        static void Command(Form window, Answers answers, string method, params object[] args)
+        {
+            Run(window, () => Call(window, method, args), answers.To);
+        }
+
+        static object Field(Form window, string name)
+        {
+            return Get<object>(window, name);
+        }
+
+        // The window as Main starts it, with the saved-returns count of a new installation.
+        static Form StartWindow(out Thread ui)
+        {
+            ApplicationStorage.ReturnCounter = 0;
+            return MainWindowTests.StartWindow(out ui);
+        }
+
+        static TaxEngineManager Current { get { return TaxApplication.CurrentEngineManager; } }
+
+        [Theory]
+        [InlineData("Ontario", "ON", "261973069", typeof(OntarioTaxProcessor), "ZenleRexOnForms")]
+        [InlineData("Québec", "QC", "140260662", typeof(QuebecTaxProcessor), "ZenleRexQCForms")]
+        public void NewReturnFromTheWizardIsSavedClosedAndReopenedWithItsValues(string province, string symbol, string sin, Type processor, string provForms)
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { Window = window, Sin = sin, Province = province, File = NewFile() };
+                Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
+
+                // Finish: the province's processor and the federal and provincial form sets.
+                Assert.True(Field(window, "ne") != null, log + string.Join("|", answers.Messages));
+                Assert.IsType(processor, Field(window, "ne"));
+                Assert.Equal("ZenleRexFedForms", Field(window, "o0PwlE3tJi").GetType().Name);
+                Assert.Equal(provForms, Field(window, "HriwTu59BY").GetType().Name);
+                Assert.Equal(symbol, Current.ProvSymbol);
+
+                Command(window, answers, "OnTaxFileSave", null, EventArgs.Empty);
+                Assert.True(System.IO.File.Exists(answers.File), log + string.Join("|", answers.Messages));
+                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+                Assert.Equal(0, ((Explorer)Field(window, "oODwfhDtjW")).ReturnsCount);
+
+                // Reopened as the start page's recent returns open a file.
+                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                Assert.True(Convert.ToInt32(sin) == Current.SIN, string.Join("|", answers.Messages) + Field(window, "QmAwiVxKhS") + " " + string.Join(",", new List<string>(System.Linq.Enumerable.Cast<string>((IEnumerable)Field(window, "UqPcsLA0sc")))));
+                Assert.Equal("Marie", Current.GetString("UserInfo", "FirstName"));
+                Assert.Equal("Tremblay", Current.GetString("UserInfo", "LastName"));
+                Assert.Equal(province, Current.GetString("UserInfo", "ResDec31"));
+                Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
+                Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
+                // The only message: the trial's count of returns that may still be saved.
+                Assert.Equal(new[] { "Returns saved so far: 19." }, answers.Messages);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // A new return made in the wizard and saved to its file through Save As.
+        static Answers SavedReturn(Form window, string sin, string province, string spouseSin)
+        {
+            Answers answers = new Answers { Window = window, Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
+            Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
+            Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
+            Assert.True(System.IO.File.Exists(answers.File));
+            return answers;
+        }
+
+        [Fact]
+        public void SaveAsAndBackupWriteWhereAskedAndCloseAsksToSaveTheChanges()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "175006691", "Ontario", null);
+                Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
+                Command(window, answers, "BackupTaxFile", true);
+                Assert.True(System.IO.File.Exists(answers.File + ".backup"));
+
+                window.Invoke(new Action(() => Current.SetData("UserInfo", "FirstName", "Anne")));
+                answers.Messages.Clear();
+                answers.Message = DialogResult.Yes;
+                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+                Assert.Equal(new[] { TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
+
+                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                Assert.Equal(175006691, Current.SIN);
+                Assert.Equal("Anne", Current.GetString("UserInfo", "FirstName"));
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        [Fact]
+        public void PasswordSetInTheWindowIsAskedOnReopeningAndAWrongOneRefused()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "337384804", "Québec", null);
+                answers.Password = "secret";
+                Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
+                Assert.Equal("secret", Current.Password);
+                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+
+                answers.Passwords.Enqueue("wrong");
+                answers.Passwords.Enqueue("secret");
+                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                // Asked once, refused, asked again.
+                Assert.Equal(2, answers.PasswordAsked);
+                Assert.Equal(337384804, Current.SIN);
+                Assert.Equal("secret", Current.Password);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        [Fact]
+        public void SpouseReturnsAreLinkedAndUnlinkedAndTheExplorerSwitchesBetweenThem()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers first = new Answers { Window = window, Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
+                Command(window, first, "OnTaxFileNew", null, EventArgs.Empty);
+                Answers second = new Answers { Window = window, First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
+                Command(window, second, "OnTaxFileNew", null, EventArgs.Empty);
+                Explorer explorer = (Explorer)Field(window, "oODwfhDtjW");
+                Assert.Equal(2, explorer.ReturnsCount);
+
+                Command(window, second, "OnReturnsLink", null, EventArgs.Empty);
+                Assert.True(Current.IsLinkedReturns);
+                Assert.True(TaxApplication.Engine(242995371).IsLinkedReturns);
+                Assert.Equal(1, explorer.ReturnsCount);
+
+                // A click on the other spouse in the Explorer makes that return the current one.
+                TreeView tree = Get<TreeView>(explorer, "taxReturnsTree");
+                TreeNode other = null;
+                foreach (TreeNode pair in tree.Nodes[0].Nodes)
+                    foreach (TreeNode spouse in pair.Nodes)
+                        if (spouse != tree.SelectedNode) other = spouse;
+                window.Invoke(new Action(() => tree.SelectedNode = other));
+                Assert.Equal(242995371, Current.SIN);
+                Assert.Equal("Marie", Current.GetString("UserInfo", "FirstName"));
+
+                Command(window, second, "OnReturnsUnlink", null, EventArgs.Empty);
+                Assert.False(Current.IsLinkedReturns);
+                Assert.Equal(2, explorer.ReturnsCount);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+    }
+}
