@@ -1,0 +1,304 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZenleRex.Forms;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    /// <summary>
+    /// Tools of the main window (ZenleRexApp): the Forms dialog, the provincial extra-information
+    /// pages, the messages list, print preview, the help pane and the optimizers. The controls are
+    /// the classes' private fields and handlers, reached by the names the code gives them.
+    /// </summary>
+    public class ToolsTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
+        }
+
+        // Each return gets a SIN of its own (a processor that another test leaves recomputes
+        // every return with its SIN).
+        static int nextSin = 31000001;
+
+        static TaxEngineManager NewReturn(string province, string first)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            string[,] identification = {
+                { "FirstName", first }, { "LastName", "TREMBLAY" }, { "SIN", "0" + (nextSin++) },
+                { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ResDec31", province },
+                { "Language", "E" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
+            return engine;
+        }
+
+        // The main window with the return open in it, as the window activates a return.
+        static ZenleRexApp Window(TaxEngineManager engine)
+        {
+            ZenleRexApp app = new ZenleRexApp(new string[0]);
+            app.Show();
+            Call(app, "ActivateReturn", app, engine.ID, null);
+            return app;
+        }
+
+        static Form Opened(Type type)
+        {
+            foreach (Form f in new ArrayList(Application.OpenForms))
+                if (type.IsInstanceOfType(f) && f.Visible)
+                    return f;
+            return null;
+        }
+
+        // Opens the Forms dialog as the toolbar button does; once it is up, selects the row
+        // (the first when row is null) in one list, presses the button beside it, then OK.
+        static string UseFormsDialog(ZenleRexApp app, string list, string button, string row)
+        {
+            string chosen = null;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form dialog = Opened(typeof(TaxFormList));
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                ListView view = Get<ListView>(dialog, list);
+                foreach (ListViewItem item in view.Items)
+                    if (chosen == null && (row == null || item.Text == row))
+                    {
+                        chosen = item.Text;
+                        item.Selected = true;
+                    }
+                Get<Button>(dialog, button).PerformClick();
+                Call(dialog, "okCancel1_OK_Click", null, EventArgs.Empty);
+            };
+            timer.Start();
+            Call(app, "OnFormsClick", null, EventArgs.Empty);
+            timer.Dispose();
+            return chosen;
+        }
+
+        [Fact]
+        public void FormsDialogAddsAnOptionalFederalFormWithItsTabAndRemovesIt()
+        {
+            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            ZenleRexApp app = Window(engine);
+            try
+            {
+                ZenleRexForms fed = Get<ZenleRexForms>(app, "o0PwlE3tJi");
+                TabPageColInterface tabs = Get<TabPageColInterface>(fed, "pageCol");
+                int tabsBefore = tabs.Count;
+
+                string shortName = UseFormsDialog(app, "FedAvailFormsList", "FedAvailFormAddBnt", null);
+                ZenleRexForm form = null;
+                foreach (ZenleRexForm f in fed.AllForms)
+                    if (f != null && f.optional && f.ShortDesc == shortName)
+                        form = f;
+                Assert.True(form.loaded);
+                Assert.False(form.changed);
+                Assert.NotNull(tabs.Get(form.name));
+                Assert.Equal(tabsBefore + 1, tabs.Count);
+
+                Assert.Equal(shortName, UseFormsDialog(app, "FedAddedFormsList", "FedAddedFormRemoveBnt", shortName));
+                Assert.False(form.loaded);
+                Assert.Null(tabs.Get(form.name));
+                Assert.Equal(tabsBefore, tabs.Count);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OntarioExtraInfoWritesItsBoxesToTheEngine()
+        {
+            TaxEngineManager engine = NewReturn("Ontario", "ANN");
+            OnExtraInfo info = new OnExtraInfo(engine);
+            Form host = new Form();
+            host.Controls.Add(info);
+            host.Show();
+            try
+            {
+                Get<TextBox>(info, "rentPaid").Text = "6000.50";
+                Get<TextBox>(info, "propertyPaid").Text = "1200";
+                Get<CheckBox>(info, "residenceCheck").Checked = true;
+                Get<CheckBox>(info, "salesSelfCheck").Checked = true;
+
+                Assert.Equal(6000.5, engine.GetValue("P479", "Line4_1"), 2);
+                Assert.Equal(1200.0, engine.GetValue("P479", "Line5"), 2);
+                Assert.Equal(25.0, engine.GetValue("P479", "Line6"), 2);
+                Assert.Equal("Y", engine.GetString("P479", "Line11_s"));
+
+                // emptying a box puts the line back to zero
+                Get<TextBox>(info, "propertyPaid").Text = "";
+                Assert.Equal(0.0, engine.GetValue("P479", "Line5"), 2);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AmountBoxRefusesLettersAndASecondDecimalPoint()
+        {
+            TaxEngineManager engine = NewReturn("Ontario", "ANN");
+            OnExtraInfo info = new OnExtraInfo(engine);
+            TextBox rent = Get<TextBox>(info, "rentPaid");
+            Func<string, char, bool> refused = (text, key) =>
+            {
+                rent.Text = text;
+                KeyPressEventArgs e = new KeyPressEventArgs(key);
+                Call(info, "Amount_KeyPress", rent, e);
+                return e.Handled;
+            };
+            Assert.True(refused("12", 'a'));
+            Assert.True(refused("", '.'));
+            Assert.True(refused("12.5", '.'));
+            Assert.False(refused("12", '.'));
+            Assert.False(refused("12.5", '0'));
+            info.Dispose();
+        }
+
+        [Fact]
+        public void ValidateShowsTheReturnsNetfileErrorsInTheMessagesList()
+        {
+            // a SIN that starts with 0 is not eligible for NETFILE
+            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            ZenleRexApp app = Window(engine);
+            try
+            {
+                // the window's own processor for the return, then its Validate button
+                Call(app, "CreateEngine", true, true);
+                Call(app, "OnValidateClick", null, EventArgs.Empty);
+                Form errors = Opened(typeof(NetFileErrors));
+                StringCollection expected = Get<TaxProcessor>(app, "ne").EligibleForNetfile();
+
+                Assert.NotEmpty(expected);
+                MsgListForm list = Get<MsgListForm>(errors, "msgList");
+                Assert.Equal(expected.Count, list.Controls.Count);
+                for (int i = 0; i < expected.Count; i++)
+                    Assert.Contains(expected[i], AllText(list.Controls[i]));
+                errors.Dispose();
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        static string AllText(Control c)
+        {
+            string s = c.Text;
+            foreach (Control child in c.Controls)
+                s += " " + AllText(child);
+            return s;
+        }
+
+        [Fact]
+        public void HelpPaneGivesTheGuidesOfTheReturnsProvinceAndLanguage()
+        {
+            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            engine.SetData("UserInfo", "ProvTerr", "AB");
+            HelpControl help = new HelpControl("Overview.htm");
+            Form host = new Form();
+            host.Controls.Add(help);
+            host.Show();
+            try
+            {
+                TreeView tree = Get<TreeView>(help, "tocTree");
+                TreeNode prov = Get<TreeNode>(help, "provDocs"), fed = Get<TreeNode>(help, "fedDocs");
+                Assert.Equal("Overview.htm", tree.Nodes[0].Tag);
+                // the browser may fail under Mono; the pane goes on
+                tree.SelectedNode = prov;
+                Assert.Equal("http://www.cra-arc.gc.ca/E/pub/tg/5009-n/5009-n-09e.html", prov.Tag);
+                TaxApplication.taxFormLanguage = TaxFormLanguage.French;
+                tree.SelectedNode = fed;
+                Assert.Equal("http://www.cra-arc.gc.ca/F/pub/tg/5000-g/5100-g-01-09f.html", fed.Tag);
+            }
+            finally
+            {
+                TaxApplication.taxFormLanguage = TaxFormLanguage.English;
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PrintPreviewPageGetsItsBoundsWithoutGdi32()
+        {
+            MyPrintPreviewDialog preview = new MyPrintPreviewDialog();
+            PrintDocument document = new PrintDocument();
+            preview.Document = document;
+            PageSettings page = document.DefaultPageSettings;
+            using (Bitmap bitmap = new Bitmap(850, 1100))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap))
+            {
+                PrinterBounds bounds = new PrinterBounds(new PrintPageEventArgs(g, page.Bounds, page.Bounds, page));
+                Assert.Equal(page.Bounds.Width, bounds.Bounds.Width);
+                Assert.True(bounds.HardWidth > 0);
+            }
+            preview.Dispose();
+        }
+
+        // Two returns linked as spouses, the first one current.
+        static TaxEngineManager Couple(out TaxEngineManager spouse)
+        {
+            spouse = NewReturn("Alberta", "BOB");
+            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            engine.SetData("UserInfo", "SpouseSIN", spouse.GetString("UserInfo", "SIN"));
+            spouse.SetData("UserInfo", "SpouseSIN", engine.GetString("UserInfo", "SIN"));
+            engine.IsLinkedReturns = spouse.IsLinkedReturns = true;
+            TaxApplication.CurrentEngineManager = engine;
+            return engine;
+        }
+
+        [Fact]
+        public void OptimizerOpensOnACoupleAndRunsTheDonationSearch()
+        {
+            TaxEngineManager spouse;
+            TaxEngineManager engine = Couple(out spouse);
+            engine.SetData("S9Details", "Amount", 0, 400.0);
+            spouse.SetData("S9Details", "Amount", 0, 100.0);
+            Assert.True(TaxAnalyser.CanInvoke);
+
+            TaxAnalyser analyser = new TaxAnalyser();
+            analyser.Show();
+            try
+            {
+                Assert.Equal("ANN TREMBLAY", Get<GroupBox>(analyser, "groupName1").Text);
+                DonationOptimizer donations = Get<DonationOptimizer>(analyser, "tDO");
+                Assert.Equal("400", Get<TextBox>(donations, "textAvl1").Text);
+                Assert.Equal("100", Get<TextBox>(donations, "textAvl2").Text);
+                Get<CheckBox>(donations, "checkSelect").Checked = true;
+                Call(analyser, "buttonRunIt_Click", null, EventArgs.Empty);
+                Assert.Equal("Done", Get<GroupBox>(analyser, "groupBoxStatus").Text);
+                Assert.Equal("0.0", Get<TextBox>(analyser, "textNetGain").Text);
+            }
+            finally
+            {
+                analyser.Dispose();
+            }
+        }
+    }
+}
