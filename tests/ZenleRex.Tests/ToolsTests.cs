@@ -43,8 +43,9 @@ namespace ZenleRex.Tests
         static TaxEngineManager NewReturn(string province, string first)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = nextSin++;
             string[,] identification = {
-                { "FirstName", first }, { "LastName", "TREMBLAY" }, { "SIN", "0" + (nextSin++) },
+                { "FirstName", first }, { "LastName", "TREMBLAY" }, { "SIN", "0" + engine.SIN },
                 { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ResDec31", province },
                 { "Language", "E" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
             for (int i = 0; i < identification.GetLength(0); i++)
@@ -52,12 +53,12 @@ namespace ZenleRex.Tests
             return engine;
         }
 
-        // The main window with the return open in it, as the window activates a return.
+        // The main window with the return open in it, as the window activates a return (by its SIN).
         static ZenleRexApp Window(TaxEngineManager engine)
         {
             ZenleRexApp app = new ZenleRexApp(new string[0]);
             app.Show();
-            Call(app, "ActivateReturn", app, engine.ID, null);
+            Call(app, "ActivateReturn", app, engine.SIN, null);
             return app;
         }
 
