@@ -31,11 +31,11 @@ namespace ZenleRex
             TaxEngineManager manager= TaxApplication.CurrentEngineManager;
             TaxEngineManager spouse = TaxApplication.EngineForId(manager.SpouseReturnId);
 
-            _s9 = manager.FedTables["UserSchedule9"].Rows[0] as UserSchedule9Row;
-            _s92 = spouse.FedTables["UserSchedule9"].Rows[0] as UserSchedule9Row;
+            _s9 = manager.FindTable("UserSchedule9").Rows[0] as UserSchedule9Row;
+            _s92 = spouse.FindTable("UserSchedule9").Rows[0] as UserSchedule9Row;
 
-            _res = manager.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
-            _res2 = spouse.FedTables["UserTaxResult"].Rows[0] as UserTaxResultRow;
+            _res = manager.FindTable("UserTaxResult").Rows[0] as UserTaxResultRow;
+            _res2 = spouse.FindTable("UserTaxResult").Rows[0] as UserTaxResultRow;
             
             groupName1.Text = manager.GetString("UserInfo", "FirstName") + " " + manager.GetString("UserInfo", "LastName");
             groupName2.Text = spouse.GetString("UserInfo", "FirstName") + " " + spouse.GetString("UserInfo", "LastName");

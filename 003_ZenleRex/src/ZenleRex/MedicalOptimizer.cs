@@ -63,11 +63,11 @@ namespace ZenleRex
             // open for the rows below to exist.
             m_spouseEngine = TaxApplication.EngineForId(m_userEngine.SpouseReturnId);
 
-            m_userFedTax = m_userEngine.FedTables["UserFederalTax"].Rows[0] as TaxDataRep.UserFederalTaxRow;
-            m_spouseFedTax = m_spouseEngine.FedTables["UserFederalTax"].Rows[0] as TaxDataRep.UserFederalTaxRow;
+            m_userFedTax = m_userEngine.FindTable("UserFederalTax").Rows[0] as TaxDataRep.UserFederalTaxRow;
+            m_spouseFedTax = m_spouseEngine.FindTable("UserFederalTax").Rows[0] as TaxDataRep.UserFederalTaxRow;
 
-            m_userTaxResult = m_userEngine.FedTables["UserTaxResult"].Rows[0] as TaxDataRep.UserTaxResultRow;
-            m_spouseTaxResult = m_spouseEngine.FedTables["UserTaxResult"].Rows[0] as TaxDataRep.UserTaxResultRow;
+            m_userTaxResult = m_userEngine.FindTable("UserTaxResult").Rows[0] as TaxDataRep.UserTaxResultRow;
+            m_spouseTaxResult = m_spouseEngine.FindTable("UserTaxResult").Rows[0] as TaxDataRep.UserTaxResultRow;
 
             groupName1.Text = m_userEngine.GetString("UserInfo", "FirstName") + " " + m_userEngine.GetString("UserInfo", "LastName");
             groupName2.Text = m_spouseEngine.GetString("UserInfo", "FirstName") + " " + m_spouseEngine.GetString("UserInfo", "LastName");

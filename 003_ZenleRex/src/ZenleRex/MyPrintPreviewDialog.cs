@@ -18,10 +18,12 @@ namespace ZenleRex
 			FieldInfo toolStripField = previewType.GetField("toolStrip1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 			FieldInfo printButtonField = previewType.GetField("printToolStripButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
-			ToolStrip toolStrip = (ToolStrip)toolStripField.GetValue(this);
-			ToolStripButton toolStripButton1 = (ToolStripButton)printButtonField.GetValue(this);							
+			// Mono's dialog has neither field (its print button is on a ToolBar), so there the
+			// default Print button stays.
+			ToolStrip toolStrip = (ToolStrip)toolStripField?.GetValue(this);
+			ToolStripButton toolStripButton1 = (ToolStripButton)printButtonField?.GetValue(this);							
 			// hide the default Print button
-			toolStripButton1.Visible = false;
+			if (toolStripButton1 != null) toolStripButton1.Visible = false;
 		}
 
 		private void ToolStripClickHandler( object sender, ToolStripItemClickedEventArgs e )

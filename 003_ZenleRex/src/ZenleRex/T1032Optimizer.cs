@@ -656,11 +656,11 @@ namespace ZenleRex
 			engine = a;
 			spouseEngine = b;
 
-			t1032Row = a.FedTables["T1032"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
-			spouseT1032Row = b.FedTables["T1032"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
+			t1032Row = a.FindTable("T1032").Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
+			spouseT1032Row = b.FindTable("T1032").Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.T1032Row;
 			
-			taxResult = a.FedTables["UserTaxResult"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
-			spouseTaxResult = b.FedTables["UserTaxResult"].Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
+			taxResult = a.FindTable("UserTaxResult").Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
+			spouseTaxResult = b.FindTable("UserTaxResult").Rows[0] as global::ZenleRex.TaxEngine.TaxDataRep.UserTaxResultRow;
 
 			groupName1.Text = a.GetString("UserInfo", "FirstName") + " " + a.GetString("UserInfo", "LastName");
 			groupName2.Text = b.GetString("UserInfo", "FirstName") + " " + b.GetString("UserInfo", "LastName");

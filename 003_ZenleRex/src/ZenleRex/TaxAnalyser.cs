@@ -655,8 +655,8 @@ namespace ZenleRex
 
                 // Only the first UserTaxResult row of each return is read. The rows are kept as
                 // fields so later reads reflect changes made by the optimizers.
-                root1 = tm1.FedTables["UserTaxResult"].Rows[0] as TaxDataRep.UserTaxResultRow;
-                root2 = tm2.FedTables["UserTaxResult"].Rows[0] as TaxDataRep.UserTaxResultRow;
+                root1 = tm1.FindTable("UserTaxResult").Rows[0] as TaxDataRep.UserTaxResultRow;
+                root2 = tm2.FindTable("UserTaxResult").Rows[0] as TaxDataRep.UserTaxResultRow;
 
                 groupName1.Text = tm1.GetString("UserInfo", "FirstName") + " " + tm1.GetString("UserInfo", "LastName");
                 groupName2.Text = tm2.GetString("UserInfo", "FirstName") + " " + tm2.GetString("UserInfo", "LastName");
