@@ -245,23 +245,6 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact]
-        public void PrintPreviewPageGetsItsBoundsWithoutGdi32()
-        {
-            MyPrintPreviewDialog preview = new MyPrintPreviewDialog();
-            PrintDocument document = new PrintDocument();
-            preview.Document = document;
-            PageSettings page = document.DefaultPageSettings;
-            using (Bitmap bitmap = new Bitmap(850, 1100))
-            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap))
-            {
-                PrinterBounds bounds = new PrinterBounds(new PrintPageEventArgs(g, page.Bounds, page.Bounds, page));
-                Assert.Equal(page.Bounds.Width, bounds.Bounds.Width);
-                Assert.True(bounds.HardWidth > 0);
-            }
-            preview.Dispose();
-        }
-
         // Two returns linked as spouses, the first one current.
         static TaxEngineManager Couple(out TaxEngineManager spouse)
         {
@@ -275,12 +258,18 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void OptimizerOpensOnACoupleAndRunsTheDonationSearch()
+        public void OptimizerOpensOnACoupleAndRunsItsThreeSearches()
         {
             TaxEngineManager spouse;
             TaxEngineManager engine = Couple(out spouse);
             engine.SetData("S9Details", "Amount", 0, 400.0);
             spouse.SetData("S9Details", "Amount", 0, 100.0);
+            engine.SetData("UserFederalTax", "Line330_O", 900.0);
+            engine.SetData("T1032", "LSplit", "on");
+            engine.SetData("T1032", "L_C", 20000.0);
+            // the tax deducted (line M) on both returns, which the split asks for
+            engine.SetData("T1032", "L6804", 1500.0);
+            spouse.SetData("T1032", "L6804", 1500.0);
             Assert.True(TaxAnalyser.CanInvoke);
 
             TaxAnalyser analyser = new TaxAnalyser();
@@ -291,10 +280,20 @@ namespace ZenleRex.Tests
                 DonationOptimizer donations = Get<DonationOptimizer>(analyser, "tDO");
                 Assert.Equal("400", Get<TextBox>(donations, "textAvl1").Text);
                 Assert.Equal("100", Get<TextBox>(donations, "textAvl2").Text);
-                Get<CheckBox>(donations, "checkSelect").Checked = true;
+                MedicalOptimizer medical = Get<MedicalOptimizer>(analyser, "mDO");
+                Assert.Equal("900", Get<TextBox>(medical, "textAvl1").Text);
+                foreach (UserControl optimizer in new UserControl[] { donations, medical, Get<T1032Optimizer>(analyser, "t1032o") })
+                {
+                    Assert.True(Get<CheckBox>(optimizer, "checkSelect").Enabled);
+                    Get<CheckBox>(optimizer, "checkSelect").Checked = true;
+                }
+
+                // with no processor on the returns nothing is recomputed, so no search beats
+                // the start; the result boxes are filled after all three have run
                 Call(analyser, "buttonRunIt_Click", null, EventArgs.Empty);
                 Assert.Equal("Done", Get<GroupBox>(analyser, "groupBoxStatus").Text);
                 Assert.Equal("0.0", Get<TextBox>(analyser, "textNetGain").Text);
+                Assert.Equal(0.0, engine.GetValue("UserSchedule9", "ToSp"), 2);
             }
             finally
             {

@@ -46,10 +46,11 @@ namespace ZenleRex
 		{
 			try
 			{
+				// read before GetHdc: the Graphics is busy while its hdc is held
+				float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY;
 				IntPtr hdc = e.Graphics.GetHdc();
 				try
 				{
-					float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY;
 					HardMarginLeft = (int)(GetDeviceCaps(hdc, PHYSICALOFFSETX) * 100 / dpiX);
 					HardMarginTop = (int)(GetDeviceCaps(hdc, PHYSICALOFFSETY) * 100 / dpiY);
 					HardWidth = (int)(GetDeviceCaps(hdc, HORZRES) * 100 / dpiX);

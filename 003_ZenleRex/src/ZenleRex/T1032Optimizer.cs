@@ -857,7 +857,7 @@ namespace ZenleRex
 				// found.
 				double diff = GetCombinedBalance();
 				double no_line_e = t1032Row.L_E;
-				string no_e1 = t1032Row.L_E_1;
+				string no_e1 = t1032Row.IsL_E_1Null() ? "" : t1032Row.L_E_1;
 				// L_E_1 must read "Yes" for a trial L_E to count; the prior value is kept in no_e1
 				// for restoring.
 				t1032Row.L_E_1 = "Yes";
