@@ -100,7 +100,7 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
-        public void FormsDialogAddsAnOptionalFederalFormWithItsTabAndRemovesIt()
+        public void FormsDialogAddsAndRemovesOptionalFormsWithTheirTabs()
         {
             TaxEngineManager engine = NewReturn("Alberta", "ANN");
             ZenleRexApp app = Window(engine);
@@ -124,6 +124,16 @@ namespace ZenleRex.Tests
                 Assert.False(form.loaded);
                 Assert.Null(tabs.Get(form.name));
                 Assert.Equal(tabsBefore, tabs.Count);
+
+                // the provincial list the same way
+                ZenleRexForms prov = Get<ZenleRexForms>(app, "HriwTu59BY");
+                TabPageColInterface provTabs = Get<TabPageColInterface>(prov, "pageCol");
+                string provName = UseFormsDialog(app, "ProvAvailFormsList", "ProvAvailFormAddBnt", null);
+                foreach (ZenleRexForm f in prov.AllForms)
+                    if (f != null && f.optional && f.ShortDesc == provName)
+                        form = f;
+                Assert.True(form.loaded);
+                Assert.NotNull(provTabs.Get(form.name));
             }
             finally
             {
@@ -237,6 +247,12 @@ namespace ZenleRex.Tests
                 TaxApplication.taxFormLanguage = TaxFormLanguage.French;
                 tree.SelectedNode = fed;
                 Assert.Equal("http://www.cra-arc.gc.ca/F/pub/tg/5000-g/5100-g-01-09f.html", fed.Tag);
+
+                // the help of a line, as its form opens it, in the language chosen
+                FormHelp lineHelp = new FormHelp("T1032", "L6802");
+                lineHelp.Show();
+                Assert.Equal("Aide pour T1032", lineHelp.Text);
+                lineHelp.Dispose();
             }
             finally
             {
