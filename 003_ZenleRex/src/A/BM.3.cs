@@ -143,13 +143,13 @@ namespace A
                             try
                             {
                                 this.Cursor = Cursors.WaitCursor;
-                                YEU item = A as YEU;
+                                global::ZenleRex.Graphics.TaxFormWinFormComponent item = A as global::ZenleRex.Graphics.TaxFormWinFormComponent;
                                 if (item != null)
                                 {
                                     // SG is zero-based, but the prompt shows it plus one, so SG 0
                                     // appears as 1. NY runs only when CE returns true for the
                                     // prompt.
-                                    int itemIndex = item.SG;
+                                    int itemIndex = item.Row;
                                     string prompt = PO.B(258232) + (itemIndex + 1) + PO.B(3700);
                                     if (this.CE(prompt))
                                     {
@@ -194,7 +194,7 @@ namespace A
                         }
                         case 4:
                         {
-                            GI window = new GI();
+                            global::ZenleRex.Forms.Schedule12Attach window = new global::ZenleRex.Forms.Schedule12Attach();
                             window.Show();
                             break;
                         }
@@ -398,7 +398,7 @@ namespace A
                         }
                         case 38:
                         {
-                            SL dialog = new SL(this.JC);
+                            global::ZenleRex.T1Line115 dialog = new global::ZenleRex.T1Line115(this.JC.Engine);
                             dialog.ShowDialog(this);
                             break;
                         }
@@ -413,7 +413,7 @@ namespace A
                             }
                             else if (this.JC.AC)
                             {
-                                VG viewer = new VG(PO.B(21905), PO.B(199903));
+                                global::ZenleRex.FormHelp viewer = new global::ZenleRex.FormHelp(PO.B(21905), PO.B(199903));
                                 viewer.ShowDialog(this);
                             }
                             else
@@ -432,7 +432,7 @@ namespace A
 
                         case 42:
                         {
-                            GJ dialog = new GJ(this.JC);
+                            global::ZenleRex.T1Line207 dialog = new global::ZenleRex.T1Line207(this.JC.Engine);
                             dialog.ShowDialog(this);
                             break;
                         }
@@ -466,67 +466,67 @@ namespace A
                         }
                         case 48:
                         {
-                            LL dialog = new LL();
+                            global::ZenleRex.MovingExpenses dialog = new global::ZenleRex.MovingExpenses();
                             DialogResult result = dialog.ShowDialog();
                             if (result == DialogResult.OK)
                             {
-                                this.FE(dialog.J);
+                                this.FE(dialog.GoToForm);
                             }
                             break;
                         }
                         case 49:
                         {
-                            FJ dialog = new FJ(this.JC);
+                            global::ZenleRex.T1Line229 dialog = new global::ZenleRex.T1Line229(this.JC.Engine);
                             // Any result other than OK ends the command. The returned string goes
                             // to FE unless it equals PO.B(6311).
                             if (dialog.ShowDialog() != DialogResult.OK)
                             {
                                 break;
                             }
-                            if (!dialog.Z.Equals(PO.B(6311)))
+                            if (!dialog.FormName.Equals(PO.B(6311)))
                             {
-                                this.FE(dialog.Z);
+                                this.FE(dialog.FormName);
                             }
                             break;
                         }
                         case 50:
                         {
-                            LG dialog = new LG(this.JC);
+                            global::ZenleRex.T776Forms dialog = new global::ZenleRex.T776Forms(this.JC.Engine);
                             DialogResult result = dialog.ShowDialog();
                             if (result == DialogResult.OK)
                             {
                                 // When the result equals PO.B(2713), this navigates to
                                 // Controls[13] the same way cases 10 to 25 do, and FE is not
                                 // called. Any other value except PO.B(6311) goes to FE.
-                                if (dialog.AC.Equals(PO.B(2713)))
+                                if (dialog.SelectedForm.Equals(PO.B(2713)))
                                 {
                                     this.LB.SelectedTab = this.PB;
                                     this.DC.Checked = false;
                                     Control target = this.EC.Controls[13];
                                     this.RF(target, null);
                                 }
-                                else if (!dialog.AC.Equals(PO.B(6311)))
+                                else if (!dialog.SelectedForm.Equals(PO.B(6311)))
                                 {
-                                    this.FE(dialog.AC);
+                                    this.FE(dialog.SelectedForm);
                                 }
                             }
                             break;
                         }
                         case 51:
                         {
-                            JL dialog = new JL(this.JC);
+                            global::ZenleRex.FarmForms dialog = new global::ZenleRex.FarmForms(this.JC.Engine);
                             DialogResult result = dialog.ShowDialog();
                             if (result == DialogResult.OK)
                             {
-                                if (dialog.GC.Equals(PO.B(2713)))
+                                if (dialog.SelectedForm.Equals(PO.B(2713)))
                                 {
                                     this.LB.SelectedTab = this.PB;
                                     this.DC.Checked = false;
                                     this.RF(this.EC.Controls[13], null);
                                 }
-                                if (!dialog.GC.Equals(PO.B(6311)))
+                                if (!dialog.SelectedForm.Equals(PO.B(6311)))
                                 {
-                                    this.FE(dialog.GC);
+                                    this.FE(dialog.SelectedForm);
                                 }
                             }
                             break;
@@ -626,13 +626,13 @@ namespace A
                             // The sender must be a YEU. Otherwise IE reports it and the method
                             // returns at once, so the fallback and Refresh at the end are both
                             // skipped.
-                            YEU item = A as YEU;
+                            global::ZenleRex.Graphics.TaxFormWinFormComponent item = A as global::ZenleRex.Graphics.TaxFormWinFormComponent;
                             if (item == null)
                             {
                                 IE(this, PO.B(258530), PO.B(258617), QR.Stop);
                                 return;
                             }
-                            string formName = item.YF;
+                            string formName = item.TableName;
                             // A YEU without a form name is ignored. So is a form name that matches
                             // none of the branches below.
                             if (formName == null)
@@ -641,7 +641,7 @@ namespace A
                             }
                             if (formName == PO.B(258654))
                             {
-                                string fieldName = item.ZF;
+                                string fieldName = item.ColumnName;
                                 int copyNumber = 0;
                                 // ZF needs at least four characters, because Substring throws on
                                 // anything shorter. The first four characters become the prefix of
@@ -689,7 +689,7 @@ namespace A
                                 // For this form the row comes from the item's TG. The first form
                                 // always writes row 0 and encodes the copy in the field name
                                 // instead.
-                                int row = item.TG;
+                                int row = item.RowId;
                                 this.JC.OD();
                                 this.JC.TD(PO.B(258661), PO.B(258698), row, this.JC.ME(PO.B(228138), PO.B(228175), selected));
                                 this.JC.TD(PO.B(258661), PO.B(258703), row, this.JC.ME(PO.B(228138), PO.B(228186), selected));
@@ -698,7 +698,7 @@ namespace A
                             }
                             else if (formName == PO.B(258676))
                             {
-                                string fieldName = item.ZF;
+                                string fieldName = item.ColumnName;
                                 this.JC.OD();
                                 this.JC.TD(PO.B(258676), fieldName, this.JC.ME(PO.B(228138), PO.B(228175), selected) + PO.B(2660) + this.JC.ME(PO.B(228138), PO.B(228186), selected));
                                 string date = this.JC.KE(PO.B(228138), PO.B(228168), selected);
@@ -744,17 +744,17 @@ namespace A
                         }
                         case 57:
                         {
-                            YEU item = A as YEU;
+                            global::ZenleRex.Graphics.TaxFormWinFormComponent item = A as global::ZenleRex.Graphics.TaxFormWinFormComponent;
                             if (item != null)
                             {
-                                string formName = item.YF;
+                                string formName = item.TableName;
                                 if (!formName.Equals(PO.B(258654)))
                                 {
                                     if (!formName.Equals(PO.B(258661)))
                                     {
                                         break;
                                     }
-                                    int row = item.TG;
+                                    int row = item.RowId;
                                     this.JC.OD();
                                     this.JC.TD(PO.B(258661), PO.B(258698), row, "");
                                     this.JC.TD(PO.B(258661), PO.B(258703), row, "");
@@ -766,7 +766,7 @@ namespace A
                                 // PO.B(258689) prefix there is no suffix. Otherwise the last
                                 // character is kept whatever it is, so a non-digit still forms a
                                 // field name, unlike in case 56.
-                                string suffix = item.ZF;
+                                string suffix = item.ColumnName;
                                 string prefix = suffix.Substring(0, 4);
                                 if (prefix.Equals(PO.B(258689)))
                                 {
@@ -811,7 +811,7 @@ namespace A
 
                         case 62:
                         {
-                            JK dialog = new JK();
+                            global::ZenleRex.Donations dialog = new global::ZenleRex.Donations();
                             dialog.ShowDialog();
                             break;
                         }
@@ -836,12 +836,12 @@ namespace A
 
                         case 67:
                         {
-                            YEU item = A as YEU;
+                            global::ZenleRex.Graphics.TaxFormWinFormComponent item = A as global::ZenleRex.Graphics.TaxFormWinFormComponent;
                             if (item != null)
                             {
                                 // The item's SG is passed through only when the sender is a YEU.
                                 // Any other sender does nothing.
-                                TH.CompanyAccountsCheck(item.SG);
+                                TH.CompanyAccountsCheck(item.Row);
                             }
                             break;
                         }
@@ -901,14 +901,14 @@ namespace A
                             // dialog.P. EM is passed in but never written back. On any other
                             // result both stay unchanged.
                             double value = this.JC.IE(PO.B(21962), PO.B(258958));
-                            OM dialog = new OM(value, this.I.DM, this.I.EM);
+                            global::ZenleRex.TuitionTranfser dialog = new global::ZenleRex.TuitionTranfser(value, this.I.DM, this.I.EM);
                             DialogResult result = dialog.ShowDialog();
                             if (result != DialogResult.OK)
                             {
                                 break;
                             }
-                            this.JC.TD(PO.B(21962), PO.B(258958), dialog.O);
-                            this.I.DM = dialog.P;
+                            this.JC.TD(PO.B(21962), PO.B(258958), dialog.FederalAmount);
+                            this.I.DM = dialog.ProvincialAmount;
                             break;
                         }
                         case 75:
@@ -919,7 +919,7 @@ namespace A
                         }
                         case 76:
                         {
-                            RL dialog = new RL(this.JC);
+                            global::ZenleRex.TP1Line128 dialog = new global::ZenleRex.TP1Line128(this.JC.Engine);
                             dialog.ShowDialog(this);
                             break;
                         }
@@ -929,14 +929,14 @@ namespace A
 
                         case 78:
                         {
-                            YEU item = A as YEU;
+                            global::ZenleRex.Graphics.TaxFormWinFormComponent item = A as global::ZenleRex.Graphics.TaxFormWinFormComponent;
                             if (item == null)
                             {
                                 break;
                             }
                             // The viewer opens with the item's form and field names. Any sender
                             // that is not a YEU is ignored.
-                            VG viewer = new VG(item.YF, item.ZF);
+                            global::ZenleRex.FormHelp viewer = new global::ZenleRex.FormHelp(item.TableName, item.ColumnName);
                             viewer.ShowDialog(this);
                             break;
                         }

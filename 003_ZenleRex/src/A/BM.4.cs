@@ -66,7 +66,7 @@ public sealed partial class BM : Form {
         }
 
         if (!SS.W) {
-            var frmChgPswd = new BI();
+            var frmChgPswd = new PH();
             DialogResult _ = frmChgPswd.ShowDialog();
         } else {
             var ChgPswd = QN.JB as KJ;
@@ -959,13 +959,13 @@ public sealed partial class BM : Form {
 
     private void GG(object A, EventArgs B) {
         // BH.WB is checked before the dialog is constructed.
-        if (!BH.WB) {
+        if (!global::ZenleRex.TaxAnalyser.CanInvoke) {
             MessageBox.Show(this, TR.H((RR)242), PO.B(7167) + ZS.C, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             return;
         }
 
-        var dialog = new BH();
+        var dialog = new global::ZenleRex.TaxAnalyser();
         DialogResult _ = dialog.ShowDialog();
 
     }

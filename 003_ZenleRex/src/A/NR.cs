@@ -50,5 +50,14 @@ namespace A
 		{
 			get { return processor.ProvSymbol; }
 		}
+
+		/// <summary>
+		/// The program's release date, "dd/mm/yyyy": the date its assembly was built. A clock
+		/// earlier than it is wrong.
+		/// </summary>
+		public static new string C
+		{
+			get { return System.IO.File.GetLastWriteTime(typeof(NR).Assembly.Location).ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
+		}
 	}
 }

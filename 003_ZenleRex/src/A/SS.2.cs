@@ -78,5 +78,42 @@ namespace A
 			add { TaxApplication.ProcessEndProcessing += value; }
 			remove { TaxApplication.ProcessEndProcessing -= value; }
 		}
+
+		/// <summary>
+		/// A message of the engine for the user, with its text in English and in French and its
+		/// severity (the window shows the one of its language). The engine's messages are already
+		/// in the form language, so both texts are the message.
+		/// </summary>
+		public delegate void a2(object sender, string english, string french, QR severity);
+
+		private static readonly System.Collections.Hashtable messageHandlers = new System.Collections.Hashtable();
+
+		public static event a2 M
+		{
+			add
+			{
+				TaxApplication.ProcessErrorEventHandler handler = delegate(object sender, string message, TaxEngineSeverity severity) { value(sender, message, message, (QR)severity); };
+				messageHandlers[value] = handler;
+				TaxApplication.ProcessError += handler;
+			}
+			remove
+			{
+				TaxApplication.ProcessErrorEventHandler handler = (TaxApplication.ProcessErrorEventHandler)messageHandlers[value];
+				if (handler != null)
+				{
+					TaxApplication.ProcessError -= handler;
+					messageHandlers.Remove(value);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Whether returns are filed by EFILE (the preparer's electronic filing, the Enterprise mode)
+		/// rather than NETFILE.
+		/// </summary>
+		public static bool W
+		{
+			get { return global::ZenleRex.StartPageCtrl.IsEfileEnabled(); }
+		}
 	}
 }

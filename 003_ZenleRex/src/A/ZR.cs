@@ -64,5 +64,27 @@ namespace A
 		{
 			processor.Deactivate();
 		}
+
+		/// <summary>
+		/// The provincial tuition amount claimed (line 5860) and its most (EM).
+		/// </summary>
+		public double DM
+		{
+			get { return processor.Line5860; }
+			set { processor.Line5860 = value; }
+		}
+
+		public double EM
+		{
+			get { return processor.Line5860Max; }
+		}
+
+		/// <summary>
+		/// Copies the return's Schedule 12 to the linked spouse's return.
+		/// </summary>
+		public static void QU(ZS taxReturn)
+		{
+			TaxProcessor.CopyFS12ToSpouceReturn(taxReturn.Engine);
+		}
 	}
 }

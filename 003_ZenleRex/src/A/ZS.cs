@@ -428,5 +428,13 @@ namespace A
 		{
 			set { engine.DBDriver = value.LB; }
 		}
+
+		/// <summary>
+		/// Whether everything entered is saved (nothing waits to be written to the file).
+		/// </summary>
+		public bool FB
+		{
+			get { return engine.DataSaved; }
+		}
 	}
 }
