@@ -26,7 +26,6 @@ namespace A
 		/// </summary>
 		private ZenleRexFedForms fedForms;
 		private ZenleRexProvForms provForms;
-		private ToolStripMenuItem zoomItem;
 
 		private void AF()
 		{
@@ -154,7 +153,7 @@ namespace A
 				case "NB": processor = new NewBrunswickTaxProcessor(engine, B); break;
 				default:
 					engine.Loading = false;
-					this.IE(this, PO.B(7167) + province, PO.B(7167) + province, QR.Stop);
+					this.IE(this, "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", QR.Stop);
 					return null;
 			}
 			if (C)
@@ -183,10 +182,24 @@ namespace A
 		}
 
 		/// <summary>
-		/// Closes every return (each may be saved first); false when the user cancels one.
+		/// Asks whether to leave (unless the user turned the question off), then closes every
+		/// return (each may be saved first); false when the user cancels.
 		/// </summary>
 		private bool SE()
 		{
+			try
+			{
+				string suppress = ApplicationStorage.GetProperty("SuppressExitPrompt");
+				if (suppress == null || !suppress.Equals("Yes"))
+				{
+					ZenleRex.ExitPromptInfo prompt = new ZenleRex.ExitPromptInfo();
+					if (prompt.ShowDialog(this) == DialogResult.Cancel)
+						return false;
+				}
+			}
+			catch (Exception)
+			{
+			}
 			while (this.JC.YC() != 0 && this.EB != null && this.EB.Count > 0)
 			{
 				if (!this.BE())
@@ -201,8 +214,9 @@ namespace A
 		}
 
 		/// <summary>
-		/// New return: its data file is chosen first (the new return is written there), then MC
-		/// creates it.
+		/// New return: MC creates it in a data file, so the file is named first; the return is
+		/// then saved there. The file is removed again when no return was made (MC clears AB only
+		/// once it has made one).
 		/// </summary>
 		private void TD(object A, EventArgs B)
 		{
@@ -210,20 +224,27 @@ namespace A
 				return;
 			this.VB.Filter = "(*.09t)|*.09t";
 			this.VB.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
-			if (this.VB.ShowDialog(this) != DialogResult.OK)
+			if (this.VB.ShowDialog(this) != DialogResult.OK || this.VB.FileName.Length == 0)
 				return;
-			if (File.Exists(this.VB.FileName))
-				File.Delete(this.VB.FileName);
-			AT file = new AT(this.VB.FileName);
+			string fileName = this.VB.FileName;
+			if (File.Exists(fileName))
+				File.Delete(fileName);
+			AT file = new AT(fileName);
 			file.IB();
+			string previous = this.AB;
+			this.AB = "";
 			this.MC(file);
-			if (this.JC.YC() != 0)
+			if (this.AB != null)
 			{
-				this.AB = this.VB.FileName;
-				if (this.GC == null)
-					this.GC = new StringCollection();
-				this.GC.Add(this.AB);
+				this.AB = previous;
+				file.LB.Close();
+				File.Delete(fileName);
+				return;
 			}
+			this.AB = fileName;
+			if (this.GC == null)
+				this.GC = new StringCollection();
+			this.GC.Add(fileName);
 		}
 
 		private void ZD(object A, EventArgs B)
@@ -253,11 +274,8 @@ namespace A
 			}
 			try
 			{
-				if (this.I != null && this.I.OR && this.CB != null && this.CB.IsExpired)
-				{
-					this.IE(this, TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED, Convert.ToString(this.CB.Runs)), TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED, Convert.ToString(this.CB.Runs)), QR.Error);
+				if (this.I != null && this.I.OR && this.JD())
 					return;
-				}
 				this.JC.TC();
 				this.JC.RC();
 				if (this.I != null && this.I.OR)
@@ -289,11 +307,8 @@ namespace A
 				if (this.VB.ShowDialog(this) != DialogResult.OK || this.VB.FileName.Length == 0)
 					return;
 				bool counted = this.AB == null || this.AB.Length == 0 || (this.I != null && this.I.OR);
-				if (counted && this.CB != null && this.CB.IsExpired)
-				{
-					this.IE(this, TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED, Convert.ToString(this.CB.Runs)), TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED, Convert.ToString(this.CB.Runs)), QR.Error);
+				if (counted && this.JD())
 					return;
-				}
 				string fileName = this.VB.FileName;
 				if (File.Exists(fileName))
 					File.Delete(fileName);
@@ -327,7 +342,22 @@ namespace A
 		}
 
 		/// <summary>
-		/// One more return saved: the trial counts a use, the counter is written back on close.
+		/// Whether the trial refuses one more saved return (the count reached what the trial
+		/// allows, or it expired); the refusal is reported.
+		/// </summary>
+		private bool JD()
+		{
+			int max = this.CB == null ? 0 : this.CB.Runs + this.CB.RunsLeft;
+			if (this.GB < max && !this.CB.IsExpired)
+				return false;
+			string message = TaxEngineNLS.ErrorMessage1(MSGID.MAX_SAVED_RETURNS_PURCHASED, Convert.ToString(max));
+			this.IE(this, message, message, QR.Error);
+			return true;
+		}
+
+		/// <summary>
+		/// One more return saved: the trial counts a use, the counter is written back on close,
+		/// and the user is told how many saves are left.
 		/// </summary>
 		private void KD()
 		{
@@ -335,6 +365,9 @@ namespace A
 				this.CB.Increase();
 			this.GB++;
 			this.M = true;
+			int left = this.CB == null ? 0 : Math.Min(this.CB.Runs + this.CB.RunsLeft - this.GB, this.CB.RunsLeft);
+			string message = TaxEngineNLS.ErrorMessage1(MSGID.TOTAL_SAVED_RETURNS_USED, Convert.ToString(left));
+			this.IE(this, message, message, QR.I);
 		}
 
 		/// <summary>
@@ -373,28 +406,20 @@ namespace A
 		}
 
 		/// <summary>
-		/// Shows the form with this name: its page among the return's pages, in the federal or the
-		/// provincial set.
+		/// Shows the form with this name, in the federal set or else the provincial one (adding it
+		/// to the pages if needed; the tree is rebuilt then), as ZenleRexApp.GotoForm.
 		/// </summary>
 		private void FE(string A)
 		{
-			if (A == null)
+			if (A == null || this.fedForms == null || this.provForms == null)
 				return;
-			foreach (TabbedGroups group in new TabbedGroups[] { this.QB, this.RB, this.SB })
-			{
-				TabGroupLeaf leaf = group.RootSequence[0] as TabGroupLeaf;
-				if (leaf == null)
-					continue;
-				foreach (TabPage page in leaf.TabPages)
-				{
-					if (page.Name == A)
-					{
-						this.LB.SelectedTab = group == this.QB ? this.MB : (group == this.RB ? this.NB : this.OB);
-						page.Selected = true;
-						return;
-					}
-				}
-			}
+			bool changed = false;
+			if (this.fedForms.GoToForms(A, out changed))
+				this.NB.Selected = true;
+			else if (this.provForms.GoToForms(A, out changed))
+				this.OB.Selected = true;
+			if (changed)
+				this.EB.ExplorerSettings(this.JB, this.IB);
 		}
 
 		/// <summary>
@@ -457,9 +482,9 @@ namespace A
 			{
 				ZenleRex.Graphics.TaxFormPage page = new ZenleRex.Graphics.TaxFormPage(engine, -1, this.K, this.L, 0, this.N + files[i], true);
 				string name = "T1P" + (i + 1);
-				ZenleRex.Forms.TaxFormTabPage tab = new ZenleRex.Forms.TaxFormTabPage(name, page);
+				ZenleRex.Forms.TaxFormTabPage tab = new ZenleRex.Forms.TaxFormTabPage("T1 Page " + (i + 1), page);
 				tab.Name = name;
-				this.fedForms.AllForms[i] = new ZenleRexForm(i + 1, name, files[i], name, name, false);
+				this.fedForms.AllForms[i] = new ZenleRexForm(i + 1, name, files[i], "T1 Page" + (i + 1) + ": T1 GENERAL " + ZS.C, "T1 Page" + (i + 1) + ": T1 GÉNÉRAL " + ZS.C, false);
 				leaf.TabPages.Add(tab.Control as TabPage);
 			}
 			this.JB = new D(this.fedForms);
@@ -516,22 +541,37 @@ namespace A
 			if (this.GC.Contains(A))
 				return;
 			string password = "";
-			if (TaxApplication.PasswordProtected(A))
+			try
 			{
-				ZenleRex.GetPassword dialog = new ZenleRex.GetPassword();
-				if (dialog.ShowDialog(this) != DialogResult.OK)
+				AT file = new AT(A);
+				try
+				{
+					file.S();
+				}
+				catch (Exception ex)
+				{
+					// A file with a password says so on opening; it is asked for and tried.
+					if (!ex.Message.Equals("PASSWORD"))
+						throw;
+					ZenleRex.GetPassword dialog = new ZenleRex.GetPassword();
+					if (dialog.ShowDialog(this) == DialogResult.Cancel)
+						return;
+					password = dialog.Password;
+					file = new AT(A, password);
+					file.S();
+				}
+				System.Collections.Generic.List<VR> users = file.V(null);
+				if (users.Count == 0)
 					return;
-				password = dialog.Password;
+				this.NC(file, users[0]);
+				this.JC.JC = password;
+				this.AB = A;
+				this.GC.Add(A);
 			}
-			AT file = new AT(A, password);
-			file.S();
-			System.Collections.Generic.List<VR> users = file.V(null);
-			if (users.Count == 0)
-				return;
-			this.NC(file, users[0]);
-			this.JC.JC = password;
-			this.AB = A;
-			this.GC.Add(A);
+			catch (Exception ex)
+			{
+				this.IE(this, ex.Message, ex.Message, QR.Error);
+			}
 		}
 
 		/// <summary>
@@ -650,21 +690,57 @@ namespace A
 		}
 
 		/// <summary>
-		/// Zoom: the item checked is the one whose Tag is the scale; the pages are drawn again.
+		/// Zoom: the item clicked becomes the checked one (S) and its Tag, a percentage, the scale
+		/// of the pages (DB); a Tag that is no number leaves the scale as it is.
 		/// </summary>
 		private void ZE(object A, EventArgs B)
 		{
 			ToolStripMenuItem item = A as ToolStripMenuItem;
 			if (item != null)
 			{
-				if (this.zoomItem != null)
-					this.zoomItem.Checked = false;
-				else if (this.S != null)
+				if (this.S != null)
 					this.S.Checked = false;
-				this.zoomItem = item;
+				this.S = item;
 				item.Checked = true;
+				int scale;
+				if (int.TryParse(Convert.ToString(item.Tag), out scale))
+				{
+					this.DB = scale / 100f;
+					this.ID();
+				}
 			}
 			this.Refresh();
+		}
+
+		/// <summary>
+		/// Sizes the form pages of the return to the scale DB (a letter page, K by L, at 1).
+		/// </summary>
+		private void ID()
+		{
+			int w = (int)(this.K * this.DB);
+			int h = (int)(this.L * this.DB);
+			foreach (TabbedGroups group in new TabbedGroups[] { this.QB, this.RB, this.SB })
+			{
+				TabGroupLeaf leaf = group.RootSequence[0] as TabGroupLeaf;
+				if (leaf == null)
+					continue;
+				foreach (TabPage page in leaf.TabPages)
+				{
+					Panel panel = page.Control as Panel;
+					if (panel == null)
+						continue;
+					foreach (Control control in panel.Controls)
+					{
+						ZenleRex.Graphics.TaxFormPage formPage = control as ZenleRex.Graphics.TaxFormPage;
+						if (formPage == null)
+							continue;
+						if (control.Name == "P1")
+							formPage.Size = new Size(w, h);
+						else if (control.Name == "P2")
+							formPage.SetBounds(0, h, w, h);
+					}
+				}
+			}
 		}
 
 		private ToolStripMenuItem UC()
