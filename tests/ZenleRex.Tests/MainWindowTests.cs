@@ -29,6 +29,29 @@ namespace ZenleRex.Tests
                 titles.ToArray());
         }
 
+        // The Optimizer (TaxAnalyser, the toolbar's button; BM's GG joins it too) is offered only
+        // for a return linked to the spouse's, and then only when the couple has an amount to
+        // optimise: here the spouse's Schedule 9 amount carried from last year.
+        [Fact]
+        public void OptimizerIsOfferedOnlyForALinkedCoupleWithAnAmount()
+        {
+            ZenleRex.TaxEngine.TaxEngineManager spouse = ZenleRex.TaxEngine.TaxApplication.NewReturn(false);
+            spouse.DisableNotification = true;
+            spouse.SIN = 527000145;
+            ZenleRex.TaxEngine.TaxEngineManager taxpayer = ZenleRex.TaxEngine.TaxApplication.NewReturn(true);
+            taxpayer.DisableNotification = true;
+            taxpayer.SIN = 527000152;
+            taxpayer.SetData("UserInfo", "SpouseSIN", "527000145");
+
+            spouse.SetData("UserSchedule9", "FromLastY", 350.0);
+            Assert.False(TaxAnalyser.CanInvoke);
+            taxpayer.IsLinkedReturns = true;
+            Assert.True(TaxAnalyser.CanInvoke);
+            spouse.SetData("UserSchedule9", "FromLastY", 0.0);
+            Assert.False(TaxAnalyser.CanInvoke);
+            taxpayer.IsLinkedReturns = false;
+        }
+
         // The window's language command (OnLanguage, as the toolbar button sends it) switches the
         // tab titles and the menus to French, and a second time back to English.
         [Fact]
