@@ -7,13 +7,14 @@ using System.Collections.Specialized;
 using System.Text;
 using System.Data.OracleClient;
 using System.Data.Common;
+using DatabaseIO = ZenleRex.TaxEngine.DbDriverInterface;
 
 namespace RDBMSInterface
 {
 
 	#region ** ORACLE **
 
-	public sealed class OR_ORCA : DatabaseIO
+	public sealed partial class OR_ORCA : DatabaseIO
 	{
 
 		private OracleConnection m_Connection;

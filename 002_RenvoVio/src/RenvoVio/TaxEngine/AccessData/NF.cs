@@ -8,10 +8,11 @@ using System.Text;
 using System.Data.OleDb;
 using ADOX.Interop;
 using RenvoVio.TaxEngine;
+using RDBMS = ZenleRex.TaxEngine.DbDriverInterface;
 
 namespace RenvoVio.TaxEngine.AccessData
 {
-	public sealed class NF : RDBMS
+	public sealed partial class NF : RDBMS
 	{
 		static int _lastId = 1;
 		private OleDbConnection _CON;
