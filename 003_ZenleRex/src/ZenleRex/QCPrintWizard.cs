@@ -724,19 +724,19 @@ namespace ZenleRex
 
 				this.paimentInfoPage.SubTitle = "Information De Paiement" ;
 
-				this.label43.Text = Payment.PAYMENT_THANKS_FR;
+				this.label43.Text = global::PrintEngine.QC.Payment.PAYMENT_THANKS_FR;
 
-				this.label38.Text = Payment.PAYMENT_MAIL_FR;
+				this.label38.Text = global::PrintEngine.QC.Payment.PAYMENT_MAIL_FR;
 
-				this.label37.Text = Payment.PAYMENT_CHECK_FR;
+				this.label37.Text = global::PrintEngine.QC.Payment.PAYMENT_CHECK_FR;
 
-				this.label36.Text = Payment.PAYMENT_LINK_FR;
+				this.label36.Text = global::PrintEngine.QC.Payment.PAYMENT_LINK_FR;
 				
-				this.label35.Text = Payment.PAYMENT_VISIT_FR;
+				this.label35.Text = global::PrintEngine.QC.Payment.PAYMENT_VISIT_FR;
 
-				this.label34.Text = Payment.PAYMENT_ONLINE_FR;
+				this.label34.Text = global::PrintEngine.QC.Payment.PAYMENT_ONLINE_FR;
 				
-				this.label33.Text = Payment.PAYMENT_TAKETIME_FR;
+				this.label33.Text = global::PrintEngine.QC.Payment.PAYMENT_TAKETIME_FR;
 
 				this.Text = "Assistant d\'impression" ;
 
