@@ -135,7 +135,8 @@ namespace A
 			TaxEngineManager engine = this.JC.Engine;
 			TaxProcessor processor = null;
 			engine.Loading = true;
-			string province = this.JC.HC(Convert.ToString(engine.GetData(B, "UserInfo", "ResDec31")));
+			string residence = Convert.ToString(engine.GetData(B, "UserInfo", "ResDec31"));
+			string province = this.JC.HC(residence);
 			switch (province)
 			{
 				case "QC": processor = new QuebecTaxProcessor(engine, B, A); break;
@@ -153,7 +154,7 @@ namespace A
 				case "NB": processor = new NewBrunswickTaxProcessor(engine, B); break;
 				default:
 					engine.Loading = false;
-					this.IE(this, "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", QR.Stop);
+					this.IE(this, "Province or territory " + residence + " not supported yet", "Province ou territoire " + residence + " non traiter", QR.Stop);
 					return null;
 			}
 			if (C)

@@ -2,7 +2,8 @@ namespace A
 {
 	/// <summary>
 	/// The data-file pages' requests to the main window (BM): A opens a return of a data file, B
-	/// closes the return with an ID, C creates a new return in a data file.
+	/// closes the return with an ID, C creates a new return in a data file. Those pages are not in
+	/// this program, so nothing raises them here.
 	/// </summary>
 	public static class YI
 	{
