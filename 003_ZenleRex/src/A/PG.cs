@@ -34,14 +34,30 @@ namespace A
         /// </summary>
         public PG(System.Drawing.Printing.PrintPageEventArgs e)
         {
+            float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY; // read before GetHdc: the Graphics is busy while its hdc is held
             IntPtr hdc = e.Graphics.GetHdc();
+            try
+            {
             this.H = GetDeviceCaps(hdc, PHYSICALOFFSETX);
             this.I = GetDeviceCaps(hdc, PHYSICALOFFSETY);
             this.J = GetDeviceCaps(hdc, PHYSICALWIDTH);
             this.K = GetDeviceCaps(hdc, PHYSICALHEIGHT);
             this.L = GetDeviceCaps(hdc, HORZRES);
             this.M = GetDeviceCaps(hdc, VERTRES);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No GetDeviceCaps (Mono, which gives no printable area either): the page settings'
+                // figures in device pixels, the whole page printable inside the hard margins.
+                this.H = (int)(e.PageSettings.HardMarginX * dpiX / 100);
+                this.I = (int)(e.PageSettings.HardMarginY * dpiY / 100);
+                this.J = this.L = (int)(e.PageBounds.Width * dpiX / 100);
+                this.K = this.M = (int)(e.PageBounds.Height * dpiY / 100);
+            }
+            finally
+            {
             e.Graphics.ReleaseHdc(hdc);
+            }
 
             this.L = (int)((this.H + this.L * 100.0) / e.Graphics.DpiX);
             this.M = (int)((this.I + this.M * 100.0) / e.Graphics.DpiY);
