@@ -36,6 +36,7 @@ namespace A
         {
             float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY; // read before GetHdc: the Graphics is busy while its hdc is held
             IntPtr hdc = e.Graphics.GetHdc();
+            bool inPoints = false;
             try
             {
             this.H = GetDeviceCaps(hdc, PHYSICALOFFSETX);
@@ -48,16 +49,23 @@ namespace A
             catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
             {
                 // No GetDeviceCaps (Mono, which gives no printable area either): the page settings'
-                // figures in device pixels, the whole page printable inside the hard margins.
-                this.H = (int)(e.PageSettings.HardMarginX * dpiX / 100);
-                this.I = (int)(e.PageSettings.HardMarginY * dpiY / 100);
-                this.J = this.L = (int)(e.PageBounds.Width * dpiX / 100);
-                this.K = this.M = (int)(e.PageBounds.Height * dpiY / 100);
+                // figures, the whole page printable inside the hard margins. Mono's printer Graphics
+                // places text in points whatever the page unit, so the page is drawn in points (L, M;
+                // the form keeps its hundredths of an inch, J and K, and is stretched to L by M).
+                inPoints = true;
+                this.H = (int)(e.PageSettings.HardMarginX * 0.72f * dpiX / 100);
+                this.I = (int)(e.PageSettings.HardMarginY * 0.72f * dpiY / 100);
+                this.J = (int)(e.PageBounds.Width * dpiX / 100);
+                this.K = (int)(e.PageBounds.Height * dpiY / 100);
+                this.L = (int)(this.J * 0.72f);
+                this.M = (int)(this.K * 0.72f);
             }
             finally
             {
             e.Graphics.ReleaseHdc(hdc);
             }
+            if (inPoints)
+                e.Graphics.PageUnit = GraphicsUnit.Point;
 
             this.L = (int)((this.H + this.L * 100.0) / e.Graphics.DpiX);
             this.M = (int)((this.I + this.M * 100.0) / e.Graphics.DpiY);
