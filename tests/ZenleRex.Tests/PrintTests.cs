@@ -1,10 +1,14 @@
 using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using System.Text;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
+using System.Windows.Forms;
 using Xunit;
 using ZenleRex.Forms;
 using ZenleRex.TaxEngine;
@@ -77,6 +81,104 @@ namespace ZenleRex.Tests
             Assert.True(PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount >= 4);
             Assert.Contains("61234", text);
             Assert.Contains("TREMBLAY", text);
+        }
+
+        // Opens the print wizard on the return as the Print button does and picks the option on its
+        // first page. The wizard opens past its review page: go back to it (it lists the pages),
+        // then on to the last page, which prints; each dialog that comes up meanwhile goes to
+        // answer until it returns true.
+        static void RunPrintWizard(TaxEngineManager engine, TaxProcessor processor, string option, Func<Form, bool> answer)
+        {
+            A.D fixedForms = new A.D(new ZenleRexFedForms(engine, null, 850, 1100));
+            A.KI wizard = new A.KI(new A.ZS(engine), new A.NR(processor), fixedForms,
+                new A.E(new ZenleRexABForms(engine, null, 850, 1100), fixedForms), false, false);
+            BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+            ((RadioButton)typeof(A.KI).GetField(option, f).GetValue(wizard)).Checked = true;
+            Crownwood.Magic.Controls.WizardControl pages = (Crownwood.Magic.Controls.WizardControl)typeof(A.KI).GetField("wizard", f).GetValue(wizard);
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in new ArrayList(Application.OpenForms))
+                    if (dialog != wizard && dialog.Visible && answer(dialog))
+                        timer.Stop();
+            };
+            timer.Start();
+            wizard.Show();
+            Application.DoEvents();
+            pages.OnBackButton(null, EventArgs.Empty);
+            for (int i = 0; i < 10 && pages.SelectedIndex < pages.WizardPages.Count - 1; i++)
+                pages.OnNextButton(null, EventArgs.Empty);
+            timer.Dispose();
+            wizard.Close();
+        }
+
+        [Fact]
+        public void PrintWizardPreviewShowsTheReturnsPages()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = AlbertaReturn("130692544", out processor);
+            string errors = "";
+            TaxApplication.ProcessErrorEventHandler onError = (o, message, severity) => errors += message + "\n";
+            TaxApplication.ProcessError += onError;
+            Array shown = null;
+            try
+            {
+                // the preview option; the preview window's control renders the pages (Mono keeps
+                // them in page_infos), then the window is closed
+                RunPrintWizard(engine, processor, "RB_log_pdfactivity", delegate(Form dialog)
+                {
+                    if (!(dialog is PrintPreviewDialog))
+                        return false;
+                    shown = (Array)typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .GetValue(((PrintPreviewDialog)dialog).PrintPreviewControl);
+                    if (shown != null)
+                        dialog.Close();
+                    return shown != null;
+                });
+            }
+            finally
+            {
+                TaxApplication.ProcessError -= onError;
+            }
+            // the summary, then the four T1 pages at least, with no page failing
+            Assert.Equal("", errors);
+            Assert.NotNull(shown);
+            Assert.True(shown.Length >= 5, "preview pages: " + shown.Length);
+        }
+
+        [Fact]
+        public void PrintWizardPrintsTheReturnsPagesOnThePrinter()
+        {
+            Assert.True(PrinterSettings.InstalledPrinters.Count > 0, "no printer installed: .ci/run sets up CUPS with a cups-pdf printer");
+            TaxProcessor processor;
+            TaxEngineManager engine = AlbertaReturn("130692544", out processor);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            // the print option, then OK in the print dialog: the job goes to the default printer
+            RunPrintWizard(engine, processor, "RB_sysprint", delegate(Form dialog)
+            {
+                if (dialog.AcceptButton == null || dialog.GetType().Name != "DialogForm")
+                    return false;
+                dialog.AcceptButton.PerformClick();
+                return true;
+            });
+            // cups-pdf writes the job as a PDF under ~/PDF (or its spool for anonymous users)
+            string printed = null;
+            for (int i = 0; i < 120 && printed == null; i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                foreach (string folder in new string[] { Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF"), "/var/spool/cups-pdf/ANONYMOUS" })
+                    if (Directory.Exists(folder))
+                        foreach (string file in Directory.GetFiles(folder, "*.pdf"))
+                            if (File.GetLastWriteTime(file) > start)
+                                printed = file;
+            }
+            Assert.True(printed != null, "cups-pdf wrote no PDF for the print job");
+            Process text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + printed + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string pages = text.StandardOutput.ReadToEnd();
+            text.WaitForExit();
+            Assert.Contains("TREMBLAY", pages);
+            Assert.Contains("61234", pages);
         }
 
         class Steps : A.THC
