@@ -34,14 +34,38 @@ namespace A
         /// </summary>
         public PG(System.Drawing.Printing.PrintPageEventArgs e)
         {
+            float dpiX = e.Graphics.DpiX, dpiY = e.Graphics.DpiY; // read before GetHdc: the Graphics is busy while its hdc is held
             IntPtr hdc = e.Graphics.GetHdc();
+            bool inPoints = false;
+            try
+            {
             this.H = GetDeviceCaps(hdc, PHYSICALOFFSETX);
             this.I = GetDeviceCaps(hdc, PHYSICALOFFSETY);
             this.J = GetDeviceCaps(hdc, PHYSICALWIDTH);
             this.K = GetDeviceCaps(hdc, PHYSICALHEIGHT);
             this.L = GetDeviceCaps(hdc, HORZRES);
             this.M = GetDeviceCaps(hdc, VERTRES);
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No GetDeviceCaps (Mono, which gives no printable area either): the page settings'
+                // figures, the whole page printable inside the hard margins. Mono's printer Graphics
+                // places text in points whatever the page unit, so the page is drawn in points (L, M;
+                // the form keeps its hundredths of an inch, J and K, and is stretched to L by M).
+                inPoints = true;
+                this.H = (int)(e.PageSettings.HardMarginX * 0.72f * dpiX / 100);
+                this.I = (int)(e.PageSettings.HardMarginY * 0.72f * dpiY / 100);
+                this.J = (int)(e.PageBounds.Width * dpiX / 100);
+                this.K = (int)(e.PageBounds.Height * dpiY / 100);
+                this.L = (int)(this.J * 0.72f);
+                this.M = (int)(this.K * 0.72f);
+            }
+            finally
+            {
             e.Graphics.ReleaseHdc(hdc);
+            }
+            if (inPoints)
+                e.Graphics.PageUnit = GraphicsUnit.Point;
 
             this.L = (int)((this.H + this.L * 100.0) / e.Graphics.DpiX);
             this.M = (int)((this.I + this.M * 100.0) / e.Graphics.DpiY);
