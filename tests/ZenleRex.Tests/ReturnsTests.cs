@@ -188,10 +188,9 @@ namespace ZenleRex.Tests
             return Get<object>(window, name);
         }
 
-        // The window as Main starts it, with the saved-returns count of a new installation.
+        // The window as Main starts it; the trial's saved-returns count stays as the program keeps it.
         static Form StartWindow(out Thread ui)
         {
-            ApplicationStorage.ReturnCounter = 0;
             return MainWindowTests.StartWindow(out ui);
         }
 
