@@ -190,6 +190,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL9926);
                 this.columnL9928 = new global::System.Data.DataColumn("L9928", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL9928);
+                // Area A's four class lines, which TaxFormT2124Processor reads and writes by name.
+                foreach (string line in new string[] { "Line1", "Line7", "Line8", "Line10", "Line14", "Line17", "Column2", "A7", "D7", "F7" })
+                    for (int i = 1; i <= 4; i++)
+                        base.Columns.Add(new global::System.Data.DataColumn(line + i, typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
