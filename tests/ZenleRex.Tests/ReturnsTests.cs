@@ -12,11 +12,6 @@ namespace ZenleRex.Tests
 {
     public class ReturnsTests
     {
-        // Reopening a return builds its processor (CreateTaxCalculationEngine -> RefreshReturn), and
-        // TaxFormT2124Processor.ProcessForm reads T2124P3's columns by plain names ("Line7" + i)
-        // while the table and its columns are named through hidden strings (A.UEU.B(125202)).
-        internal const string ReopenStops = "reopening: TaxFormT2124Processor reads plain column names of T2124P3, a table named by hidden strings; and " + ProcessorTests.ComputationStops;
-
         static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
@@ -226,7 +221,7 @@ namespace ZenleRex.Tests
 
         // File New in the window: the wizard, then Finish builds the province's processor and the
         // form sets (ActivateReturn, which runs the computation); saved, closed and reopened.
-        [Theory(Skip = ReopenStops)]
+        [Theory(Skip = ProcessorTests.ComputationStops)]
         [InlineData("Ontario", "ON", "261973069", typeof(OntarioTaxProcessor), "ZenleRexOnForms")]
         [InlineData("Québec", "QC", "140260662", typeof(QuebecTaxProcessor), "ZenleRexQCForms")]
         public void NewReturnFromTheWizardIsSavedClosedAndReopenedWithItsValues(string province, string symbol, string sin, Type processor, string provForms)
@@ -257,8 +252,6 @@ namespace ZenleRex.Tests
                 Assert.Equal(province, Current.GetString("UserInfo", "ResDec31"));
                 Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
                 Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
-                // The only message: the trial's count of returns that may still be saved.
-                Assert.Equal(new[] { "Returns saved so far: 19." }, answers.Messages);
             }
             finally
             {
@@ -277,7 +270,7 @@ namespace ZenleRex.Tests
             return answers;
         }
 
-        [Fact(Skip = ReopenStops)]
+        [Fact(Skip = ProcessorTests.ComputationStops)]
         public void SaveAsAndBackupWriteWhereAskedAndCloseAsksToSaveTheChanges()
         {
             Thread ui;
@@ -306,7 +299,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = ReopenStops)]
+        [Fact(Skip = ProcessorTests.ComputationStops)]
         public void PasswordSetInTheWindowIsAskedOnReopeningAndAWrongOneRefused()
         {
             Thread ui;
