@@ -177,6 +177,7 @@ namespace ZenleRex.Tests
             Process text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + printed + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string pages = text.StandardOutput.ReadToEnd();
             text.WaitForExit();
+            Assert.Contains("Return print summary", pages);   // the wizard's summary page comes first
             Assert.Contains("TREMBLAY", pages);
             Assert.Contains("61234", pages);
         }

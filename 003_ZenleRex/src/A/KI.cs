@@ -1898,6 +1898,13 @@ namespace A
                 System.Runtime.InteropServices.Marshal.FreeCoTaskMem(struct_ptr);
             }
             args.Graphics.ReleaseHdc(hda);
+            // Where the rich text box leaves EM_FORMATRANGE unrendered (Mono only traces it), nothing
+            // was copied: its text is drawn into the same margins (in points, as Mono places text).
+            if (NoCharsCopied == System.IntPtr.Zero && EB_preview.Text.Length != 0)
+            {
+                args.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
+                args.Graphics.DrawString(EB_preview.Text, EB_preview.Font, System.Drawing.Brushes.Black, new System.Drawing.RectangleF((args.MarginBounds.Left + 10) * 0.72f, (args.MarginBounds.Top + 14) * 0.72f, (args.MarginBounds.Width - 10) * 0.72f, (args.MarginBounds.Height - 14) * 0.72f));
+            }
             return NoCharsCopied.ToInt32();
         }
         private void OnInfoPageLeave(object sender, System.EventArgs e)
