@@ -47,6 +47,7 @@ namespace A
 			this.UB = new ImageList(this.FC);
 			this.VB = new SaveFileDialog();
 			this.WB = new OpenFileDialog();
+			this.VB.Filter = this.WB.Filter = "(*.09t)|*.09t";
 			this.XB = new Timer(this.FC);
 			this.YB = new CK();
 			this.ZB = new GroupBox();
@@ -223,7 +224,6 @@ namespace A
 		{
 			if (this.WD() == DialogResult.Cancel)
 				return;
-			this.VB.Filter = "(*.09t)|*.09t";
 			this.VB.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
 			if (this.VB.ShowDialog(this) != DialogResult.OK || this.VB.FileName.Length == 0)
 				return;
@@ -250,7 +250,6 @@ namespace A
 
 		private void ZD(object A, EventArgs B)
 		{
-			this.WB.Filter = "(*.09t)|*.09t";
 			this.WB.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
 			if (this.WB.ShowDialog(this) == DialogResult.OK)
 				this.XD(this.WB.FileName);
@@ -303,7 +302,6 @@ namespace A
 		{
 			try
 			{
-				this.VB.Filter = "(*.09t)|*.09t";
 				this.VB.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
 				if (this.VB.ShowDialog(this) != DialogResult.OK || this.VB.FileName.Length == 0)
 					return;
