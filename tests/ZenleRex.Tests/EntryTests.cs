@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ZenleRex.Tests.Members;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
@@ -14,11 +15,6 @@ namespace ZenleRex.Tests
     public class EntryTests
     {
         static readonly TaxDataRep Names = new TaxDataRep();
-
-        static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
 
         // A return as the main window opens one: the engine with its province's processor (Alberta).
         static TaxEngineManager NewReturn()

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using SeriousBit.Licensing;
 using Xunit;
+using static ZenleRex.Tests.Members;
 
 namespace ZenleRex.Tests
 {
@@ -145,12 +146,5 @@ namespace ZenleRex.Tests
             return new List<string>();
         }
 
-        private static string AllText(Control c)
-        {
-            string s = c.Text;
-            foreach (Control child in c.Controls)
-                s += " " + AllText(child);
-            return s;
-        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ZenleRex.Tests.Members;
 
 namespace ZenleRex.Tests
 {
@@ -25,11 +26,6 @@ namespace ZenleRex.Tests
             return package;
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         // PreRequisitesForm lists the offered packages on the side their V gives them, leaves out
         // "IRS Super-Forms" while the secondary set offers no super-forms, and records a move
         // to the included list in the package's D.
@@ -42,11 +38,11 @@ namespace ZenleRex.Tests
             A.D.A state = Package("State", "01", true, true);
             using (A.PreRequisitesForm form = new A.PreRequisitesForm(Packages(schedules, superForms, hidden), Packages(state)))
             {
-                ListView notIncluded = Field<ListView>(form, "primaryUnmarkedListView");
-                ListView included = Field<ListView>(form, "primaryMarkedListView");
+                ListView notIncluded = Get<ListView>(form, "primaryUnmarkedListView");
+                ListView included = Get<ListView>(form, "primaryMarkedListView");
                 Assert.Equal(1, notIncluded.Items.Count);
                 Assert.Equal("Schedules", notIncluded.Items[0].SubItems[0].Text);
-                Assert.Equal(1, Field<ListView>(form, "secondaryMarkedListView").Items.Count);
+                Assert.Equal(1, Get<ListView>(form, "secondaryMarkedListView").Items.Count);
 
                 form.Show();
                 notIncluded.Items[0].Selected = true;
@@ -109,7 +105,7 @@ namespace ZenleRex.Tests
             ZenleRex.TaxEngine.TaxApplication.NewReturn(true);
             using (A.HO wizard = new A.HO(false))
             {
-                Crownwood.Magic.Controls.WizardControl control = Field<Crownwood.Magic.Controls.WizardControl>(wizard, "L");
+                Crownwood.Magic.Controls.WizardControl control = Get<Crownwood.Magic.Controls.WizardControl>(wizard, "L");
                 ComboBox kind = Static<ComboBox>(typeof(A.HO), "ID");
                 if (kind.Items.Count == 0)
                     kind.Items.Add("T1");

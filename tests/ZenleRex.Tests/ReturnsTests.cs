@@ -6,28 +6,13 @@ using System.Threading;
 using System.Windows.Forms;
 using Crownwood.Magic.Controls;
 using Xunit;
+using static ZenleRex.Tests.Members;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
 {
     public class ReturnsTests
     {
-        static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        static void Call(object owner, string method, params object[] args)
-        {
-            foreach (MethodInfo m in owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
-                if (m.Name == method && m.GetParameters().Length == args.Length)
-                {
-                    m.Invoke(owner, args);
-                    return;
-                }
-            throw new MissingMethodException(method);
-        }
-
         // Runs a window command on its UI thread and answers each dialog it opens (modal ones
         // included) on that thread with `answer`, until the command returns.
         static void Run(Form window, Action command, Action<Form> answer)

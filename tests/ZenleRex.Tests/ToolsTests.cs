@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ZenleRex.Tests.Members;
 using ZenleRex.Forms;
 using ZenleRex.TaxEngine;
 
@@ -19,22 +20,6 @@ namespace ZenleRex.Tests
     public class ToolsTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static T Get<T>(object owner, string name)
-        {
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Any | BindingFlags.DeclaredOnly);
-                if (f != null)
-                    return (T)f.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, Any).Invoke(owner, args);
-        }
 
         // Each return gets a SIN of its own (a processor that another test leaves recomputes
         // every return with its SIN).
@@ -217,14 +202,6 @@ namespace ZenleRex.Tests
             {
                 app.Dispose();
             }
-        }
-
-        static string AllText(Control c)
-        {
-            string s = c.Text;
-            foreach (Control child in c.Controls)
-                s += " " + AllText(child);
-            return s;
         }
 
         [Fact]

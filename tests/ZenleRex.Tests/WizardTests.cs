@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Crownwood.Magic.Controls;
 using Xunit;
+using static ZenleRex.Tests.Members;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
@@ -14,11 +15,6 @@ namespace ZenleRex.Tests
     /// </summary>
     public class WizardTests
     {
-        static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         static TaxWizard OpenOnPersonalPage(out TaxEngineManager engine, out WizardControl wizard)
         {
             engine = TaxApplication.NewReturn(true);

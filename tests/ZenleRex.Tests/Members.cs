@@ -1,0 +1,43 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace ZenleRex.Tests
+{
+    /// <summary>
+    /// What the tests reach of the program's classes: a private field (of the class or a base), a
+    /// private method (by name and argument count) and the texts of a control with all its children.
+    /// </summary>
+    static class Members
+    {
+        internal static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        internal static void Call(object owner, string method, params object[] args)
+        {
+            foreach (MethodInfo m in owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                if (m.Name == method && m.GetParameters().Length == args.Length)
+                {
+                    m.Invoke(owner, args);
+                    return;
+                }
+            throw new MissingMethodException(method);
+        }
+
+        internal static string AllText(Control c)
+        {
+            string s = c.Text;
+            foreach (Control child in c.Controls)
+                s += " " + AllText(child);
+            return s;
+        }
+    }
+}
