@@ -49,23 +49,6 @@ namespace ZenleRex
 			set { innerBorderColor = value; Invalidate(); }
 		}
 
-		private GraphicsPath RoundRect(Rectangle r, int radius)
-		{
-			GraphicsPath path = new GraphicsPath();
-			int d = Math.Min(radius * 2, Math.Min(r.Width, r.Height));
-			if (d <= 1)
-			{
-				path.AddRectangle(r);
-				return path;
-			}
-			path.AddArc(r.X, r.Y, d, d, 180, 90);
-			path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-			path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-			path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-			path.CloseFigure();
-			return path;
-		}
-
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
 			Rectangle rect = ClientRectangle;
@@ -76,7 +59,7 @@ namespace ZenleRex
 				e.Graphics.FillRectangle(back, rect);
 
 			e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-			using (GraphicsPath path = RoundRect(new Rectangle(0, 0, rect.Width - 1, rect.Height - 1), cornerRadius))
+			using (GraphicsPath path = global::A.UG.Rounded(new Rectangle(0, 0, rect.Width - 1, rect.Height - 1), cornerRadius))
 			{
 				using (SolidBrush body = new SolidBrush(BackColor))
 					e.Graphics.FillPath(body, path);
