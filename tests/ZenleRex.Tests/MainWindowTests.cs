@@ -77,6 +77,21 @@ namespace ZenleRex.Tests
             Assert.Equal(ZenleRex.TaxEngine.TaxFormLanguage.English, ZenleRex.TaxEngine.ApplicationStorage.Language);
         }
 
+        // Linking and unlinking need an open return: with none, Tools > Link returns and Unlink
+        // returns are disabled (Unlink on no return threw in the Explorer).
+        [Fact]
+        public void LinkItemsAreDisabledWithNoReturnOpen()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            bool[] enabled = (bool[])window.Invoke(new Func<bool[]>(() => new[] {
+                Get<ToolStripMenuItem>(window, "YmWwrpoxjW").Enabled, Get<ToolStripMenuItem>(window, "kDTwemnOGD").Enabled }));
+            window.Invoke(new Action(window.Dispose));
+            ui.Join(20000);
+
+            Assert.Equal(new[] { false, false }, enabled);
+        }
+
         // Starts the program through ZenleRexApp.Main on its own UI thread and returns its window
         // once it is up.
         internal static Form StartWindow(out Thread ui)

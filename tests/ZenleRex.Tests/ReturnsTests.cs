@@ -128,6 +128,11 @@ namespace ZenleRex.Tests
                     Get<TextBox>(f, "passwordConfirm").Text = Password;
                     Call(f, "OnOK", null, EventArgs.Empty);
                 }
+                else if (f is ExitPromptInfo)
+                {
+                    Messages.Add(f.Name);
+                    f.DialogResult = DialogResult.OK;
+                }
                 else if (f is GetPassword)
                 {
                     PasswordAsked++;
@@ -357,6 +362,48 @@ namespace ZenleRex.Tests
                 window.Invoke(new Action(window.Dispose));
                 ui.Join(20000);
             }
+        }
+
+        // A new return open in the window, not yet saved, as File New leaves it (out of the recent
+        // list, then added to the Explorer, which activates it). Its processor is built while the
+        // engine loads (as PrintTests do) and detached (Deactivate, as the wizard does when the
+        // province changes), so the computation that stops every return does not run.
+        static void OpenUnsavedReturn(Form window, string sin)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = Convert.ToInt32(sin);
+            string[,] identification = { { "FirstName", "Marie" }, { "LastName", "Tremblay" }, { "SIN", sin },
+                { "ResDec31", "Alberta" }, { "MaritalStatus", "6" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
+            engine.Loading = true;
+            TaxProcessor processor = new AlbertaTaxProcessor(engine, engine.ID);
+            engine.Loading = false;
+            processor.Deactivate();
+            engine.RemoveFileFromHistory();
+            Call(window, "kr8SWDjis");
+            ((Explorer)Field(window, "oODwfhDtjW")).AddReturn("Marie Tremblay", engine.SIN, processor);
+        }
+
+        // Closing the window with an unsaved return asks to quit (ExitPromptInfo), then whether
+        // to save the return: Yes saves it through Save As, No leaves no file; then the window
+        // closes and Main's message loop ends.
+        [Theory]
+        [InlineData(DialogResult.Yes)]
+        [InlineData(DialogResult.No)]
+        public void ClosingTheWindowAsksToSaveTheOpenReturn(DialogResult answer)
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            Answers answers = new Answers { Window = window, File = NewFile(), Message = answer };
+            window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454286")));
+
+            Run(window, window.Close, answers.To);
+            ui.Join(20000);
+
+            Assert.False(ui.IsAlive);
+            Assert.Equal(new[] { "ExitPromptInfo", TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
+            Assert.Equal(answer == DialogResult.Yes, System.IO.File.Exists(answers.File));
         }
     }
 }

@@ -134,6 +134,7 @@ namespace ZenleRex
 
 			// Toolbar: only New, Open, Language and Help until a return is open.
 			CreateToolBar(true);
+			no(false);
 			// The returns explorer, docked on the left.
 			CreateDockingWindows();
 
@@ -368,7 +369,7 @@ namespace ZenleRex
 			}
 		}
 
-		/// <summary>Enables or disables the File items and toolbar buttons that need a return.</summary>
+		/// <summary>Enables or disables the File and link items and the toolbar buttons that need a return.</summary>
 		private void no(bool state)
 		{
 			if (returnItems != null)
@@ -376,6 +377,9 @@ namespace ZenleRex
 				foreach (ToolStripMenuItem item in returnItems)
 					item.Enabled = state;
 			}
+			// Linking needs a return (ActivateReturn enables the one that applies).
+			if (!state && kDTwemnOGD != null)
+				kDTwemnOGD.Enabled = YmWwrpoxjW.Enabled = false;
 			for (int i = 2; i < nf.Length; i++)
 			{
 				if (nf[i] != null && i != 10)
