@@ -405,5 +405,33 @@ namespace ZenleRex.Tests
             Assert.Equal(new[] { "ExitPromptInfo", TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
             Assert.Equal(answer == DialogResult.Yes, System.IO.File.Exists(answers.File));
         }
+
+        // Tools > Set password on a saved return writes its file again under the new password:
+        // it opens only with it. (Reopening in the window, PasswordSetInTheWindowIsAskedOn-
+        // ReopeningAndAWrongOneRefused, is stopped by the computation.)
+        [Fact]
+        public void PasswordSetOnASavedReturnRewritesItsFileUnderThePassword()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { Window = window, File = NewFile(), Password = "secret" };
+                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454294")));
+                Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
+                Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
+
+                Assert.Equal("PASSWORD", Assert.ThrowsAny<Exception>(() => new NativeDbDriver.SQLiteDbDriver(answers.File).Open()).Message);
+                NativeDbDriver.SQLiteDbDriver file = new NativeDbDriver.SQLiteDbDriver(answers.File, "secret");
+                file.Open();
+                Assert.Equal(46454294, file.ListUsers(null)[0].SIN);
+                file.Close();
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
     }
 }
