@@ -77,19 +77,19 @@ namespace ZenleRex.Tests
             Assert.Equal(ZenleRex.TaxEngine.TaxFormLanguage.English, ZenleRex.TaxEngine.ApplicationStorage.Language);
         }
 
-        // Linking and unlinking need an open return: with none, Tools > Link returns and Unlink
-        // returns are disabled (Unlink on no return threw in the Explorer).
+        // The Tools items that work on the open return need one: with none, Wizard, Link returns
+        // and Unlink returns are disabled (each threw on the no-return manager or in the Explorer).
         [Fact]
-        public void LinkItemsAreDisabledWithNoReturnOpen()
+        public void ToolsItemsOfAReturnAreDisabledWithNoReturnOpen()
         {
             Thread ui;
             Form window = StartWindow(out ui);
-            bool[] enabled = (bool[])window.Invoke(new Func<bool[]>(() => new[] {
+            bool[] enabled = (bool[])window.Invoke(new Func<bool[]>(() => new[] { Get<ToolStripMenuItem>(window, "wizardItem").Enabled,
                 Get<ToolStripMenuItem>(window, "YmWwrpoxjW").Enabled, Get<ToolStripMenuItem>(window, "kDTwemnOGD").Enabled }));
             window.Invoke(new Action(window.Dispose));
             ui.Join(20000);
 
-            Assert.Equal(new[] { false, false }, enabled);
+            Assert.Equal(new[] { false, false, false }, enabled);
         }
 
         // Starts the program through ZenleRexApp.Main on its own UI thread and returns its window

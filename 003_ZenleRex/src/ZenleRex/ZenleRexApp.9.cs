@@ -72,6 +72,7 @@ namespace ZenleRex
 		private ToolStripMenuItem F4cwmStqQJ;                              // English
 		private ToolStripMenuItem kDTwemnOGD;                              // Unlink returns
 		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
+		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
 		private ToolStripMenuItem[] returnItems;                           // File items needing a return
 
 		// Status bar painting.
@@ -369,7 +370,7 @@ namespace ZenleRex
 			}
 		}
 
-		/// <summary>Enables or disables the File and link items and the toolbar buttons that need a return.</summary>
+		/// <summary>Enables or disables the File, Wizard and link items and the toolbar buttons that need a return.</summary>
 		private void no(bool state)
 		{
 			if (returnItems != null)
@@ -380,6 +381,9 @@ namespace ZenleRex
 			// Linking needs a return (ActivateReturn enables the one that applies).
 			if (!state && kDTwemnOGD != null)
 				kDTwemnOGD.Enabled = YmWwrpoxjW.Enabled = false;
+			// The wizard edits the open return, as the toolbar's Wizard button that comes with one.
+			if (wizardItem != null)
+				wizardItem.Enabled = state;
 			for (int i = 2; i < nf.Length; i++)
 			{
 				if (nf[i] != null && i != 10)

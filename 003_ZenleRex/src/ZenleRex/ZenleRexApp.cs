@@ -111,6 +111,7 @@ namespace ZenleRex
 						updateOptionsItem
 					});
 				}
+				wizardItem = conciergeItem;
 
 				return toolsMenu;
 		}
