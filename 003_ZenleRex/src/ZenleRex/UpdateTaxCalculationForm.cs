@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 using ZenleRex.TaxEngine.ELL;
 using System.Management;
 using SeriousBit.Licensing;
@@ -675,7 +675,7 @@ namespace ZenleRex
       footer.LevelThreeForm = true;
 
       federalControl = new FederalUpdateControl();
-      federalControl.ProgressChanged += new ProgressEventHandler(FederalControl_ProgressChanged);
+      federalControl.ProgressChanged += new ProcessReportProgress(FederalControl_ProgressChanged);
       // Maximum is the sum of the three StepCount values. It is set here first, and the two later
       // controls add to it.
       progressBar.Maximum = federalControl.StepCount;
@@ -693,7 +693,7 @@ namespace ZenleRex
 
       stateControl = new StateUpdateControl();
       stateControl.Location = new System.Drawing.Point(tp, up);
-      stateControl.ProgressChanged += new ProgressEventHandler(StateControl_ProgressChanged);
+      stateControl.ProgressChanged += new ProcessReportProgress(StateControl_ProgressChanged);
       panelDetails.Controls.Add(stateControl);
 
       progressBar.Maximum += stateControl.StepCount;
@@ -701,7 +701,7 @@ namespace ZenleRex
 
       concernControl = new ConcernUpdateControl();
       concernControl.Location = new System.Drawing.Point(tp, up);
-      concernControl.ProgressChanged += new ProgressEventHandler(ConcernControl_ProgressChanged);
+      concernControl.ProgressChanged += new ProcessReportProgress(ConcernControl_ProgressChanged);
       panelDetails.Controls.Add(concernControl);
 
       progressBar.Maximum += concernControl.StepCount;
