@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -129,6 +130,62 @@ namespace ZenleRex.Tests
                 Assert.False(letter.Handled);
                 Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.Yes, control.EnableNextButton);
             }
+        }
+
+        // A.PH, the NETFILE wizard that the explorer's Netfile link opens (ZenleRexApp's
+        // Explorer_OpenNetfile: A.MR.B on the return's processor, then the wizard). Agreeing on
+        // the consent page leads on to the file page and writes the return's NETFILE file where
+        // that page says, without passing the errors page; a return that is not eligible (SIN
+        // starting with 0) stops at the errors page.
+        static System.Collections.Generic.List<string> RunNetfileWizard(string sin, string file)
+        {
+            ZenleRex.TaxEngine.TaxProcessor processor;
+            PrintTests.AlbertaReturn(sin, out processor);
+            A.MR.B(processor);
+            System.Collections.Generic.List<string> visited = new System.Collections.Generic.List<string>();
+            using (A.PH wizard = new A.PH())
+            {
+                Crownwood.Magic.Controls.WizardControl pages = Get<Crownwood.Magic.Controls.WizardControl>(wizard, "wizard");
+                Crownwood.Magic.Controls.WizardPage consent = Get<Crownwood.Magic.Controls.WizardPage>(wizard, "consentPage");
+                Crownwood.Magic.Controls.WizardPage errors = Get<Crownwood.Magic.Controls.WizardPage>(wizard, "errorsPage");
+                Crownwood.Magic.Controls.WizardPage location = Get<Crownwood.Magic.Controls.WizardPage>(wizard, "fileLocationPage");
+                pages.WizardPageEnter += delegate(Crownwood.Magic.Controls.WizardPage page, Crownwood.Magic.Controls.WizardControl c)
+                {
+                    visited.Add(page == consent ? "consent" : page == errors ? "errors" : page == location ? "file" : "other");
+                };
+                Get<TextBox>(wizard, "filePathTextBox").Text = file;
+                wizard.Show();
+                Application.DoEvents();
+                for (int i = 0; i < 12 && !File.Exists(file) && pages.SelectedPage != errors; i++)
+                {
+                    if (pages.SelectedPage == consent)
+                        Get<RadioButton>(wizard, "agreeYesRadio").Checked = true;
+                    pages.OnNextButton(null, EventArgs.Empty);
+                }
+            }
+            return visited;
+        }
+
+        // A.PH names the return's tables and columns and its file-name characters through PO.B,
+        // whose resource is not supplied (DESIGN: empty strings, no text guessed): its constructor
+        // stops at fileName.Replace(PO.B(2660), ...) (an empty old value), and past that the
+        // consent page's write to table PO.B(2624) finds no table.
+        public const string HiddenNames = "A.PH reads and writes the return through PO.B names, which are empty";
+
+        [Fact(Skip = HiddenNames)]
+        public void NetfileWizardWritesTheFileOrStopsAtTheErrors()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".tax");
+            System.Collections.Generic.List<string> visited = RunNetfileWizard("130692544", file);
+            Assert.Contains("consent", visited);
+            Assert.Contains("file", visited);
+            Assert.DoesNotContain("errors", visited);
+            Assert.StartsWith("<HEADER PRODUCT=", File.ReadAllText(file, System.Text.Encoding.GetEncoding("ISO-8859-1")));
+
+            string refused = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".tax");
+            visited = RunNetfileWizard("030692544", refused);
+            Assert.Equal("errors", visited[visited.Count - 1]);
+            Assert.False(File.Exists(refused));
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ZenleRex.Tests
     {
         static readonly TaxDataRep Names = new TaxDataRep();
 
-        static TaxEngineManager AlbertaReturn(string sin, out TaxProcessor processor)
+        internal static TaxEngineManager AlbertaReturn(string sin, out TaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             // a single filer in Calgary, born in 1970, with employment income, as a return file is
