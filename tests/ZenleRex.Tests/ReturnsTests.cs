@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -426,6 +427,31 @@ namespace ZenleRex.Tests
                 file.Open();
                 Assert.Equal(46454294, file.ListUsers(null)[0].SIN);
                 file.Close();
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // Window > Zoom 150% lays the T1 pages out half again as large: the next T1 page shown
+        // is drawn at the new size.
+        [Fact]
+        public void ZoomMakesTheNextT1PageShownLarger()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Func<int> width = () => window.Controls.Find("P1", true).OfType<ZenleRex.Graphics.TaxFormPage>().First(p => p.Visible && p.Parent.Visible).Width;
+                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454302")));
+                int before = (int)window.Invoke(width);
+                window.Invoke(new Action(() => Call(window, "OnZoom", new ToolStripMenuItem { Tag = "150" }, EventArgs.Empty)));
+                window.Invoke(new Action(() => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[1].Selected = true));
+                Thread.Sleep(1000);
+
+                Assert.Equal(before * 1.5, (int)window.Invoke(width), 0);
             }
             finally
             {

@@ -861,6 +861,9 @@ namespace ZenleRex
       leaf.TabPages.Add(tabPageT1P2.Control as Crownwood.Magic.Controls.TabPage);
       leaf.TabPages.Add(tabPageT1P3.Control as Crownwood.Magic.Controls.TabPage);
       leaf.TabPages.Add(tabPageT1P4.Control as Crownwood.Magic.Controls.TabPage);
+      // Each T1 page is laid out again at the window's zoom when it is drawn.
+      foreach (Crownwood.Magic.Controls.TabPage t1Page in leaf.TabPages)
+        t1Page.Paint += new PaintEventHandler(ProvTabPageSizeChanged);
 
       // The forms are marked loaded only after their tab pages are on the leaf.
       o0PwlE3tJi.AllForms[0].loaded = true;

@@ -60,7 +60,6 @@ namespace ZenleRex
 		private int ng;                                                    // page width (pixels)
 		private int nh;                                                    // page height (pixels)
 		private float nk = 1f;                                             // page scale in use
-		private int scaleFactor = 100;                                     // zoom, percent
 		private bool JVmwY1RDb8;                                           // pages being cleared
 
 		// Toolbar and menus.
@@ -247,11 +246,11 @@ namespace ZenleRex
 			TaxApplication.RefreshLinkedReturns -= new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 		}
 
-		/// <summary>Zoom of the form pages, in percent.</summary>
+		/// <summary>Zoom of the form pages, in percent: the one that the form sets lay their pages out by.</summary>
 		private int ScaleFactor
 		{
-			get { return scaleFactor; }
-			set { scaleFactor = value; }
+			get { return global::ZenleRex.Graphics.TaxFormComponent.ScaleFactor; }
+			set { global::ZenleRex.Graphics.TaxFormComponent.ScaleFactor = value; }
 		}
 
 		#region Members under other names
