@@ -90,7 +90,7 @@ namespace ZenleRex.Forms
                 if (this.GetValue("BCT1014_1", "Line4") != 0)
                     fFiles.Add("BCT1014_1");
                 // Any one of these three nonzero fields is enough to add BCT1014.
-                if (this.GetValue("BCT1014", "6343") != 0 ||
+                if (this.GetValue("BCT1014", "L6343") != 0 ||
                     this.GetValue("BCT1014", "Line6") != 0 ||
                     this.GetValue("BCT1014", "L6346") != 0)
                     fFiles.Add("BCT1014");

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZenleRex.Forms;
@@ -53,6 +55,24 @@ namespace ZenleRex.Tests
             return null;
         }
 
+        // Every field of the page names a table the engine finds and a column of it, by its name
+        // or by the typed DataSet's member (as GetData and SetData resolve it). NUT1317 is held by
+        // no DataSet table.
+        static void AssertBound(TaxEngineManager engine, TaxFormPage page)
+        {
+            foreach (Control c in page.Controls)
+            {
+                TaxFormText f = c.Tag as TaxFormText;
+                if (f == null)
+                    continue;
+                DataTable dt = engine.FindTable(f.Table);
+                Assert.True(dt != null || f.Table == "NUT1317", f.Table);
+                if (dt != null)
+                    Assert.True(dt.Columns.Contains(f.Column) || dt.GetType().GetProperty(f.Column + "Column",
+                        BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null, f.Table + "." + f.Column);
+            }
+        }
+
         [Theory]
         [InlineData("Ontario", typeof(ZenleRexOnForms), "PF428")]
         [InlineData("Alberta", typeof(ZenleRexABForms), "PF428")]
@@ -102,9 +122,27 @@ namespace ZenleRex.Tests
                 Assert.True(fed.GoToForms(name, out added));
                 Assert.NotNull(fedTabs.Get(name));
             }
+            // the pages of the open forms bind their fields
+            foreach (ZenleRexForms set in new ZenleRexForms[] { prov, fed })
+                foreach (ZenleRexForm f in set.AllForms)
+                    foreach (TaxFormPage page in f.tps)
+                        if (page != null)
+                            AssertBound(engine, page);
             // the T1 pages the province names
             foreach (string t1 in new string[] { prov.T1P1, prov.T1P2, prov.T1P3, prov.T1P4 })
-                new TaxFormPage(engine, -1, 850, 1100, 0, ApplicationStorage.InstallDir + @"Support\Forms\" + t1, true).Dispose();
+                using (TaxFormPage page = new TaxFormPage(engine, -1, 850, 1100, 0, ApplicationStorage.InstallDir + @"Support\Forms\" + t1, true))
+                    AssertBound(engine, page);
+        }
+
+        [Fact]
+        public void BCTrainingCreditPrintsWhenItsLine6343IsFilled()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData(Names.UserInfo.TableName, "ResDec31", "British Columbia");
+            ZenleRexBCForms bc = new ZenleRexBCForms(engine, new Tabs(), 850, 1100);
+            Assert.False(bc.PrintForms.Contains("BCT1014"));
+            engine.SetData("BCT1014", "L6343", 150.0);
+            Assert.True(bc.PrintForms.Contains("BCT1014"));
         }
 
         [Fact]
