@@ -30,6 +30,12 @@ namespace ZenleRex.TaxEngine
                 dt.Columns.Add("Desc", typeof(string));
                 Tables.Add(dt);
             }
+            // Nunavut's T1317 (business training credit): the Nunavut form set shows its line 24 and
+            // prints the form when it is filled; neither DataSet holds it.
+            DataTable t1317 = new DataTable("NUT1317");
+            t1317.Columns.Add("SIN", typeof(int));
+            t1317.Columns.Add("Line24", typeof(double));
+            Tables.Add(t1317);
         }
 
         /// <summary>

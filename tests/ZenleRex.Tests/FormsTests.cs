@@ -56,8 +56,7 @@ namespace ZenleRex.Tests
         }
 
         // Every field of the page names a table the engine finds and a column of it, by its name
-        // or by the typed DataSet's member (as GetData and SetData resolve it). NUT1317 is held by
-        // no DataSet table.
+        // or by the typed DataSet's member (as GetData and SetData resolve it).
         static void AssertBound(TaxEngineManager engine, TaxFormPage page)
         {
             foreach (Control c in page.Controls)
@@ -66,9 +65,8 @@ namespace ZenleRex.Tests
                 if (f == null)
                     continue;
                 DataTable dt = engine.FindTable(f.Table);
-                Assert.True(dt != null || f.Table == "NUT1317", f.Table);
-                if (dt != null)
-                    Assert.True(dt.Columns.Contains(f.Column) || dt.GetType().GetProperty(f.Column + "Column",
+                Assert.True(dt != null, f.Table);
+                Assert.True(dt.Columns.Contains(f.Column) || dt.GetType().GetProperty(f.Column + "Column",
                         BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) != null, f.Table + "." + f.Column);
             }
         }
