@@ -298,6 +298,11 @@ namespace ZenleRex.TaxEngine
                 base.Columns.Add(this.columnL6802_1);
                 this.columnL6802_2 = new global::System.Data.DataColumn("L6802_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6802_2);
+                // L6802_3 to L6802_6: the spouse amounts that the line 6802 dialog (T1Line6802) saves and reads.
+                base.Columns.Add(new global::System.Data.DataColumn("L6802_3", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L6802_4", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L6802_5", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L6802_6", typeof(double), null, global::System.Data.MappingType.Element));
                 this.columnL6803 = new global::System.Data.DataColumn("L6803", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6803);
                 this.columnL_E = new global::System.Data.DataColumn("L_E", typeof(double), null, global::System.Data.MappingType.Element);
