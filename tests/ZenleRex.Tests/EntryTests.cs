@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -318,6 +320,344 @@ namespace ZenleRex.Tests
             finally
             {
                 dialog.Dispose();
+            }
+        }
+    
+
+        // The line-item dialogs as the main window opens them: ZenleRexApp.GotoForm with the form
+        // page's command, over a return open in the window (activated by its SIN, no processor).
+
+        static int windowSin = 910000001;
+        static TaxEngineManager WindowReturn(string province)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = windowSin++;
+            string[,] identification = {
+                { "FirstName", "ANN" }, { "LastName", "TREMBLAY" }, { "SIN", "0" + engine.SIN },
+                { "ResDec31", province }, { "Language", "E" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
+            return engine;
+        }
+
+        static ZenleRexApp Window(TaxEngineManager engine, TaxProcessor processor)
+        {
+            ZenleRexApp app = new ZenleRexApp(new string[0]);
+            app.Show();
+            Call(app, "ActivateReturn", app, engine.SIN, processor);
+            return app;
+        }
+
+        static Form Opened(Type type)
+        {
+            Form found = null;
+            foreach (Form f in new ArrayList(Application.OpenForms))
+                if (type.IsInstanceOfType(f) && f.Visible)
+                    found = f;
+            return found;
+        }
+
+        // The OK (or single Done) button of a dialog's button bar, clicked.
+        static void PressOK(Form dialog)
+        {
+            foreach (Control c in dialog.Controls)
+                if (c is OkCancel)
+                {
+                    Button ok = Get<Button>(c, "okBnt");
+                    Call(ok.Visible ? ok : Get<Button>(c, "doneBnt"), "OnClick", EventArgs.Empty);
+                    return;
+                }
+        }
+
+        // Runs open (which shows a modal dialog) and, as each dialog comes up, the step given for
+        // its type, in turn: a step may open the next dialog from its own. One timer a step, since
+        // Mono does not tick a timer again while its handler runs. A step that fails, or a dialog
+        // that never comes, closes what is open and fails the test.
+        static void UseDialogs(Action open, params object[] steps)
+        {
+            int next = 0, waited = 0;
+            Exception failure = null;
+            List<Timer> timers = new List<Timer>();
+            for (int k = 0; k < steps.Length; k += 2)
+            {
+                int step = k;
+                Timer timer = new Timer();
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    if (next != step)
+                        return;
+                    Form dialog = Opened((Type)steps[step]);
+                    if (dialog == null && ++waited < 50)
+                        return;
+                    timer.Stop();
+                    next += 2;
+                    waited = 0;
+                    try
+                    {
+                        if (dialog == null)
+                            throw new Exception(((Type)steps[step]).Name + " did not open");
+                        ((Action<Form>)steps[step + 1])(dialog);
+                    }
+                    catch (Exception e)
+                    {
+                        failure = failure ?? e;
+                        next = steps.Length;
+                        foreach (Form f in new ArrayList(Application.OpenForms))
+                            if (f.Modal)
+                                f.Close();
+                    }
+                };
+                timer.Start();
+                timers.Add(timer);
+            }
+            open();
+            foreach (Timer t in timers)
+                t.Dispose();
+            if (failure != null)
+                throw new Exception("dialog step failed", failure);
+            Assert.Equal(steps.Length, next);
+        }
+
+        static void OpenAndOK(ZenleRexApp app, string command, Type dialog, Action<Form> fill)
+        {
+            UseDialogs(() => app.GotoForm(null, command), dialog, (Action<Form>)(d => { fill(d); PressOK(d); }));
+        }
+
+        // Each dialog's first amount box and its other box, the columns that take them, and the
+        // total the dialog writes (line 6802 has none: its second box is the spouse's T5 amount).
+        [Theory]
+        [InlineData("T1Line104", "fromT4Val", "fromOther", "UserT1Line104", "Line01", "Line05", "UserIncome", "Line104")]
+        [InlineData("T1Line115", "fromT4AVal", "fromOther", "UserT1Line115", "Line01", "Line06", "UserIncome", "Line115")]
+        [InlineData("T1Line207", "fromOther", null, "UserNetIncome", "Line207_O", null, "UserNetIncome", "Line207")]
+        [InlineData("T1Line256", "fromT4EVal", "fromOther", "UserTaxableIncome", "Line256_1", "Line256_6", "UserTaxableIncome", "Line256")]
+        [InlineData("L6802", "line6802", "textT5", "T1032", "L6802", "L6802_5", null, null)]
+        public void LineDialogsOpenedFromTheFormPageSaveTheirBoxesAndTotal(string command, string box1, string box2, string table, string column1, string column2, string totalTable, string totalColumn)
+        {
+            TaxEngineManager engine = WindowReturn("Alberta");
+            // the line 6802 dialog is the one for a spouse who lived outside Canada
+            engine.SetData("T1032", "LSp", "on");
+            ZenleRexApp app = Window(engine, null);
+            try
+            {
+                Type type = typeof(T1Line104).Assembly.GetType("ZenleRex." + (command == "L6802" ? "T1Line6802" : command));
+                OpenAndOK(app, command, type, d =>
+                {
+                    Get<TextBox>(d, box1).Text = "1000";
+                    if (box2 != null)
+                        Get<TextBox>(d, box2).Text = "250.50";
+                });
+                Assert.Equal(1000.0, engine.GetValue(table, column1), 2);
+                if (column2 != null)
+                    Assert.Equal(250.5, engine.GetValue(table, column2), 2);
+                if (totalColumn != null)
+                    Assert.Equal(box2 == null ? 1000.0 : 1250.5, engine.GetValue(totalTable, totalColumn), 2);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        [Fact]
+        public void RrspDialogSavesScheduleSevenAndItsContributionItems()
+        {
+            TaxEngineManager engine = WindowReturn("Alberta");
+            ZenleRexApp app = Window(engine, null);
+            try
+            {
+                string contributions = null;
+                UseDialogs(() => app.GotoForm(null, "RRSP"),
+                    typeof(RRSPInfo), (Action<Form>)(d =>
+                    {
+                        RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
+                        Get<TextBox>(rrsp, "RRSPLimit").Text = "5000";
+                        Get<TextBox>(rrsp, "RRSP_HBP").Text = "1000";
+                        // the March-to-December contributions are itemised in their own dialog
+                        Call(rrsp, "glassButtonRRSP1_Click", null, EventArgs.Empty);
+                        contributions = Get<TextBox>(rrsp, "RRSPYoursMaDe").Text;
+                        PressOK(d);
+                    }),
+                    typeof(DetailedAmount), (Action<Form>)(d =>
+                    {
+                        DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(d, "detailedAmountList1"), "amountList");
+                        items.Rows.Add("700", "Bank");
+                        items.Rows.Add("300.25", "Broker");
+                        PressOK(d);
+                    }));
+                Assert.Equal(UtilityCtrl.AmountToString(1000.25), contributions);
+                Assert.Equal(1000.25, engine.GetDetailedAmount("RRSP1Details"), 2);
+                Assert.Equal(5000.0, engine.GetValue("UserSchedule7", "Limit"), 2);
+                Assert.Equal(1000.0, engine.GetValue("UserSchedule7", "Line6"), 2);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+    
+        [Fact]
+        public void DependantWithMedicalExpensesIsSavedAndPickedIntoScheduleFive()
+        {
+            TaxEngineManager engine = WindowReturn("Alberta");
+            ZenleRexApp app = Window(engine, null);
+            try
+            {
+                UseDialogs(() => app.GotoForm(null, "DEPS"),
+                    typeof(DependantsInfo), (Action<Form>)(d =>
+                    {
+                        ChildCare dependants = Get<ChildCare>(d, "dependants");
+                        Call(dependants, "childCareAddName_Click", null, EventArgs.Empty);
+                        Get<TextBox>(dependants, "netIncomeText").Text = "1234";
+                        Call(dependants, "setMedBnt_Click", null, EventArgs.Empty);
+                        PressOK(d);
+                    }),
+                    // the name dialog comes with the filer's last name
+                    typeof(ChildName), (Action<Form>)(d => { Get<TextBox>(d, "childFirstName").Text = "LEO"; PressOK(d); }),
+                    typeof(DepMedicalExpenses), (Action<Form>)(d =>
+                    {
+                        Get<TextBox>(d, "attendant").Text = "800";
+                        Get<TextBox>(d, "otherExp").Text = "200";
+                        PressOK(d);
+                    }));
+                Assert.Equal("LEO TREMBLAY", engine.GetString("Dependant", "child"));
+                Assert.Equal(1234.0, engine.GetValue("Dependant", "inc"), 2);
+                Assert.Equal(800.0, engine.GetValue("Dependant", "medA"), 2);
+                Assert.Equal(200.0, engine.GetValue("Dependant", "medO"), 2);
+                Assert.Equal(1000.0, engine.GetValue("Dependant", "med"), 2);
+
+                // A Schedule 5 box (line 306, second dependant box) asks for a dependant from its
+                // menu: the form page's box is the command's sender.
+                ZenleRex.Graphics.TaxFormWinFormComponent box = new ZenleRex.Graphics.TaxFormWinFormComponent();
+                box.TableName = "FS5";
+                box.ColumnName = "L306XX2";
+                UseDialogs(() => app.GotoForm(box, "PKDEP"), typeof(DependantPicker), (Action<Form>)(d =>
+                {
+                    Get<ListBox>(d, "nameList").SelectedIndex = 0;
+                    PressOK(d);
+                }));
+                Assert.Equal("LEO", engine.GetString("FS5", "L306FN2"));
+                Assert.Equal("TREMBLAY", engine.GetString("FS5", "L306LN2"));
+
+                // and the box's remove command takes the name out again
+                app.GotoForm(box, "RMDEP");
+                Assert.Equal("", engine.GetString("FS5", "L306FN2"));
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // The tuition command reads the window's processor; activating a return with its processor
+        // recomputes it, and the computation stops.
+        [Fact(Skip = ProcessorTests.ComputationStops)]
+        public void TuitionTransferGoesToLineThreeTwentyFourAndTheProvincialLine()
+        {
+            TaxEngineManager engine = WindowReturn("Saskatchewan");
+            // The window holds the province's processor; the dialog is used while the engine is
+            // loading, so that no computation runs on the amounts.
+            engine.Loading = true;
+            TaxProcessor processor = new SaskatchewanTaxProcessor(engine, engine.ID);
+            ZenleRexApp app = Window(engine, processor);
+            try
+            {
+                OpenAndOK(app, "TUIT", typeof(TuitionTranfser), d =>
+                {
+                    Assert.True(Get<TextBox>(d, "provincialAmnt").Enabled);
+                    Get<TextBox>(d, "federalAmnt").Text = "5000";
+                    Get<TextBox>(d, "provincialAmnt").Text = "4000";
+                });
+                Assert.Equal(5000.0, engine.GetValue("UserFederalTax", "Line324"), 2);
+                Assert.Equal(4000.0, processor.Line5860, 2);
+            }
+            finally
+            {
+                engine.Loading = false;
+                app.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ManitobaShareOfAssistanceIsSavedAsAnswered()
+        {
+            TaxEngineManager engine = WindowReturn("Manitoba");
+            ZenleRexApp app = Window(engine, null);
+            try
+            {
+                OpenAndOK(app, "MBL6130", typeof(MBL6130Info), d => Get<TextBox>(d, "percText").Text = "0.25");
+                Assert.Equal(0.25, engine.GetValue("P479", "Line40MB0"), 2);
+                Assert.Equal("", engine.GetString("P479", "Line40MB1"));
+                // "Y": the question was answered (the netfile prompt asks until it is)
+                Assert.Equal("Y", engine.GetString("P479", "Line40MBS"));
+
+                OpenAndOK(app, "MBL6130", typeof(MBL6130Info), d => Get<RadioButton>(d, "mbFullYear").Checked = true);
+                Assert.Equal("2", engine.GetString("P479", "Line40MB1"));
+                Assert.Equal(0.0, engine.GetValue("P479", "Line40MB0"), 2);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // The wizard's provincial page builds the province's control; its boxes write P428.
+        [Theory]
+        [InlineData("New Brunswick", "Line51")]
+        [InlineData("Newfoundland and Labrador", "Line60")]
+        [InlineData("Prince Edward Island", "Line51")]
+        public void ProvincialExtraInfoPageWritesTheLowIncomeReductionBoxes(string province, string spouseColumn)
+        {
+            TaxEngineManager engine = WindowReturn(province);
+            TaxWizard wizard = new TaxWizard(true);
+            wizard.Show();
+            try
+            {
+                Call(wizard, "InitializeExtraInfoPage", null, EventArgs.Empty);
+                Control page = Get<Crownwood.Magic.Controls.WizardPage>(wizard, "provincialInfoPage");
+                Control info = page.Controls[0];
+                Get<CheckBox>(info, "lowIncCheck").Checked = true;
+                Get<TextBox>(info, "spouceLowInc").Text = "12000";
+                Assert.Equal("Y", engine.GetString("P428", "LowTax"));
+                Assert.Equal(12000.0, engine.GetValue("P428", spouseColumn), 2);
+
+                Get<CheckBox>(info, "lowIncCheck").Checked = false;
+                Get<TextBox>(info, "spouceLowInc").Text = "";
+                Assert.Equal("no", engine.GetString("P428", "LowTax"));
+                Assert.Equal(0.0, engine.GetValue("P428", spouseColumn), 2);
+                if (info is PEExtraInfo)
+                {
+                    Get<TextBox>(info, "schoolSuply").Text = "150";
+                    Assert.Equal(150.0, engine.GetValue("P428", "Line21"), 2);
+                }
+            }
+            finally
+            {
+                wizard.Dispose();
+            }
+        }
+
+        [Theory]
+        [InlineData("Newfoundland and Labrador", typeof(NlInuitInfo))]
+        [InlineData("Northwest Territories", typeof(NtTlichoInfo))]
+        public void ResidencyInsertShowsTheProvincesAgreementNotice(string province, Type notice)
+        {
+            TaxEngineManager engine = WindowReturn(province);
+            ZenleRexApp app = Window(engine, null);
+            try
+            {
+                Type shown = null;
+                OpenAndOK(app, "NLInsert", typeof(NlInsert), d =>
+                {
+                    foreach (Control c in d.Controls)
+                        if (!(c is OkCancel))
+                            shown = c.GetType();
+                });
+                Assert.Equal(notice, shown);
+            }
+            finally
+            {
+                app.Dispose();
             }
         }
     }
