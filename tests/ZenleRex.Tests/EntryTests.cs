@@ -411,6 +411,21 @@ namespace ZenleRex.Tests
                 timer.Start();
                 timers.Add(timer);
             }
+            // and a dialog (or message) still up once every step is done fails too
+            Timer watchdog = new Timer();
+            watchdog.Interval = 100;
+            watchdog.Tick += delegate
+            {
+                if (next < steps.Length || ++waited < 50)
+                    return;
+                watchdog.Stop();
+                failure = failure ?? new Exception("a dialog stayed open");
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                    if (f.Modal)
+                        f.Close();
+            };
+            watchdog.Start();
+            timers.Add(watchdog);
             open();
             foreach (Timer t in timers)
                 t.Dispose();
