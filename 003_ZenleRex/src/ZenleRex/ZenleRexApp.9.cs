@@ -60,7 +60,6 @@ namespace ZenleRex
 		private int ng;                                                    // page width (pixels)
 		private int nh;                                                    // page height (pixels)
 		private float nk = 1f;                                             // page scale in use
-		private int scaleFactor = 100;                                     // zoom, percent
 		private bool JVmwY1RDb8;                                           // pages being cleared
 
 		// Toolbar and menus.
@@ -72,6 +71,7 @@ namespace ZenleRex
 		private ToolStripMenuItem F4cwmStqQJ;                              // English
 		private ToolStripMenuItem kDTwemnOGD;                              // Unlink returns
 		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
+		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
 		private ToolStripMenuItem[] returnItems;                           // File items needing a return
 
 		// Status bar painting.
@@ -134,6 +134,7 @@ namespace ZenleRex
 
 			// Toolbar: only New, Open, Language and Help until a return is open.
 			CreateToolBar(true);
+			no(false);
 			// The returns explorer, docked on the left.
 			CreateDockingWindows();
 
@@ -245,11 +246,11 @@ namespace ZenleRex
 			TaxApplication.RefreshLinkedReturns -= new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 		}
 
-		/// <summary>Zoom of the form pages, in percent.</summary>
+		/// <summary>Zoom of the form pages, in percent: the one that the form sets lay their pages out by.</summary>
 		private int ScaleFactor
 		{
-			get { return scaleFactor; }
-			set { scaleFactor = value; }
+			get { return global::ZenleRex.Graphics.TaxFormComponent.ScaleFactor; }
+			set { global::ZenleRex.Graphics.TaxFormComponent.ScaleFactor = value; }
 		}
 
 		#region Members under other names
@@ -368,7 +369,7 @@ namespace ZenleRex
 			}
 		}
 
-		/// <summary>Enables or disables the File items and toolbar buttons that need a return.</summary>
+		/// <summary>Enables or disables the File, Wizard and link items and the toolbar buttons that need a return.</summary>
 		private void no(bool state)
 		{
 			if (returnItems != null)
@@ -376,6 +377,12 @@ namespace ZenleRex
 				foreach (ToolStripMenuItem item in returnItems)
 					item.Enabled = state;
 			}
+			// Linking needs a return (ActivateReturn enables the one that applies).
+			if (!state && kDTwemnOGD != null)
+				kDTwemnOGD.Enabled = YmWwrpoxjW.Enabled = false;
+			// The wizard edits the open return, as the toolbar's Wizard button that comes with one.
+			if (wizardItem != null)
+				wizardItem.Enabled = state;
 			for (int i = 2; i < nf.Length; i++)
 			{
 				if (nf[i] != null && i != 10)
