@@ -397,7 +397,7 @@ namespace ZenleRex.Tests
             Thread ui;
             Form window = StartWindow(out ui);
             Answers answers = new Answers { Window = window, File = NewFile(), Message = answer };
-            window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454286")));
+            window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454310")));
 
             Run(window, window.Close, answers.To);
             ui.Join(20000);
