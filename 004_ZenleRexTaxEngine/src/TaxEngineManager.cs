@@ -1274,7 +1274,7 @@ namespace ZenleRex.TaxEngine
         public DataSet LoadReturn2005(MemoryStream inMemStream, string password,
            DataSet mainDs, bool hasProvData, bool isLinkedReturn)
         {
-            string phrase = (password.Length != 0) ? password : SUPERPASSWORD;
+            string phrase = string.Copy((password.Length != 0) ? password : SUPERPASSWORD);
             MemoryStream otherSpouseReturn = null;
             DataSet secondSpouseReturn = null;
             // Development with strings indicates that .NET can leave
