@@ -101,6 +101,7 @@ namespace ZenleRex.Tests
             engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 2, 0.0);
             Assert.False(engine.DataSaved);
             engine.Save();
+            Assert.True(engine.DataSaved);
             engine.CloseDriverDb();
 
             TaxEngineManager reopened = Open(file, null);
@@ -143,6 +144,123 @@ namespace ZenleRex.Tests
             Exception wrong = Assert.Throws<Exception>(() => new SQLiteDbDriver(file, "secreT").Open());
             Assert.Equal("PASSWORD", none.Message);
             Assert.Equal("PASSWORD", wrong.Message);
+        }
+
+        // A filer married to `spouseSin`, the two returns prepared together (as the wizard and
+        // Link returns leave them).
+        static TaxEngineManager LinkedReturn(int sin, string first, int spouseSin)
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SIN = sin;
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName, first);
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName, spouseSin);
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.LinkedReturnColumn.ColumnName, "Yes");
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, sin % 1000 * 1.0);
+            engine.IsLinkedReturns = true;
+            return engine;
+        }
+
+        [Fact]
+        public void LinkedCoupleSavedIntoOneFileOpensEachReturnByItsSin()
+        {
+            TaxEngineManager marie = LinkedReturn(611384207, "Marie", 611384215);
+            LinkedReturn(611384215, "Paul", 611384207);
+
+            // Save As: the current return, then its spouse's, into the same new file
+            string file = NewReturnFile();
+            SQLiteDbDriver driver = Driver(file, null);
+            driver.CreateNewDb();
+            marie.SaveAsToDb(driver);
+            marie.CloseDriverDb();
+            TaxEngineManager spouse = TaxApplication.EngineForId(marie.SpouseReturnId);
+            spouse.SaveAsToDb(driver);
+            spouse.CloseDriverDb();
+            marie.Close();
+
+            // Open: the first return, then the spouse's among the file's returns by its SIN
+            driver = Driver(file, null);
+            driver.Open();
+            System.Collections.Generic.List<UserId> users = driver.ListUsers(null);
+            Assert.Equal(new[] { 611384207, 611384215 }, users.ConvertAll(u => u.SIN).ToArray());
+            TaxEngineManager first = TaxApplication.EngineForId(TaxApplication.Load(driver, users[0]));
+            TaxEngineManager second = TaxApplication.EngineForId(TaxApplication.Load(driver, users[1]));
+
+            Assert.Equal("Marie", first.GetString(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName));
+            Assert.Equal("Paul", second.GetString(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName));
+            Assert.Equal(215.0, second.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
+            Assert.Equal(second.ID, first.SpouseReturnId);
+            Assert.Equal(first.ID, second.SpouseReturnId);
+        }
+
+        [Fact]
+        public void UnlinkingAReturnAlsoUnlinksTheSpousesReturn()
+        {
+            TaxEngineManager marie = LinkedReturn(728445014, "Marie", 728445022);
+            TaxEngineManager paul = LinkedReturn(728445022, "Paul", 728445014);
+
+            marie.UnlinkReturns();
+
+            Assert.False(marie.IsLinkedReturns);
+            Assert.False(paul.IsLinkedReturns);
+            Assert.Equal(-1, marie.SpouseReturnId);
+            Assert.Equal(-1, paul.SpouseReturnId);
+        }
+
+        [Fact]
+        public void ReturnSavedAfterItsSinChangedIsKeptInItsFileUnderTheNewSinOnly()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SIN = 839512607;
+            string file = Save(engine, null);
+
+            engine.SIN = 839512615;
+            engine.Save();
+            engine.CloseDriverDb();
+
+            SQLiteDbDriver driver = Driver(file, null);
+            driver.Open();
+            UserId only = Assert.Single(driver.ListUsers(null));
+            driver.Close();
+            Assert.Equal(839512615, only.SIN);
+            Assert.Equal("Ann", Open(file, null).GetString(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName));
+        }
+
+        [Fact]
+        public void FormsAddedToTheReturnAreKeptInItsFileAndRemovedOnesLeaveIt()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.AddFedForm("T777");
+            engine.AddFedForm("S2");
+            engine.AddProvForm("ON479");
+            engine.RemoveFedForm("S2");
+            string file = Save(engine, null);
+
+            TaxEngineManager opened = Open(file, null);
+            Assert.True(opened.GetFedForms().Contains("T777"));
+            Assert.False(opened.GetFedForms().Contains("S2"));
+            Assert.True(opened.GetProvForms().Contains("ON479"));
+
+            opened.RemoveProvForm("ON479");
+            opened.Save();
+            opened.CloseDriverDb();
+            Assert.False(Open(file, null).GetProvForms().Contains("ON479"));
+        }
+
+        // The older single-file return format, read as last year's return for the carry-forward
+        // (Load2005): the read must leave the default pass phrase of a return without a password
+        // intact, so such returns still save and open afterwards.
+        [Fact]
+        public void ReturnInTheOlderFileFormatStillSavesAndOpensAfterOneWasReadForTheCarryForward()
+        {
+            TaxEngineManager engine = FilledReturn();
+            string file = Path.ChangeExtension(NewReturnFile(), ".tax");
+            engine.Save(file);
+
+            TaxApplication.NewReturn(false).Load2005(file, "", new System.Data.DataSet());
+            engine.Save(file);
+            TaxEngineManager opened = TaxApplication.EngineForId(TaxApplication.Load(file, ""));
+
+            Assert.Equal(60000.0, opened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
         }
     }
 }
