@@ -202,8 +202,8 @@ namespace ZenleRex.Tests
 
             Assert.False(marie.IsLinkedReturns);
             Assert.False(paul.IsLinkedReturns);
-            Assert.Equal(-1, marie.SpouseReturnId);
-            Assert.Equal(-1, paul.SpouseReturnId);
+            Assert.Equal(-1, marie.GetNumber(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName));
+            Assert.Equal(-1, paul.GetNumber(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName));
         }
 
         [Fact]
