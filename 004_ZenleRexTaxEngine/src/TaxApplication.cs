@@ -664,7 +664,8 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// The recent returns kept by last year's program (settings key "prefs" of the year before,
-        /// RecentReturn1..4), each as "name|file".
+        /// RecentReturn1..4 holding the return's name and RecentReturnPassword1..4 its file, as
+        /// SaveReturnSettings writes them), each as "name|file".
         /// </summary>
         public static StringCollection LastYearRecentReturns
         {
@@ -674,9 +675,10 @@ namespace ZenleRex.TaxEngine
                 string key = "prefs" + Convert.ToString(TaxEngineManager.TAX_YEAR - 1);
                 for (int i = 1; i < 5; ++i)
                 {
-                    string file = ApplicationStorage.GetProperty(key, "RecentReturn" + Convert.ToString(i));
-                    if (file != null && file.Length != 0)
-                        returns.Add(Path.GetFileNameWithoutExtension(file) + "|" + file);
+                    string name = ApplicationStorage.GetProperty(key, "RecentReturn" + Convert.ToString(i));
+                    string file = ApplicationStorage.GetProperty(key, "RecentReturnPassword" + Convert.ToString(i));
+                    if (name != null && name.Length != 0 && file != null && file.Length != 0)
+                        returns.Add(name + "|" + file);
                 }
                 return returns;
             }
