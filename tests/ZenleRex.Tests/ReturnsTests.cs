@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -127,6 +128,11 @@ namespace ZenleRex.Tests
                     Get<TextBox>(f, "passwordNew").Text = Password;
                     Get<TextBox>(f, "passwordConfirm").Text = Password;
                     Call(f, "OnOK", null, EventArgs.Empty);
+                }
+                else if (f is ExitPromptInfo)
+                {
+                    Messages.Add(f.Name);
+                    f.DialogResult = DialogResult.OK;
                 }
                 else if (f is GetPassword)
                 {
@@ -351,6 +357,101 @@ namespace ZenleRex.Tests
                 Command(window, second, "OnReturnsUnlink", null, EventArgs.Empty);
                 Assert.False(Current.IsLinkedReturns);
                 Assert.Equal(2, explorer.ReturnsCount);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // A new return open in the window, not yet saved, as File New leaves it (out of the recent
+        // list, then added to the Explorer, which activates it). Its processor is built while the
+        // engine loads (as PrintTests do) and detached (Deactivate, as the wizard does when the
+        // province changes), so the computation that stops every return does not run.
+        static void OpenUnsavedReturn(Form window, string sin)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = Convert.ToInt32(sin);
+            string[,] identification = { { "FirstName", "Marie" }, { "LastName", "Tremblay" }, { "SIN", sin },
+                { "ResDec31", "Alberta" }, { "MaritalStatus", "6" } };
+            for (int i = 0; i < identification.GetLength(0); i++)
+                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
+            engine.Loading = true;
+            TaxProcessor processor = new AlbertaTaxProcessor(engine, engine.ID);
+            engine.Loading = false;
+            processor.Deactivate();
+            engine.RemoveFileFromHistory();
+            Call(window, "kr8SWDjis");
+            ((Explorer)Field(window, "oODwfhDtjW")).AddReturn("Marie Tremblay", engine.SIN, processor);
+        }
+
+        // Closing the window with an unsaved return asks to quit (ExitPromptInfo), then whether
+        // to save the return: Yes saves it through Save As, No leaves no file; then the window
+        // closes and Main's message loop ends.
+        [Theory]
+        [InlineData(DialogResult.Yes)]
+        [InlineData(DialogResult.No)]
+        public void ClosingTheWindowAsksToSaveTheOpenReturn(DialogResult answer)
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            Answers answers = new Answers { Window = window, File = NewFile(), Message = answer };
+            window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454286")));
+
+            Run(window, window.Close, answers.To);
+            ui.Join(20000);
+
+            Assert.False(ui.IsAlive);
+            Assert.Equal(new[] { "ExitPromptInfo", TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
+            Assert.Equal(answer == DialogResult.Yes, System.IO.File.Exists(answers.File));
+        }
+
+        // Tools > Set password on a saved return writes its file again under the new password:
+        // it opens only with it. (Reopening in the window, PasswordSetInTheWindowIsAskedOn-
+        // ReopeningAndAWrongOneRefused, is stopped by the computation.)
+        [Fact]
+        public void PasswordSetOnASavedReturnRewritesItsFileUnderThePassword()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { Window = window, File = NewFile(), Password = "secret" };
+                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454294")));
+                Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
+                Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
+
+                Assert.Equal("PASSWORD", Assert.ThrowsAny<Exception>(() => new NativeDbDriver.SQLiteDbDriver(answers.File).Open()).Message);
+                NativeDbDriver.SQLiteDbDriver file = new NativeDbDriver.SQLiteDbDriver(answers.File, "secret");
+                file.Open();
+                Assert.Equal(46454294, file.ListUsers(null)[0].SIN);
+                file.Close();
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // Window > Zoom 150% lays the T1 pages out half again as large: the next T1 page shown
+        // is drawn at the new size.
+        [Fact]
+        public void ZoomMakesTheNextT1PageShownLarger()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Func<int> width = () => window.Controls.Find("P1", true).OfType<ZenleRex.Graphics.TaxFormPage>().First(p => p.Visible && p.Parent.Visible).Width;
+                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454302")));
+                int before = (int)window.Invoke(width);
+                window.Invoke(new Action(() => Call(window, "OnZoom", new ToolStripMenuItem { Tag = "150" }, EventArgs.Empty)));
+                window.Invoke(new Action(() => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[1].Selected = true));
+                Thread.Sleep(1000);
+
+                Assert.Equal(before * 1.5, (int)window.Invoke(width), 0);
             }
             finally
             {
