@@ -229,6 +229,7 @@ namespace ZenleRex.Tests
         public void FormsAddedToTheReturnAreKeptInItsFileAndRemovedOnesLeaveIt()
         {
             TaxEngineManager engine = FilledReturn();
+            engine.SIN = 946180521;
             engine.AddFedForm("T777");
             engine.AddFedForm("S2");
             engine.AddProvForm("ON479");
@@ -247,20 +248,24 @@ namespace ZenleRex.Tests
         }
 
         // The older single-file return format, read as last year's return for the carry-forward
-        // (Load2005): the read must leave the default pass phrase of a return without a password
-        // intact, so such returns still save and open afterwards.
+        // (LoadReturn2005): the read must leave the default pass phrase of a return without a
+        // password intact, so such returns are still written and read afterwards.
         [Fact]
-        public void ReturnInTheOlderFileFormatStillSavesAndOpensAfterOneWasReadForTheCarryForward()
+        public void ReturnInTheOlderFormatIsStillWrittenAndReadAfterOneWasReadForTheCarryForward()
         {
             TaxEngineManager engine = FilledReturn();
-            string file = Path.ChangeExtension(NewReturnFile(), ".tax");
-            engine.Save(file);
+            engine.SIN = 946180539;
+            bool prov = engine.ProvTables != null;
+            MemoryStream first = new MemoryStream();
+            engine.SaveCurrentReturn(first);
+            engine.LoadReturn2005(first, "", new System.Data.DataSet(), prov, false);
 
-            TaxApplication.NewReturn(false).Load2005(file, "", new System.Data.DataSet());
-            engine.Save(file);
-            TaxEngineManager opened = TaxApplication.EngineForId(TaxApplication.Load(file, ""));
+            MemoryStream again = new MemoryStream();
+            engine.SaveCurrentReturn(again);
+            System.Data.DataSet read = new System.Data.DataSet();
+            engine.LoadReturn2005(again, "", read, prov, false);
 
-            Assert.Equal(60000.0, opened.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
+            Assert.Equal("60000", read.Tables[Names.UserIncome.TableName].Rows[0][Names.UserIncome.Line104Column.ColumnName]);
         }
     }
 }
