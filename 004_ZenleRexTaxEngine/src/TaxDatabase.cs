@@ -12,7 +12,6 @@ namespace ZenleRex.TaxEngine
     /// </summary>
     public class TaxDatabase : TaxDataRep
     {
-        private bool m_isLinkedReturn = false;
         private bool m_needsSave = false;
         private DataSet m_provincialDataDb = null;
         private MemoryStream m_provincialXmlStream = null;
@@ -39,12 +38,17 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// TRUE when this return and the spouse's return are prepared together.
+        /// TRUE when this return and the spouse's return are prepared together: the return's
+        /// UserInfo.LinkedReturn ("Yes"/"No"), which the return file keeps and opening reads.
         /// </summary>
         public bool IsLinkedReturn
         {
-            get { return m_isLinkedReturn; }
-            set { m_isLinkedReturn = value; }
+            get { return UserInfo.Rows.Count != 0 && "Yes".Equals(UserInfo.Rows[0][UserInfo.LinkedReturnColumn] as string); }
+            set
+            {
+                if (UserInfo.Rows.Count != 0)
+                    UserInfo.Rows[0][UserInfo.LinkedReturnColumn] = value ? "Yes" : "No";
+            }
         }
 
         /// <summary>

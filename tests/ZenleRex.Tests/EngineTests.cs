@@ -146,15 +146,14 @@ namespace ZenleRex.Tests
             Assert.Equal("PASSWORD", wrong.Message);
         }
 
-        // A filer married to `spouseSin`, the two returns prepared together (as the wizard and
-        // Link returns leave them).
+        // A filer married to `spouseSin`, the two returns prepared together (as Link returns
+        // leaves them).
         static TaxEngineManager LinkedReturn(int sin, string first, int spouseSin)
         {
             TaxEngineManager engine = FilledReturn();
             engine.SIN = sin;
             engine.SetData(Names.UserInfo.TableName, Names.UserInfo.FirstNameColumn.ColumnName, first);
             engine.SetData(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName, spouseSin);
-            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.LinkedReturnColumn.ColumnName, "Yes");
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, sin % 1000 * 1.0);
             engine.IsLinkedReturns = true;
             return engine;
@@ -190,6 +189,7 @@ namespace ZenleRex.Tests
             Assert.Equal(215.0, second.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName));
             Assert.Equal(second.ID, first.SpouseReturnId);
             Assert.Equal(first.ID, second.SpouseReturnId);
+            Assert.Equal("Yes", first.GetString(Names.UserInfo.TableName, Names.UserInfo.LinkedReturnColumn.ColumnName));
         }
 
         [Fact]
@@ -202,6 +202,7 @@ namespace ZenleRex.Tests
 
             Assert.False(marie.IsLinkedReturns);
             Assert.False(paul.IsLinkedReturns);
+            Assert.Equal("No", marie.GetString(Names.UserInfo.TableName, Names.UserInfo.LinkedReturnColumn.ColumnName));
             Assert.Equal(-1, marie.GetNumber(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName));
             Assert.Equal(-1, paul.GetNumber(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName));
         }
