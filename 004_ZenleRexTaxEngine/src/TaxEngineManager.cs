@@ -3093,6 +3093,7 @@ namespace ZenleRex.TaxEngine
             DataTable dt = FindTable(tableName);
             if (dt == null)
                 return 0;
+            columnName = TaxDatabase.ColumnName(dt, columnName);
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {

@@ -36,10 +36,13 @@ namespace ZenleRex.TaxEngine
         // line 260 of UserTaxableIncome (its DataSet name, hidden string 2678), the
         // taxable income that Schedule 1 line 1 takes. XP6 is the T4 slip table (the DataSet and the
         // processors name it with hidden string 1702) and XP62...ASCPPC its boxes 26, 14, 24, 28, 18,
-        // 16 and 17. The others carry their own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
+        // 16 and 17, OTEARN its other earnings: the ids under which T4 declares them, those that Schedule 8
+        // (XH) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
+        // earnings, gross earnings and premiums the EI step reads under T4's ids. The others carry their
+        // own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
         public static int AGE18 = 18;
         public static int AGE70 = 70;
-        public static string ASCPPC = "Line17";
+        public static string ASCPPC = global::A.UEU.B(1707);
         public static string BASRDTO = "BASRDTO";
         public static string BMSAMT = "BMSAMT";
         public static string CBLC6AP = "CBLC6AP";
@@ -49,13 +52,13 @@ namespace ZenleRex.TaxEngine
         public static string CLS_S14F1 = "CLS_S14F1";
         public static string CLS_X778LIST = "CLS_X778LIST";
         public static string CLS_XT936 = "CLS_XT936";
-        public static string CPPEXP = "Line28_1";
+        public static string CPPEXP = global::A.UEU.B(18211);
         public static string DAY1A = "DAY1A";
         public static string DAY1B = "DAY1B";
         public static string DAYICJ1 = "DAYICJ1";
         public static string EIDEXMPT = "Line28_2";
-        public static string EIPRM = "Line18";
-        public static string EMPBENFT = "Line14";
+        public static string EIPRM = global::A.UEU.B(2891);
+        public static string EMPBENFT = global::A.UEU.B(2847);
         public static string F01 = "Line260";
         public static string F10431 = "F10431";
         public static string F10457_3 = "F10457_3";
@@ -100,7 +103,7 @@ namespace ZenleRex.TaxEngine
         public static string HIC = "HIC";
         public static string HICJ = "HICJ";
         public static string INFIRM_YES = "Y";
-        public static string IPAMT = "Line16";
+        public static string IPAMT = global::A.UEU.B(1720);
         public static string L103 = "L103";
         public static string L104 = "L104";
         public static string L125 = "L125";
@@ -118,8 +121,8 @@ namespace ZenleRex.TaxEngine
         public static string NLLowTaxClub = "LowTax";
         public static string NLLowTaxNoClaim = "";
         public static string NLT1272Field1 = "NLT1272Field1";
-        public static string OTEARN = "OTEARN";
-        public static string OTEI = "Line24";
+        public static string OTEARN = global::A.UEU.B(5549);
+        public static string OTEI = global::A.UEU.B(2233);
         public static string OTHASCHDS = "OTHASCHDS";
         public static string OTHBENEFT = "OTHBENEFT";
         public static string P428Field4 = "P428Field4";
@@ -160,8 +163,8 @@ namespace ZenleRex.TaxEngine
         public static string XLA = "XLA";
         public static string XLL = "XLL";
         public static string XP6 = global::A.UEU.B(1702);
-        public static string XP62 = "Line26";
-        public static string XP7 = "XP7";
+        public static string XP62 = global::A.UEU.B(9117);
+        public static string XP7 = global::A.UEU.B(2832);
 
         
         /// <summary>

@@ -657,14 +657,14 @@ namespace ZenleRex.TaxEngine {
                 this.columnSIN = base.Columns["SIN"];
                 this.columnSeq = base.Columns["Seq"];
                 this.columnDesc = base.Columns["Desc"];
-                this.columnLine10 = base.Columns["Line10"];
-                this.columnLine14 = base.Columns["Line14"];
-                this.columnLine16 = base.Columns["Line16"];
-                this.columnLine17 = base.Columns["Line17"];
-                this.columnLine18 = base.Columns["Line18"];
+                this.columnLine10 = base.Columns[global::A.UEU.B(1895)];
+                this.columnLine14 = base.Columns[global::A.UEU.B(2847)];
+                this.columnLine16 = base.Columns[global::A.UEU.B(1720)];
+                this.columnLine17 = base.Columns[global::A.UEU.B(1707)];
+                this.columnLine18 = base.Columns[global::A.UEU.B(2891)];
                 this.columnLine20 = base.Columns["Line20"];
-                this.columnLine24 = base.Columns["Line24"];
-                this.columnLine26 = base.Columns["Line26"];
+                this.columnLine24 = base.Columns[global::A.UEU.B(2233)];
+                this.columnLine26 = base.Columns[global::A.UEU.B(9117)];
                 this.columnLine52 = base.Columns["Line52"];
                 this.columnLine22 = base.Columns["Line22"];
                 this.columnLine37 = base.Columns["Line37"];
@@ -678,11 +678,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine46 = base.Columns["Line46"];
                 this.columnLine50 = base.Columns["Line50"];
                 this.columnLine29 = base.Columns["Line29"];
-                this.columnLine28_1 = base.Columns["Line28_1"];
+                this.columnLine28_1 = base.Columns[global::A.UEU.B(18211)];
                 this.columnLine28_2 = base.Columns["Line28_2"];
                 this.columnLine53 = base.Columns["Line53"];
-                this.columnLine55 = base.Columns["Line55"];
-                this.columnLine56 = base.Columns["Line56"];
+                this.columnLine55 = base.Columns[global::A.UEU.B(17729)];
+                this.columnLine56 = base.Columns[global::A.UEU.B(18335)];
                 this.columnLine71 = base.Columns["Line71"];
                 this.columnLine77 = base.Columns["Line77"];
                 this.columnLine78 = base.Columns["Line78"];
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine81 = base.Columns["Line81"];
                 this.columnLine84 = base.Columns["Line84"];
                 this.columnLine85 = base.Columns["Line85"];
-                this.columnOTEARN = base.Columns["OTEARN"];
+                this.columnOTEARN = base.Columns[global::A.UEU.B(5549)];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -705,21 +705,21 @@ namespace ZenleRex.TaxEngine {
                 this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDesc);
                 // Line10 is stored as text even though the surrounding lines are numeric amounts.
-                this.columnLine10 = new global::System.Data.DataColumn("Line10", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLine10 = new global::System.Data.DataColumn(global::A.UEU.B(1895), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine10);
-                this.columnLine14 = new global::System.Data.DataColumn("Line14", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine14 = new global::System.Data.DataColumn(global::A.UEU.B(2847), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine14);
-                this.columnLine16 = new global::System.Data.DataColumn("Line16", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine16 = new global::System.Data.DataColumn(global::A.UEU.B(1720), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine16);
-                this.columnLine17 = new global::System.Data.DataColumn("Line17", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine17 = new global::System.Data.DataColumn(global::A.UEU.B(1707), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine17);
-                this.columnLine18 = new global::System.Data.DataColumn("Line18", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine18 = new global::System.Data.DataColumn(global::A.UEU.B(2891), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine18);
                 this.columnLine20 = new global::System.Data.DataColumn("Line20", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine20);
-                this.columnLine24 = new global::System.Data.DataColumn("Line24", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine24 = new global::System.Data.DataColumn(global::A.UEU.B(2233), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine24);
-                this.columnLine26 = new global::System.Data.DataColumn("Line26", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine26 = new global::System.Data.DataColumn(global::A.UEU.B(9117), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine26);
                 this.columnLine52 = new global::System.Data.DataColumn("Line52", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine52);
@@ -748,15 +748,15 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine50);
                 this.columnLine29 = new global::System.Data.DataColumn("Line29", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine29);
-                this.columnLine28_1 = new global::System.Data.DataColumn("Line28_1", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLine28_1 = new global::System.Data.DataColumn(global::A.UEU.B(18211), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine28_1);
                 this.columnLine28_2 = new global::System.Data.DataColumn("Line28_2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine28_2);
                 this.columnLine53 = new global::System.Data.DataColumn("Line53", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine53);
-                this.columnLine55 = new global::System.Data.DataColumn("Line55", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine55 = new global::System.Data.DataColumn(global::A.UEU.B(17729), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine55);
-                this.columnLine56 = new global::System.Data.DataColumn("Line56", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine56 = new global::System.Data.DataColumn(global::A.UEU.B(18335), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine56);
                 this.columnLine71 = new global::System.Data.DataColumn("Line71", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine71);
@@ -782,7 +782,7 @@ namespace ZenleRex.TaxEngine {
                 // Both Line28 columns accept at most two characters, so a value like "ABC" fails.
                 this.columnLine28_1.MaxLength = 2;
                 this.columnLine28_2.MaxLength = 2;
-                this.columnOTEARN = new global::System.Data.DataColumn("OTEARN", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnOTEARN = new global::System.Data.DataColumn(global::A.UEU.B(5549), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOTEARN);
             }
             

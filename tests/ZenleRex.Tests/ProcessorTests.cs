@@ -7,11 +7,9 @@ namespace ZenleRex.Tests
 {
     public class ProcessorTests
     {
-        // The computation stops at Schedule 8 on every return: the CPP step (TaxProcessor.5.cs)
-        // reads the T4 slip's columns through hidden strings (A.UEU.B ids 0x239d, 0xb1f, 0x15ad,
-        // 0x4723) while the T4 table names its columns in plain text, and nothing in the code ties
-        // id 0x15ad to a column. Hidden strings are not decoded or guessed, so these tests wait.
-        internal const string ComputationStops = "the CPP step reads T4 columns by hidden names that no code ties to T4's plain columns";
+        // The window's jobs that waited on the computation (it stopped at Schedule 8 on every
+        // return) and are not yet run through again.
+        internal const string ComputationStops = "waits on the computation";
 
         // Table and column names as the return's DataSet holds them.
         static readonly TaxDataRep Names = new TaxDataRep();
@@ -54,7 +52,7 @@ namespace ZenleRex.Tests
             return engine.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line8Column.ColumnName);
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void AlbertaReturnGetsFederalAndProvincialTaxOnIncomeLessDeductions()
         {
             TaxEngineManager engine = AlbertaReturn();
@@ -68,7 +66,7 @@ namespace ZenleRex.Tests
             Assert.Equal(5000.0, engine.GetValue(Names.P428.TableName, Names.P428.Line3Column.ColumnName), 2);
         }
 
-        [Theory(Skip = ProcessorTests.ComputationStops)]
+        [Theory]
         [InlineData(37885.0, 5682.75)]   // top of the 15% bracket
         [InlineData(37886.0, 5683.22)]   // first dollar at 22%
         public void FederalTaxChangesRateAtTheFirstBracketBoundary(double income, double tax)
@@ -78,7 +76,7 @@ namespace ZenleRex.Tests
             Assert.Equal(tax, FederalTax(engine), 2);
         }
 
-        [Theory(Skip = ProcessorTests.ComputationStops)]
+        [Theory]
         [InlineData(400.0, 300.0)]
         [InlineData(750.0, 475.0)]
         [InlineData(5000.0, 650.0)]   // the credit stops at 650
@@ -89,7 +87,7 @@ namespace ZenleRex.Tests
             Assert.Equal(credit, engine.GetValue(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line410Column.ColumnName), 2);
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void NetfileIsWrittenWithTheEmbeddedLineTables()
         {
             // GenNetFile reads TaxEngine.OfflineNetfileIRR.xml (IRR, FederalNetfileLines) and
