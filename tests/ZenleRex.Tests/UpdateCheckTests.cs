@@ -1,8 +1,12 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using ZenleRex.TaxEngine;
 using Xunit;
 
@@ -10,10 +14,14 @@ namespace ZenleRex.Tests
 {
     public class UpdateCheckTests
     {
-        // A stand-in update server on this machine answers the version file CheckForUpdate asks
-        // for; the check reads the version, date, install address and description from it.
-        [Fact]
-        public void LoadConfigReadsTheVersionFileFromTheUpdateServer()
+        // Help > Check for updates, clicked in the window: the window reads the version file of its
+        // language from the update server (the UpdateServer setting, here a stand-in on this
+        // machine) and shows the version it gave in its language; with no server answering, says so.
+        [Theory]
+        [InlineData(TaxFormLanguage.English, true, "/ver08/version_en.xml", "Latest version: 8.2.1 (released 2009-03-15)")]
+        [InlineData(TaxFormLanguage.French, true, "/ver08/version_fr.xml", "Dernière version : 8.2.1 (parue le 2009-03-15)")]
+        [InlineData(TaxFormLanguage.English, false, null, "The update server could not be reached.")]
+        public void HelpCheckForUpdatesShowsTheVersionTheServerGave(TaxFormLanguage language, bool serve, string path, string expected)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -24,8 +32,7 @@ namespace ZenleRex.Tests
 
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(server);
-            listener.Start();
-            Thread serve = new Thread(() =>
+            Thread serving = new Thread(() =>
             {
                 try
                 {
@@ -42,34 +49,53 @@ namespace ZenleRex.Tests
                 }
                 catch (Exception) { }
             });
-            serve.IsBackground = true;
-            serve.Start();
+            serving.IsBackground = true;
+            if (serve)
+            {
+                listener.Start();
+                serving.Start();
+            }
 
             string saved = ApplicationStorage.GetProperty("UpdateServer");
-            TaxFormLanguage language = TaxApplication.taxFormLanguage;
-            bool loaded;
-            CheckForUpdate check;
+            TaxFormLanguage savedLanguage = ApplicationStorage.Language;
+            string message = null;
+            ZenleRexApp app = null;
+            // Mono's message box, read and closed once it is up.
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in new ArrayList(Application.OpenForms))
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        message = Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = DialogResult.OK;
+                    }
+            };
             try
             {
                 ApplicationStorage.SetProperty("UpdateServer", server);
-                TaxApplication.taxFormLanguage = TaxFormLanguage.English;
-                check = new CheckForUpdate();
-                loaded = check.LoadConfig();
+                ApplicationStorage.Language = language;
+                app = new ZenleRexApp(new string[0]);
+                app.Show();
+                string text = language == TaxFormLanguage.French ? "&Vérifiez les mises à jour" : "&Check for updates";
+                ToolStripMenuItem check = app.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                    .SelectMany(menu => menu.DropDownItems.OfType<ToolStripMenuItem>()).First(item => item.Text == text);
+                timer.Start();
+                check.PerformClick();
             }
             finally
             {
+                timer.Dispose();
+                if (app != null)
+                    app.Dispose();
                 ApplicationStorage.SetProperty("UpdateServer", saved ?? "");
-                TaxApplication.taxFormLanguage = language;
-                serve.Join(10000);
+                ApplicationStorage.Language = savedLanguage;
                 listener.Close();
             }
 
-            Assert.True(loaded);
-            Assert.Equal("/ver08/version_en.xml", requested);
-            Assert.Equal("8.2.1", check.CurrentVersion);
-            Assert.Equal("2009-03-15", check.ReleaseDate);
-            Assert.Equal("http://127.0.0.1/setup.exe", check.InstallUrl);
-            Assert.Equal("Fixes", check.Description);
+            Assert.Equal(path, requested);
+            Assert.StartsWith(expected, message);
         }
     }
 }

@@ -287,7 +287,6 @@ namespace ZenleRex
 		private void SetTransfer(object sender, EventArgs e) { Wizard(sender, e); }
 		private void printosaurus_Click(object sender, EventArgs e) { OnChangePassword_Click(sender, e); }
 		private void UpdateTaxForms(object sender, EventArgs e) { OnConfigureUpdates_Click(sender, e); }
-		private void CheckforSTUpdate(object sender, EventArgs e) { OnCheckUpdatesNow_Click(sender, e); }
 		private void OnNetfileClick(object sender, EventArgs e) { Explorer_OpenNetfile(sender, e); }
 		private void OnValidateClick(object sender, EventArgs e) { Netfile(sender, e); }
 		private void OnPrintClick(object sender, EventArgs e) { Print_Click(sender, e); }
@@ -307,6 +306,23 @@ namespace ZenleRex
 			if (YFcw4E7Dj2 == null)
 				return 0;
 			return YFcw4E7Dj2.Runs + YFcw4E7Dj2.RunsLeft;
+		}
+
+		/// <summary>
+		/// Help > Check for updates and the start page's link: reads the update server's version
+		/// file and shows what it holds, or that the server could not be reached.
+		/// </summary>
+		private void CheckforSTUpdate(object sender, EventArgs e)
+		{
+			CheckForUpdate check = new CheckForUpdate();
+			if (!check.LoadConfig())
+			{
+				EVwDZshxV(this, "The update server could not be reached.", "Le serveur de mises à jour n'a pas pu être joint.", TaxEngineSeverity.Warning);
+				return;
+			}
+			EVwDZshxV(this, "Latest version: " + check.CurrentVersion + " (released " + check.ReleaseDate + ")\n" + check.Description + "\nInstall it from: " + check.InstallUrl,
+				"Dernière version : " + check.CurrentVersion + " (parue le " + check.ReleaseDate + ")\n" + check.Description + "\nInstallez-la à partir de : " + check.InstallUrl,
+				TaxEngineSeverity.Informational);
 		}
 
 		/// <summary>
