@@ -227,6 +227,7 @@ namespace ZenleRex.Graphics
 
 		private void OnTableRefresh(Object sender, string tableName)
 		{
+			tableName = EngineTable(tableName);
 			foreach (TaxFormComponent c in components)
 			{
 				TaxFormText f = c as TaxFormText;

@@ -3,13 +3,14 @@ namespace ZenleRex.TaxEngine
     public partial class TaxDataRep
     {
         // Table and column names that the processors read through TaxDataRep: each table name is
-        // the DataSet table's own name (UserSchedule3, UserFedWorkSheet, Summery as the code names them).
+        // the DataSet table's own name (Schedule 3's is the hidden string 5204 under which the
+        // DataSet's InitVars binds UserSchedule3; Summery as the code names it).
         public const string SUMMERY_TABLE = "Summery";
         public const string SUMMERY_LBANKR = "LBANKR";
         public class SchemaNames
         {
             public const string Schedule1 = "UserSchedule1";
-            public const string Schedule3 = "UserSchedule3";
+            public static readonly string Schedule3 = global::A.UEU.B(5204);
             public const string T5008 = "T5008";
             public const string T2222 = "T2222";
             public const string UFT = "UFT";

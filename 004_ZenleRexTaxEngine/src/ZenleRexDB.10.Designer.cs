@@ -563,7 +563,7 @@ namespace ZenleRex.TaxEngine
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1139DataTable() {
-                this.TableName = "T1139";
+                this.TableName = global::A.UEU.B(853322);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

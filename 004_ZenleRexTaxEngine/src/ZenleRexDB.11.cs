@@ -301,9 +301,9 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public T1170DataTable() {
                 // The table name is set before InitClass, so the columns are created under
-                // "T1170". BeginInit and EndInit wrap setup so that initialization finishes as a
-                // unit.
-                this.TableName = "T1170";
+                // the table's name. BeginInit and EndInit wrap setup so that initialization
+                // finishes as a unit.
+                this.TableName = global::A.UEU.B(19321);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

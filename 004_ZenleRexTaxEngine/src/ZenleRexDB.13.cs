@@ -263,7 +263,7 @@ namespace ZenleRex.TaxEngine {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T2042P2DataTable() {
-                this.TableName = "T2042P2";
+                this.TableName = global::A.UEU.B(10360);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -218,7 +218,7 @@ namespace ZenleRex.TaxEngine {
             public T4DataTable() {
                 // The table name is set first; it is the name the table is known by within the
                 // data set.
-                this.TableName = "T4";
+                this.TableName = global::A.UEU.B(1702);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

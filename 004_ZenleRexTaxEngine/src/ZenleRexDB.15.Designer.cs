@@ -315,7 +315,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1172DataTable() {
-                this.TableName = "T1172";
+                this.TableName = global::A.UEU.B(5309);
 				this.BeginInit();
 				this.InitClass();
 				this.EndInit();

@@ -161,7 +161,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1175P1DataTable() {
-                this.TableName = "T1175P1";
+                this.TableName = global::A.UEU.B(10520);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

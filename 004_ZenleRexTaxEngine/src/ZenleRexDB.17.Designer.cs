@@ -273,7 +273,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1206DataTable() {
-                this.TableName = "T1206";
+                this.TableName = global::A.UEU.B(15915);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -456,7 +456,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T2017DataTable() {
-                this.TableName = "T2017";
+                this.TableName = global::A.UEU.B(18595);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

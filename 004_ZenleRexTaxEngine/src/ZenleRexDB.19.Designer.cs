@@ -453,7 +453,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T2038DataTable() {
-                this.TableName = "T2038";
+                this.TableName = global::A.UEU.B(1940);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -318,7 +318,7 @@ namespace ZenleRex.TaxEngine {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TP_TDataTable() {
-                this.TableName = "TP_T";
+                this.TableName = global::A.UEU.B(789108);
                 // Column setup is wrapped in BeginInit and EndInit so the table is only treated as
                 // initialised once every column exists.
                 this.BeginInit();

@@ -539,7 +539,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T2042P4DataTable() {
-                this.TableName = "T2042P4";
+                this.TableName = global::A.UEU.B(7992);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -169,8 +169,8 @@ namespace ZenleRex.TaxEngine
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public UserCapitalGainDataTable() {
 			    // The table name is set before InitClass so the columns are created under the
-			    // "UserCapitalGain" name.
-			    this.TableName = "UserCapitalGain";
+			    // table's name.
+			    this.TableName = global::A.UEU.B(1979);
 				// BeginInit and EndInit enclose InitClass so column and constraint setup is
 				// applied as a single batch.
 				this.BeginInit();

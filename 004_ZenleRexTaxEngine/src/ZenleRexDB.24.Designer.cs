@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T2124P4DataTable() {
-                this.TableName = "T2124P4";
+                this.TableName = global::A.UEU.B(7966);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

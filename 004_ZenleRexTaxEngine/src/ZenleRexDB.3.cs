@@ -297,7 +297,7 @@ namespace ZenleRex.TaxEngine {
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FS6DataTable() {
-                this.TableName = "FS6";
+                this.TableName = global::A.UEU.B(1908);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

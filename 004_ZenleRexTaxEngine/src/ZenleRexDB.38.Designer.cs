@@ -306,7 +306,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TP_RDataTable() {
-                this.TableName = "TP_R";
+                this.TableName = global::A.UEU.B(789099);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

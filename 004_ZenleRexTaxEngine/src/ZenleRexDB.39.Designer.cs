@@ -189,7 +189,7 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public UserSchedule3DataTable() {
-                this.TableName = "UserSchedule3";
+                this.TableName = global::A.UEU.B(5204);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

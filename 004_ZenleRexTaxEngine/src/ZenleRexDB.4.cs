@@ -320,7 +320,7 @@ namespace ZenleRex.TaxEngine {
             public MBDepDataTable() {
                 // Columns are created inside BeginInit and EndInit so the table finishes its setup
                 // once, after all columns exist.
-                this.TableName = "MBDep";
+                this.TableName = global::A.UEU.B(126293);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

@@ -523,7 +523,7 @@ namespace ZenleRex.TaxEngine {
             public NL428DataTable() {
                 // BeginInit and EndInit bracket the column setup so that constraints and
                 // expressions are validated once, at the end.
-                this.TableName = "NL428";
+                this.TableName = global::A.UEU.B(852692);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

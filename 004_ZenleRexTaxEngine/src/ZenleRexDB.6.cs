@@ -294,7 +294,7 @@ namespace ZenleRex.TaxEngine {
             public RL1DataTable() {
                 // The table name is set before InitClass, and column creation is bracketed by
                 // BeginInit and EndInit so the table is initialised as one batch.
-                this.TableName = "RL1";
+                this.TableName = global::A.UEU.B(5416);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

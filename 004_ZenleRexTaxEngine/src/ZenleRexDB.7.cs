@@ -593,7 +593,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T1163P1DataTable() {
-                this.TableName = "T1163P1";
+                this.TableName = global::A.UEU.B(2580);
                 this.BeginInit();
                 this.B();
                 this.EndInit();

@@ -219,7 +219,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ON428DataTable() {
-                this.TableName = "ON428";
+                this.TableName = global::A.UEU.B(853278);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -664,7 +664,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ON479DataTable() {
-                this.TableName = "ON479";
+                this.TableName = global::A.UEU.B(853289);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();

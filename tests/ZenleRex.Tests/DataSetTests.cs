@@ -40,6 +40,11 @@ public class DataSetTests
         Assert.Equal(77.0, back.P428[0].Line33);
         Assert.Equal(310.75, back.TP_B[0].Line10);
         Assert.True(back.TP_B[0].IsLine12Null());
+
+        // a copy binds its typed tables as the DataSet does, under the names the tables carry
+        var copy = (TaxDataRep)back.Copy();
+        Assert.Equal("Employer", copy.T4[0].Desc);
+        Assert.Equal(1200.25, copy.ON428[0].Line64);
     }
 
     [Fact]

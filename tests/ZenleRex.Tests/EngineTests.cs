@@ -248,6 +248,23 @@ namespace ZenleRex.Tests
             Assert.False(Open(file, null).GetProvForms().Contains("ON479"));
         }
 
+        // UserSchedule3 and UserCapitalGain, tables that the DataSet names by hidden strings, share
+        // one table of the return file: each value comes back in its own table, read through the
+        // reopened DataSet's typed members.
+        [Fact]
+        public void TablesSharingTheirStorageInTheFileReopenEachWithItsValues()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SIN = 946180547;
+            engine.SetData("UserSchedule3", Names.UserSchedule3.Line199Column.ColumnName, 812.5);
+            engine.SetData("UserCapitalGain", Names.UserCapitalGain.AC_1Column.ColumnName, 300.0);
+
+            TaxEngineManager opened = Open(Save(engine, null), null);
+            TaxDataRep reopened = (TaxDataRep)opened.FindTable(Names.UserInfo.TableName).DataSet;
+            Assert.Equal(812.5, reopened.UserSchedule3[0].Line199);
+            Assert.Equal(300.0, reopened.UserCapitalGain[0].AC_1);
+        }
+
         // The older single-file return format, read as last year's return for the carry-forward
         // (LoadReturn2005): the read must leave the default pass phrase of a return without a
         // password intact, so such returns are still written and read afterwards.
