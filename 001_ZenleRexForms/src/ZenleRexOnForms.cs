@@ -70,7 +70,7 @@ namespace ZenleRex.Forms
                     col.Add("PS11");
 
                 // ONT1219 is checked even in PrintAll mode and is added only when one of its lines
-                // is non-zero. It is not among the forms in the ontario array.
+                // is non-zero.
                 if ((GetValue("ONT1219","Line7")!=0)||(GetValue("ONT1219","Line10")!=0)||(GetValue("ONT1219","Line12")!=0)||(GetValue("ONT1219","Line13")!=0))
                     col.Add("ONT1219");
 
@@ -82,7 +82,7 @@ namespace ZenleRex.Forms
 		static  string[] c2B = {"Ontario\\5006-c-p1.tfd", "Ontario\\5006-c-p2.tfd","Ontario\\5006-c-p3.tfd"};
 		
 		/// <summary>
-		/// PWS is optional here, unlike the Manitoba worksheet. ID 24 is not used.
+		/// PWS is optional here, unlike the Manitoba worksheet.
 		/// </summary>
 		static ZenleRexForm[] ontario = new ZenleRexForm[]
 			{
@@ -90,6 +90,7 @@ namespace ZenleRex.Forms
 				new ZenleRexForm(21,"PF479","Ontario\\5006-tc-p1.tfd","Ontario\\5006-tc-p2.tfd","ON479: Ontario Credits","ON479: Crédits de l'Ontario",false),
 				new ZenleRexForm(22,"PS2","Ontario\\5006-s2.tfd",s2Enlabel,s2Frlabel,true),
 				new ZenleRexForm(23,"PS11","Ontario\\5006-s11.tfd",s11Enlabel,s11Frlabel,true),
+				new ZenleRexForm(24,"ONT1219","Ontario\\T1219.tfd","T1219: Ontario minimum tax carryover","T1219: Report de l'impôt minimum de l'Ontario",true),
 				new ZenleRexForm(25,"ONACGC","Ontario\\OnSup.tfd","ONACGC: Ontario tax credits for self-employed individuals","ONACGC: Crédits d’impôt de l’Ontario pour les travailleurs indépendants",true),
 				new ZenleRexForm(26,"PWS","Ontario\\5006-d-p1.tfd","Ontario\\5006-d-p2.tfd",ZenleRexProvForms.wrkEnLabel,ZenleRexProvForms.wrkFrLabel,true)
 			};

@@ -21,19 +21,27 @@ namespace ZenleRex.Tests
 
         internal static TaxEngineManager AlbertaReturn(string sin, out TaxProcessor processor)
         {
+            return ProvincialReturn(sin, "AB", "Alberta", typeof(AlbertaTaxProcessor), out processor, null);
+        }
+
+        // A single filer in Calgary, born in 1970, with employment income, resident on December
+        // 31 in the province given, as a return file is opened: the processor is built and the
+        // amounts read (and those that fill sets) while the engine is loading
+        static TaxEngineManager ProvincialReturn(string sin, string provTerr, string province, Type processorType, out TaxProcessor processor, Action<TaxEngineManager> fill)
+        {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
-            // a single filer in Calgary, born in 1970, with employment income, as a return file is
-            // opened: the processor is built and the amount read while the engine is loading
             string[,] identification = {
                 { "FirstName", "ANN" }, { "LastName", "TREMBLAY" }, { "SIN", sin },
-                { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ProvTerr", "AB" }, { "ResDec31", "Alberta" },
+                { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ProvTerr", provTerr }, { "ResDec31", province },
                 { "Language", "E" }, { "GSTCredit", "R" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
             for (int i = 0; i < identification.GetLength(0); i++)
                 engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
             engine.Loading = true;
-            processor = new AlbertaTaxProcessor(engine, engine.ID);
+            processor = (TaxProcessor)Activator.CreateInstance(processorType, engine, engine.ID);
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 61234.0);
             engine.SetData(Names.UserIncome.TableName, "ForeignProperty", "No");
+            if (fill != null)
+                fill(engine);
             engine.Loading = false;
             return engine;
         }
@@ -49,17 +57,13 @@ namespace ZenleRex.Tests
             return text.ToString();
         }
 
-        [Fact]
-        public void PrintWizardWritesTheReturnsPagesWithItsValuesToPdf()
+        // What the print wizard does on its review page, then its PDF branch (PrintReturn without
+        // the file dialog): one page a call of OnPrintPage until it reports no more. The PDF file.
+        static string PrintToPdf(TaxEngineManager engine, TaxProcessor processor, ZenleRexProvForms provForms)
         {
-            TaxProcessor processor;
-            TaxEngineManager engine = AlbertaReturn("130692544", out processor);
             A.D fixedForms = new A.D(new ZenleRexFedForms(engine, null, 850, 1100));
             A.KI wizard = new A.KI(new A.ZS(engine), new A.NR(processor), fixedForms,
-                new A.E(new ZenleRexABForms(engine, null, 850, 1100), fixedForms), false, true);
-
-            // what the wizard does on its review page, then its PDF branch (PrintReturn without
-            // the file dialog): one page a call of OnPrintPage until it reports no more
+                new A.E(provForms, fixedForms), false, true);
             BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
             typeof(A.KI).GetMethod("OnReviewPageEnter", f).Invoke(wizard, new object[] { null, EventArgs.Empty });
             typeof(A.KI).GetField("at_document_start", f).SetValue(wizard, true);
@@ -75,12 +79,57 @@ namespace ZenleRex.Tests
             while (pdfArg.A);
             string file = Path.Combine(Path.GetTempPath(), "zr-print-" + Guid.NewGuid().ToString("N") + ".pdf");
             document.Save(file);
+            return file;
+        }
+
+        static string PdfText(string file)
+        {
+            Process text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string pages = text.StandardOutput.ReadToEnd();
+            text.WaitForExit();
+            return pages;
+        }
+
+        [Fact]
+        public void PrintWizardWritesTheReturnsPagesWithItsValuesToPdf()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = AlbertaReturn("130692544", out processor);
+            string file = PrintToPdf(engine, processor, new ZenleRexABForms(engine, null, 850, 1100));
 
             // the four T1 pages at least, the name header and line 104's amount in them
             string text = PageText(file);
             Assert.True(PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount >= 4);
             Assert.Contains("61234", text);
             Assert.Contains("TREMBLAY", text);
+        }
+
+        // A form that prints only when the return fills it, each page headed by its layout's label:
+        // the provincial schedules and forms by their lines, Schedule 3's attachment a page for
+        // every 50 rows (51 rows, 2 pages), the CAIS form's sixth page (T1139A) when line G is
+        // positive.
+        [Theory]
+        [InlineData("AB", "Alberta", typeof(AlbertaTaxProcessor), typeof(ZenleRexABForms), "PS2", "Line9", -1, null, "5009-s2 (PS2)", 1)]
+        [InlineData("AB", "Alberta", typeof(AlbertaTaxProcessor), typeof(ZenleRexABForms), "PS11", "Line13", -1, null, "5009-s11 (PS11)", 1)]
+        [InlineData("MB", "Manitoba", typeof(ManitobaTaxProcessor), typeof(ZenleRexMBForms), "P428", "L6147", -1, null, "5007-a (MB428A)", 1)]
+        [InlineData("ON", "Ontario", typeof(OntarioTaxProcessor), typeof(ZenleRexOnForms), "ONT1219", "Line7", -1, null, "T1219 (ONT1219)", 1)]
+        [InlineData("AB", "Alberta", typeof(AlbertaTaxProcessor), typeof(ZenleRexABForms), "AttachS3", "AC", 50, null, "AttachS3 (AttachS3)", 2)]
+        [InlineData("AB", "Alberta", typeof(AlbertaTaxProcessor), typeof(ZenleRexABForms), "T1163P3", "LineG", -1, "FT1163", "T1139A (T1139)", 1)]
+        public void FilledFormIsPrintedWithItsPages(string provTerr, string province, Type processorType, Type formsType,
+            string table, string column, int row, string fedForm, string label, int pages)
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = ProvincialReturn("130692544", provTerr, province, processorType, out processor, delegate(TaxEngineManager e)
+            {
+                if (row < 0)
+                    e.SetData(table, column, 500.0);
+                else
+                    e.SetData(table, column, row, 500.0);
+                if (fedForm != null)
+                    e.AddFedForm(fedForm);
+            });
+            string text = PdfText(PrintToPdf(engine, processor, (ZenleRexProvForms)Activator.CreateInstance(formsType, engine, null, 850, 1100)));
+            Assert.Equal(pages, (text.Length - text.Replace(label, "").Length) / label.Length);
         }
 
         // Opens the print wizard on the return as the Print button does and picks the option on its
@@ -174,9 +223,7 @@ namespace ZenleRex.Tests
                                 printed = file;
             }
             Assert.True(printed != null, "cups-pdf wrote no PDF for the print job");
-            Process text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + printed + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-            string pages = text.StandardOutput.ReadToEnd();
-            text.WaitForExit();
+            string pages = PdfText(printed);
             Assert.Contains("Return print summary", pages);   // the wizard's summary page comes first
             Assert.Contains("TREMBLAY", pages);
             Assert.Contains("61234", pages);
