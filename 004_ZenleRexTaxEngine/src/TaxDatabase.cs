@@ -148,7 +148,8 @@ namespace ZenleRex.TaxEngine
 
         /// <summary>
         /// The federal table tName, else the provincial one, else the table of the typed accessor
-        /// named tName (where the DataSet names that table by a hidden string), else null.
+        /// named tName in any case, as the DataSet's own lookup finds a table (where the DataSet
+        /// names that table by a hidden string), else null.
         /// </summary>
         public DataTable FindTable(string tName)
         {
@@ -158,7 +159,7 @@ namespace ZenleRex.TaxEngine
                 return m_provincialDataDb.Tables[tName];
             foreach (DataSet ds in new DataSet[] { this, m_provincialDataDb })
             {
-                PropertyInfo p = ds == null ? null : ds.GetType().GetProperty(tName, BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo p = ds == null ? null : ds.GetType().GetProperty(tName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 if (p != null && typeof(DataTable).IsAssignableFrom(p.PropertyType))
                     return p.GetValue(ds, null) as DataTable;
             }

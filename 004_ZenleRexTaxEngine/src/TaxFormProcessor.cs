@@ -332,14 +332,15 @@ namespace ZenleRex.TaxEngine
         #region Database value querys
 
         /// <summary>
-        /// Sums a column over all T3 rows, weighting each by SharePct/100. A missing or zero share
-        /// counts as 100%, and rows that fail to convert are skipped. A missing table gives 0.
+        /// Sums a column over all T3 slips (UserT3), weighting each by its share, Perc/100. A
+        /// missing or zero share counts as 100%, and rows that fail to convert are skipped. A
+        /// missing table gives 0.
         /// </summary>
         protected double GetT3Value(string colName)
         {
             double total = 0;
             double share = 1;
-            DataTable table = engMgr.FindTable("T3");
+            DataTable table = engMgr.FindTable("UserT3");
             if (table == null)
                 return 0;
 
@@ -348,12 +349,12 @@ namespace ZenleRex.TaxEngine
                 try
                 {
                     share = 1;
-                    if (!row.IsNull("SharePct"))
+                    if (!row.IsNull("Perc"))
                     {
-                        share = System.Convert.ToDouble(row["SharePct"]) / 100;
+                        share = System.Convert.ToDouble(row["Perc"]) / 100;
                     }
                     // A 0% share would zero the slip out, so it is treated as a full share. For
-                    // example, SharePct 25 on 400 adds 100, while SharePct 0 on 400 adds 400.
+                    // example, Perc 25 on 400 adds 100, while Perc 0 on 400 adds 400.
                     if (DblEqual(share, 0))
                         share = 1;
                     if (!row.IsNull(colName))
@@ -379,9 +380,9 @@ namespace ZenleRex.TaxEngine
                 try
                 {
                     share = 1;
-                    if (!row.IsNull("SharePct"))
+                    if (!row.IsNull("Perc"))
                     {
-                        share = System.Convert.ToDouble(row["SharePct"]) / 100;
+                        share = System.Convert.ToDouble(row["Perc"]) / 100;
                     }
                     if (DblEqual(share, 0))
                         share = 1;
@@ -403,7 +404,8 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                return System.Convert.ToDouble(engMgr.HB.Tables[tableName].Rows[rowId][columnName]);
+                DataTable table = engMgr.FindTable(tableName);
+                return System.Convert.ToDouble(table.Rows[rowId][TaxDatabase.ColumnName(table, columnName)]);
             }
             catch (Exception)
             {
@@ -415,7 +417,8 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                return engMgr.HB.Tables[tableName].Rows[rowId][columnName].ToString();
+                DataTable table = engMgr.FindTable(tableName);
+                return table.Rows[rowId][TaxDatabase.ColumnName(table, columnName)].ToString();
             }
             catch (Exception)
             {
@@ -427,7 +430,7 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                return row[columnName].ToString();
+                return row[TaxDatabase.ColumnName(row.Table, columnName)].ToString();
             }
             catch (Exception)
             {
@@ -442,10 +445,10 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                DataTable table = engMgr.HB.Tables[tableName];
+                DataTable table = engMgr.FindTable(tableName);
                 if (table.Rows.Count <= row)
                     return 0;
-                return System.Convert.ToDouble(engMgr.HB.Tables[tableName].Rows[row][columnName]);
+                return System.Convert.ToDouble(table.Rows[row][TaxDatabase.ColumnName(table, columnName)]);
             }
             catch (Exception)
             {
@@ -460,7 +463,8 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                DataRow row = engMgr.HB.Tables[tableName].Rows[rowId];
+                DataRow row = engMgr.FindTable(tableName).Rows[rowId];
+                columnName = TaxDatabase.ColumnName(row.Table, columnName);
                 if (row.IsNull(columnName))
                     return 0;
                 return System.Convert.ToInt32(row[columnName]);
@@ -691,6 +695,7 @@ namespace ZenleRex.TaxEngine
                 return false;
             if (table.Rows.Count <= 1)
                 return false;
+            columnName = TaxDatabase.ColumnName(table, columnName);
 
             int count = 0;
             double val;
@@ -720,6 +725,7 @@ namespace ZenleRex.TaxEngine
             DataTable table = engMgr.FindTable(tableName);
             if (table == null)
                 return 0;
+            columnName = TaxDatabase.ColumnName(table, columnName);
 
             for (int i = 0; i < table.Rows.Count; i++)
             {
@@ -743,9 +749,10 @@ namespace ZenleRex.TaxEngine
             double retVal = 0;
 
             TaxEngineManager _engMgr = TaxApplication.EngineForId(id);
-            DataTable table = _engMgr.HB.Tables[tableName];
+            DataTable table = _engMgr.FindTable(tableName);
             if (table == null)
                 return 0;
+            columnName = TaxDatabase.ColumnName(table, columnName);
 
             for (int i = 0; i < table.Rows.Count; i++)
             {
@@ -777,7 +784,8 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                engMgr.HB.Tables[tableName].Rows[rowId][columnName] = val;
+                DataTable table = engMgr.FindTable(tableName);
+                table.Rows[rowId][TaxDatabase.ColumnName(table, columnName)] = val;
             }
             catch (Exception)
             {
@@ -789,7 +797,8 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                engMgr.HB.Tables[tableName].Rows[index][columnName] = val;
+                DataTable table = engMgr.FindTable(tableName);
+                table.Rows[index][TaxDatabase.ColumnName(table, columnName)] = val;
             }
             catch (Exception)
             {
@@ -848,7 +857,7 @@ namespace ZenleRex.TaxEngine
         {
             try
             {
-                string checkedVal = row[val].ToString();
+                string checkedVal = row[TaxDatabase.ColumnName(row.Table, val)].ToString();
                 if (checkedVal.ToUpper().Equals("X"))
                 {
                     return true;

@@ -334,6 +334,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5351);
                 this.columnL5330 = new global::System.Data.DataColumn("L5330", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5330);
+                // The netfile flag that TaxFormProcessor.IsMaried and the netfile lines read.
+                base.Columns.Add(new global::System.Data.DataColumn("LineId52", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
