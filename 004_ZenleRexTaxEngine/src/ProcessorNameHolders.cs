@@ -178,10 +178,10 @@ namespace ZenleRex.TaxEngine
     }
     internal class T1Data
     {
-        public const string T1103 = "T1103";
-        public const string T2042 = "T2042P1";
-        public const string T2042_MULTI = "T2042P3";
-        public const string T2125 = "T2125";
+        public const string T1103 = "T2042P2";
+        public const string T2042 = "T1163P1";
+        public const string T2042_MULTI = "T2042P1";
+        public const string T2125 = "T776P1";
     }
     internal class TaxData
     {
@@ -212,26 +212,26 @@ namespace ZenleRex.TaxEngine
     }
     internal class T2124P4Data
     {
-        public const string T3400 = "T3400";
+        public const string T3400 = "Result";
     }
     internal class T2124P1Data
     {
-        public const string T3920 = "T3920";
+        public const string T3920 = "L8299";
     }
     internal class T2042Data
     {
-        public const string A3100 = "A3100";
-        public const string L4921 = "L4921";
-        public const string L4925 = "L4925";
+        public const string A3100 = "L9659";
+        public const string L4921 = "L9946_2";
+        public const string L4925 = "L9959";
     }
     internal class T2125Data
     {
-        public const string L2970 = "L2970";
-        public const string L8840 = "L8840";
+        public const string L2970 = "L9946";
+        public const string L8840 = "L8299";
     }
     internal class T1103Data
     {
-        public const string L4458 = "L4458";
+        public const string L4458 = "L9946_1";
     }
     internal class Schedule8T1Report
     {

@@ -35,10 +35,10 @@ namespace ZenleRex.TaxEngine
         const string strIntro1 = "BN1";
         const string strIntro2 = "BN2";
         const string strIntro3 = "BN3";
-        const string strFirstYear = "strFirstYear";
-        const string strShort = "strShort";
-        const string strC18Check = "strC18Check";
-        const string strChecked = "strChecked";
+        const string strFirstYear = "final";
+        const string strShort = "final";
+        const string strC18Check = "sec31";
+        const string strChecked = "Elec1";
         const string strCCAClassOfAsset = "V01_CCclass";
         const string strCCRate = "V01_CCrate";
         const string strCCdVal = "V01_CCd";
@@ -105,9 +105,8 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         bool CheckLossCarryForward(int class_id, double dbAmount)
         {
-            // The class number is read from P3 at the slot index, while ProcessForm reads the
-            // slot's class through GetTableValue on T2042P1 with the same column name.
-            double dkind = NumFor(P3[strCCAClassOfAsset + class_id]);
+            // The slot's class, from the CCA chart of T2042P1 as ProcessForm reads it.
+            double dkind = NumFor(P1[strCCAClassOfAsset + class_id]);
             // Truncation means a class such as 10.1 is tested as 10 here.
             int iKind = (int)dkind;
             switch (iKind)
@@ -423,7 +422,7 @@ namespace ZenleRex.TaxEngine
                     // The user-entered allowance (strCCdVal) is kept when it is at or below the
                     // maximum and lowered to the maximum otherwise; it is never raised.
                     if (dVal5 < GetTableValue("T2042P1", strCCdVal + id))
-                        dt.Rows[0][strCCdVal + id] = dVal5;
+                        dt.Rows[row_id][strCCdVal + id] = dVal5;
                 }
                 // 6
                 SetTableValue("T2042P1", strCCUCC + id, GetTableValue("T2042P1", "V01_CCa" + id) - GetTableValue("T2042P1", strCCdVal + id));

@@ -560,6 +560,11 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL9659);
                 this.columnL9659N = new global::System.Data.DataColumn("L9659N", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL9659N);
+                // The six slots of the CCA chart (class, amounts, rate, claim and closing UCC), which
+                // TaxFormT2042Processor reads and writes by name and slot number.
+                for (int slot = 1; slot < 7; slot++)
+                    foreach (string chart in new string[] { "V01_CCclass", "V01_AM1", "V01_AM4", "V01_CC2", "V01_CCa", "V01_CCb", "V01_CCc", "V01_CCrate", "V01_CCd", "V01_CCe" })
+                        base.Columns.Add(new global::System.Data.DataColumn(chart + slot, typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
