@@ -18,53 +18,53 @@ namespace ZenleRex.TaxEngine
 			// L33_1 is zeroed before use, so L34 below (L33 * L33_1 / 100 * 0.25) always comes out
 			// 0 whatever L33 holds.
 			taxDataRep229Row.L33_1 = 0;
-			// Each pool sums exactly three columns whose names end in 1..3, e.g. cceI1 + cceI2 +
-			// cceI3 = 100 + 50 + 0 gives cce1t = 150.
+			// Each pool sums exactly three columns whose names end in 1..3, e.g. cce11 + cce12 +
+			// cce13 = 100 + 50 + 0 gives cce1t = 150.
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cceI"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cce1"+ii]);
 			}
 			taxDataRep229Row.cce1t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cceII"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cce2"+ii]);
 			}
 			taxDataRep229Row.cce2t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cceIII"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cce3"+ii]);
 			}
 			taxDataRep229Row.cce3t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cdeI"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cde1"+ii]);
 			}
 			taxDataRep229Row.cde1t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cdeII"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cde2"+ii]);
 			}
 			taxDataRep229Row.cde2t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["cdeIII"+ii]);
+				dLine += ToDbl(taxDataRep229Row["cde3"+ii]);
 			}
 			taxDataRep229Row.cde3t = dLine;
 
 			dLine = 0;
 			for (ii=1; ii<=3; ++ii) 
 			{
-				dLine += ToDbl(taxDataRep229Row["itcI"+ii]);
+				dLine += ToDbl(taxDataRep229Row["itc1"+ii]);
 			}
 			taxDataRep229Row.itc1t = dLine;
 

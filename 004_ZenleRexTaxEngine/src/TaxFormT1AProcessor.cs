@@ -150,14 +150,14 @@ namespace ZenleRex.TaxEngine
 
             total = 0;
             int i;
-            // These loops depend on the row having columns LA1..LA12 and LB1..LB17. The name
-            // indexer reads each one, so Inc and Los must be filled before these sums.
+            // LA and LB total the income column Inc1..Inc12 and the loss column Los1..Los17, so
+            // Inc and Los must be filled before these sums.
             for (i = 1; i <= 12; i++)
-                total += ToDbl(formRow["LA" + Convert.ToString(i)]);
+                total += ToDbl(formRow["Inc" + Convert.ToString(i)]);
             formRow.LA = total;
             total = 0;
             for (i = 1; i <= 17; i++)
-                total += ToDbl(formRow["LB" + Convert.ToString(i)]);
+                total += ToDbl(formRow["Los" + Convert.ToString(i)]);
             formRow.LB = total;
 
             total = userNetIncome.Line208 + userNetIncome.Line209 + userNetIncome.Line210 + userNetIncome.Line213 + userNetIncome.Line214 + userNetIncome.Line215 + userNetIncome.Line219 + userNetIncome.Line220 + userNetIncome.Line222 + userNetIncome.Line223 + userNetIncome.Line232 + userNetIncome.Line235 - userNetIncome.Line232_2;

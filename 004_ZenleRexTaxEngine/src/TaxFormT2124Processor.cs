@@ -626,7 +626,7 @@ namespace ZenleRex.TaxEngine
 
 			if(isBusiness || isCommission)
 			{
-				if(IsChecked(T2124P1, "H1"))
+				if(IsChecked(T2124P1, "Part2"))
 				{
 					engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.UseT2125Professional);
 					T2124P1.Part1 = Properties.Resources.YES;
@@ -635,7 +635,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else if(isProfessional)
 			{
-				if(IsChecked(T2124P1, "H2"))
+				if(IsChecked(T2124P1, "Part1"))
 				{
 					engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.UseT2125Business);
 					T2124P1.Part2 = Properties.Resources.YES;
@@ -658,7 +658,7 @@ namespace ZenleRex.TaxEngine
 				T2124P1.SIN = userInfo.SIN;
 			}
 			// get client name
-			T2124P1.name = GetString(userInfo, "Givenname") + " " + GetString(userInfo, "Lastname");
+			T2124P1.name = GetString(userInfo, "FirstName") + " " + GetString(userInfo, "Lastname");
 
 			// first do page 3 calculations
 			T2124P3.B51 = Sub(T2124P3.B31, T2124P3.B41);
@@ -743,9 +743,9 @@ namespace ZenleRex.TaxEngine
 			{
 				totalA95 += ToDoubleSafe(T2124P3["Line1" + i7]);
 			}
-			// When L9934 is checked, a user amount in A95 is kept if it is below the computed
+			// When A95T is checked, a user amount in A95 is kept if it is below the computed
 			// total; otherwise the total is used.
-			if(!IsChecked(T2124P3, "L9934"))
+			if(!IsChecked(T2124P3, "A95T"))
 			{
 				T2124P3.A95 = totalA95;
 			}
@@ -878,7 +878,7 @@ namespace ZenleRex.TaxEngine
 			// sort out some line checking
 			if(Begin.Length == 8 && tEnd.Length == 8)
 			{
-				if(IsChecked(T2124P4, "Qualified"))
+				if(IsChecked(T2124P4, "Elec1"))
 				{
 					int iDay, iMonth, iYr, iDday, iDmonth, iDyr;
 					iDay = iMonth = iYr = iDday = iDmonth = iDyr = -1;
@@ -999,7 +999,7 @@ namespace ZenleRex.TaxEngine
 					return sc;
 
 				FiscalDateCheck(sc, GetString(T2124P1, "Fdate"), GetString(T2124P1, "Tdate"), IsChecked(T2124P1, "Ch"), strForm);
-				if(GetString(T2124P1, "A1").Length == 0 ||
+				if(GetString(T2124P1, "IC").Length == 0 ||
 					!IsValidField5(T2124P1.IC))
 				{
 					string bizType;
@@ -1013,20 +1013,20 @@ namespace ZenleRex.TaxEngine
 
 				if(!strForm.Equals(Properties.Resources.FishingFormName))
 				{
-					if(GetString(T2124P1, "AdrNum").Length == 0 || GetString(T2124P1, "PstlCode").Length != 6)
+					if(GetString(T2124P1, "Baddr").Length == 0 || GetString(T2124P1, "PC").Length != 6)
 					{
 						sc.Add(TaxEngineNLS.ErrorMessage1(MSGID.SFDAddressMissing, strForm));
 					}
 					else
 					{
-						if(!ValidPostalCode(GetString(T2124P1, "PstlCode")))
+						if(!ValidPostalCode(GetString(T2124P1, "PC")))
 							sc.Add(TaxEngineNLS.ErrorMessage1(MSGID.SFDInvalidPostalCode, strForm));
-						else if(!ValidPCForProv(GetString(T2124P1, "PstlCode")))
+						else if(!ValidPCForProv(GetString(T2124P1, "PC")))
 							sc.Add(TaxEngineNLS.ErrorMessage1(MSGID.SFDInvalidPCForProv, strForm));
 					}
 				}
 
-				string strTemp = GetString(T2124P1, "PartNum");
+				string strTemp = GetString(T2124P1, "Pid");
 				if(strTemp.Length > 0)
 				{
 					// A partnership number must have 9 characters, and a tax shelter number 8;
@@ -1037,7 +1037,7 @@ namespace ZenleRex.TaxEngine
 					}
 				}
 				
-				strTemp = GetString(T2124P1, "TaxShelter");
+				strTemp = GetString(T2124P1, "TSid");
 				if(strTemp.Length > 0)
 				{
 					if(strTemp.Length != 8 || !TaxFormProcessor.ValidPartNumber(strTemp))
@@ -1079,7 +1079,7 @@ namespace ZenleRex.TaxEngine
 			// filer... Service bureau type stuff, not necessarilly same as the client
 			outStream.Write("sfdfil" + Z);
 			segCount++;
-			string sfdfilStuff = GetString(T2124P1, "T2Sco") + GetString(T2124P1, "ClientNum") + GetString(T2124P1, "ANID");
+			string sfdfilStuff = GetString(T2124P1, "bn1") + GetString(T2124P1, "bn2") + GetString(T2124P1, "bn3");
 			if(sfdfilStuff.Length != 0)
 			{
 				outStream.Write("f04442s030c1j043t" + sfdfilStuff + Z);
@@ -1091,13 +1091,13 @@ namespace ZenleRex.TaxEngine
 			segCount++;
 			
 			// Handle Part Numbers
-			tmpStr = GetString(T2124P1, "PartNum");
+			tmpStr = GetString(T2124P1, "Pid");
 			if(tmpStr.Length == 9)
 			{
 				outStream.Write("s050a" + tmpStr + Z);
 				segCount++;
 			}
-			tmpStr = GetString(T2124P1, "TaxShelter");
+			tmpStr = GetString(T2124P1, "TSid");
 			if(tmpStr.Length == 8)
 			{
 				outStream.Write("s050a" + tmpStr + Z);
@@ -1111,7 +1111,7 @@ namespace ZenleRex.TaxEngine
 			segCount++;
 			
 			// business name
-			tmpStr = MakeValidName(GetString(T2124P1, "Ktype"));
+			tmpStr = MakeValidName(GetString(T2124P1, "Bname"));
 			if(tmpStr.Length == 0)
 				tmpStr = " ";
 			if(tmpStr.Length > 30)
@@ -1120,8 +1120,8 @@ namespace ZenleRex.TaxEngine
 			segCount++;
 
 			// Business line
-			tmpStr = MakeValidName(GetString(T2124P1, "AdrNum"));
-			string sfdfilPostCode = GetString(T2124P1, "PstlCode");
+			tmpStr = MakeValidName(GetString(T2124P1, "Baddr"));
+			string sfdfilPostCode = GetString(T2124P1, "PC");
 			if(tmpStr.Length > 0 && sfdfilPostCode.Length > 0)
 			{
 				if(tmpStr.Length > 30)
@@ -1205,14 +1205,14 @@ namespace ZenleRex.TaxEngine
 			barCodeString += "a";
 			barCodeString += FixStrSize(T2124P1.IC, 6, '0');		// IC
 			barCodeString += userInfo.SIN.ToString(); // SIN
-			barCodeString += FixStrSize(MakeValidName(GetString(T2124P1, "Ktype")), 30); // business name
-			barCodeString += FixStrSize(MakeValidName(GetString(T2124P1, "AdrNum")), 30); // address
-			barCodeString += FixStrSize(GetString(T2124P1, "PstlCode"), 6, ' ');
+			barCodeString += FixStrSize(MakeValidName(GetString(T2124P1, "Bname")), 30); // business name
+			barCodeString += FixStrSize(MakeValidName(GetString(T2124P1, "Baddr")), 30); // address
+			barCodeString += FixStrSize(GetString(T2124P1, "PC"), 6, ' ');
 			barCodeString += T2124P1.Fdate;			// from
 			barCodeString += T2124P1.Tdate;			// to
 			barCodeString += Properties.Resources.xmlN;
 			barCodeString += Properties.Resources.xmlN;
-			barCodeString += FixStrSize(GetString(T2124P1, "PartNum"), 9, '0');
+			barCodeString += FixStrSize(GetString(T2124P1, "Pid"), 9, '0');
 			
 			// ownership percentage
 			string strPerc = Properties.Resources.xmlSpace;
@@ -1229,13 +1229,13 @@ namespace ZenleRex.TaxEngine
 				barCodeString += FixStrSize(strPerc, 4, '0');
 			}
 
-			barCodeString += FixStrSize(GetString(T2124P1, "TaxShelter"), 8, '0');
+			barCodeString += FixStrSize(GetString(T2124P1, "TSid"), 8, '0');
 			if(IsChecked(T2124P1, "Ch"))	// GST/HST
 				barCodeString += "a";
 			else
 				barCodeString += "t";
 			
-			string strTmp = GetString(T2124P1, "T2Sco") + GetString(T2124P1, "ClientNum") + GetString(T2124P1, "ANID");
+			string strTmp = GetString(T2124P1, "bn1") + GetString(T2124P1, "bn2") + GetString(T2124P1, "bn3");
 			barCodeString += FixStrSize(strTmp, 15);
 			int cnt;
 			// These are three blank fixed-width blocks; their order and widths set the field

@@ -281,10 +281,9 @@ namespace ZenleRex.TaxEngine
                 }
             }
             
-            // The zone is read from "Lines1_6" rather than from this row. Anything other than A or
-            // B after upper-casing is stored as empty, and its span's days then go to neither
-            // zone.
-            String zone = GetString("Lines1_6", "Zn1");
+            // The zone entered on this row. Anything other than A or B after upper-casing is stored
+            // as empty, and its span's days then go to neither zone.
+            String zone = GetString(t2222Form, "Zn1");
             if (zone.Length > 0)
                 zone = zone.ToUpper();
             if (!zone.Equals("A"))
@@ -297,7 +296,7 @@ namespace ZenleRex.TaxEngine
             else if(zone.Equals("B"))
                 t2222Form.NdB1 = spanDays1;
 
-            zone = GetString("Lines1_6", "Zn2");
+            zone = GetString(t2222Form, "Zn2");
             if (zone.Length > 0)
                 zone = zone.ToUpper();
             if (!zone.Equals("A"))

@@ -386,6 +386,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLc);
                 this.columnLk = new global::System.Data.DataColumn("Lk", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLk);
+                // Rows 12 to 14 of column C and rows 5 to 14 of column D, which
+                // TaxFormT657Processor subtracts row by row into column F.
+                for (int row = 5; row <= 14; row++) {
+                    if (row > 11)
+                        base.Columns.Add(new global::System.Data.DataColumn("C" + row, typeof(double), null, global::System.Data.MappingType.Element));
+                    base.Columns.Add(new global::System.Data.DataColumn("D" + row, typeof(double), null, global::System.Data.MappingType.Element));
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
