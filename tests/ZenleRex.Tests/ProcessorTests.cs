@@ -20,7 +20,7 @@ namespace ZenleRex.Tests
             return AlbertaReturn(out processor);
         }
 
-        static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
+        internal static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             // Identification: a single filer in Calgary, born in 1970.
@@ -36,7 +36,7 @@ namespace ZenleRex.Tests
             return engine;
         }
 
-        class Steps : NetfileProgress
+        internal class Steps : NetfileProgress
         {
             public int Count;
             public void NewStep() { Count++; }

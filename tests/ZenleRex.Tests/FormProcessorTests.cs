@@ -1,0 +1,55 @@
+using System.Data;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+    public class FormProcessorTests
+    {
+        static readonly TaxDataRep Names = new TaxDataRep();
+
+        // A value entered on a form as its page writes it: the table's and the column's own names.
+        static void Enter(TaxEngineManager engine, string table, string column, object value)
+        {
+            DataTable t = (DataTable)typeof(TaxDataRep).GetProperty(table).GetValue(Names, null);
+            engine.SetData(t.TableName, ColumnOf(t, column), 0, value);
+        }
+
+        static string ColumnOf(DataTable t, string column)
+        {
+            return ((DataColumn)t.GetType().GetProperty(column + "Column").GetValue(t, null)).ColumnName;
+        }
+
+        static double Income(TaxEngineManager engine, string line)
+        {
+            return engine.GetValue(Names.UserIncome.TableName, ColumnOf(Names.UserIncome, line));
+        }
+
+        [Fact]
+        public void BusinessStatementsIncomeAndExpensesReachTheReturnsGrossAndNetLines()
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T2124P1", "OInc2", 40000.0);
+            Enter(engine, "T2124P1", "L8960", 5000.0);
+
+            Assert.Equal(40000.0, Income(engine, "Line162"), 2);
+            Assert.Equal(35000.0, Income(engine, "Line135"), 2);
+        }
+
+        [Theory]
+        [InlineData("X", -8750.0)]    // restricted: 2,500 plus half of the next 12,500
+        [InlineData("", -20000.0)]
+        public void FarmLossIsRestrictedWhenTheStatementsSection31BoxIsChecked(string box, double netFarming)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T2042P2", "sec31", box);
+            Enter(engine, "T2042P1", "L9371", 10000.0);
+            Enter(engine, "T2042P2", "L9661", 30000.0);
+
+            Assert.Equal(10000.0, Income(engine, "Line168"), 2);
+            Assert.Equal(netFarming, Income(engine, "Line141"), 2);
+        }
+    }
+}
