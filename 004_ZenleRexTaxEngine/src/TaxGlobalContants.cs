@@ -40,6 +40,16 @@ namespace ZenleRex.TaxEngine
         // (XH) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
         // earnings, gross earnings and premiums the EI step reads under T4's ids. The others carry their
         // own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
+        // HICJ is the T4 slip table as well: line 364's total adds its F10457_3, the box 84 (Line84) that
+        // the line 364 dialog shows "From T4 Slips", line 330 its F2415_2, the box 85 (Line85) that the
+        // medical expense screens add from T4, and the Quebec tax transfer reads each slip's province
+        // (SELPROVCD, box 10 under the id that XH's parallel slip loop reads) and tax deducted (F10458,
+        // box 22, Line22, the column of every T-slip's "Income tax deducted" box), which line 437 sums.
+        // S1F1 is UserFederalTax and S1F2 UserTaxResult (their DataSet names, hidden strings 16182 and
+        // 16451): EstimateCppQbeI posts the CPP contributions to line 308 (L310; line 310 is Schedule 8's,
+        // which XH posts just before), the EI premiums to line 312 (L324, beside Netfile.Line312, as the
+        // Quebec EI step posts userFederalTax.Line312) and the overpayments to lines 448 (L422, beside
+        // userTaxResult.Line448) and 450 (L427, as the Quebec step posts userTaxResult.Line450).
         public static int AGE18 = 18;
         public static int AGE70 = 70;
         public static string ASCPPC = global::A.UEU.B(1707);
@@ -61,8 +71,8 @@ namespace ZenleRex.TaxEngine
         public static string EMPBENFT = global::A.UEU.B(2847);
         public static string F01 = "Line260";
         public static string F10431 = "F10431";
-        public static string F10457_3 = "F10457_3";
-        public static string F10458 = "F10458";
+        public static string F10457_3 = "Line84";
+        public static string F10458 = "Line22";
         public static string F10458_SHCJ = "F10458_SHCJ";
         public static string F1594 = "F1594";
         public static string F1796_LINE360 = "F1796_LINE360";
@@ -70,7 +80,7 @@ namespace ZenleRex.TaxEngine
         public static string F2 = "F2";
         public static string F2356 = "F2356";
         public static string F2375 = "F2375";
-        public static string F2415_2 = "F2415_2";
+        public static string F2415_2 = "Line85";
         public static string F2921 = "F2921";
         public static string F3000 = "F3000";
         public static string F305 = "F305";
@@ -101,7 +111,7 @@ namespace ZenleRex.TaxEngine
         public static string F8214_RAMT = "F8214_RAMT";
         public static string F9231 = "F9231";
         public static string HIC = "HIC";
-        public static string HICJ = "HICJ";
+        public static string HICJ = global::A.UEU.B(1702);
         public static string INFIRM_YES = "Y";
         public static string IPAMT = global::A.UEU.B(1720);
         public static string L103 = "L103";
@@ -109,11 +119,11 @@ namespace ZenleRex.TaxEngine
         public static string L125 = "L125";
         public static string L126 = "L126";
         public static string L250 = "L250";
-        public static string L310 = "L310";
-        public static string L324 = "L324";
+        public static string L310 = "Line308";
+        public static string L324 = "Line312";
         public static string L403 = "L403";
-        public static string L422 = "L422";
-        public static string L427 = "L427";
+        public static string L422 = "Line448";
+        public static string L427 = "Line450";
         public static string LABSTR = "LABSTR";
         public static string LARITDT = "LARITDT";
         public static string LKITDT = "LKITDT";
@@ -133,13 +143,13 @@ namespace ZenleRex.TaxEngine
         public static string S11F1 = "S11F1";
         public static string S12F2 = "S12F2";
         public static string S14F1 = "S14F1";
-        public static string S1F1 = "S1F1";
-        public static string S1F2 = "S1F2";
+        public static string S1F1 = global::A.UEU.B(16182);
+        public static string S1F2 = global::A.UEU.B(16451);
         public static string S9F1 = "S9F1";
         public static string S9F1_L61 = "S9F1_L61";
         public static string S9F1_L63 = "S9F1_L63";
         public static string SAEI = "SAEI";
-        public static string SELPROVCD = "SELPROVCD";
+        public static string SELPROVCD = global::A.UEU.B(1895);
         public static string SHCJ = "SHCJ";
         public static string SL4 = "SL4";
         public static string T1206P2 = "T1206P2";

@@ -510,10 +510,10 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.UserTaxableIncomeRow dr = 
 				engMgr.HB.UserTaxableIncome.Rows[rowId] as TaxDataRep.UserTaxableIncomeRow;
 			if (dr == null) return;
-			// Line 244		Canadian pension income.
-			dr.Line244    = GetMultiValue("UserIncome"   , "Line115"    );  // + spouse
-			// Line 248		Employment income.
-			dr.Line248    = GetMultiValue("UserIncome"   , "Line101"    );  // + spouse
+			// Line 244		Canadian Forces personnel and police deduction (T4 box 43).
+			dr.Line244    = GetMultiValue("T4"   , "Line43"    );  // + spouse
+			// Line 248		Employee home relocation loan deduction (T4 box 37).
+			dr.Line248    = GetMultiValue("T4"   , "Line37"    );  // + spouse
 			// Line250 is taken from Line147 unless net income exceeds KB and Line146 is positive.
 			// In that case Line250 keeps its current value.
 			if (!(userNetIncome.Line234 > KB) || !(userIncome.Line146 > 0))
@@ -578,8 +578,9 @@ namespace ZenleRex.TaxEngine
 			dr.Line207 = GetMultiValue("UserIncome", "Line120_2") + GetMultiValue("Battlefield", "Line16") + dr.Line207_O;
 			// Line209 is capped at 600 before it enters the total.
 			if (dr.Line209 > 600) dr.Line209 = 600;
-			// Line 212
-			dr.Line212 = GetMultiValue("UserIncome", "Line115") + dr.Line212_1;
+			// Line 212: the T4 slips' union dues (box 44, the "From TSlips" row of the line 212
+			// dialog) and the other dues.
+			dr.Line212 = GetMultiValue("T4", "Line44") + dr.Line212_1;
 			//  Line 213. Contributions to GST/HST
 			CalcTempGSTC();
 			// Line 219. Allowable portion of child care expenses.

@@ -19,9 +19,11 @@ namespace ZenleRex.TaxEngine
 			TaxDataRep.UserIncomeRow userIncome = engMgr.HB.UserIncome.Rows [rowId] as TaxDataRep.UserIncomeRow;
 			if (userIncome == null) return;
 			ProcessT1212();
+			// Line101 is the T4 slips' box 14 (employment income), the column that the CPP step
+			// (EstimateCppQbeI) reads as EMPBENFT; no table of the return holds a NetFile M2Amt16.
 			// Line101 adds the UWF Line314_8 result, so XG must already have run for this value to
 			// be current.
-			userIncome.Line101 = GetMultiValue ("NetFile", "M2Amt16") + GetValue ("UWF", "Line314_8") - GetMultiValue ("UnionDues", "UnionDues");
+			userIncome.Line101 = GetMultiValue (TaxGlobalContants.XP6, TaxGlobalContants.EMPBENFT) + GetValue ("UWF", "Line314_8") - GetMultiValue ("UnionDues", "UnionDues");
 			userIncome.Line102 = GetMultiValue ("NetFile", "M2Amt29");
 			userIncome.Line104 = TG();
 			if (UserAge() >= 65)

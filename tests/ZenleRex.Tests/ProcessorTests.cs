@@ -66,6 +66,32 @@ namespace ZenleRex.Tests
             Assert.Equal(5000.0, engine.GetValue(Names.P428.TableName, Names.P428.Line3Column.ColumnName), 2);
         }
 
+        [Fact]
+        public void T4SlipBoxesReachIncomeDeductionsCreditsAndTaxDeducted()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            ZenleRexDB.T4DataTable t4 = Names.T4;
+            object[,] slip = { { t4.Line10Column, "AB" }, { t4.Line14Column, 60000.0 }, { t4.Line16Column, 2100.0 },
+                { t4.Line18Column, 750.0 }, { t4.Line22Column, 9000.0 }, { t4.Line24Column, 60000.0 },
+                { t4.Line26Column, 60000.0 }, { t4.Line44Column, 500.0 } };
+            for (int i = 0; i < slip.GetLength(0); i++)
+                engine.SetData(t4.TableName, ((System.Data.DataColumn)slip[i, 0]).ColumnName, 0, slip[i, 1]);
+
+            Assert.Equal(60000.0, engine.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line101Column.ColumnName), 2);
+            Assert.Equal(60000.0, engine.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line150Column.ColumnName), 2);
+            // Union dues (box 44) are deducted on line 212: 60,000 - 500.
+            Assert.Equal(59500.0, engine.GetValue(Names.UserTaxableIncome.TableName, Names.UserTaxableIncome.Line260Column.ColumnName), 2);
+            // 5,683 + (59,500 - 37,885) x 22% = 10,438.30.
+            Assert.Equal(10438.30, FederalTax(engine), 2);
+            // CPP: 4.95% of (44,900 maximum - 3,500 exemption) = 2,049.30 of the 2,100 paid; EI: 1.73% of
+            // the 41,100 maximum insurable = 711.03 of the 750 paid; the rest is overpaid (lines 448, 450).
+            Assert.Equal(2049.30, engine.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line308Column.ColumnName), 2);
+            Assert.Equal(711.03, engine.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line312Column.ColumnName), 2);
+            Assert.Equal(50.70, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line448Column.ColumnName), 2);
+            Assert.Equal(38.97, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line450Column.ColumnName), 2);
+            Assert.Equal(9000.0, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line437Column.ColumnName), 2);
+        }
+
         [Theory]
         [InlineData(37885.0, 5682.75)]   // top of the 15% bracket
         [InlineData(37886.0, 5683.22)]   // first dollar at 22%
