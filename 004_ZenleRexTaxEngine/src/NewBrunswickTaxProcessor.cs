@@ -251,13 +251,13 @@ namespace ZenleRex.TaxEngine
             if (p428 == null) return;
 
             int i, j;
-            // Clears bracket rows 2 to 4, columns 2 to 8. Column 5 and the fixed columns 3 and 7
-            // set below are skipped here, so only the row chosen below holds computed values.
+            // Clears bracket rows 2 to 4, columns 2 to 8 but 5; the fixed columns 3 and 7 are set
+            // again below, so only the row chosen below holds computed values.
             for (i = 2; i < 5; i++)
                 for (j = 2; j < 9; j++)
                 {
                     if (j == 5) continue;
-                    p428["L" + i + "_" + j] = 0.0;
+                    p428["Line" + i + "_" + j] = 0.0;
                 }
 
             double res = 0;
@@ -607,7 +607,7 @@ namespace ZenleRex.TaxEngine
                 else
                 {
                     for (int i = 53; i <= 62; i++)
-                        A["L" + Convert.ToString(i)] = 0;
+                        A["Line" + Convert.ToString(i)] = 0;
                     A.Line57 = 0;
                     A.Line58 = VC;
                 }
@@ -615,7 +615,7 @@ namespace ZenleRex.TaxEngine
             else
             {
                 for (int i = 53; i <= 62; i++)
-                    A["L" + Convert.ToString(i)] = 0;
+                    A["Line" + Convert.ToString(i)] = 0;
                 A.Line57 = 0;
                 A.Line58 = VC;
             }

@@ -372,15 +372,14 @@ namespace ZenleRex.TaxEngine
                 return;
             }
             // Clears bracket columns 2 to 8 of rows 2 to 5 so that only the bracket chosen below
-            // keeps values. Column 5 is skipped, which keeps the "S1-F1-5_5" check box that Line50
-            // reads later.
+            // keeps values. Column 5 is skipped.
             for (int i = 2; i <= 5; ++i)
             {
                 for (int j = 2; j < 9; ++j)
                 {
                     if (j != 5)
                     {
-                        row["S1-F1-" + i + "_" + j] = 0d;
+                        row["Line" + i + "_" + j] = 0d;
                     }
                 }
             }

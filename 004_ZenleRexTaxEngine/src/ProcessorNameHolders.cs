@@ -65,7 +65,7 @@ namespace ZenleRex.TaxEngine
     internal class TaxSchedule2Constants
     {
         public const string Col = "Col";
-        public const string No = "No";
+        public const string No = "_";
         public const string ROW1 = "ROW1";
         public const string ROW2 = "ROW2";
         public const string Tx = "Tx";
@@ -261,8 +261,8 @@ namespace ZenleRex.TaxEngine
     }
     internal class TableName
     {
-        public const string COL = "COL";
-        public const string LINE = "LINE";
+        public const string COL = "_";
+        public const string LINE = "Line";
         public const string P428 = "P428";
         public const string S2 = "S2";
         public const string SK428 = "SK428";
@@ -293,7 +293,7 @@ namespace ZenleRex.TaxEngine
             public const string Line20035V = "Line20035V";
             public const string Line20057 = "Line20057";
             public const string Line30300 = "Line30300";
-            public const string Relation = "Relation";
+            public const string Relation = "relat";
             public const string SIN = "SIN";
             public const string SNAME = "SNAME";
             public const string TSNAME = "TSNAME";
@@ -303,10 +303,10 @@ namespace ZenleRex.TaxEngine
             public const string WK335 = "WK335";
             public const string WK435 = "WK435";
             public const string WK442 = "WK442";
-            public const string c150 = "c150";
-            public const string dobDay = "dobDay";
-            public const string dobMonth = "dobMonth";
-            public const string dobYear = "dobYear";
+            public const string c150 = "name";
+            public const string dobDay = "dobD";
+            public const string dobMonth = "dobM";
+            public const string dobYear = "dobY";
             public const string fname = "fname";
             public const string line8 = "line8";
             public const string lineC = "lineC";

@@ -495,6 +495,16 @@ namespace ZenleRex.TaxEngine {
                 this.columnSin1.MaxLength = 9;
                 this.columnSin2.MaxLength = 9;
                 this.columnSin3.MaxLength = 9;
+                // The four dependant slots that the provincial processors fill by name and slot
+                // number: the children of Manitoba and Saskatchewan (name, date of birth, SIN,
+                // relation; SIN1 to SIN3 are Sin1 to Sin3) and the young dependants of Nova
+                // Scotia, Prince Edward Island and Nunavut (name, date of birth, relation and the
+                // months entered beside them).
+                for (int slot = 1; slot < 5; slot++)
+                    foreach (string slotColumn in new string[] { "name", "dobY", "dobM", "dobD", "relat", "dependant", "depfn", "depmn", "depdn", "depr", "depme" })
+                        base.Columns.Add(new global::System.Data.DataColumn(slotColumn + slot, typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Sin4", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns["Sin4"].MaxLength = 9;
             }
             
             /// <summary>
