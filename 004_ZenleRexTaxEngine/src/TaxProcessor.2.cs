@@ -639,14 +639,16 @@ namespace ZenleRex.TaxEngine
 			if (engMgr.IsLinkedReturns)
 			{
 				double thisNetIncome   = userInfo.SpouceNetIncome;
-            	double thisProvTaxPaid = engMgr.GetValue ( engMgr.SpouseReturnId, "UserNetIncome", "Line236" );
-				// Each linked return writes its Line236 into the spouse return. Net income is
+            	double thisProvTaxPaid = engMgr.GetValue ( engMgr.SpouseReturnId, "UserInfo", "SpouceNetIncome" );
+				// Each linked return writes its Line236 into the spouse return, as the spouse's net
+				// income (SpouceNetIncome, which thisNetIncome reads here; written into the spouse's
+				// own Line236, each return's computation overwrote the other's without end). Net income is
 				// recomputed only when the spouse's net income is not strictly on the same side of
 				// both the old and new values, meaning the new figure may change which spouse has
 				// the higher income.
 				if (!DblEqual(thisProvTaxPaid, dr.Line236))
 				{
-					engMgr.SetData ( engMgr.SpouseReturnId, "UserNetIncome", "Line236", dr.Line236 );	
+					engMgr.SetData ( engMgr.SpouseReturnId, "UserInfo", "SpouceNetIncome", dr.Line236 );	
 					//compare 
 					if ( !(thisNetIncome < thisProvTaxPaid && thisNetIncome < dr.Line236) &&
 						!(thisNetIncome > thisProvTaxPaid && thisNetIncome > dr.Line236) )

@@ -92,6 +92,27 @@ namespace ZenleRex.Tests
             Assert.Equal(9000.0, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line437Column.ColumnName), 2);
         }
 
+        [Fact]
+        public void LinkedSpousesTakeEachOthersNetIncomeForTheSpouseAmount()
+        {
+            TaxEngineManager ann = AlbertaReturn(), bob = AlbertaReturn();
+            ann.SIN = 611384231;
+            bob.SIN = 611384249;
+            foreach (TaxEngineManager engine in new[] { ann, bob })
+            {
+                engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, "1");
+                engine.SetData(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName, engine == ann ? bob.SIN : ann.SIN);
+                engine.IsLinkedReturns = true;
+            }
+            SetIncome(bob, 5000.0);
+            SetIncome(ann, 30000.0);
+
+            Assert.Equal(30000.0, bob.GetValue(Names.UserInfo.TableName, Names.UserInfo.SpouceNetIncomeColumn.ColumnName), 2);
+            Assert.Equal(5000.0, ann.GetValue(Names.UserInfo.TableName, Names.UserInfo.SpouceNetIncomeColumn.ColumnName), 2);
+            // The higher earner claims the spouse amount: 9,600 less the spouse's 5,000.
+            Assert.Equal(4600.0, ann.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line303Column.ColumnName), 2);
+        }
+
         [Theory]
         [InlineData(37885.0, 5682.75)]   // top of the 15% bracket
         [InlineData(37886.0, 5683.22)]   // first dollar at 22%
