@@ -38,7 +38,9 @@ namespace ZenleRex.TaxEngine
         // processors name it with hidden string 1702) and XP62...ASCPPC its boxes 26, 14, 24, 28, 18,
         // 16 and 17, OTEARN its other earnings: the ids under which T4 declares them, those that Schedule 8
         // (XH) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
-        // earnings, gross earnings and premiums the EI step reads under T4's ids. The others carry their
+        // earnings, gross earnings and premiums the EI step reads under T4's ids. BMSAMT is box 26 too: where
+        // EstimateCppQbeI drops the CPP deduction when line 101 (box 14), BMSAMT and OTEARN are all zero,
+        // XH tests the same slips' boxes 26, 14 and OTEARN under their ids. The others carry their
         // own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
         // HICJ is the T4 slip table as well: line 364's total adds its F10457_3, the box 84 (Line84) that
         // the line 364 dialog shows "From T4 Slips", line 330 its F2415_2, the box 85 (Line85) that the
@@ -54,7 +56,7 @@ namespace ZenleRex.TaxEngine
         public static int AGE70 = 70;
         public static string ASCPPC = global::A.UEU.B(1707);
         public static string BASRDTO = "BASRDTO";
-        public static string BMSAMT = "BMSAMT";
+        public static string BMSAMT = global::A.UEU.B(9117);
         public static string CBLC6AP = "CBLC6AP";
         public static string CBLC6AR = "CBLC6AR";
         public static string CHILDDOB = "CHILDDOB";

@@ -680,7 +680,7 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine29 = base.Columns["Line29"];
                 this.columnLine28_1 = base.Columns[global::A.UEU.B(18211)];
                 this.columnLine28_2 = base.Columns["Line28_2"];
-                this.columnLine53 = base.Columns["Line53"];
+                this.columnLine53 = base.Columns[global::A.UEU.B(18400)];
                 this.columnLine55 = base.Columns[global::A.UEU.B(17729)];
                 this.columnLine56 = base.Columns[global::A.UEU.B(18335)];
                 this.columnLine71 = base.Columns["Line71"];
@@ -752,7 +752,7 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine28_1);
                 this.columnLine28_2 = new global::System.Data.DataColumn("Line28_2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine28_2);
-                this.columnLine53 = new global::System.Data.DataColumn("Line53", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine53 = new global::System.Data.DataColumn(global::A.UEU.B(18400), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine53);
                 this.columnLine55 = new global::System.Data.DataColumn(global::A.UEU.B(17729), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine55);

@@ -73,7 +73,7 @@ namespace ZenleRex.Tests
             ZenleRexDB.T4DataTable t4 = Names.T4;
             object[,] slip = { { t4.Line10Column, "AB" }, { t4.Line14Column, 60000.0 }, { t4.Line16Column, 2100.0 },
                 { t4.Line18Column, 750.0 }, { t4.Line22Column, 9000.0 }, { t4.Line24Column, 60000.0 },
-                { t4.Line26Column, 60000.0 }, { t4.Line44Column, 500.0 } };
+                { t4.Line26Column, 60000.0 }, { t4.Line44Column, 500.0 }, { t4.Line53Column, 1500.0 } };
             for (int i = 0; i < slip.GetLength(0); i++)
                 engine.SetData(t4.TableName, ((System.Data.DataColumn)slip[i, 0]).ColumnName, 0, slip[i, 1]);
 
@@ -90,6 +90,8 @@ namespace ZenleRex.Tests
             Assert.Equal(50.70, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line448Column.ColumnName), 2);
             Assert.Equal(38.97, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line450Column.ColumnName), 2);
             Assert.Equal(9000.0, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line437Column.ColumnName), 2);
+            // Box 53, the deferred security option benefits, is T1212's line 2.
+            Assert.Equal(1500.0, engine.GetValue(Names.T1212.TableName, Names.T1212.Line2Column.ColumnName), 2);
         }
 
         [Fact]
