@@ -53,6 +53,46 @@ namespace ZenleRex.TaxEngine {
 
         private CapitalDisposalDataTable tableCapitalDisposal;
 
+        private X441DataTable tableX441;
+
+        private X423DataTable tableX423;
+
+        private X424DataTable tableX424;
+
+        private X8213DataTable tableX8213;
+
+        private X4092DataTable tableX4092;
+
+        private X1DataTable tableX1;
+
+        private X5080DataTable tableX5080;
+
+        private F9231DataTable tableF9231;
+
+        private TAX_X4DataTable tableTAX_X4;
+
+        private T1206P2DataTable tableT1206P2;
+
+        private SHCJDataTable tableSHCJ;
+
+        private T2091DataTable tableT2091;
+
+        private SL4DataTable tableSL4;
+
+        private RPPIPCJDataTable tableRPPIPCJ;
+
+        private PP3DataTable tablePP3;
+
+        private RL5BDataTable tableRL5B;
+
+        private HICDataTable tableHIC;
+
+        private F8214DataTable tableF8214;
+
+        private DaycareIncomeDataTable tableDaycareIncome;
+
+        private S12F2DataTable tableS12F2;
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public TaxDataRep() {
             this.InitClass();
@@ -215,6 +255,186 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X441DataTable X441 {
+            get {
+                return this.tableX441;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X423DataTable X423 {
+            get {
+                return this.tableX423;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X424DataTable X424 {
+            get {
+                return this.tableX424;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X8213DataTable X8213 {
+            get {
+                return this.tableX8213;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X4092DataTable X4092 {
+            get {
+                return this.tableX4092;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X1DataTable X1 {
+            get {
+                return this.tableX1;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public X5080DataTable X5080 {
+            get {
+                return this.tableX5080;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public F9231DataTable F9231 {
+            get {
+                return this.tableF9231;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TAX_X4DataTable TAX_X4 {
+            get {
+                return this.tableTAX_X4;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T1206P2DataTable T1206P2 {
+            get {
+                return this.tableT1206P2;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SHCJDataTable SHCJ {
+            get {
+                return this.tableSHCJ;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T2091DataTable T2091 {
+            get {
+                return this.tableT2091;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SL4DataTable SL4 {
+            get {
+                return this.tableSL4;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RPPIPCJDataTable RPPIPCJ {
+            get {
+                return this.tableRPPIPCJ;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PP3DataTable PP3 {
+            get {
+                return this.tablePP3;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RL5BDataTable RL5B {
+            get {
+                return this.tableRL5B;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public HICDataTable HIC {
+            get {
+                return this.tableHIC;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public F8214DataTable F8214 {
+            get {
+                return this.tableF8214;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DaycareIncomeDataTable DaycareIncome {
+            get {
+                return this.tableDaycareIncome;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public S12F2DataTable S12F2 {
+            get {
+                return this.tableS12F2;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             TaxDataRep cln = ((TaxDataRep)(base.Clone()));
             cln.InitVars();
@@ -281,6 +501,66 @@ namespace ZenleRex.TaxEngine {
                 }
                 if ((ds.Tables["CapitalDisposal"] != null)) {
                     base.Tables.Add(new CapitalDisposalDataTable(ds.Tables["CapitalDisposal"]));
+                }
+                if ((ds.Tables["X441"] != null)) {
+                    base.Tables.Add(new X441DataTable(ds.Tables["X441"]));
+                }
+                if ((ds.Tables["X423"] != null)) {
+                    base.Tables.Add(new X423DataTable(ds.Tables["X423"]));
+                }
+                if ((ds.Tables["X424"] != null)) {
+                    base.Tables.Add(new X424DataTable(ds.Tables["X424"]));
+                }
+                if ((ds.Tables["X8213"] != null)) {
+                    base.Tables.Add(new X8213DataTable(ds.Tables["X8213"]));
+                }
+                if ((ds.Tables["X4092"] != null)) {
+                    base.Tables.Add(new X4092DataTable(ds.Tables["X4092"]));
+                }
+                if ((ds.Tables["X1"] != null)) {
+                    base.Tables.Add(new X1DataTable(ds.Tables["X1"]));
+                }
+                if ((ds.Tables["X5080"] != null)) {
+                    base.Tables.Add(new X5080DataTable(ds.Tables["X5080"]));
+                }
+                if ((ds.Tables["F9231"] != null)) {
+                    base.Tables.Add(new F9231DataTable(ds.Tables["F9231"]));
+                }
+                if ((ds.Tables["TAX_X4"] != null)) {
+                    base.Tables.Add(new TAX_X4DataTable(ds.Tables["TAX_X4"]));
+                }
+                if ((ds.Tables["T1206P2"] != null)) {
+                    base.Tables.Add(new T1206P2DataTable(ds.Tables["T1206P2"]));
+                }
+                if ((ds.Tables["SHCJ"] != null)) {
+                    base.Tables.Add(new SHCJDataTable(ds.Tables["SHCJ"]));
+                }
+                if ((ds.Tables["T2091"] != null)) {
+                    base.Tables.Add(new T2091DataTable(ds.Tables["T2091"]));
+                }
+                if ((ds.Tables["SL4"] != null)) {
+                    base.Tables.Add(new SL4DataTable(ds.Tables["SL4"]));
+                }
+                if ((ds.Tables["RPPIPCJ"] != null)) {
+                    base.Tables.Add(new RPPIPCJDataTable(ds.Tables["RPPIPCJ"]));
+                }
+                if ((ds.Tables["PP3"] != null)) {
+                    base.Tables.Add(new PP3DataTable(ds.Tables["PP3"]));
+                }
+                if ((ds.Tables["RL5B"] != null)) {
+                    base.Tables.Add(new RL5BDataTable(ds.Tables["RL5B"]));
+                }
+                if ((ds.Tables["HIC"] != null)) {
+                    base.Tables.Add(new HICDataTable(ds.Tables["HIC"]));
+                }
+                if ((ds.Tables["F8214"] != null)) {
+                    base.Tables.Add(new F8214DataTable(ds.Tables["F8214"]));
+                }
+                if ((ds.Tables["DaycareIncome"] != null)) {
+                    base.Tables.Add(new DaycareIncomeDataTable(ds.Tables["DaycareIncome"]));
+                }
+                if ((ds.Tables["S12F2"] != null)) {
+                    base.Tables.Add(new S12F2DataTable(ds.Tables["S12F2"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -417,6 +697,126 @@ namespace ZenleRex.TaxEngine {
                     this.tableCapitalDisposal.InitVars();
                 }
             }
+            this.tableX441 = ((X441DataTable)(base.Tables["X441"]));
+            if ((initTable == true)) {
+                if ((this.tableX441 != null)) {
+                    this.tableX441.InitVars();
+                }
+            }
+            this.tableX423 = ((X423DataTable)(base.Tables["X423"]));
+            if ((initTable == true)) {
+                if ((this.tableX423 != null)) {
+                    this.tableX423.InitVars();
+                }
+            }
+            this.tableX424 = ((X424DataTable)(base.Tables["X424"]));
+            if ((initTable == true)) {
+                if ((this.tableX424 != null)) {
+                    this.tableX424.InitVars();
+                }
+            }
+            this.tableX8213 = ((X8213DataTable)(base.Tables["X8213"]));
+            if ((initTable == true)) {
+                if ((this.tableX8213 != null)) {
+                    this.tableX8213.InitVars();
+                }
+            }
+            this.tableX4092 = ((X4092DataTable)(base.Tables["X4092"]));
+            if ((initTable == true)) {
+                if ((this.tableX4092 != null)) {
+                    this.tableX4092.InitVars();
+                }
+            }
+            this.tableX1 = ((X1DataTable)(base.Tables["X1"]));
+            if ((initTable == true)) {
+                if ((this.tableX1 != null)) {
+                    this.tableX1.InitVars();
+                }
+            }
+            this.tableX5080 = ((X5080DataTable)(base.Tables["X5080"]));
+            if ((initTable == true)) {
+                if ((this.tableX5080 != null)) {
+                    this.tableX5080.InitVars();
+                }
+            }
+            this.tableF9231 = ((F9231DataTable)(base.Tables["F9231"]));
+            if ((initTable == true)) {
+                if ((this.tableF9231 != null)) {
+                    this.tableF9231.InitVars();
+                }
+            }
+            this.tableTAX_X4 = ((TAX_X4DataTable)(base.Tables["TAX_X4"]));
+            if ((initTable == true)) {
+                if ((this.tableTAX_X4 != null)) {
+                    this.tableTAX_X4.InitVars();
+                }
+            }
+            this.tableT1206P2 = ((T1206P2DataTable)(base.Tables["T1206P2"]));
+            if ((initTable == true)) {
+                if ((this.tableT1206P2 != null)) {
+                    this.tableT1206P2.InitVars();
+                }
+            }
+            this.tableSHCJ = ((SHCJDataTable)(base.Tables["SHCJ"]));
+            if ((initTable == true)) {
+                if ((this.tableSHCJ != null)) {
+                    this.tableSHCJ.InitVars();
+                }
+            }
+            this.tableT2091 = ((T2091DataTable)(base.Tables["T2091"]));
+            if ((initTable == true)) {
+                if ((this.tableT2091 != null)) {
+                    this.tableT2091.InitVars();
+                }
+            }
+            this.tableSL4 = ((SL4DataTable)(base.Tables["SL4"]));
+            if ((initTable == true)) {
+                if ((this.tableSL4 != null)) {
+                    this.tableSL4.InitVars();
+                }
+            }
+            this.tableRPPIPCJ = ((RPPIPCJDataTable)(base.Tables["RPPIPCJ"]));
+            if ((initTable == true)) {
+                if ((this.tableRPPIPCJ != null)) {
+                    this.tableRPPIPCJ.InitVars();
+                }
+            }
+            this.tablePP3 = ((PP3DataTable)(base.Tables["PP3"]));
+            if ((initTable == true)) {
+                if ((this.tablePP3 != null)) {
+                    this.tablePP3.InitVars();
+                }
+            }
+            this.tableRL5B = ((RL5BDataTable)(base.Tables["RL5B"]));
+            if ((initTable == true)) {
+                if ((this.tableRL5B != null)) {
+                    this.tableRL5B.InitVars();
+                }
+            }
+            this.tableHIC = ((HICDataTable)(base.Tables["HIC"]));
+            if ((initTable == true)) {
+                if ((this.tableHIC != null)) {
+                    this.tableHIC.InitVars();
+                }
+            }
+            this.tableF8214 = ((F8214DataTable)(base.Tables["F8214"]));
+            if ((initTable == true)) {
+                if ((this.tableF8214 != null)) {
+                    this.tableF8214.InitVars();
+                }
+            }
+            this.tableDaycareIncome = ((DaycareIncomeDataTable)(base.Tables["DaycareIncome"]));
+            if ((initTable == true)) {
+                if ((this.tableDaycareIncome != null)) {
+                    this.tableDaycareIncome.InitVars();
+                }
+            }
+            this.tableS12F2 = ((S12F2DataTable)(base.Tables["S12F2"]));
+            if ((initTable == true)) {
+                if ((this.tableS12F2 != null)) {
+                    this.tableS12F2.InitVars();
+                }
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -462,6 +862,46 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableSharesSummary);
             this.tableCapitalDisposal = new CapitalDisposalDataTable();
             base.Tables.Add(this.tableCapitalDisposal);
+            this.tableX441 = new X441DataTable();
+            base.Tables.Add(this.tableX441);
+            this.tableX423 = new X423DataTable();
+            base.Tables.Add(this.tableX423);
+            this.tableX424 = new X424DataTable();
+            base.Tables.Add(this.tableX424);
+            this.tableX8213 = new X8213DataTable();
+            base.Tables.Add(this.tableX8213);
+            this.tableX4092 = new X4092DataTable();
+            base.Tables.Add(this.tableX4092);
+            this.tableX1 = new X1DataTable();
+            base.Tables.Add(this.tableX1);
+            this.tableX5080 = new X5080DataTable();
+            base.Tables.Add(this.tableX5080);
+            this.tableF9231 = new F9231DataTable();
+            base.Tables.Add(this.tableF9231);
+            this.tableTAX_X4 = new TAX_X4DataTable();
+            base.Tables.Add(this.tableTAX_X4);
+            this.tableT1206P2 = new T1206P2DataTable();
+            base.Tables.Add(this.tableT1206P2);
+            this.tableSHCJ = new SHCJDataTable();
+            base.Tables.Add(this.tableSHCJ);
+            this.tableT2091 = new T2091DataTable();
+            base.Tables.Add(this.tableT2091);
+            this.tableSL4 = new SL4DataTable();
+            base.Tables.Add(this.tableSL4);
+            this.tableRPPIPCJ = new RPPIPCJDataTable();
+            base.Tables.Add(this.tableRPPIPCJ);
+            this.tablePP3 = new PP3DataTable();
+            base.Tables.Add(this.tablePP3);
+            this.tableRL5B = new RL5BDataTable();
+            base.Tables.Add(this.tableRL5B);
+            this.tableHIC = new HICDataTable();
+            base.Tables.Add(this.tableHIC);
+            this.tableF8214 = new F8214DataTable();
+            base.Tables.Add(this.tableF8214);
+            this.tableDaycareIncome = new DaycareIncomeDataTable();
+            base.Tables.Add(this.tableDaycareIncome);
+            this.tableS12F2 = new S12F2DataTable();
+            base.Tables.Add(this.tableS12F2);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -555,6 +995,106 @@ namespace ZenleRex.TaxEngine {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX441() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX423() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX424() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX8213() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX4092() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX1() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeX5080() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeF9231() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTAX_X4() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT1206P2() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSHCJ() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT2091() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeSL4() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeRPPIPCJ() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializePP3() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeRL5B() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeHIC() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeF8214() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeDaycareIncome() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeS12F2() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -609,6 +1149,46 @@ namespace ZenleRex.TaxEngine {
         public delegate void SharesSummaryRowChangeEventHandler(object sender, SharesSummaryRowChangeEvent e);
 
         public delegate void CapitalDisposalRowChangeEventHandler(object sender, CapitalDisposalRowChangeEvent e);
+
+        public delegate void X441RowChangeEventHandler(object sender, X441RowChangeEvent e);
+
+        public delegate void X423RowChangeEventHandler(object sender, X423RowChangeEvent e);
+
+        public delegate void X424RowChangeEventHandler(object sender, X424RowChangeEvent e);
+
+        public delegate void X8213RowChangeEventHandler(object sender, X8213RowChangeEvent e);
+
+        public delegate void X4092RowChangeEventHandler(object sender, X4092RowChangeEvent e);
+
+        public delegate void X1RowChangeEventHandler(object sender, X1RowChangeEvent e);
+
+        public delegate void X5080RowChangeEventHandler(object sender, X5080RowChangeEvent e);
+
+        public delegate void F9231RowChangeEventHandler(object sender, F9231RowChangeEvent e);
+
+        public delegate void TAX_X4RowChangeEventHandler(object sender, TAX_X4RowChangeEvent e);
+
+        public delegate void T1206P2RowChangeEventHandler(object sender, T1206P2RowChangeEvent e);
+
+        public delegate void SHCJRowChangeEventHandler(object sender, SHCJRowChangeEvent e);
+
+        public delegate void T2091RowChangeEventHandler(object sender, T2091RowChangeEvent e);
+
+        public delegate void SL4RowChangeEventHandler(object sender, SL4RowChangeEvent e);
+
+        public delegate void RPPIPCJRowChangeEventHandler(object sender, RPPIPCJRowChangeEvent e);
+
+        public delegate void PP3RowChangeEventHandler(object sender, PP3RowChangeEvent e);
+
+        public delegate void RL5BRowChangeEventHandler(object sender, RL5BRowChangeEvent e);
+
+        public delegate void HICRowChangeEventHandler(object sender, HICRowChangeEvent e);
+
+        public delegate void F8214RowChangeEventHandler(object sender, F8214RowChangeEvent e);
+
+        public delegate void DaycareIncomeRowChangeEventHandler(object sender, DaycareIncomeRowChangeEvent e);
+
+        public delegate void S12F2RowChangeEventHandler(object sender, S12F2RowChangeEvent e);
 
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
@@ -27633,6 +28213,6512 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CapitalDisposalRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X441DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF441;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441DataTable() {
+                this.TableName = "X441";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X441DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X441DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F441Column {
+                get {
+                    return this.columnF441;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441Row this[int index] {
+                get {
+                    return ((X441Row)(this.Rows[index]));
+                }
+            }
+
+            public event X441RowChangeEventHandler X441RowChanging;
+
+            public event X441RowChangeEventHandler X441RowChanged;
+
+            public event X441RowChangeEventHandler X441RowDeleting;
+
+            public event X441RowChangeEventHandler X441RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX441Row(X441Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441Row AddX441Row(int SIN, double F441) {
+                X441Row rowX441Row = ((X441Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F441};
+                rowX441Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX441Row);
+                return rowX441Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X441DataTable cln = ((X441DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X441DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF441 = base.Columns["F441"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF441 = new global::System.Data.DataColumn("F441", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF441);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441Row NewX441Row() {
+                return ((X441Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X441Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X441Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X441RowChanged != null)) {
+                    this.X441RowChanged(this, new X441RowChangeEvent(((X441Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X441RowChanging != null)) {
+                    this.X441RowChanging(this, new X441RowChangeEvent(((X441Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X441RowDeleted != null)) {
+                    this.X441RowDeleted(this, new X441RowChangeEvent(((X441Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X441RowDeleting != null)) {
+                    this.X441RowDeleting(this, new X441RowChangeEvent(((X441Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX441Row(X441Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X441DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X441Row : global::System.Data.DataRow {
+
+            private X441DataTable tableX441;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X441Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX441 = ((X441DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX441.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X441\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX441.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX441.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX441.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F441 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX441.F441Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F441\' in table \'X441\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX441.F441Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF441Null() {
+                return this.IsNull(this.tableX441.F441Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF441Null() {
+                this[this.tableX441.F441Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X441RowChangeEvent : global::System.EventArgs {
+
+            private X441Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441RowChangeEvent(X441Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X441Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X423DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF423_2;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423DataTable() {
+                this.TableName = "X423";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X423DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X423DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F423_2Column {
+                get {
+                    return this.columnF423_2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423Row this[int index] {
+                get {
+                    return ((X423Row)(this.Rows[index]));
+                }
+            }
+
+            public event X423RowChangeEventHandler X423RowChanging;
+
+            public event X423RowChangeEventHandler X423RowChanged;
+
+            public event X423RowChangeEventHandler X423RowDeleting;
+
+            public event X423RowChangeEventHandler X423RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX423Row(X423Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423Row AddX423Row(int SIN, double F423_2) {
+                X423Row rowX423Row = ((X423Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F423_2};
+                rowX423Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX423Row);
+                return rowX423Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X423DataTable cln = ((X423DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X423DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF423_2 = base.Columns["F423_2"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF423_2 = new global::System.Data.DataColumn("F423_2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF423_2);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423Row NewX423Row() {
+                return ((X423Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X423Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X423Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X423RowChanged != null)) {
+                    this.X423RowChanged(this, new X423RowChangeEvent(((X423Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X423RowChanging != null)) {
+                    this.X423RowChanging(this, new X423RowChangeEvent(((X423Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X423RowDeleted != null)) {
+                    this.X423RowDeleted(this, new X423RowChangeEvent(((X423Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X423RowDeleting != null)) {
+                    this.X423RowDeleting(this, new X423RowChangeEvent(((X423Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX423Row(X423Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X423DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X423Row : global::System.Data.DataRow {
+
+            private X423DataTable tableX423;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X423Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX423 = ((X423DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX423.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X423\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX423.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX423.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX423.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F423_2 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX423.F423_2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F423_2\' in table \'X423\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX423.F423_2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF423_2Null() {
+                return this.IsNull(this.tableX423.F423_2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF423_2Null() {
+                this[this.tableX423.F423_2Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X423RowChangeEvent : global::System.EventArgs {
+
+            private X423Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423RowChangeEvent(X423Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X423Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X424DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF424;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424DataTable() {
+                this.TableName = "X424";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X424DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X424DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F424Column {
+                get {
+                    return this.columnF424;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424Row this[int index] {
+                get {
+                    return ((X424Row)(this.Rows[index]));
+                }
+            }
+
+            public event X424RowChangeEventHandler X424RowChanging;
+
+            public event X424RowChangeEventHandler X424RowChanged;
+
+            public event X424RowChangeEventHandler X424RowDeleting;
+
+            public event X424RowChangeEventHandler X424RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX424Row(X424Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424Row AddX424Row(int SIN, double F424) {
+                X424Row rowX424Row = ((X424Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F424};
+                rowX424Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX424Row);
+                return rowX424Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X424DataTable cln = ((X424DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X424DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF424 = base.Columns["F424"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF424 = new global::System.Data.DataColumn("F424", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF424);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424Row NewX424Row() {
+                return ((X424Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X424Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X424Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X424RowChanged != null)) {
+                    this.X424RowChanged(this, new X424RowChangeEvent(((X424Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X424RowChanging != null)) {
+                    this.X424RowChanging(this, new X424RowChangeEvent(((X424Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X424RowDeleted != null)) {
+                    this.X424RowDeleted(this, new X424RowChangeEvent(((X424Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X424RowDeleting != null)) {
+                    this.X424RowDeleting(this, new X424RowChangeEvent(((X424Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX424Row(X424Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X424DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X424Row : global::System.Data.DataRow {
+
+            private X424DataTable tableX424;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X424Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX424 = ((X424DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX424.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X424\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX424.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX424.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX424.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F424 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX424.F424Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F424\' in table \'X424\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX424.F424Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF424Null() {
+                return this.IsNull(this.tableX424.F424Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF424Null() {
+                this[this.tableX424.F424Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X424RowChangeEvent : global::System.EventArgs {
+
+            private X424Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424RowChangeEvent(X424Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X424Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X8213DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF2;
+
+            private global::System.Data.DataColumn columnF305;
+
+            private global::System.Data.DataColumn columnF316;
+
+            private global::System.Data.DataColumn columnF318;
+
+            private global::System.Data.DataColumn columnF422;
+
+            private global::System.Data.DataColumn columnF8213;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213DataTable() {
+                this.TableName = "X8213";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X8213DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X8213DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F2Column {
+                get {
+                    return this.columnF2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F305Column {
+                get {
+                    return this.columnF305;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F316Column {
+                get {
+                    return this.columnF316;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F318Column {
+                get {
+                    return this.columnF318;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F422Column {
+                get {
+                    return this.columnF422;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F8213Column {
+                get {
+                    return this.columnF8213;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213Row this[int index] {
+                get {
+                    return ((X8213Row)(this.Rows[index]));
+                }
+            }
+
+            public event X8213RowChangeEventHandler X8213RowChanging;
+
+            public event X8213RowChangeEventHandler X8213RowChanged;
+
+            public event X8213RowChangeEventHandler X8213RowDeleting;
+
+            public event X8213RowChangeEventHandler X8213RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX8213Row(X8213Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213Row AddX8213Row(int SIN, double F2, double F305, double F316, double F318, double F422, double F8213) {
+                X8213Row rowX8213Row = ((X8213Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F2,
+                        F305,
+                        F316,
+                        F318,
+                        F422,
+                        F8213};
+                rowX8213Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX8213Row);
+                return rowX8213Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X8213DataTable cln = ((X8213DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X8213DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF2 = base.Columns["F2"];
+                this.columnF305 = base.Columns["F305"];
+                this.columnF316 = base.Columns["F316"];
+                this.columnF318 = base.Columns["F318"];
+                this.columnF422 = base.Columns["F422"];
+                this.columnF8213 = base.Columns["F8213"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF2 = new global::System.Data.DataColumn("F2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF2);
+                this.columnF305 = new global::System.Data.DataColumn("F305", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF305);
+                this.columnF316 = new global::System.Data.DataColumn("F316", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF316);
+                this.columnF318 = new global::System.Data.DataColumn("F318", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF318);
+                this.columnF422 = new global::System.Data.DataColumn("F422", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF422);
+                this.columnF8213 = new global::System.Data.DataColumn("F8213", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF8213);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213Row NewX8213Row() {
+                return ((X8213Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X8213Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X8213Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X8213RowChanged != null)) {
+                    this.X8213RowChanged(this, new X8213RowChangeEvent(((X8213Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X8213RowChanging != null)) {
+                    this.X8213RowChanging(this, new X8213RowChangeEvent(((X8213Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X8213RowDeleted != null)) {
+                    this.X8213RowDeleted(this, new X8213RowChangeEvent(((X8213Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X8213RowDeleting != null)) {
+                    this.X8213RowDeleting(this, new X8213RowChangeEvent(((X8213Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX8213Row(X8213Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X8213DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X8213Row : global::System.Data.DataRow {
+
+            private X8213DataTable tableX8213;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X8213Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX8213 = ((X8213DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX8213.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX8213.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX8213.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F2 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F2\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF2Null() {
+                return this.IsNull(this.tableX8213.F2Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF2Null() {
+                this[this.tableX8213.F2Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F305 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F305Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F305\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F305Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF305Null() {
+                return this.IsNull(this.tableX8213.F305Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF305Null() {
+                this[this.tableX8213.F305Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F316 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F316Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F316\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F316Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF316Null() {
+                return this.IsNull(this.tableX8213.F316Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF316Null() {
+                this[this.tableX8213.F316Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F318 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F318Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F318\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F318Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF318Null() {
+                return this.IsNull(this.tableX8213.F318Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF318Null() {
+                this[this.tableX8213.F318Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F422 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F422Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F422\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F422Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF422Null() {
+                return this.IsNull(this.tableX8213.F422Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF422Null() {
+                this[this.tableX8213.F422Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F8213 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX8213.F8213Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F8213\' in table \'X8213\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX8213.F8213Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF8213Null() {
+                return this.IsNull(this.tableX8213.F8213Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF8213Null() {
+                this[this.tableX8213.F8213Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X8213RowChangeEvent : global::System.EventArgs {
+
+            private X8213Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213RowChangeEvent(X8213Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X8213Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X4092DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF305_1;
+
+            private global::System.Data.DataColumn columnF306;
+
+            private global::System.Data.DataColumn columnF315;
+
+            private global::System.Data.DataColumn columnF331;
+
+            private global::System.Data.DataColumn columnF4092;
+
+            private global::System.Data.DataColumn columnF4092_LNAM;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092DataTable() {
+                this.TableName = "X4092";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X4092DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X4092DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F305_1Column {
+                get {
+                    return this.columnF305_1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F306Column {
+                get {
+                    return this.columnF306;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F315Column {
+                get {
+                    return this.columnF315;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F331Column {
+                get {
+                    return this.columnF331;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F4092Column {
+                get {
+                    return this.columnF4092;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F4092_LNAMColumn {
+                get {
+                    return this.columnF4092_LNAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092Row this[int index] {
+                get {
+                    return ((X4092Row)(this.Rows[index]));
+                }
+            }
+
+            public event X4092RowChangeEventHandler X4092RowChanging;
+
+            public event X4092RowChangeEventHandler X4092RowChanged;
+
+            public event X4092RowChangeEventHandler X4092RowDeleting;
+
+            public event X4092RowChangeEventHandler X4092RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX4092Row(X4092Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092Row AddX4092Row(int SIN, double F305_1, double F306, double F315, double F331, string F4092, string F4092_LNAM) {
+                X4092Row rowX4092Row = ((X4092Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F305_1,
+                        F306,
+                        F315,
+                        F331,
+                        F4092,
+                        F4092_LNAM};
+                rowX4092Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX4092Row);
+                return rowX4092Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X4092DataTable cln = ((X4092DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X4092DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF305_1 = base.Columns["F305_1"];
+                this.columnF306 = base.Columns["F306"];
+                this.columnF315 = base.Columns["F315"];
+                this.columnF331 = base.Columns["F331"];
+                this.columnF4092 = base.Columns["F4092"];
+                this.columnF4092_LNAM = base.Columns["F4092_LNAM"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF305_1 = new global::System.Data.DataColumn("F305_1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF305_1);
+                this.columnF306 = new global::System.Data.DataColumn("F306", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF306);
+                this.columnF315 = new global::System.Data.DataColumn("F315", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF315);
+                this.columnF331 = new global::System.Data.DataColumn("F331", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF331);
+                this.columnF4092 = new global::System.Data.DataColumn("F4092", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF4092);
+                this.columnF4092_LNAM = new global::System.Data.DataColumn("F4092_LNAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF4092_LNAM);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092Row NewX4092Row() {
+                return ((X4092Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X4092Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X4092Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X4092RowChanged != null)) {
+                    this.X4092RowChanged(this, new X4092RowChangeEvent(((X4092Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X4092RowChanging != null)) {
+                    this.X4092RowChanging(this, new X4092RowChangeEvent(((X4092Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X4092RowDeleted != null)) {
+                    this.X4092RowDeleted(this, new X4092RowChangeEvent(((X4092Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X4092RowDeleting != null)) {
+                    this.X4092RowDeleting(this, new X4092RowChangeEvent(((X4092Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX4092Row(X4092Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X4092DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X4092Row : global::System.Data.DataRow {
+
+            private X4092DataTable tableX4092;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X4092Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX4092 = ((X4092DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX4092.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX4092.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX4092.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F305_1 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX4092.F305_1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F305_1\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F305_1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF305_1Null() {
+                return this.IsNull(this.tableX4092.F305_1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF305_1Null() {
+                this[this.tableX4092.F305_1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F306 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX4092.F306Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F306\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F306Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF306Null() {
+                return this.IsNull(this.tableX4092.F306Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF306Null() {
+                this[this.tableX4092.F306Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F315 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX4092.F315Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F315\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F315Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF315Null() {
+                return this.IsNull(this.tableX4092.F315Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF315Null() {
+                this[this.tableX4092.F315Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F331 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX4092.F331Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F331\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F331Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF331Null() {
+                return this.IsNull(this.tableX4092.F331Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF331Null() {
+                this[this.tableX4092.F331Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string F4092 {
+                get {
+                    try {
+                        return ((string)(this[this.tableX4092.F4092Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F4092\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F4092Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF4092Null() {
+                return this.IsNull(this.tableX4092.F4092Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF4092Null() {
+                this[this.tableX4092.F4092Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string F4092_LNAM {
+                get {
+                    try {
+                        return ((string)(this[this.tableX4092.F4092_LNAMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F4092_LNAM\' in table \'X4092\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX4092.F4092_LNAMColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF4092_LNAMNull() {
+                return this.IsNull(this.tableX4092.F4092_LNAMColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF4092_LNAMNull() {
+                this[this.tableX4092.F4092_LNAMColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X4092RowChangeEvent : global::System.EventArgs {
+
+            private X4092Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092RowChangeEvent(X4092Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X4092Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnDAYICJ1;
+
+            private global::System.Data.DataColumn columnDAY1B;
+
+            private global::System.Data.DataColumn columnDAY1A;
+
+            private global::System.Data.DataColumn columnF10431;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1DataTable() {
+                this.TableName = "X1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X1DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X1DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DAYICJ1Column {
+                get {
+                    return this.columnDAYICJ1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DAY1BColumn {
+                get {
+                    return this.columnDAY1B;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DAY1AColumn {
+                get {
+                    return this.columnDAY1A;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F10431Column {
+                get {
+                    return this.columnF10431;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1Row this[int index] {
+                get {
+                    return ((X1Row)(this.Rows[index]));
+                }
+            }
+
+            public event X1RowChangeEventHandler X1RowChanging;
+
+            public event X1RowChangeEventHandler X1RowChanged;
+
+            public event X1RowChangeEventHandler X1RowDeleting;
+
+            public event X1RowChangeEventHandler X1RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX1Row(X1Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1Row AddX1Row(int SIN, string DAYICJ1, string DAY1B, string DAY1A, double F10431) {
+                X1Row rowX1Row = ((X1Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        DAYICJ1,
+                        DAY1B,
+                        DAY1A,
+                        F10431};
+                rowX1Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX1Row);
+                return rowX1Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X1DataTable cln = ((X1DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X1DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnDAYICJ1 = base.Columns["DAYICJ1"];
+                this.columnDAY1B = base.Columns["DAY1B"];
+                this.columnDAY1A = base.Columns["DAY1A"];
+                this.columnF10431 = base.Columns["F10431"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnDAYICJ1 = new global::System.Data.DataColumn("DAYICJ1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDAYICJ1);
+                this.columnDAY1B = new global::System.Data.DataColumn("DAY1B", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDAY1B);
+                this.columnDAY1A = new global::System.Data.DataColumn("DAY1A", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDAY1A);
+                this.columnF10431 = new global::System.Data.DataColumn("F10431", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF10431);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1Row NewX1Row() {
+                return ((X1Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X1Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X1Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X1RowChanged != null)) {
+                    this.X1RowChanged(this, new X1RowChangeEvent(((X1Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X1RowChanging != null)) {
+                    this.X1RowChanging(this, new X1RowChangeEvent(((X1Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X1RowDeleted != null)) {
+                    this.X1RowDeleted(this, new X1RowChangeEvent(((X1Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X1RowDeleting != null)) {
+                    this.X1RowDeleting(this, new X1RowChangeEvent(((X1Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX1Row(X1Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X1DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X1Row : global::System.Data.DataRow {
+
+            private X1DataTable tableX1;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X1Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX1 = ((X1DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX1.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX1.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX1.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX1.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DAYICJ1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableX1.DAYICJ1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DAYICJ1\' in table \'X1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX1.DAYICJ1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDAYICJ1Null() {
+                return this.IsNull(this.tableX1.DAYICJ1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDAYICJ1Null() {
+                this[this.tableX1.DAYICJ1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DAY1B {
+                get {
+                    try {
+                        return ((string)(this[this.tableX1.DAY1BColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DAY1B\' in table \'X1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX1.DAY1BColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDAY1BNull() {
+                return this.IsNull(this.tableX1.DAY1BColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDAY1BNull() {
+                this[this.tableX1.DAY1BColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DAY1A {
+                get {
+                    try {
+                        return ((string)(this[this.tableX1.DAY1AColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DAY1A\' in table \'X1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX1.DAY1AColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDAY1ANull() {
+                return this.IsNull(this.tableX1.DAY1AColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDAY1ANull() {
+                this[this.tableX1.DAY1AColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F10431 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX1.F10431Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F10431\' in table \'X1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX1.F10431Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF10431Null() {
+                return this.IsNull(this.tableX1.F10431Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF10431Null() {
+                this[this.tableX1.F10431Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X1RowChangeEvent : global::System.EventArgs {
+
+            private X1Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1RowChangeEvent(X1Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X1Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class X5080DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF5080;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080DataTable() {
+                this.TableName = "X5080";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X5080DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected X5080DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F5080Column {
+                get {
+                    return this.columnF5080;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080Row this[int index] {
+                get {
+                    return ((X5080Row)(this.Rows[index]));
+                }
+            }
+
+            public event X5080RowChangeEventHandler X5080RowChanging;
+
+            public event X5080RowChangeEventHandler X5080RowChanged;
+
+            public event X5080RowChangeEventHandler X5080RowDeleting;
+
+            public event X5080RowChangeEventHandler X5080RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddX5080Row(X5080Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080Row AddX5080Row(int SIN, double F5080) {
+                X5080Row rowX5080Row = ((X5080Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F5080};
+                rowX5080Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowX5080Row);
+                return rowX5080Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                X5080DataTable cln = ((X5080DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new X5080DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF5080 = base.Columns["F5080"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF5080 = new global::System.Data.DataColumn("F5080", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF5080);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080Row NewX5080Row() {
+                return ((X5080Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new X5080Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(X5080Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.X5080RowChanged != null)) {
+                    this.X5080RowChanged(this, new X5080RowChangeEvent(((X5080Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.X5080RowChanging != null)) {
+                    this.X5080RowChanging(this, new X5080RowChangeEvent(((X5080Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.X5080RowDeleted != null)) {
+                    this.X5080RowDeleted(this, new X5080RowChangeEvent(((X5080Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.X5080RowDeleting != null)) {
+                    this.X5080RowDeleting(this, new X5080RowChangeEvent(((X5080Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveX5080Row(X5080Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "X5080DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class X5080Row : global::System.Data.DataRow {
+
+            private X5080DataTable tableX5080;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal X5080Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableX5080 = ((X5080DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableX5080.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'X5080\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX5080.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableX5080.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableX5080.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F5080 {
+                get {
+                    try {
+                        return ((double)(this[this.tableX5080.F5080Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F5080\' in table \'X5080\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableX5080.F5080Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF5080Null() {
+                return this.IsNull(this.tableX5080.F5080Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF5080Null() {
+                this[this.tableX5080.F5080Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class X5080RowChangeEvent : global::System.EventArgs {
+
+            private X5080Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080RowChangeEvent(X5080Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public X5080Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class F9231DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF445;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231DataTable() {
+                this.TableName = "F9231";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal F9231DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected F9231DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F445Column {
+                get {
+                    return this.columnF445;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231Row this[int index] {
+                get {
+                    return ((F9231Row)(this.Rows[index]));
+                }
+            }
+
+            public event F9231RowChangeEventHandler F9231RowChanging;
+
+            public event F9231RowChangeEventHandler F9231RowChanged;
+
+            public event F9231RowChangeEventHandler F9231RowDeleting;
+
+            public event F9231RowChangeEventHandler F9231RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddF9231Row(F9231Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231Row AddF9231Row(int SIN, double F445) {
+                F9231Row rowF9231Row = ((F9231Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F445};
+                rowF9231Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowF9231Row);
+                return rowF9231Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                F9231DataTable cln = ((F9231DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new F9231DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF445 = base.Columns["F445"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF445 = new global::System.Data.DataColumn("F445", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF445);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231Row NewF9231Row() {
+                return ((F9231Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new F9231Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(F9231Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.F9231RowChanged != null)) {
+                    this.F9231RowChanged(this, new F9231RowChangeEvent(((F9231Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.F9231RowChanging != null)) {
+                    this.F9231RowChanging(this, new F9231RowChangeEvent(((F9231Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.F9231RowDeleted != null)) {
+                    this.F9231RowDeleted(this, new F9231RowChangeEvent(((F9231Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.F9231RowDeleting != null)) {
+                    this.F9231RowDeleting(this, new F9231RowChangeEvent(((F9231Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveF9231Row(F9231Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "F9231DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class F9231Row : global::System.Data.DataRow {
+
+            private F9231DataTable tableF9231;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal F9231Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableF9231 = ((F9231DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableF9231.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'F9231\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableF9231.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableF9231.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableF9231.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F445 {
+                get {
+                    try {
+                        return ((double)(this[this.tableF9231.F445Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F445\' in table \'F9231\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableF9231.F445Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF445Null() {
+                return this.IsNull(this.tableF9231.F445Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF445Null() {
+                this[this.tableF9231.F445Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class F9231RowChangeEvent : global::System.EventArgs {
+
+            private F9231Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231RowChangeEvent(F9231Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F9231Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TAX_X4DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF4;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4DataTable() {
+                this.TableName = "TAX_X4";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TAX_X4DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TAX_X4DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F4Column {
+                get {
+                    return this.columnF4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4Row this[int index] {
+                get {
+                    return ((TAX_X4Row)(this.Rows[index]));
+                }
+            }
+
+            public event TAX_X4RowChangeEventHandler TAX_X4RowChanging;
+
+            public event TAX_X4RowChangeEventHandler TAX_X4RowChanged;
+
+            public event TAX_X4RowChangeEventHandler TAX_X4RowDeleting;
+
+            public event TAX_X4RowChangeEventHandler TAX_X4RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTAX_X4Row(TAX_X4Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4Row AddTAX_X4Row(int SIN, double F4) {
+                TAX_X4Row rowTAX_X4Row = ((TAX_X4Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F4};
+                rowTAX_X4Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTAX_X4Row);
+                return rowTAX_X4Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TAX_X4DataTable cln = ((TAX_X4DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TAX_X4DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF4 = base.Columns["F4"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF4 = new global::System.Data.DataColumn("F4", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF4);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4Row NewTAX_X4Row() {
+                return ((TAX_X4Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TAX_X4Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TAX_X4Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TAX_X4RowChanged != null)) {
+                    this.TAX_X4RowChanged(this, new TAX_X4RowChangeEvent(((TAX_X4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TAX_X4RowChanging != null)) {
+                    this.TAX_X4RowChanging(this, new TAX_X4RowChangeEvent(((TAX_X4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TAX_X4RowDeleted != null)) {
+                    this.TAX_X4RowDeleted(this, new TAX_X4RowChangeEvent(((TAX_X4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TAX_X4RowDeleting != null)) {
+                    this.TAX_X4RowDeleting(this, new TAX_X4RowChangeEvent(((TAX_X4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTAX_X4Row(TAX_X4Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TAX_X4DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class TAX_X4Row : global::System.Data.DataRow {
+
+            private TAX_X4DataTable tableTAX_X4;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TAX_X4Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTAX_X4 = ((TAX_X4DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableTAX_X4.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'TAX_X4\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTAX_X4.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableTAX_X4.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableTAX_X4.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F4 {
+                get {
+                    try {
+                        return ((double)(this[this.tableTAX_X4.F4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F4\' in table \'TAX_X4\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTAX_X4.F4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF4Null() {
+                return this.IsNull(this.tableTAX_X4.F4Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF4Null() {
+                this[this.tableTAX_X4.F4Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TAX_X4RowChangeEvent : global::System.EventArgs {
+
+            private TAX_X4Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4RowChangeEvent(TAX_X4Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TAX_X4Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class T1206P2DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnLine22;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2DataTable() {
+                this.TableName = "T1206P2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T1206P2DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T1206P2DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line22Column {
+                get {
+                    return this.columnLine22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2Row this[int index] {
+                get {
+                    return ((T1206P2Row)(this.Rows[index]));
+                }
+            }
+
+            public event T1206P2RowChangeEventHandler T1206P2RowChanging;
+
+            public event T1206P2RowChangeEventHandler T1206P2RowChanged;
+
+            public event T1206P2RowChangeEventHandler T1206P2RowDeleting;
+
+            public event T1206P2RowChangeEventHandler T1206P2RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT1206P2Row(T1206P2Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2Row AddT1206P2Row(int SIN, double Line22) {
+                T1206P2Row rowT1206P2Row = ((T1206P2Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Line22};
+                rowT1206P2Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT1206P2Row);
+                return rowT1206P2Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T1206P2DataTable cln = ((T1206P2DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T1206P2DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnLine22 = base.Columns["Line22"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine22);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2Row NewT1206P2Row() {
+                return ((T1206P2Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T1206P2Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T1206P2Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T1206P2RowChanged != null)) {
+                    this.T1206P2RowChanged(this, new T1206P2RowChangeEvent(((T1206P2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T1206P2RowChanging != null)) {
+                    this.T1206P2RowChanging(this, new T1206P2RowChangeEvent(((T1206P2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T1206P2RowDeleted != null)) {
+                    this.T1206P2RowDeleted(this, new T1206P2RowChangeEvent(((T1206P2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T1206P2RowDeleting != null)) {
+                    this.T1206P2RowDeleting(this, new T1206P2RowChangeEvent(((T1206P2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT1206P2Row(T1206P2Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T1206P2DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class T1206P2Row : global::System.Data.DataRow {
+
+            private T1206P2DataTable tableT1206P2;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T1206P2Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1206P2 = ((T1206P2DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableT1206P2.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'T1206P2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT1206P2.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableT1206P2.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableT1206P2.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line22 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT1206P2.Line22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line22\' in table \'T1206P2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT1206P2.Line22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine22Null() {
+                return this.IsNull(this.tableT1206P2.Line22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine22Null() {
+                this[this.tableT1206P2.Line22Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T1206P2RowChangeEvent : global::System.EventArgs {
+
+            private T1206P2Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2RowChangeEvent(T1206P2Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T1206P2Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SHCJDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF10458_SHCJ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJDataTable() {
+                this.TableName = "SHCJ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SHCJDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SHCJDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F10458_SHCJColumn {
+                get {
+                    return this.columnF10458_SHCJ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJRow this[int index] {
+                get {
+                    return ((SHCJRow)(this.Rows[index]));
+                }
+            }
+
+            public event SHCJRowChangeEventHandler SHCJRowChanging;
+
+            public event SHCJRowChangeEventHandler SHCJRowChanged;
+
+            public event SHCJRowChangeEventHandler SHCJRowDeleting;
+
+            public event SHCJRowChangeEventHandler SHCJRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSHCJRow(SHCJRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJRow AddSHCJRow(int SIN, double F10458_SHCJ) {
+                SHCJRow rowSHCJRow = ((SHCJRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F10458_SHCJ};
+                rowSHCJRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSHCJRow);
+                return rowSHCJRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SHCJDataTable cln = ((SHCJDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SHCJDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF10458_SHCJ = base.Columns["F10458_SHCJ"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF10458_SHCJ = new global::System.Data.DataColumn("F10458_SHCJ", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF10458_SHCJ);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJRow NewSHCJRow() {
+                return ((SHCJRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SHCJRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SHCJRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SHCJRowChanged != null)) {
+                    this.SHCJRowChanged(this, new SHCJRowChangeEvent(((SHCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SHCJRowChanging != null)) {
+                    this.SHCJRowChanging(this, new SHCJRowChangeEvent(((SHCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SHCJRowDeleted != null)) {
+                    this.SHCJRowDeleted(this, new SHCJRowChangeEvent(((SHCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SHCJRowDeleting != null)) {
+                    this.SHCJRowDeleting(this, new SHCJRowChangeEvent(((SHCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSHCJRow(SHCJRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SHCJDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class SHCJRow : global::System.Data.DataRow {
+
+            private SHCJDataTable tableSHCJ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SHCJRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSHCJ = ((SHCJDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableSHCJ.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'SHCJ\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSHCJ.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableSHCJ.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableSHCJ.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F10458_SHCJ {
+                get {
+                    try {
+                        return ((double)(this[this.tableSHCJ.F10458_SHCJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F10458_SHCJ\' in table \'SHCJ\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSHCJ.F10458_SHCJColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF10458_SHCJNull() {
+                return this.IsNull(this.tableSHCJ.F10458_SHCJColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF10458_SHCJNull() {
+                this[this.tableSHCJ.F10458_SHCJColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SHCJRowChangeEvent : global::System.EventArgs {
+
+            private SHCJRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJRowChangeEvent(SHCJRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SHCJRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class T2091DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnLine22;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091DataTable() {
+                this.TableName = "T2091";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T2091DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T2091DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line22Column {
+                get {
+                    return this.columnLine22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091Row this[int index] {
+                get {
+                    return ((T2091Row)(this.Rows[index]));
+                }
+            }
+
+            public event T2091RowChangeEventHandler T2091RowChanging;
+
+            public event T2091RowChangeEventHandler T2091RowChanged;
+
+            public event T2091RowChangeEventHandler T2091RowDeleting;
+
+            public event T2091RowChangeEventHandler T2091RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT2091Row(T2091Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091Row AddT2091Row(int SIN, double Line22) {
+                T2091Row rowT2091Row = ((T2091Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Line22};
+                rowT2091Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT2091Row);
+                return rowT2091Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T2091DataTable cln = ((T2091DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T2091DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnLine22 = base.Columns["Line22"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine22);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091Row NewT2091Row() {
+                return ((T2091Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T2091Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T2091Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T2091RowChanged != null)) {
+                    this.T2091RowChanged(this, new T2091RowChangeEvent(((T2091Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T2091RowChanging != null)) {
+                    this.T2091RowChanging(this, new T2091RowChangeEvent(((T2091Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T2091RowDeleted != null)) {
+                    this.T2091RowDeleted(this, new T2091RowChangeEvent(((T2091Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T2091RowDeleting != null)) {
+                    this.T2091RowDeleting(this, new T2091RowChangeEvent(((T2091Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT2091Row(T2091Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T2091DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class T2091Row : global::System.Data.DataRow {
+
+            private T2091DataTable tableT2091;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T2091Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT2091 = ((T2091DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableT2091.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'T2091\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT2091.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableT2091.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableT2091.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line22 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT2091.Line22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line22\' in table \'T2091\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT2091.Line22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine22Null() {
+                return this.IsNull(this.tableT2091.Line22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine22Null() {
+                this[this.tableT2091.Line22Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T2091RowChangeEvent : global::System.EventArgs {
+
+            private T2091Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091RowChangeEvent(T2091Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T2091Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class SL4DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnLine22;
+
+            private global::System.Data.DataColumn columnF2921;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4DataTable() {
+                this.TableName = "SL4";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SL4DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected SL4DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line22Column {
+                get {
+                    return this.columnLine22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F2921Column {
+                get {
+                    return this.columnF2921;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4Row this[int index] {
+                get {
+                    return ((SL4Row)(this.Rows[index]));
+                }
+            }
+
+            public event SL4RowChangeEventHandler SL4RowChanging;
+
+            public event SL4RowChangeEventHandler SL4RowChanged;
+
+            public event SL4RowChangeEventHandler SL4RowDeleting;
+
+            public event SL4RowChangeEventHandler SL4RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddSL4Row(SL4Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4Row AddSL4Row(int SIN, double Line22, double F2921) {
+                SL4Row rowSL4Row = ((SL4Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Line22,
+                        F2921};
+                rowSL4Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowSL4Row);
+                return rowSL4Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SL4DataTable cln = ((SL4DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new SL4DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnLine22 = base.Columns["Line22"];
+                this.columnF2921 = base.Columns["F2921"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine22);
+                this.columnF2921 = new global::System.Data.DataColumn("F2921", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF2921);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4Row NewSL4Row() {
+                return ((SL4Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SL4Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SL4Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.SL4RowChanged != null)) {
+                    this.SL4RowChanged(this, new SL4RowChangeEvent(((SL4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.SL4RowChanging != null)) {
+                    this.SL4RowChanging(this, new SL4RowChangeEvent(((SL4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.SL4RowDeleted != null)) {
+                    this.SL4RowDeleted(this, new SL4RowChangeEvent(((SL4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.SL4RowDeleting != null)) {
+                    this.SL4RowDeleting(this, new SL4RowChangeEvent(((SL4Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveSL4Row(SL4Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "SL4DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class SL4Row : global::System.Data.DataRow {
+
+            private SL4DataTable tableSL4;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SL4Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSL4 = ((SL4DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableSL4.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'SL4\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSL4.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableSL4.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableSL4.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line22 {
+                get {
+                    try {
+                        return ((double)(this[this.tableSL4.Line22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line22\' in table \'SL4\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSL4.Line22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine22Null() {
+                return this.IsNull(this.tableSL4.Line22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine22Null() {
+                this[this.tableSL4.Line22Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F2921 {
+                get {
+                    try {
+                        return ((double)(this[this.tableSL4.F2921Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F2921\' in table \'SL4\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSL4.F2921Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF2921Null() {
+                return this.IsNull(this.tableSL4.F2921Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF2921Null() {
+                this[this.tableSL4.F2921Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SL4RowChangeEvent : global::System.EventArgs {
+
+            private SL4Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4RowChangeEvent(SL4Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SL4Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class RPPIPCJDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnLine22;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJDataTable() {
+                this.TableName = "RPPIPCJ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RPPIPCJDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RPPIPCJDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line22Column {
+                get {
+                    return this.columnLine22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJRow this[int index] {
+                get {
+                    return ((RPPIPCJRow)(this.Rows[index]));
+                }
+            }
+
+            public event RPPIPCJRowChangeEventHandler RPPIPCJRowChanging;
+
+            public event RPPIPCJRowChangeEventHandler RPPIPCJRowChanged;
+
+            public event RPPIPCJRowChangeEventHandler RPPIPCJRowDeleting;
+
+            public event RPPIPCJRowChangeEventHandler RPPIPCJRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddRPPIPCJRow(RPPIPCJRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJRow AddRPPIPCJRow(int SIN, double Line22) {
+                RPPIPCJRow rowRPPIPCJRow = ((RPPIPCJRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Line22};
+                rowRPPIPCJRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowRPPIPCJRow);
+                return rowRPPIPCJRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RPPIPCJDataTable cln = ((RPPIPCJDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RPPIPCJDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnLine22 = base.Columns["Line22"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine22);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJRow NewRPPIPCJRow() {
+                return ((RPPIPCJRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RPPIPCJRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RPPIPCJRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.RPPIPCJRowChanged != null)) {
+                    this.RPPIPCJRowChanged(this, new RPPIPCJRowChangeEvent(((RPPIPCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.RPPIPCJRowChanging != null)) {
+                    this.RPPIPCJRowChanging(this, new RPPIPCJRowChangeEvent(((RPPIPCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RPPIPCJRowDeleted != null)) {
+                    this.RPPIPCJRowDeleted(this, new RPPIPCJRowChangeEvent(((RPPIPCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.RPPIPCJRowDeleting != null)) {
+                    this.RPPIPCJRowDeleting(this, new RPPIPCJRowChangeEvent(((RPPIPCJRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveRPPIPCJRow(RPPIPCJRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "RPPIPCJDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class RPPIPCJRow : global::System.Data.DataRow {
+
+            private RPPIPCJDataTable tableRPPIPCJ;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RPPIPCJRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRPPIPCJ = ((RPPIPCJDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableRPPIPCJ.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'RPPIPCJ\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRPPIPCJ.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableRPPIPCJ.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableRPPIPCJ.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line22 {
+                get {
+                    try {
+                        return ((double)(this[this.tableRPPIPCJ.Line22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line22\' in table \'RPPIPCJ\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRPPIPCJ.Line22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine22Null() {
+                return this.IsNull(this.tableRPPIPCJ.Line22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine22Null() {
+                this[this.tableRPPIPCJ.Line22Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RPPIPCJRowChangeEvent : global::System.EventArgs {
+
+            private RPPIPCJRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJRowChangeEvent(RPPIPCJRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RPPIPCJRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class PP3DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF1594;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3DataTable() {
+                this.TableName = "PP3";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PP3DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected PP3DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F1594Column {
+                get {
+                    return this.columnF1594;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3Row this[int index] {
+                get {
+                    return ((PP3Row)(this.Rows[index]));
+                }
+            }
+
+            public event PP3RowChangeEventHandler PP3RowChanging;
+
+            public event PP3RowChangeEventHandler PP3RowChanged;
+
+            public event PP3RowChangeEventHandler PP3RowDeleting;
+
+            public event PP3RowChangeEventHandler PP3RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddPP3Row(PP3Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3Row AddPP3Row(int SIN, double F1594) {
+                PP3Row rowPP3Row = ((PP3Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F1594};
+                rowPP3Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPP3Row);
+                return rowPP3Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PP3DataTable cln = ((PP3DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PP3DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF1594 = base.Columns["F1594"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF1594 = new global::System.Data.DataColumn("F1594", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF1594);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3Row NewPP3Row() {
+                return ((PP3Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PP3Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PP3Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PP3RowChanged != null)) {
+                    this.PP3RowChanged(this, new PP3RowChangeEvent(((PP3Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PP3RowChanging != null)) {
+                    this.PP3RowChanging(this, new PP3RowChangeEvent(((PP3Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PP3RowDeleted != null)) {
+                    this.PP3RowDeleted(this, new PP3RowChangeEvent(((PP3Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PP3RowDeleting != null)) {
+                    this.PP3RowDeleting(this, new PP3RowChangeEvent(((PP3Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovePP3Row(PP3Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "PP3DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class PP3Row : global::System.Data.DataRow {
+
+            private PP3DataTable tablePP3;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PP3Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePP3 = ((PP3DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tablePP3.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'PP3\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePP3.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tablePP3.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tablePP3.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F1594 {
+                get {
+                    try {
+                        return ((double)(this[this.tablePP3.F1594Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F1594\' in table \'PP3\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePP3.F1594Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF1594Null() {
+                return this.IsNull(this.tablePP3.F1594Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF1594Null() {
+                this[this.tablePP3.F1594Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class PP3RowChangeEvent : global::System.EventArgs {
+
+            private PP3Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3RowChangeEvent(PP3Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PP3Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class RL5BDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnLine22;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BDataTable() {
+                this.TableName = "RL5B";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RL5BDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RL5BDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Line22Column {
+                get {
+                    return this.columnLine22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BRow this[int index] {
+                get {
+                    return ((RL5BRow)(this.Rows[index]));
+                }
+            }
+
+            public event RL5BRowChangeEventHandler RL5BRowChanging;
+
+            public event RL5BRowChangeEventHandler RL5BRowChanged;
+
+            public event RL5BRowChangeEventHandler RL5BRowDeleting;
+
+            public event RL5BRowChangeEventHandler RL5BRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddRL5BRow(RL5BRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BRow AddRL5BRow(int SIN, double Line22) {
+                RL5BRow rowRL5BRow = ((RL5BRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Line22};
+                rowRL5BRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowRL5BRow);
+                return rowRL5BRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RL5BDataTable cln = ((RL5BDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RL5BDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnLine22 = base.Columns["Line22"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnLine22 = new global::System.Data.DataColumn("Line22", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLine22);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BRow NewRL5BRow() {
+                return ((RL5BRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RL5BRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RL5BRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.RL5BRowChanged != null)) {
+                    this.RL5BRowChanged(this, new RL5BRowChangeEvent(((RL5BRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.RL5BRowChanging != null)) {
+                    this.RL5BRowChanging(this, new RL5BRowChangeEvent(((RL5BRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RL5BRowDeleted != null)) {
+                    this.RL5BRowDeleted(this, new RL5BRowChangeEvent(((RL5BRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.RL5BRowDeleting != null)) {
+                    this.RL5BRowDeleting(this, new RL5BRowChangeEvent(((RL5BRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveRL5BRow(RL5BRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "RL5BDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class RL5BRow : global::System.Data.DataRow {
+
+            private RL5BDataTable tableRL5B;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RL5BRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRL5B = ((RL5BDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableRL5B.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'RL5B\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRL5B.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableRL5B.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableRL5B.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Line22 {
+                get {
+                    try {
+                        return ((double)(this[this.tableRL5B.Line22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Line22\' in table \'RL5B\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRL5B.Line22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLine22Null() {
+                return this.IsNull(this.tableRL5B.Line22Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLine22Null() {
+                this[this.tableRL5B.Line22Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RL5BRowChangeEvent : global::System.EventArgs {
+
+            private RL5BRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BRowChangeEvent(RL5BRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RL5BRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class HICDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF2356;
+
+            private global::System.Data.DataColumn columnF2375;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICDataTable() {
+                this.TableName = "HIC";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal HICDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected HICDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F2356Column {
+                get {
+                    return this.columnF2356;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F2375Column {
+                get {
+                    return this.columnF2375;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICRow this[int index] {
+                get {
+                    return ((HICRow)(this.Rows[index]));
+                }
+            }
+
+            public event HICRowChangeEventHandler HICRowChanging;
+
+            public event HICRowChangeEventHandler HICRowChanged;
+
+            public event HICRowChangeEventHandler HICRowDeleting;
+
+            public event HICRowChangeEventHandler HICRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddHICRow(HICRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICRow AddHICRow(int SIN, double F2356, double F2375) {
+                HICRow rowHICRow = ((HICRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F2356,
+                        F2375};
+                rowHICRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowHICRow);
+                return rowHICRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                HICDataTable cln = ((HICDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new HICDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF2356 = base.Columns["F2356"];
+                this.columnF2375 = base.Columns["F2375"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF2356 = new global::System.Data.DataColumn("F2356", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF2356);
+                this.columnF2375 = new global::System.Data.DataColumn("F2375", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF2375);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICRow NewHICRow() {
+                return ((HICRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HICRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HICRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.HICRowChanged != null)) {
+                    this.HICRowChanged(this, new HICRowChangeEvent(((HICRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.HICRowChanging != null)) {
+                    this.HICRowChanging(this, new HICRowChangeEvent(((HICRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.HICRowDeleted != null)) {
+                    this.HICRowDeleted(this, new HICRowChangeEvent(((HICRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.HICRowDeleting != null)) {
+                    this.HICRowDeleting(this, new HICRowChangeEvent(((HICRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveHICRow(HICRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "HICDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class HICRow : global::System.Data.DataRow {
+
+            private HICDataTable tableHIC;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal HICRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableHIC = ((HICDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableHIC.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'HIC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHIC.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableHIC.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableHIC.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F2356 {
+                get {
+                    try {
+                        return ((double)(this[this.tableHIC.F2356Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F2356\' in table \'HIC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHIC.F2356Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF2356Null() {
+                return this.IsNull(this.tableHIC.F2356Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF2356Null() {
+                this[this.tableHIC.F2356Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F2375 {
+                get {
+                    try {
+                        return ((double)(this[this.tableHIC.F2375Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F2375\' in table \'HIC\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHIC.F2375Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF2375Null() {
+                return this.IsNull(this.tableHIC.F2375Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF2375Null() {
+                this[this.tableHIC.F2375Column] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class HICRowChangeEvent : global::System.EventArgs {
+
+            private HICRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICRowChangeEvent(HICRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HICRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class F8214DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnF8214_K1;
+
+            private global::System.Data.DataColumn columnF8214_RAMT;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214DataTable() {
+                this.TableName = "F8214";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal F8214DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected F8214DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F8214_K1Column {
+                get {
+                    return this.columnF8214_K1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn F8214_RAMTColumn {
+                get {
+                    return this.columnF8214_RAMT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214Row this[int index] {
+                get {
+                    return ((F8214Row)(this.Rows[index]));
+                }
+            }
+
+            public event F8214RowChangeEventHandler F8214RowChanging;
+
+            public event F8214RowChangeEventHandler F8214RowChanged;
+
+            public event F8214RowChangeEventHandler F8214RowDeleting;
+
+            public event F8214RowChangeEventHandler F8214RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddF8214Row(F8214Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214Row AddF8214Row(int SIN, string F8214_K1, double F8214_RAMT) {
+                F8214Row rowF8214Row = ((F8214Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        F8214_K1,
+                        F8214_RAMT};
+                rowF8214Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowF8214Row);
+                return rowF8214Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                F8214DataTable cln = ((F8214DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new F8214DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnF8214_K1 = base.Columns["F8214_K1"];
+                this.columnF8214_RAMT = base.Columns["F8214_RAMT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnF8214_K1 = new global::System.Data.DataColumn("F8214_K1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF8214_K1);
+                this.columnF8214_RAMT = new global::System.Data.DataColumn("F8214_RAMT", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnF8214_RAMT);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214Row NewF8214Row() {
+                return ((F8214Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new F8214Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(F8214Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.F8214RowChanged != null)) {
+                    this.F8214RowChanged(this, new F8214RowChangeEvent(((F8214Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.F8214RowChanging != null)) {
+                    this.F8214RowChanging(this, new F8214RowChangeEvent(((F8214Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.F8214RowDeleted != null)) {
+                    this.F8214RowDeleted(this, new F8214RowChangeEvent(((F8214Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.F8214RowDeleting != null)) {
+                    this.F8214RowDeleting(this, new F8214RowChangeEvent(((F8214Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveF8214Row(F8214Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "F8214DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class F8214Row : global::System.Data.DataRow {
+
+            private F8214DataTable tableF8214;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal F8214Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableF8214 = ((F8214DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableF8214.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'F8214\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableF8214.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableF8214.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableF8214.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string F8214_K1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableF8214.F8214_K1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F8214_K1\' in table \'F8214\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableF8214.F8214_K1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF8214_K1Null() {
+                return this.IsNull(this.tableF8214.F8214_K1Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF8214_K1Null() {
+                this[this.tableF8214.F8214_K1Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double F8214_RAMT {
+                get {
+                    try {
+                        return ((double)(this[this.tableF8214.F8214_RAMTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'F8214_RAMT\' in table \'F8214\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableF8214.F8214_RAMTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsF8214_RAMTNull() {
+                return this.IsNull(this.tableF8214.F8214_RAMTColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetF8214_RAMTNull() {
+                this[this.tableF8214.F8214_RAMTColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class F8214RowChangeEvent : global::System.EventArgs {
+
+            private F8214Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214RowChangeEvent(F8214Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public F8214Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class DaycareIncomeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnReceipts;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeDataTable() {
+                this.TableName = "DaycareIncome";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DaycareIncomeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DaycareIncomeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceiptsColumn {
+                get {
+                    return this.columnReceipts;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeRow this[int index] {
+                get {
+                    return ((DaycareIncomeRow)(this.Rows[index]));
+                }
+            }
+
+            public event DaycareIncomeRowChangeEventHandler DaycareIncomeRowChanging;
+
+            public event DaycareIncomeRowChangeEventHandler DaycareIncomeRowChanged;
+
+            public event DaycareIncomeRowChangeEventHandler DaycareIncomeRowDeleting;
+
+            public event DaycareIncomeRowChangeEventHandler DaycareIncomeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDaycareIncomeRow(DaycareIncomeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeRow AddDaycareIncomeRow(int SIN, double Receipts) {
+                DaycareIncomeRow rowDaycareIncomeRow = ((DaycareIncomeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        Receipts};
+                rowDaycareIncomeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDaycareIncomeRow);
+                return rowDaycareIncomeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DaycareIncomeDataTable cln = ((DaycareIncomeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DaycareIncomeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnReceipts = base.Columns["Receipts"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnReceipts = new global::System.Data.DataColumn("Receipts", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnReceipts);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeRow NewDaycareIncomeRow() {
+                return ((DaycareIncomeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DaycareIncomeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DaycareIncomeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DaycareIncomeRowChanged != null)) {
+                    this.DaycareIncomeRowChanged(this, new DaycareIncomeRowChangeEvent(((DaycareIncomeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DaycareIncomeRowChanging != null)) {
+                    this.DaycareIncomeRowChanging(this, new DaycareIncomeRowChangeEvent(((DaycareIncomeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DaycareIncomeRowDeleted != null)) {
+                    this.DaycareIncomeRowDeleted(this, new DaycareIncomeRowChangeEvent(((DaycareIncomeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DaycareIncomeRowDeleting != null)) {
+                    this.DaycareIncomeRowDeleting(this, new DaycareIncomeRowChangeEvent(((DaycareIncomeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveDaycareIncomeRow(DaycareIncomeRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "DaycareIncomeDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class DaycareIncomeRow : global::System.Data.DataRow {
+
+            private DaycareIncomeDataTable tableDaycareIncome;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DaycareIncomeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDaycareIncome = ((DaycareIncomeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableDaycareIncome.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'DaycareIncome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDaycareIncome.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableDaycareIncome.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableDaycareIncome.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Receipts {
+                get {
+                    try {
+                        return ((double)(this[this.tableDaycareIncome.ReceiptsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Receipts\' in table \'DaycareIncome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDaycareIncome.ReceiptsColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsReceiptsNull() {
+                return this.IsNull(this.tableDaycareIncome.ReceiptsColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetReceiptsNull() {
+                this[this.tableDaycareIncome.ReceiptsColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class DaycareIncomeRowChangeEvent : global::System.EventArgs {
+
+            private DaycareIncomeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeRowChangeEvent(DaycareIncomeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DaycareIncomeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class S12F2DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnSIN;
+
+            private global::System.Data.DataColumn columnL403;
+
+            private global::System.Data.DataColumn columnLABSTR;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2DataTable() {
+                this.TableName = "S12F2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal S12F2DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected S12F2DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SINColumn {
+                get {
+                    return this.columnSIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L403Column {
+                get {
+                    return this.columnL403;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LABSTRColumn {
+                get {
+                    return this.columnLABSTR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2Row this[int index] {
+                get {
+                    return ((S12F2Row)(this.Rows[index]));
+                }
+            }
+
+            public event S12F2RowChangeEventHandler S12F2RowChanging;
+
+            public event S12F2RowChangeEventHandler S12F2RowChanged;
+
+            public event S12F2RowChangeEventHandler S12F2RowDeleting;
+
+            public event S12F2RowChangeEventHandler S12F2RowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddS12F2Row(S12F2Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2Row AddS12F2Row(int SIN, double L403, double LABSTR) {
+                S12F2Row rowS12F2Row = ((S12F2Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        SIN,
+                        L403,
+                        LABSTR};
+                rowS12F2Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowS12F2Row);
+                return rowS12F2Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                S12F2DataTable cln = ((S12F2DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new S12F2DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSIN = base.Columns["SIN"];
+                this.columnL403 = base.Columns["L403"];
+                this.columnLABSTR = base.Columns["LABSTR"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSIN);
+                this.columnL403 = new global::System.Data.DataColumn("L403", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL403);
+                this.columnLABSTR = new global::System.Data.DataColumn("LABSTR", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLABSTR);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2Row NewS12F2Row() {
+                return ((S12F2Row)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new S12F2Row(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(S12F2Row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.S12F2RowChanged != null)) {
+                    this.S12F2RowChanged(this, new S12F2RowChangeEvent(((S12F2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.S12F2RowChanging != null)) {
+                    this.S12F2RowChanging(this, new S12F2RowChangeEvent(((S12F2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.S12F2RowDeleted != null)) {
+                    this.S12F2RowDeleted(this, new S12F2RowChangeEvent(((S12F2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.S12F2RowDeleting != null)) {
+                    this.S12F2RowDeleting(this, new S12F2RowChangeEvent(((S12F2Row)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveS12F2Row(S12F2Row row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                TaxDataRep ds = new TaxDataRep();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "S12F2DataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+
+        public partial class S12F2Row : global::System.Data.DataRow {
+
+            private S12F2DataTable tableS12F2;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal S12F2Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableS12F2 = ((S12F2DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int SIN {
+                get {
+                    try {
+                        return ((int)(this[this.tableS12F2.SINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SIN\' in table \'S12F2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableS12F2.SINColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINNull() {
+                return this.IsNull(this.tableS12F2.SINColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINNull() {
+                this[this.tableS12F2.SINColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double L403 {
+                get {
+                    try {
+                        return ((double)(this[this.tableS12F2.L403Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'L403\' in table \'S12F2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableS12F2.L403Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL403Null() {
+                return this.IsNull(this.tableS12F2.L403Column);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL403Null() {
+                this[this.tableS12F2.L403Column] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LABSTR {
+                get {
+                    try {
+                        return ((double)(this[this.tableS12F2.LABSTRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LABSTR\' in table \'S12F2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableS12F2.LABSTRColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLABSTRNull() {
+                return this.IsNull(this.tableS12F2.LABSTRColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLABSTRNull() {
+                this[this.tableS12F2.LABSTRColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class S12F2RowChangeEvent : global::System.EventArgs {
+
+            private S12F2Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2RowChangeEvent(S12F2Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public S12F2Row Row {
                 get {
                     return this.eventRow;
                 }

@@ -4,18 +4,20 @@ namespace ZenleRex.TaxEngine
     {
         // Table and column names that the processors read through TaxDataRep: each table name is
         // the DataSet table's own name (Schedule 3's is the hidden string 5204 under which the
-        // DataSet's InitVars binds UserSchedule3; Summery as the code names it).
+        // DataSet's InitVars binds UserSchedule3, T5008's 17622, T2222's 5274 and UserInfo's 1635; UFT is
+        // UserNetFederalTax, 17194, whose Line410 ZG caps right after writing UFT's; Summery as the code
+        // names it). DaycareIncome is declared with what DH reads; the NAICS tables are OfflinePST.xml's.
         public const string SUMMERY_TABLE = "Summery";
         public const string SUMMERY_LBANKR = "LBANKR";
         public class SchemaNames
         {
             public const string Schedule1 = "UserSchedule1";
             public static readonly string Schedule3 = global::A.UEU.B(5204);
-            public const string T5008 = "T5008";
-            public const string T2222 = "T2222";
-            public const string UFT = "UFT";
+            public static readonly string T5008 = global::A.UEU.B(17622);
+            public static readonly string T2222 = global::A.UEU.B(5274);
+            public static readonly string UFT = global::A.UEU.B(17194);
             public const string UFT778 = "UserT778";
-            public const string UserInfo = "UserInfo";
+            public static readonly string UserInfo = global::A.UEU.B(1635);
             public const string DaycareIncome = "DaycareIncome";
         }
         public class CN

@@ -40,8 +40,8 @@ namespace ZenleRex.TaxEngine
         // (XH) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
         // earnings, gross earnings and premiums the EI step reads under T4's ids. BMSAMT is box 26 too: where
         // EstimateCppQbeI drops the CPP deduction when line 101 (box 14), BMSAMT and OTEARN are all zero,
-        // XH tests the same slips' boxes 26, 14 and OTEARN under their ids. The others carry their
-        // own name. TP_AC is Quebec's ProvSymbol ("P"), the province of the abatement.
+        // XH tests the same slips' boxes 26, 14 and OTEARN under their ids. TP_AC is Quebec's ProvSymbol
+        // ("P"), the province of the abatement.
         // HICJ is the T4 slip table as well: line 364's total adds its F10457_3, the box 84 (Line84) that
         // the line 364 dialog shows "From T4 Slips", line 330 its F2415_2, the box 85 (Line85) that the
         // medical expense screens add from T4, and the Quebec tax transfer reads each slip's province
@@ -52,6 +52,13 @@ namespace ZenleRex.TaxEngine
         // which XH posts just before), the EI premiums to line 312 (L324, beside Netfile.Line312, as the
         // Quebec EI step posts userFederalTax.Line312) and the overpayments to lines 448 (L422, beside
         // userTaxResult.Line448) and 450 (L427, as the Quebec step posts userTaxResult.Line450).
+        // NLFormP428/P428Field4 and P428TableC/NLT1272Field1 name, in Newfoundland's under-18 messages, the
+        // table and line that are cleared beside them (P428 line 56; NLT1272, hidden string 126334, line 1).
+        // The tables and columns that nothing ties (X1, X8213, X4092, HIC, SL4, F8214, S12F2, F7481...) keep
+        // their own names and are declared with what their callers read (TaxDataRep, ZenleRexDB). BASRDTO, CBLC6*,
+        // CHILDDOB, CLS_*, L103-L126, L250, LARITDT, LKITDT, S11F1, S14F1, S9F1*, UNIT, XCS1, XLA and XLL
+        // are read only by TaxProcessor.7.cs's T2038, T936, TL2, T2017, T1170, T1172 and spouse-list steps,
+        // which nothing calls.
         public static int AGE18 = 18;
         public static int AGE70 = 70;
         public static string ASCPPC = global::A.UEU.B(1707);
@@ -129,16 +136,16 @@ namespace ZenleRex.TaxEngine
         public static string LABSTR = "LABSTR";
         public static string LARITDT = "LARITDT";
         public static string LKITDT = "LKITDT";
-        public static string NLFormP428 = "NLFormP428";
+        public static string NLFormP428 = "P428";
         public static string NLLowTaxClub = "LowTax";
         public static string NLLowTaxNoClaim = "";
-        public static string NLT1272Field1 = "NLT1272Field1";
+        public static string NLT1272Field1 = "Line1";
         public static string OTEARN = global::A.UEU.B(5549);
         public static string OTEI = global::A.UEU.B(2233);
         public static string OTHASCHDS = "OTHASCHDS";
         public static string OTHBENEFT = "OTHBENEFT";
-        public static string P428Field4 = "P428Field4";
-        public static string P428TableC = "P428TableC";
+        public static string P428Field4 = "Line56";
+        public static string P428TableC = global::A.UEU.B(126334);
         public static string PP3 = "PP3";
         public static string RL5B = "RL5B";
         public static string RPPIPCJ = "RPPIPCJ";

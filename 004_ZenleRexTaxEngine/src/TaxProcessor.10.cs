@@ -57,7 +57,8 @@ namespace ZenleRex.TaxEngine
 		private static string NA = "";
 		private static string FLAG_Y = "Y";
 		private static string FLAG_N = "N";
-		private static string NETFILE = "NETFILE";
+		// The netfile table, which ZenleRexDB.InitVars binds under the hidden string 2306.
+		private static string NETFILE = global::A.UEU.B(2306);
 		#endregion
 
 		/// <summary>

@@ -260,6 +260,8 @@ namespace ZenleRex.TaxEngine {
                 this.columnUCCB493.MaxLength = 5;
                 this.columnUCCB494.MaxLength = 3;
                 this.columnUCCB495.MaxLength = 12;
+                // The box that blanks the GST deposit fields (TaxGlobalContants.F3000, read by ProcessTaxResult).
+                base.Columns.Add(new global::System.Data.DataColumn("F3000", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -784,6 +784,11 @@ namespace ZenleRex.TaxEngine {
                 this.columnLine28_2.MaxLength = 2;
                 this.columnOTEARN = new global::System.Data.DataColumn(global::A.UEU.B(5549), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOTEARN);
+                // The other benefits, their schedule amount and the SAEI premiums that EstimateCppQbeI reads from
+                // each slip through TaxGlobalContants (OTHBENEFT, OTHASCHDS, SAEI); no id or slip box ties them.
+                base.Columns.Add(new global::System.Data.DataColumn("OTHBENEFT", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("OTHASCHDS", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SAEI", typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             /// <summary>

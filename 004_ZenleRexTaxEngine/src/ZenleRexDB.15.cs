@@ -731,6 +731,11 @@ namespace ZenleRex.TaxEngine
         this.Columns.Add(this.columnL144_1);
         this.columnL145_1 = new DataColumn(global::A.UEU.B(149021), typeof (double), (string) null, MappingType.Element);
         this.Columns.Add(this.columnL145_1);
+        // The amounts that the federal processor reads from the minimum tax form through TaxGlobalContants
+        // (line 427's F3900, F1796_LINE429 and F1796_LINE360); nothing ties them to the form's own lines.
+        this.Columns.Add(new DataColumn("F3900", typeof (double), (string) null, MappingType.Element));
+        this.Columns.Add(new DataColumn("F1796_LINE429", typeof (double), (string) null, MappingType.Element));
+        this.Columns.Add(new DataColumn("F1796_LINE360", typeof (double), (string) null, MappingType.Element));
       }
 
       [DebuggerNonUserCode]

@@ -115,6 +115,19 @@ namespace ZenleRex.Tests
             Assert.Equal(4600.0, ann.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line303Column.ColumnName), 2);
         }
 
+        [Fact]
+        public void MinimumTaxCarryoverEnteredOnT691IsLine427AndLowersTheTax()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            SetIncome(engine, 60000.0);
+            string net = Names.UserNetFederalTax.TableName;
+            double tax = engine.GetValue(net, Names.UserNetFederalTax.Line429Column.ColumnName);
+            engine.SetData(Names.T691.TableName, TaxGlobalContants.F3900, 500.0);
+
+            Assert.Equal(500.0, engine.GetValue(net, Names.UserNetFederalTax.Line427Column.ColumnName), 2);
+            Assert.Equal(tax - 500.0, engine.GetValue(net, Names.UserNetFederalTax.Line429Column.ColumnName), 2);
+        }
+
         [Theory]
         [InlineData(37885.0, 5682.75)]   // top of the 15% bracket
         [InlineData(37886.0, 5683.22)]   // first dollar at 22%
