@@ -73,7 +73,7 @@ namespace ZenleRex.Tests
             ZenleRexDB.T4DataTable t4 = Names.T4;
             object[,] slip = { { t4.Line10Column, "AB" }, { t4.Line14Column, 60000.0 }, { t4.Line16Column, 2100.0 },
                 { t4.Line18Column, 750.0 }, { t4.Line22Column, 9000.0 }, { t4.Line24Column, 60000.0 },
-                { t4.Line26Column, 60000.0 }, { t4.Line44Column, 500.0 } };
+                { t4.Line26Column, 60000.0 }, { t4.Line44Column, 500.0 }, { t4.Line53Column, 1500.0 } };
             for (int i = 0; i < slip.GetLength(0); i++)
                 engine.SetData(t4.TableName, ((System.Data.DataColumn)slip[i, 0]).ColumnName, 0, slip[i, 1]);
 
@@ -90,6 +90,42 @@ namespace ZenleRex.Tests
             Assert.Equal(50.70, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line448Column.ColumnName), 2);
             Assert.Equal(38.97, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line450Column.ColumnName), 2);
             Assert.Equal(9000.0, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line437Column.ColumnName), 2);
+            // Box 53, the deferred security option benefits, is T1212's line 2.
+            Assert.Equal(1500.0, engine.GetValue(Names.T1212.TableName, Names.T1212.Line2Column.ColumnName), 2);
+        }
+
+        [Fact]
+        public void LinkedSpousesTakeEachOthersNetIncomeForTheSpouseAmount()
+        {
+            TaxEngineManager ann = AlbertaReturn(), bob = AlbertaReturn();
+            ann.SIN = 611384231;
+            bob.SIN = 611384249;
+            foreach (TaxEngineManager engine in new[] { ann, bob })
+            {
+                engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, "1");
+                engine.SetData(Names.UserInfo.TableName, Names.UserInfo.SpouseSINColumn.ColumnName, engine == ann ? bob.SIN : ann.SIN);
+                engine.IsLinkedReturns = true;
+            }
+            SetIncome(bob, 5000.0);
+            SetIncome(ann, 30000.0);
+
+            Assert.Equal(30000.0, bob.GetValue(Names.UserInfo.TableName, Names.UserInfo.SpouceNetIncomeColumn.ColumnName), 2);
+            Assert.Equal(5000.0, ann.GetValue(Names.UserInfo.TableName, Names.UserInfo.SpouceNetIncomeColumn.ColumnName), 2);
+            // The higher earner claims the spouse amount: 9,600 less the spouse's 5,000.
+            Assert.Equal(4600.0, ann.GetValue(Names.UserFederalTax.TableName, Names.UserFederalTax.Line303Column.ColumnName), 2);
+        }
+
+        [Fact]
+        public void MinimumTaxCarryoverEnteredOnT691IsLine427AndLowersTheTax()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            SetIncome(engine, 60000.0);
+            string net = Names.UserNetFederalTax.TableName;
+            double tax = engine.GetValue(net, Names.UserNetFederalTax.Line429Column.ColumnName);
+            engine.SetData(Names.T691.TableName, TaxGlobalContants.F3900, 500.0);
+
+            Assert.Equal(500.0, engine.GetValue(net, Names.UserNetFederalTax.Line427Column.ColumnName), 2);
+            Assert.Equal(tax - 500.0, engine.GetValue(net, Names.UserNetFederalTax.Line429Column.ColumnName), 2);
         }
 
         [Theory]
