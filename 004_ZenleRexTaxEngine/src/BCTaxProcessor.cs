@@ -314,7 +314,7 @@ namespace ZenleRex.TaxEngine
                 row.Line6_7 = 7675.0;
                 float prorateFactor = this.ProrateFactor;
                 row.Line9=this.DolMultiply(KC, prorateFactor);
-                row.Line1 = this.GetValue("T1", "Line15000");
+                row.Line1 = this.userTaxableIncome.Line260;
                 // Tax on taxable income is found by bracket: base tax for the bracket plus the
                 // bracket's rate on the part above its threshold. Each threshold's base equals the
                 // one below plus its rate times the width, e.g. 1772 + (70033 - 35016) * 0.077 =

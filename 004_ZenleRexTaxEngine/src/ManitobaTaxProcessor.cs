@@ -316,7 +316,7 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		P428Row.Line9=DolMultiply(QD,prorateF);//5816
 		
 		value=0;
-		P428Row.Line1=GetValue("T3674","L5041");
+		P428Row.Line1=userTaxableIncome.Line260;
 		
 		P428Row.Line10=DolMultiply(GetValue("T2036","Line3"),prorateF);//5820
 		P428Row.Line12=DolMultiply(GetMultiValue("T2036","L5467"),prorateF);//5826

@@ -324,7 +324,7 @@ namespace ZenleRex.TaxEngine
            
             double calclate_value = 0;
             double toDouble;
-            p428Row.Line1 = GetValue("123226", "L122717");
+            p428Row.Line1 = userTaxableIncome.Line260;
             p428Row.Line10 = this.DolMultiply(GetValue("122517", "L122715"), prorateFactor);
             calclate_value = GetMultiValue("122517", "L123226");
             // The amount is capped at line12Max before it is prorated, so a part-year return can

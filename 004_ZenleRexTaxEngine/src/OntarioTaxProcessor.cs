@@ -388,7 +388,7 @@ namespace ZenleRex.TaxEngine
                         rr["Line"+i1+"_"+i2]=0;
 
             double tmp=0;
-            rr.Line1 = GetValue("P1","line22");
+            rr.Line1 = userTaxableIncome.Line260;
             rr.Line3_3=36020;
             rr.Line3_7=2179;
             rr.Line4_3=72041;

@@ -11,8 +11,8 @@ namespace ZenleRex.TaxEngine
 	{
 		// Tables this processor reads by name: the provincial schedules and worksheets, and the
 		// dependants (PDEP). PS2 names the table, hiding the row field of the same name.
-		private const string PS2 = "PS2";
-		private const string PS11 = "PS11";
+		private static readonly string PS2 = global::A.UEU.B(1875);
+		private static readonly string PS11 = global::A.UEU.B(2971);
 		private const string PS428 = "P428";
 		private const string PSchB = "PSchB";
 		private const string PS34 = "PS34";
@@ -271,7 +271,7 @@ namespace ZenleRex.TaxEngine
 
 			double value = 0;
 			// part C Ns428 line 1
-			row.Line1 = GetValue(PS428, "line1");
+			row.Line1 = userTaxableIncome.Line260;
 			// part C Ns428 line 2 (small income)
 			row.Line3_3 = 31984;
 			row.Line3_7 = 3134;

@@ -89,7 +89,7 @@ namespace ZenleRex.TaxEngine
         public const string P12 = "P12";
         public const string PAGE_PA = "PAGE_PA";
         public const string PAGE_S1 = "PAGE_S1";
-        public const string S4 = "S4";
+        public const string S4 = "UserTaxableIncome";
         public const string S5 = "S5";
     }
     internal class ControlSymbol
@@ -106,7 +106,7 @@ namespace ZenleRex.TaxEngine
         public const string Quebec_CODE = "P";
         public const string STR_1008_COL = "STR_1008_COL";
         public const string STR_FEDERAL_TAX = "STR_FEDERAL_TAX";
-        public const string STR_INFIRM_ONLY = "STR_INFIRM_ONLY";
+        public const string STR_INFIRM_ONLY = "1";
         public const string STR_NE_FORM1 = "STR_NE_FORM1";
         public const string STR_NO = "N";
         public const string STR_YES = "Y";
@@ -116,16 +116,16 @@ namespace ZenleRex.TaxEngine
         public const string CC_LINE8 = "CC_LINE8";
         public const string CC_TABLE = "CC_TABLE";
         public const string NST1285_TABLE = "NST1285";
-        public const string NST428_LINE45B = "NST428_LINE45B";
-        public const string NST428_LINE46 = "NST428_LINE46";
+        public const string NST428_LINE45B = "Line45B";
+        public const string NST428_LINE46 = "Line46";
         public const string NST428_TABLE = "P428";
         public const string S10TABLE_TABLE = "S10TABLE_TABLE";
         public const string S10T_LINE151 = "S10T_LINE151";
         public const string S20F1T1_LINE2180 = "S20F1T1_LINE2180";
         public const string S20F1T1_LINE2900 = "S20F1T1_LINE2900";
         public const string S20TABLE1_TABLE = "S20TABLE1_TABLE";
-        public const string T1TABLE_LINE6 = "T1TABLE_LINE6";
-        public const string TTABLE_TABLE = "TTABLE_TABLE";
+        public const string T1TABLE_LINE6 = "Line260";
+        public const string TTABLE_TABLE = "UserTaxableIncome";
     }
     internal class TaxBaseYearConstants
     {
@@ -174,7 +174,7 @@ namespace ZenleRex.TaxEngine
         public const string LINE158 = "LINE158";
         public const string LINE208 = "LINE208";
         public const string LINE301 = "LINE301";
-        public const string LINE35 = "LINE35";
+        public const string LINE35 = "Line260";
     }
     internal class T1Data
     {
@@ -190,13 +190,13 @@ namespace ZenleRex.TaxEngine
     }
     internal class TaxConstantManager
     {
-        public const string NST1285_LINE10 = "NST1285_LINE10";
-        public const string NST1285_LINE12 = "NST1285_LINE12";
-        public const string NST1285_LINE13 = "NST1285_LINE13";
-        public const string NST1285_LINE18 = "NST1285_LINE18";
-        public const string NST1285_LINE19 = "NST1285_LINE19";
-        public const string NST1285_LINE20 = "NST1285_LINE20";
-        public const string PROV_CODE_YT = "PROV_CODE_YT";
+        public const string NST1285_LINE10 = "Line10";
+        public const string NST1285_LINE12 = "Line12";
+        public const string NST1285_LINE13 = "Line13";
+        public const string NST1285_LINE18 = "Line18";
+        public const string NST1285_LINE19 = "Line19";
+        public const string NST1285_LINE20 = "Line20";
+        public const string PROV_CODE_YT = "netfile_NS";
     }
     internal class EngineEnum
     {
@@ -280,9 +280,9 @@ namespace ZenleRex.TaxEngine
             public const string C301_2 = "C301_2";
             public const string C301_7 = "C301_7";
             public const string DisabilityAmounts = "DisabilityAmounts";
-            public const string END = "END";
-            public const string LASTNAME = "LASTNAME";
-            public const string LINE1 = "LINE1";
+            public const string END = "SpouseMonthsMilitaryBase";
+            public const string LASTNAME = "LastName";
+            public const string LINE1 = "Line1";
             public const string Line10110102 = "Line10110102";
             public const string Line12019 = "Line12019";
             public const string Line17022 = "Line17022";
@@ -295,8 +295,8 @@ namespace ZenleRex.TaxEngine
             public const string Line30300 = "Line30300";
             public const string Relation = "relat";
             public const string SIN = "SIN";
-            public const string SNAME = "SNAME";
-            public const string TSNAME = "TSNAME";
+            public const string SNAME = "FirstName";
+            public const string TSNAME = "Initial";
             public const string U1216512 = "U1216512";
             public const string U1216514 = "U1216514";
             public const string V1215512 = "V1215512";
@@ -307,10 +307,10 @@ namespace ZenleRex.TaxEngine
             public const string dobDay = "dobD";
             public const string dobMonth = "dobM";
             public const string dobYear = "dobY";
-            public const string fname = "fname";
+            public const string fname = "L305FN";
             public const string line8 = "line8";
             public const string lineC = "lineC";
-            public const string lname = "lname";
+            public const string lname = "L305LN";
         }
     }
 }

@@ -13,7 +13,7 @@ namespace ZenleRex.TaxEngine
         protected const string STR_1008_COL = ControlSymbol.STR_1008_COL;
         protected const string STR_1050_COL = "STR_1050_COL";
         protected const string STR_NE_FORM1 = ControlSymbol.STR_NE_FORM1;
-        protected const string STR_FORM428 = "STR_FORM428";
+        protected const string STR_FORM428 = "Form428";
         protected const string STR_THIRD_PARTY_CREDITS = "STR_THIRD_PARTY_CREDITS";
         #region Schedule1.p428 related
         protected PoliticalContributionType politicalContib;

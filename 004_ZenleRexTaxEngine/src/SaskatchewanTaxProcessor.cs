@@ -449,7 +449,7 @@ namespace ZenleRex.TaxEngine
             int numberOfDep;
 
 
-            P428.Line1 = GetValue(TableName.P428, "LINE1");
+            P428.Line1 = userTaxableIncome.Line260;
 
             T = PWS.Line5816_3;
             P428.Line12 = T > DE ? DE : T;
@@ -805,7 +805,7 @@ namespace ZenleRex.TaxEngine
                         {
                             if (child.lname.Length != 0)
                             {
-                                //skip the base person when listed among the dependants
+                                //skip the eligible dependant named on Schedule 5 (line 305)
                                 if (!this.GetString(fS5, TableName.ColNames.fname).Equals(child.fname) || !this.GetString(fS5, TableName.ColNames.lname).Equals(child.lname))
                                 {
                                     if (!child.IsdobNull())

@@ -5899,6 +5899,14 @@ namespace ZenleRex.TaxEngine {
                 this.columnL5833Over = new global::System.Data.DataColumn("L5833Over", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5833Over);
                 this.columnL5833Over.DefaultValue = ((string)(""));
+                // The check boxes and lines that the provincial processors read and write on their 428 by
+                // name: the adoption, pension-split and low-income boxes, and the worksheet lines that
+                // Nova Scotia and Saskatchewan read.
+                foreach (string line in new string[] { "Line45B", "WK335", "WK435", "WK442" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
+                foreach (string line in new string[] { "121453", "AdoptionExpense", "ChkAbTrSub", "L11016",
+                        "L16076", "L17072", "L123107", "P428_LivedOnVesselConstantFive", "S1-F1-5_5", "S12B" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13258,6 +13266,14 @@ namespace ZenleRex.TaxEngine {
                 this.columnL6327.DefaultValue = ((string)(""));
                 this.columnL6115 = new global::System.Data.DataColumn("L6115", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6115);
+                // The boxes and entries that the provincial processors read on their 479 by name.
+                foreach (string line in new string[] { "ClaimOSHPTG", "ClaimUCCB",
+                        "ECEUniversalChildCareBenefit", "F1", "InsurableCareExp", "MB0", "ONTCityRA",
+                        "ONTMunicipalityPlaceOfResidence", "ONTSchoolBoardPlaceOfResidence", "Province",
+                        "QC_MIL_BASE", "SpouceGivenName", "SpouceSIN", "SpouceSurName", "StudentLoanInst",
+                        "additionalEducation", "mental", "qualificationCourses", "splitincomeElidableGrosse",
+                        "spouse", "spouse217", "spouse218" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

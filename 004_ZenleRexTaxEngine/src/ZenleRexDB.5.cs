@@ -334,6 +334,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5351);
                 this.columnL5330 = new global::System.Data.DataColumn("L5330", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5330);
+                // The netfile flags that the provincial processors read by name.
+                foreach (string line in new string[] { "ClaimSpouseAgeDeduction", "L235", "L19400",
+                        "NumSpouseSI106", "SpouseInPrison" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -49,6 +49,36 @@ namespace ZenleRex.Tests
             return engine.GetValue(Names.P428.TableName, line);
         }
 
+        // A filer with a T4 slip (box 14: 50,000) and 10,000 of other employment income, taxable
+        // income 60,000. Federal: 5,683 + 22,115 x 22% = 10,548.30, less 15% of the basic personal
+        // (9,600) and Canada employment (1,019) amounts: 8,955.45. Each province: the tax of its
+        // bracket on 60,000, less its lowest rate on its basic personal amount.
+        [Theory(Skip = "waits on the federal processor: a T4's box 14 does not reach line 101 yet, and line 313 gives every " +
+            "return the adoption maximum (federal, British Columbia and Yukon credits); Nova Scotia and the NWT read their " +
+            "line 1 through the form processors' plain-name lookup")]
+        [InlineData("Alberta", 4383.90)]                    // 10% flat: 6,000 - 16,161 x 10%
+        [InlineData("British Columbia", 3230.81)]           // 1,772 + 24,984 x 7.7% - 9,189 x 5.06%
+        [InlineData("Manitoba", 6208.93)]                   // 3,329 + 29,456 x 12.75% - 8,034 x 10.9%
+        [InlineData("New Brunswick", 6570.82)]              // 3,525 + 25,164 x 15.48% - 8,395 x 10.12%
+        [InlineData("Newfoundland and Labrador", 5819.00)]  // 2,478 + 29,785 x 13.3% - 7,566 x 8.2%
+        [InlineData("Nova Scotia", 6482.14)]                // 7,025 + 820 x 16.67% - 7,731 x 8.79%
+        [InlineData("Northwest Territories", 3459.25)]      // 2,123 + 24,014 x 8.6% - 12,355 x 5.9%
+        [InlineData("Nunavut", 2608.65)]                    // 1,515 + 22,115 x 7% - 11,360 x 4%
+        [InlineData("Ontario", 4447.97)]                    // 2,179 + 23,980 x 9.15% - 8,681 x 6.05%, and the health premium, 600
+        [InlineData("Prince Edward Island", 6244.83)]       // 3,134 + 28,016 x 13.8% - 7,708 x 9.8%
+        [InlineData("Québec", 0.0)]                         // Quebec's tax is on its own return, not on line 428
+        [InlineData("Saskatchewan", 5593.50)]               // 4,305 + 20,865 x 13% - 12,945 x 11%
+        [InlineData("Yukon", 4060.15)]                      // 2,667 + 22,115 x 9.68% - (9,600 + employment 1,019) x 7.04%
+        public void T4AndOtherIncomeGiveTheFederalTaxAndTheProvincesTax(string province, double provincialTax)
+        {
+            TaxEngineManager engine = ProvincialReturn(province);
+            engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 0, 50000.0);
+            SetIncome(engine, 10000.0);
+
+            Assert.Equal(8955.45, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line420Column.ColumnName), 2);
+            Assert.Equal(provincialTax, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line428Column.ColumnName), 2);
+        }
+
         // The children's slots that the province fills from the dependants (the step stopped on
         // slot columns that MBDep did not hold).
         [Theory]
