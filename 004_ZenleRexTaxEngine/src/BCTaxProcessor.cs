@@ -779,7 +779,7 @@ namespace ZenleRex.TaxEngine
 
         protected override double SpS2Line6(int id)
         {
-            return this.engMgr.GetValue(id, "T1", "Line15000");
+            return this.engMgr.GetValue(id, "UserTaxableIncome", "Line260");
         }
 
         protected override double SpS2Line7(int id)

@@ -184,7 +184,7 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		return engMgr.GetValue(id,"P428","Line3");
 	}
 	protected override double SpS2Line6(int id){
-		return engMgr.GetValue(id,"T3674","L5041");
+		return engMgr.GetValue(id,"UserTaxableIncome","Line260");
 	}
 	protected override double SpS2Line7(int id){
 		return engMgr.GetValue(id,"P428","Line7")+

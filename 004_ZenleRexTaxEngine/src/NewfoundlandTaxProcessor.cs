@@ -229,7 +229,7 @@ namespace ZenleRex.TaxEngine
         protected override double SpS2Line6(int id)
         {
             double nls2Line6;
-            nls2Line6 = engMgr.GetValue(id, "123226", "L122717");
+            nls2Line6 = engMgr.GetValue(id, "UserTaxableIncome", "Line260");
             return nls2Line6;
         }
         protected override double SpS2Line7(int id)

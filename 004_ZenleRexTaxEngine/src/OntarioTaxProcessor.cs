@@ -196,7 +196,7 @@ namespace ZenleRex.TaxEngine
         }
         override protected double SpS2Line6(int id)
         {
-            return engMgr.GetValue(id,"P1","Line22" );
+            return engMgr.GetValue(id,"UserTaxableIncome","Line260" );
         }
         override protected double SpS2Line7(int id)
         {
