@@ -334,8 +334,11 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5351);
                 this.columnL5330 = new global::System.Data.DataColumn("L5330", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL5330);
-                // The netfile flag that TaxFormProcessor.IsMaried and the netfile lines read.
-                base.Columns.Add(new global::System.Data.DataColumn("LineId52", typeof(string), null, global::System.Data.MappingType.Element));
+                // The netfile flags that TaxFormProcessor.IsMaried, the netfile lines and the
+                // provincial processors read by name.
+                foreach (string line in new string[] { "LineId52", "ClaimSpouseAgeDeduction", "L235", "L19400",
+                        "NumSpouseSI106", "SpouseInPrison" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
