@@ -285,14 +285,6 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// Adoption expenses (line 313) are capped at the federal maximum.
-		/// </summary>
-		private double GetLine313Max()
-		{
-			return TaxGlobalContants.AdoptionExpFedMax;
-		}
-
-		/// <summary>
 		/// Federal political contribution credit (line 410 from line 409): 75% of the first 400,
 		/// 50% of the next 350 and one third of the next 525, at most 650.
 		/// </summary>

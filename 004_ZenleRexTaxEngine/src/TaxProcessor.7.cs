@@ -769,7 +769,7 @@ namespace ZenleRex.TaxEngine
         /// Sums each dependant's Adp, capping each one at AdoptionExpFedMax. Rows with a null Adp
         /// are skipped.
         /// </summary>
-        private double GetMaxForTheYear()
+        private double GetLine313Max()
         {
 			double value = 0;
 

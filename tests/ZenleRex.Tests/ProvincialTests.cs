@@ -53,9 +53,7 @@ namespace ZenleRex.Tests
         // income 60,000. Federal: 5,683 + 22,115 x 22% = 10,548.30, less 15% of the basic personal
         // (9,600) and Canada employment (1,019) amounts: 8,955.45. Each province: the tax of its
         // bracket on 60,000, less its lowest rate on its basic personal amount.
-        [Theory(Skip = "waits on the federal processor: a T4's box 14 does not reach line 101 yet, and line 313 gives every " +
-            "return the adoption maximum (federal, British Columbia and Yukon credits); Nova Scotia and the NWT read their " +
-            "line 1 through the form processors' plain-name lookup")]
+        [Theory]
         [InlineData("Alberta", 4383.90)]                    // 10% flat: 6,000 - 16,161 x 10%
         [InlineData("British Columbia", 3230.81)]           // 1,772 + 24,984 x 7.7% - 9,189 x 5.06%
         [InlineData("Manitoba", 6208.93)]                   // 3,329 + 29,456 x 12.75% - 8,034 x 10.9%
