@@ -902,6 +902,43 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableDaycareIncome);
             this.tableS12F2 = new S12F2DataTable();
             base.Tables.Add(this.tableS12F2);
+            // The worksheets that the federal processor reads and writes by these names (the income,
+            // net income and taxable income steps, the worksheet lines 235, 301, 314 and 452) and that
+            // no form of the return holds or ties, each with the lines its callers read and write:
+            // amounts, then, after "|", the check boxes.
+            foreach (string form in new string[] {
+                "Battlefield Line13 Line14 Line16 Line17 Line18 Line19 Line181 Line183 Line184 Line42000",
+                "Interest Line13",
+                "LimitedPartnership Exposed Loss LineTotal",
+                "NonRefundable Personal NetIncome SixtyFivePensionWages SixtyFiveAnnuity SixtyFiveIncome SixtyFiveRepaiement",
+                "SchCareGiver | Foreign",
+                "Schedule1 Line124E INFIRM",
+                "SchDependencyClaim ChildcareReceiptTotal CanadianTaxWithheld",
+                "T2200V2403 Line68 EmpAge FosterAge",
+                "T2206 Line181 Line183 Line185 Line206 Line21000",
+                "T2221 SpouceSingleFather",
+                "U1036 L5864",
+                "UCCB -L117",
+                "UnionDues UnionDues",
+                "UserAdjustments Line30300 Line33099 Line43790",
+                "UserAge M2Amt16 Paid18 L_234 ChildAge_12",
+                "UserSchedule1 Line301 Line309 Line312 Line315 Line325 Line326 Line327 Line332 Line398",
+                "UserSchedule10 Line442",
+                "UserScholarship Line167",
+                "UserUnion -L117 Professionel",
+            })
+            {
+                string[] parts = form.Split('|');
+                string[] amounts = parts[0].Trim().Split(' ');
+                global::System.Data.DataTable dt = new global::System.Data.DataTable(amounts[0]);
+                dt.Columns.Add("SIN", typeof(int));
+                for (int i = 1; i < amounts.Length; i++)
+                    dt.Columns.Add(amounts[i], typeof(double));
+                if (parts.Length > 1)
+                    foreach (string text in parts[1].Trim().Split(' '))
+                        dt.Columns.Add(text, typeof(string));
+                base.Tables.Add(dt);
+            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -5,13 +5,15 @@ namespace ZenleRex.TaxEngine
         // Table and column names that the processors read through TaxDataRep: each table name is
         // the DataSet table's own name (Schedule 3's is the hidden string 5204 under which the
         // DataSet's InitVars binds UserSchedule3, T5008's 17622, T2222's 5274 and UserInfo's 1635; UFT is
-        // UserNetFederalTax, 17194, whose Line410 ZG caps right after writing UFT's; Summery as the code
-        // names it). DaycareIncome is declared with what DH reads; the NAICS tables are OfflinePST.xml's.
+        // UserNetFederalTax, 17194, whose Line410 ZG caps right after writing UFT's; Schedule1 the table
+        // whose Line124E WG reads through it and AH by the name "Schedule1", each less S3Line124Offset;
+        // Summery as the code names it). DaycareIncome is declared with what DH reads; the NAICS tables
+        // are OfflinePST.xml's.
         public const string SUMMERY_TABLE = "Summery";
         public const string SUMMERY_LBANKR = "LBANKR";
         public class SchemaNames
         {
-            public const string Schedule1 = "UserSchedule1";
+            public const string Schedule1 = "Schedule1";
             public static readonly string Schedule3 = global::A.UEU.B(5204);
             public static readonly string T5008 = global::A.UEU.B(17622);
             public static readonly string T2222 = global::A.UEU.B(5274);
@@ -20,6 +22,13 @@ namespace ZenleRex.TaxEngine
             public static readonly string UserInfo = global::A.UEU.B(1635);
             public const string DaycareIncome = "DaycareIncome";
         }
+        // The tables that the federal processor names otherwise than by their typed members, found by
+        // these names as FindTable finds a typed member: UWF is UserFedWorkSheet (line 101 adds "the UWF
+        // Line314_8 result" that XG computes on it), UFT UserNetFederalTax (ZG writes Line410 to "UFT"
+        // and to SchemaNames.UFT by turns), T3 UserT3 (the slip screen keeps the T3 slips in it).
+        public UserFedWorkSheetDataTable UWF { get { return UserFedWorkSheet; } }
+        public UserNetFederalTaxDataTable UFT { get { return UserNetFederalTax; } }
+        public UserT3DataTable T3 { get { return UserT3; } }
         public class CN
         {
             public const string T5008BoxType = "BoxType";

@@ -595,6 +595,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLine178);
                 this.columnLine197 = new global::System.Data.DataColumn("Line197", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine197);
+                // The amounts that S3Line124Offset reads by these names.
+                foreach (string line in new string[] { "Line118", "Line209" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

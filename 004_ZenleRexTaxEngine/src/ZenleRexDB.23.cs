@@ -423,6 +423,11 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnLineD24);
                 this.columnLineD25 = new global::System.Data.DataColumn("LineD25", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineD25);
+                // The lines that the GST step writes and reads by these names (CalcOneGSTC) and the foster
+                // amounts that Schedule 2 takes from the spouse's T778 (DH, SchemaNames.UFT778).
+                foreach (string line in new string[] { "Line234", "Line235", "Line330", "Line352", "Line404", "Line410", "FosterAmt", "FosterIncome" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Foster", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [System.Diagnostics.DebuggerNonUserCode]

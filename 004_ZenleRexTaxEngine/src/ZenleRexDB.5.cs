@@ -339,6 +339,12 @@ namespace ZenleRex.TaxEngine {
                 foreach (string line in new string[] { "LineId52", "ClaimSpouseAgeDeduction", "L235", "L19400",
                         "NumSpouseSI106", "SpouseInPrison" })
                     base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                // The lines that the income step reads (UG: M2Amt29, L1698, TotalL1698 and each row's Slip) and the
+                // flag that net income writes into the spouse's return (L5509).
+                foreach (string line in new string[] { "M2Amt29", "L1698", "TotalL1698" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
+                foreach (string line in new string[] { "L5509", "Slip" })
+                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
