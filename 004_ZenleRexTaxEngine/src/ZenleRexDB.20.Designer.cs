@@ -565,6 +565,9 @@ namespace ZenleRex.TaxEngine {
                 for (int slot = 1; slot < 7; slot++)
                     foreach (string chart in new string[] { "V01_CCclass", "V01_AM1", "V01_AM4", "V01_CC2", "V01_CCa", "V01_CCb", "V01_CCc", "V01_CCrate", "V01_CCd", "V01_CCe" })
                         base.Columns.Add(new global::System.Data.DataColumn(chart + slot, typeof(double), null, global::System.Data.MappingType.Element));
+                // The amounts that TaxFormT2042Processor's netfile and bar-code records (AllTagsStr) read from page 1.
+                foreach (string tag in new string[] { "V02a_01__", "V02a_03__", "V02a_05__", "V02a_07__" })
+                    base.Columns.Add(new global::System.Data.DataColumn(tag, typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

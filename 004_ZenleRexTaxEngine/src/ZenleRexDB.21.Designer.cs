@@ -326,6 +326,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnP62);
                 this.columnPii = new global::System.Data.DataColumn("Pii", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPii);
+                // The amounts that TaxFormT2042Processor's netfile and bar-code records (AllTagsStr) read from page 3.
+                foreach (string tag in new string[] { "V02b_29n", "V02b_31n", "V02b_38n" })
+                    base.Columns.Add(new global::System.Data.DataColumn(tag, typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

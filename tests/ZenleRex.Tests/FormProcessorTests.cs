@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.IO;
 using Xunit;
 using ZenleRex.TaxEngine;
 
@@ -50,6 +52,24 @@ namespace ZenleRex.Tests
 
             Assert.Equal(10000.0, Income(engine, "Line168"), 2);
             Assert.Equal(netFarming, Income(engine, "Line141"), 2);
+        }
+
+        // The first-year box is the statement's record 113 in the netfile (the fiscal-period check
+        // that it is also passed to does not read it).
+        [Theory]
+        [InlineData("X", true)]
+        [InlineData("", false)]
+        public void FarmStatementsFirstYearBoxIsItsNetfileRecord(string box, bool record)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T2042P1", "final", box);
+            Enter(engine, "T2042P1", "AccMethod", "Cash");
+            Enter(engine, "T2042P1", "L9371", 10000.0);
+            string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".txt");
+            processor.GenNetFile(file, new ProcessorTests.Steps());
+
+            Assert.Equal(record, File.ReadAllText(file).Contains("#113X"));
         }
     }
 }
