@@ -235,7 +235,9 @@ namespace ZenleRex.TaxEngine
     }
     internal class Schedule8T1Report
     {
-        public const string LINE_LZ = "LINE_LZ";
+        // Schedule 3's line 199, the year's taxable capital gain or, negative, its net capital
+        // loss: T1A carries back only the loss, where T936 (LA1) and T657 (Line5) read the gain.
+        public const string LINE_LZ = "Line199";
     }
     internal class FED_SYMBOLValue
     {
@@ -256,7 +258,7 @@ namespace ZenleRex.TaxEngine
     {
         public class T1ARec
         {
-            public const string SCHEDULE_9 = "SCHEDULE_9";
+            public const string SCHEDULE_9 = "UserSchedule3";
         }
     }
     internal class TableName

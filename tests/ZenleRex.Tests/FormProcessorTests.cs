@@ -17,14 +17,22 @@ namespace ZenleRex.Tests
             engine.SetData(t.TableName, ColumnOf(t, column), 0, value);
         }
 
+        // A column with no typed member (declared by name only) is the name itself.
         static string ColumnOf(DataTable t, string column)
         {
-            return ((DataColumn)t.GetType().GetProperty(column + "Column").GetValue(t, null)).ColumnName;
+            System.Reflection.PropertyInfo typed = t.GetType().GetProperty(column + "Column");
+            return typed == null ? column : ((DataColumn)typed.GetValue(t, null)).ColumnName;
+        }
+
+        static double Value(TaxEngineManager engine, string table, string column)
+        {
+            DataTable t = (DataTable)typeof(TaxDataRep).GetProperty(table).GetValue(Names, null);
+            return engine.GetValue(t.TableName, ColumnOf(t, column));
         }
 
         static double Income(TaxEngineManager engine, string line)
         {
-            return engine.GetValue(Names.UserIncome.TableName, ColumnOf(Names.UserIncome, line));
+            return Value(engine, "UserIncome", line);
         }
 
         [Fact]
@@ -70,6 +78,21 @@ namespace ZenleRex.Tests
             processor.GenNetFile(file, new ProcessorTests.Steps());
 
             Assert.Equal(record, File.ReadAllText(file).Contains("#113X"));
+        }
+
+        [Theory]
+        [InlineData(1000.0, 1000.0, 2000.0)]
+        [InlineData(5000.0, 3000.0, 0.0)]   // no more than the year's net capital loss
+        public void T1ACarriesBackNoMoreThanScheduleThreesNetCapitalLoss(double entered, double applied, double left)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "UserSchedule3", "Line199", -3000.0);
+            Enter(engine, "T1A", "L6636", entered);
+
+            Assert.Equal(3000.0, Value(engine, "T1A", "LK"), 2);
+            Assert.Equal(applied, Value(engine, "T1A", "L6636"), 2);
+            Assert.Equal(left, Value(engine, "T1A", "LOR"), 2);
         }
     }
 }
