@@ -94,5 +94,46 @@ namespace ZenleRex.Tests
             Assert.Equal(applied, Value(engine, "T1A", "L6636"), 2);
             Assert.Equal(left, Value(engine, "T1A", "LOR"), 2);
         }
+
+        [Fact]
+        public void CapitalGainsDeductionOnT657IsLine254()
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "UserSchedule3", "Line107", 20000.0);
+            Enter(engine, "UserSchedule3", "Line199", 10000.0);
+            Enter(engine, "T657P3", "C12", 4000.0);
+
+            // The taxable gain, 10,000, less part 3's row 12 (line 26 of the limit).
+            Assert.Equal(6000.0, Value(engine, "UserTaxableIncome", "Line254"), 2);
+        }
+
+        [Theory]
+        [InlineData(0.0, 5000.0)]
+        [InlineData(2000.0, 3000.0)]   // part 3's first reduction (ce31) lowers the pool the claim is capped at
+        public void T1229ClaimIsCappedAtThePoolAndIsLine224(double reduction, double line224)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T1229", "cce11", 5000.0);
+            Enter(engine, "T1229", "ce31", reduction);
+            Enter(engine, "T1229", "ceB", 8000.0);
+
+            Assert.Equal(line224, Value(engine, "UserNetIncome", "Line224"), 2);
+        }
+
+        [Theory]
+        [InlineData(1, 3019.5)]    // zone A: 366 days at 8.25
+        [InlineData(2, 1509.75)]   // zone B: at half that rate
+        public void NorthernResidentsDeductionCountsTheSpansDaysAtItsZonesRate(int span, double line255)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "UserIncome", "Line104", 60000.0);
+            Enter(engine, "T2222", "FDate" + span, "20080101");
+            Enter(engine, "T2222", "TDate" + span, "20081231");
+
+            Assert.Equal(line255, Value(engine, "UserTaxableIncome", "Line255"), 2);
+        }
     }
 }
