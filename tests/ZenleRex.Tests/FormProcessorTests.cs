@@ -30,6 +30,12 @@ namespace ZenleRex.Tests
             return engine.GetValue(t.TableName, ColumnOf(t, column));
         }
 
+        static TaxEngineManager AlbertaReturn()
+        {
+            AlbertaTaxProcessor processor;
+            return ProcessorTests.AlbertaReturn(out processor);
+        }
+
         static double Income(TaxEngineManager engine, string line)
         {
             return Value(engine, "UserIncome", line);
@@ -38,8 +44,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void BusinessStatementsIncomeAndExpensesReachTheReturnsGrossAndNetLines()
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "T2124P1", "OInc2", 40000.0);
             Enter(engine, "T2124P1", "L8960", 5000.0);
 
@@ -52,8 +57,7 @@ namespace ZenleRex.Tests
         [InlineData("", -20000.0)]
         public void FarmLossIsRestrictedWhenTheStatementsSection31BoxIsChecked(string box, double netFarming)
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "T2042P2", "sec31", box);
             Enter(engine, "T2042P1", "L9371", 10000.0);
             Enter(engine, "T2042P2", "L9661", 30000.0);
@@ -85,8 +89,7 @@ namespace ZenleRex.Tests
         [InlineData(5000.0, 3000.0, 0.0)]   // no more than the year's net capital loss
         public void T1ACarriesBackNoMoreThanScheduleThreesNetCapitalLoss(double entered, double applied, double left)
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "UserSchedule3", "Line199", -3000.0);
             Enter(engine, "T1A", "L6636", entered);
 
@@ -98,8 +101,7 @@ namespace ZenleRex.Tests
         [Fact]
         public void CapitalGainsDeductionOnT657IsLine254()
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "UserSchedule3", "Line107", 20000.0);
             Enter(engine, "UserSchedule3", "Line199", 10000.0);
             Enter(engine, "T657P3", "C12", 4000.0);
@@ -113,8 +115,7 @@ namespace ZenleRex.Tests
         [InlineData(2000.0, 3000.0)]   // part 3's first reduction (ce31) lowers the pool the claim is capped at
         public void T1229ClaimIsCappedAtThePoolAndIsLine224(double reduction, double line224)
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "T1229", "cce11", 5000.0);
             Enter(engine, "T1229", "ce31", reduction);
             Enter(engine, "T1229", "ceB", 8000.0);
@@ -127,8 +128,7 @@ namespace ZenleRex.Tests
         [InlineData(2, 1509.75)]   // zone B: at half that rate
         public void NorthernResidentsDeductionCountsTheSpansDaysAtItsZonesRate(int span, double line255)
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "UserIncome", "Line104", 60000.0);
             Enter(engine, "T2222", "FDate" + span, "20080101");
             Enter(engine, "T2222", "TDate" + span, "20081231");
