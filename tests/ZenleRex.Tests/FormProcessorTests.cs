@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.IO;
 using Xunit;
 using ZenleRex.TaxEngine;
 
@@ -15,21 +17,34 @@ namespace ZenleRex.Tests
             engine.SetData(t.TableName, ColumnOf(t, column), 0, value);
         }
 
+        // A column with no typed member (declared by name only) is the name itself.
         static string ColumnOf(DataTable t, string column)
         {
-            return ((DataColumn)t.GetType().GetProperty(column + "Column").GetValue(t, null)).ColumnName;
+            System.Reflection.PropertyInfo typed = t.GetType().GetProperty(column + "Column");
+            return typed == null ? column : ((DataColumn)typed.GetValue(t, null)).ColumnName;
+        }
+
+        static double Value(TaxEngineManager engine, string table, string column)
+        {
+            DataTable t = (DataTable)typeof(TaxDataRep).GetProperty(table).GetValue(Names, null);
+            return engine.GetValue(t.TableName, ColumnOf(t, column));
+        }
+
+        static TaxEngineManager AlbertaReturn()
+        {
+            AlbertaTaxProcessor processor;
+            return ProcessorTests.AlbertaReturn(out processor);
         }
 
         static double Income(TaxEngineManager engine, string line)
         {
-            return engine.GetValue(Names.UserIncome.TableName, ColumnOf(Names.UserIncome, line));
+            return Value(engine, "UserIncome", line);
         }
 
         [Fact]
         public void BusinessStatementsIncomeAndExpensesReachTheReturnsGrossAndNetLines()
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "T2124P1", "OInc2", 40000.0);
             Enter(engine, "T2124P1", "L8960", 5000.0);
 
@@ -42,14 +57,83 @@ namespace ZenleRex.Tests
         [InlineData("", -20000.0)]
         public void FarmLossIsRestrictedWhenTheStatementsSection31BoxIsChecked(string box, double netFarming)
         {
-            AlbertaTaxProcessor processor;
-            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            TaxEngineManager engine = AlbertaReturn();
             Enter(engine, "T2042P2", "sec31", box);
             Enter(engine, "T2042P1", "L9371", 10000.0);
             Enter(engine, "T2042P2", "L9661", 30000.0);
 
             Assert.Equal(10000.0, Income(engine, "Line168"), 2);
             Assert.Equal(netFarming, Income(engine, "Line141"), 2);
+        }
+
+        // The first-year box is the statement's record 113 in the netfile (the fiscal-period check
+        // that it is also passed to does not read it).
+        [Theory]
+        [InlineData("X", true)]
+        [InlineData("", false)]
+        public void FarmStatementsFirstYearBoxIsItsNetfileRecord(string box, bool record)
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T2042P1", "final", box);
+            Enter(engine, "T2042P1", "AccMethod", "Cash");
+            Enter(engine, "T2042P1", "L9371", 10000.0);
+            string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".txt");
+            processor.GenNetFile(file, new ProcessorTests.Steps());
+
+            Assert.Equal(record, File.ReadAllText(file).Contains("#113X"));
+        }
+
+        [Theory]
+        [InlineData(1000.0, 1000.0, 2000.0)]
+        [InlineData(5000.0, 3000.0, 0.0)]   // no more than the year's net capital loss
+        public void T1ACarriesBackNoMoreThanScheduleThreesNetCapitalLoss(double entered, double applied, double left)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "UserSchedule3", "Line199", -3000.0);
+            Enter(engine, "T1A", "L6636", entered);
+
+            Assert.Equal(3000.0, Value(engine, "T1A", "LK"), 2);
+            Assert.Equal(applied, Value(engine, "T1A", "L6636"), 2);
+            Assert.Equal(left, Value(engine, "T1A", "LOR"), 2);
+        }
+
+        [Fact]
+        public void CapitalGainsDeductionOnT657IsLine254()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "UserSchedule3", "Line107", 20000.0);
+            Enter(engine, "UserSchedule3", "Line199", 10000.0);
+            Enter(engine, "T657P3", "C12", 4000.0);
+
+            // The taxable gain, 10,000, less part 3's row 12 (line 26 of the limit).
+            Assert.Equal(6000.0, Value(engine, "UserTaxableIncome", "Line254"), 2);
+        }
+
+        [Theory]
+        [InlineData(0.0, 5000.0)]
+        [InlineData(2000.0, 3000.0)]   // part 3's first reduction (ce31) lowers the pool the claim is capped at
+        public void T1229ClaimIsCappedAtThePoolAndIsLine224(double reduction, double line224)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "T1229", "cce11", 5000.0);
+            Enter(engine, "T1229", "ce31", reduction);
+            Enter(engine, "T1229", "ceB", 8000.0);
+
+            Assert.Equal(line224, Value(engine, "UserNetIncome", "Line224"), 2);
+        }
+
+        [Theory]
+        [InlineData(1, 3019.5)]    // zone A: 366 days at 8.25
+        [InlineData(2, 1509.75)]   // zone B: at half that rate
+        public void NorthernResidentsDeductionCountsTheSpansDaysAtItsZonesRate(int span, double line255)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "UserIncome", "Line104", 60000.0);
+            Enter(engine, "T2222", "FDate" + span, "20080101");
+            Enter(engine, "T2222", "TDate" + span, "20081231");
+
+            Assert.Equal(line255, Value(engine, "UserTaxableIncome", "Line255"), 2);
         }
     }
 }
