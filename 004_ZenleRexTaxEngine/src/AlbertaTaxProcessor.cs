@@ -115,11 +115,12 @@ namespace ZenleRex.TaxEngine
                 protected override double S11Line8()
                 {
                         double sum = 0;
-                        // The sum covers Line6 through Line17 and Line16b of S11, so every one of
-                        // those fields must exist by name.
+                        // The sum covers the credits of P428 Line6 through Line17 (basic personal
+                        // to 5848) and Line16b of S11, so every one of those fields must exist by
+                        // name.
                         for (int i = 6; i <= 17; i++)
                         {
-                                sum += GetValue("S11", "Line" + Convert.ToString(i));
+                                sum += GetValue("P428", "Line" + Convert.ToString(i));
                         }
                         sum += GetValue("S11", "Line16b");
                         return sum;
@@ -152,7 +153,7 @@ namespace ZenleRex.TaxEngine
 
                 protected override double SpS2Line6(int id)
                 {
-                        return engMgr.GetValue(id, "Line45", "Line15000");
+                        return engMgr.GetValue(id, "UserTaxableIncome", "Line260");
                 }
 
                 protected override double SpS2Line7(int id)
@@ -251,11 +252,11 @@ namespace ZenleRex.TaxEngine
                         // fetched above.
                         P428.Line6 = JE * fpr;
                         P428x.Line5 = P428x.Line3 + P428x.Line4;
-                        P428x.Line7 = DolMultiply(GetValue("S11", "Line25000"), fpr);
+                        P428x.Line7 = DolMultiply(PWS.Line5808_7, fpr);
                         P428.Line8_1 = DolMultiply(KE, fpr);
                         if (IsMaried == true)
                         {
-                                P428x.Line8_2 = GetValue("S2", "Line8585");
+                                P428x.Line8_2 = userInfo.SpouceNetIncome;
                                 P428x.Line8 = Sub(P428x.Line8_1, P428x.Line8_2);
                         }
                         else
@@ -265,14 +266,14 @@ namespace ZenleRex.TaxEngine
                                 P428x.Line8 = P428x.Line8_2 = 0;
                         }
                         P428x.Line9_1 = LE * fpr;
-                        // The eligible dependant amount is only considered when Line66 on Line50
-                        // holds text and the dependant test passes; otherwise both the deduction
-                        // and the claim are zero.
-                        if (GetString("Line50", "Line66").Length > 0)
+                        // The eligible dependant amount is only considered when Schedule 5 names
+                        // the dependant (L305FN) and the dependant test passes; otherwise both the
+                        // deduction and the claim are zero.
+                        if (GetString("FS5", "L305FN").Length > 0)
                         {
                                 if (CanClainEligibleDependant == true)
                                 {
-                                        P428x.Line9_2 = GetValue("Line50", "Line35130");
+                                        P428x.Line9_2 = GetValue("FS5", "L305NI");
                                         P428x.Line9 = DolMultiply(Sub(P428x.Line9_1, P428x.Line9_2), fpr);
                                 }
                                 else
@@ -294,10 +295,10 @@ namespace ZenleRex.TaxEngine
                                 P428x.Line9 = 0;
                         }
 
-                        P428x.Line10 = GetMultiValue("S11", "Line25350");
-                        P428x.Line11 = GetValue("S683", "Line09880");
-                        P428x.Line12 = GetValue("S683", "Line09899");
-                        P428x.Line13 = GetValue("S683", "Line09918");
+                        P428x.Line10 = PWS.Line5820_5;
+                        P428x.Line11 = userFederalTax.Line308;
+                        P428x.Line12 = userFederalTax.Line310;
+                        P428x.Line13 = userFederalTax.Line312;
                         P428x.Line14 = BL();
                         P428x.Line15 = PWS.Line5840_5;
                         // Filers under 18 get Line16 only when Line30425 on S11 is positive. The
@@ -327,16 +328,16 @@ namespace ZenleRex.TaxEngine
                         // prorated.
                         P428x.Line16 = DolMultiply(P428x.Line16, fpr);
                         P428x.Line17 = PWS.Line5848_9;
-                        P428x.Line18 = GetValue("S683", "Line40390");
-                        P428x.Line22 = GetValue("S683", "Line30450");
+                        P428x.Line18 = userFederalTax.Line319;
+                        P428x.Line22 = userFederalTax.Line330;
                         P428x.Line19 = GetValue("S11", "Line02265");
                         P428x.Line21 = GetValue("S1", "Line21600");
-                        tmpVal = GetValue("Line2200", "Line40428") * 0.03;
-                        // The amount is 3% of Line40428 on Line2200, capped at QC (2088). For
+                        tmpVal = userNetIncome.Line236 * 0.03;
+                        // The amount is 3% of net income (line 236), capped at QC (2088). For
                         // example, 50000 gives 1500, while 80000 gives 2400 and is cut to 2088.
                         P428x.Line23 = (tmpVal > QC) ? QC : tmpVal;
                         P428x.Line24 = Sub(P428x.Line22, P428x.Line23);
-                        P428x.Line25 = GetValue("S11", "Line30499");
+                        P428x.Line25 = PWS.Line5872_3;
                         P428x.Line26 = P428x.Line24 + P428x.Line25;
                         tmpVal = 0;
                         // This loop reads P428 columns by name, Line6 through Line21. Those
@@ -406,9 +407,10 @@ namespace ZenleRex.TaxEngine
                         P428x.Line40 = P428x.Line40_1 * 0.35;
                         P428x.Line41 = P428x.Line39 + P428x.Line40;
                         // The credit base passed here is the dividend credit plus Line36 plus
-                        // Line41. It has to be computed before Line42 is read from S4.
+                        // Line41. It has to be computed before Line42, the credit it gives (T2209
+                        // LP5), is read.
                         ProvincialForeignTax(P428x.Line35 + P428x.Line36 + P428x.Line41);
-                        P428x.Line42 = GetValue("S4", "Line40427");
+                        P428x.Line42 = GetValue("T2209", "LP5");
                         P428x.Line43 = Sub(P428x.Line41, P428x.Line42);
 
                         // When a Polit amount is present, the contribution credit goes on Line45

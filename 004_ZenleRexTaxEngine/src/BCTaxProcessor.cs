@@ -365,7 +365,7 @@ namespace ZenleRex.TaxEngine
                 // CE. Only one of Line11 and Line12 is kept: whichever is larger.
                 if (this.IsMaried)
                 {
-                    row.Line10_2 = this.GetValue("SCHD_5", "Line15000");
+                    row.Line10_2 = this.userInfo.SpouceNetIncome;
                     amount = this.Sub(row.Line10_1, row.Line10_2);
                     row.Line11 = (amount <= CE) ? amount : CE;
                 }
@@ -385,10 +385,10 @@ namespace ZenleRex.TaxEngine
                     row.Line12 = 0.0;
                 }
                 row.Line13 = this.DolMultiply(this.PWS.Line5820_5, prorateFactor);
-                row.Line14 = this.GetValue("SCHD_ON479BC", "Line17456");
-                row.Line15 = this.GetValue("SCHD_ON479BC", "Line17471");
-                row.Line16 = this.GetValue("SCHD_ON479BC", "Line17486");
-                row.Line17 = this.GetValue("SCHD_ON479BC", "Line17379");
+                row.Line14 = this.userFederalTax.Line308;
+                row.Line15 = this.userFederalTax.Line310;
+                row.Line16 = this.userFederalTax.Line312;
+                row.Line17 = this.userFederalTax.Line314;
                 row.L5833 = this.userFederalTax.Line313;
                 // Capped at s2Value.line2Limit, which is 1000.
                 if (row.Line17 > this.s2Value.line2Limit)
@@ -421,12 +421,12 @@ namespace ZenleRex.TaxEngine
                 }
                 row.Line19 = this.DolMultiply(row.Line19, prorateFactor);
                 row.Line20 = this.DolMultiply(this.PWS.Line5848_9, prorateFactor);
-                row.Line21 = this.GetValue("SCHD_ON479BC", "Line237");
+                row.Line21 = this.userFederalTax.Line319;
                 row.Line22 = this.GetValue("SCHD_13", "Line5190");
                 row.Line24 = this.DolMultiply(this.GetValue("SCHD_6", "Line3015"), prorateFactor);
-                row.Line25 = this.GetValue("SCHD_ON479BC", "Line17484");
-                // This is 3% of the SCHD_9 income, capped at Line5872_2M (1911).
-                amount = this.GetValue("SCHD_9", "Line15300") * 0.03;
+                row.Line25 = this.userFederalTax.Line330;
+                // This is 3% of net income (line 236), capped at Line5872_2M (1911).
+                amount = this.userNetIncome.Line236 * 0.03;
                 row.Line26 = (amount <= this.PWS.Line5872_2M) ? amount : this.PWS.Line5872_2M;
                 row.Line27 = this.Sub(row.Line25, row.Line26);
                 row.Line28 = this.PWS.Line5872_3;
@@ -444,9 +444,9 @@ namespace ZenleRex.TaxEngine
                 // The credit amounts are turned into a tax credit at the lowest bracket rate,
                 // 0.0506, the same rate used for the first bracket above.
                 row.Line32 = this.DolMultiply(row.Line30, 0.0506);
-                row.Line33_1 = this.GetValue("SWKCU", "P8MA1FG");
+                row.Line33_1 = this.GetValue("UserSchedule9", "Line345");
                 row.Line33 = this.DolMultiply(row.Line33_1, 0.0506);
-                row.Line34_1 = this.GetValue("SWKCU", "P8MA2");
+                row.Line34_1 = this.GetValue("UserSchedule9", "Line347");
                 row.Line34 = this.DolMultiply(row.Line34_1, 0.147);
                 row.Line35 = row.Line33 + row.Line34;
                 row.Line36 = row.Line32 + row.Line35;
@@ -488,7 +488,7 @@ namespace ZenleRex.TaxEngine
                 row.Line48 = 0.0;
                 this.CalculateNetTax(row);
                 this.ProvincialForeignTax(row.Line72);
-                row.Line48 = this.GetValue("SCHD_7", "P8MA2");
+                row.Line48 = this.GetValue("T2209", "LP5");
                 this.CalculateNetTax(row);
                 // Returns for filers aged 17 or younger go through the T1206 calculation. All
                 // others take Line72 as the result directly.
@@ -758,10 +758,10 @@ namespace ZenleRex.TaxEngine
         protected override double S11Line8()
         {
             double total = 0.0;
-            // Sums SCHED2 lines 9 through 20 inclusive, by name.
+            // Sums the credits of P428 lines 9 through 20 inclusive, by name, and SCHED2 Line26895.
             for (int i = 9; i <= 20; i++)
             {
-                total += this.GetValue("SCHED2", "Line" + i);
+                total += this.GetValue("P428", "Line" + i);
             }
             total += this.GetValue("SCHED2", "Line26895");
             return total;

@@ -318,10 +318,10 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		value=0;
 		P428Row.Line1=userTaxableIncome.Line260;
 		
-		P428Row.Line10=DolMultiply(GetValue("T2036","Line3"),prorateF);//5820
-		P428Row.Line12=DolMultiply(GetMultiValue("T2036","L5467"),prorateF);//5826
-		P428Row.Line13=DolMultiply(GetMultiValue("T2036","L5446"),prorateF);//5828
-		P428Row.Line18=DolMultiply(GetMultiValue("T2036","L5473"),prorateF);//5830
+		P428Row.Line10=DolMultiply(PWS.Line5808_7,prorateF);//5820
+		P428Row.Line12=DolMultiply(PWS.Line5816_3,prorateF);//5826
+		P428Row.Line13=DolMultiply(PWS.Line5820_5,prorateF);//5828
+		P428Row.Line18=DolMultiply(PWS.Line5840_5,prorateF);//5830
 		if(UserAge()<18)
 		{
 			value=GetValue("T2036","L5439");
@@ -336,8 +336,8 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		else P428Row.Line19=0;
 		// Proration is applied after the 9785 cap. The cap itself is not prorated.
 		P428Row.Line19=DolMultiply(P428Row.Line19,prorateF);
-		P428Row.Line20=DolMultiply(GetValue("T2036","L5472"),prorateF);//5848
-		P428Row.Line28=GetValue("T2036","L5033");
+		P428Row.Line20=DolMultiply(PWS.Line5848_9,prorateF);//5848
+		P428Row.Line28=PWS.Line5872_3;
 		
 		P428Row.Line14=userFederalTax.Line308;
 		P428Row.Line15=userFederalTax.Line310;
@@ -350,8 +350,8 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		P428Row.Line24=DolMultiply(GetValue("T2036","Line7"),prorateF);
 		
 		
-		P428Row.Line33_1=this.GetValue("PEA","L5908");
-		P428Row.Line34_1=this.GetValue("PEA","L5909");
+		P428Row.Line33_1=this.GetValue("UserSchedule9","Line345");
+		P428Row.Line34_1=this.GetValue("UserSchedule9","Line347");
 		
 		// Picks one bracket from Line1 and writes Line37 from it alone. For example, Line1 = 40000
 		// falls in the second bracket: (40000 − 30544) × 0.1275 = 1205.64, plus 3329 gives about
@@ -400,7 +400,7 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		V10=userNetIncome.Line236*0.03;
 		// The smaller of 3% of net income and 1728. For example, net income 40000 gives 1200.
 		P428Row.Line26=(V10 < V1)? V10 : V1;
-		P428Row.Line25=GetValue("T5014","L5423");
+		P428Row.Line25=userFederalTax.Line330;
 		P428Row.Line27=Sub(P428Row.Line25,P428Row.Line26);
 		
 		// line29
@@ -480,14 +480,14 @@ public class ManitobaTaxProcessor:ProvincialTaxProcessor{
 		// part C
 		P428Row.Line68=0;
 		// The first pass runs with Line68 set to 0, so ProvincialForeignTax receives the Line77
-		// figure from before foreign tax. The second pass repeats the chain with Line68 taken from
-		// P6703.
+		// figure from before foreign tax. The second pass repeats the chain with Line68, the credit
+		// that ProvincialForeignTax works out (T2209 LP5).
 		P428ProvForeignTax(P428Row);
 		if(Nzero(GetValue("MB428A","Line1")))
 			ProvincialForeignTax(0);
 		else
 			ProvincialForeignTax(P428Row.Line77);
-		P428Row.Line68=GetValue("P6703","L5397");
+		P428Row.Line68=GetValue("T2209","LP5");
 		P428ProvForeignTax(P428Row);
 
 		// lin 77

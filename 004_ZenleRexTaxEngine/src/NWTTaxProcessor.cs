@@ -205,10 +205,10 @@ namespace ZenleRex.TaxEngine
     	protected override double S11Line8()
     	{
     		double sum = 0.0;
-    		// Sums PAGE_S1 Line9 through Line20 (12 lines).
+    		// Sums the credits of P428 Line9 through Line20 (12 lines).
     		for (int i = 9; i < 9 + 12; ++i)
     		{
-    			sum += this.GetValue(BAS_NAME.PAGE_S1, "Line" + Convert.ToString(i));
+    			sum += this.GetValue(TableName.P428, "Line" + Convert.ToString(i));
     		}
     		return sum;
     	}
@@ -264,10 +264,10 @@ namespace ZenleRex.TaxEngine
     		double temp = 0.0;
     		p428Row.Line1 = this.GetValue(BAS_NAME.S4, FED_SYMBOL.LINE35);
 
-    		p428Row.Line10 = DolMultiply(this.GetValue(BAS_NAME.P1, "Line14"), prorateFactor);
-    		p428Row.Line12 = DolMultiply(this.GetMultiValue(BAS_NAME.P1, "Line01"), prorateFactor);
-    		p428Row.Line13 = DolMultiply(this.GetMultiValue(BAS_NAME.P1, "Line02"), prorateFactor);
-    		p428Row.Line18 = DolMultiply(this.GetMultiValue(BAS_NAME.P1, "Line15"), prorateFactor);
+    		p428Row.Line10 = DolMultiply(PWS.Line5808_7, prorateFactor);
+    		p428Row.Line12 = DolMultiply(PWS.Line5816_3, prorateFactor);
+    		p428Row.Line13 = DolMultiply(PWS.Line5820_5, prorateFactor);
+    		p428Row.Line18 = DolMultiply(PWS.Line5840_5, prorateFactor);
     		// Under 18, Line19 is Line10A plus 10020, capped at 14115, and it is 0 when Line10A is
     		// not positive. For those 18 and over, it is 10020 when federal Line316 is positive.
     		if (this.UserAge() < 18)
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine
     		p428Row.Line22 = this.GetMultiValue(BAS_NAME.S5, "Line68");
     		p428Row.Line24 = DolMultiply(this.GetMultiValue(BAS_NAME.PAGE_S1, "Line130"), prorateFactor);
     		p428Row.Line33_1 = GetValue(BAS_NAME.E1, FED_SYMBOL.LINE301);
-    		p428Row.Line34_1 = GetValue(BAS_NAME.E1, "Line302");
+    		p428Row.Line34_1 = GetValue(BAS_NAME.E1, "Line347");
 
     		//4.Calculate rate table (line 37)
     		if (p428Row.Line1 <= p428Row.Line3_3) //row2
@@ -377,7 +377,7 @@ namespace ZenleRex.TaxEngine
     		//6.Calculate 270 tax deduction(line26)
     		temp = this.userNetIncome.Line236 * 0.03;
     		p428Row.Line26 = (temp < PWS.Line5872_2M) ? temp : PWS.Line5872_2M;
-    		p428Row.Line25 = this.GetValue(BAS_NAME.NET, "Line90");
+    		p428Row.Line25 = this.GetValue(BAS_NAME.NET, "Line330");
     		p428Row.Line27 = Sub(p428Row.Line25, p428Row.Line26);
     		p428Row.Line29 = p428Row.Line27 + p428Row.Line28;
 
@@ -432,7 +432,7 @@ namespace ZenleRex.TaxEngine
     		// computed again using it.
     		Line4954(p428Row);
     		this.ProvincialForeignTax(p428Row.Line54);
-    		p428Row.Line48 = this.GetValue(BAS_NAME.PAGE_PA, "Part1Line15");
+    		p428Row.Line48 = this.GetValue(BAS_NAME.PAGE_PA, "LP5");
     		Line4954(p428Row);
 
     		// Users aged 17 or under go through T1206, which sets the final territorial tax.
@@ -531,10 +531,10 @@ namespace ZenleRex.TaxEngine
 
             p479Row.Line9 = p479Row.Line7 + p479Row.Line8;
             p479Row.Line10 = p479Row.Line6;
-            // With linked returns, Line11 is replaced by the spouse's Box008, overriding any zero
-            // set above.
+            // With linked returns, Line11 is replaced by the spouse's line 10 (their income-based
+            // credit), overriding any zero set above.
             if (engMgr.IsLinkedReturns)
-            p479Row.Line11 = engMgr.GetValue(engMgr.SpouseReturnId, BAS_NAME.BODY, "Box008");
+            p479Row.Line11 = engMgr.GetValue(engMgr.SpouseReturnId, BAS_NAME.BODY, "Line10");
             p479Row.Line12 = p479Row.Line10 + p479Row.Line11;
             p479Row.Line13 = Sub(p479Row.Line9, p479Row.Line12);
             p479Row.Line14 = p479Row.Line6 + p479Row.Line13;

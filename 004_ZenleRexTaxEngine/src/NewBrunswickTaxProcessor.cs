@@ -165,7 +165,7 @@ namespace ZenleRex.TaxEngine
 
         protected override double SpS2Line6(int id)
         {
-            return engMgr.GetValue(id, "SPS2", "SPO_NET_PRO_TAX");
+            return engMgr.GetValue(id, "UserTaxableIncome", "Line260");
         }
 
         protected override double SpS2Line7(int id)
@@ -176,10 +176,10 @@ namespace ZenleRex.TaxEngine
         protected override double S11Line8()
         {
             double res = 0;
-            // Sums S11 fields LN9 through LN20; the upper bound of 21 is excluded.
+            // Sums the credits of P428 Line9 through Line20; the upper bound of 21 is excluded.
             for (int i = 9; i < 21; i++)
             {
-                res += GetValue("S11", "LN" + Convert.ToString(i));
+                res += GetValue("P428", "Line" + Convert.ToString(i));
             }
             return res;
         }
@@ -201,11 +201,12 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int cnt = 0;
-                string fname = GetString("S7t", "T2_FR_NM");
-                string lname = GetString("S7t", "T2_LST_NM");
+                string fname = GetString("FS5", "L305FN");
+                string lname = GetString("FS5", "L305LN");
                 // Counts dependants aged 18 or under in the tax year, using the year from an
-                // eight-character dob, and skips the person whose first and last names match S7t
-                // T2. Rows with a null dob or a dob of another length are skipped.
+                // eight-character dob, and skips the person whose first and last names match the
+                // eligible dependant on Schedule 5 (line 305). Rows with a null dob or a dob of
+                // another length are skipped.
                 foreach (DataRow dp in engMgr.HB.Dependant.Rows)
                 {
                     TaxDataRep.DependantRow dr = (TaxDataRep.DependantRow)dp;
@@ -261,8 +262,8 @@ namespace ZenleRex.TaxEngine
                 }
 
             double res = 0;
-            // This value is overwritten by userTaxableIncome.Line260 before the bracket test.
-            p428.Line1 = GetValue("S3", "NET_PRO_TAX");
+            // Taxable income; line 1 is set again below, before the bracket test.
+            p428.Line1 = userTaxableIncome.Line260;
 
             // set variables
             p428.Line3_3 = 34836;
@@ -337,15 +338,15 @@ namespace ZenleRex.TaxEngine
                     }
 
             //line 10
-            p428.Line10 = DolMultiply(GetValue("S19", "CNT2575C"), prorateFactor);
+            p428.Line10 = DolMultiply(PWS.Line5808_7, prorateFactor);
             // line 12.
-            res = GetMultiValue("S19", "CNT2575M1");
-            // The S19 M1 amount is capped at PC before proration.
+            res = PWS.Line5816_3;
+            // The worksheet's 5816 amount is capped at PC before proration.
             p428.Line12 = DolMultiply((res > PC) ? PC : res, prorateFactor);
             // line 13
-            p428.Line13 = DolMultiply(GetMultiValue("S19", "CNT2575M2"), prorateFactor);
+            p428.Line13 = DolMultiply(PWS.Line5820_5, prorateFactor);
             // line 18
-            p428.Line18 = DolMultiply(GetMultiValue("S19", "CNT2575M3"), prorateFactor);
+            p428.Line18 = DolMultiply(PWS.Line5840_5, prorateFactor);
             // line 19
             if (UserAge() < 18)
             {
@@ -367,9 +368,9 @@ namespace ZenleRex.TaxEngine
             }
             p428.Line19 = DolMultiply(p428.Line19, prorateFactor);
             // line 20
-            p428.Line20 = DolMultiply(GetMultiValue("S19", "CNT2575M5"), prorateFactor);
+            p428.Line20 = DolMultiply(PWS.Line5848_9, prorateFactor);
             // line 28
-            p428.Line28 = GetMultiValue("S19", "CNT2575M6");
+            p428.Line28 = PWS.Line5872_3;
 
             p428.Line14 = userFederalTax.Line308;
             p428.Line15 = userFederalTax.Line310;
@@ -384,8 +385,8 @@ namespace ZenleRex.TaxEngine
             p428.Line22 = GetValue("S5", "MED_DEN");
             p428.Line24 = DolMultiply(GetValue("S7t", "VOL_FF_INC"), prorateFactor);
 
-            p428.Line33_1 = GetValue("S11", "CNT2640M1");
-            p428.Line34_1 = GetValue("S11", "CNT2640_2M2");
+            p428.Line33_1 = GetValue("UserSchedule9", "Line345");
+            p428.Line34_1 = GetValue("UserSchedule9", "Line347");
             p428.Line10_1 = DolMultiply(NewBrunswickTaxProcessor.NC, prorateFactor);
 
             if (IsMaried)
@@ -410,11 +411,11 @@ namespace ZenleRex.TaxEngine
             else
                 p428.Line12 = 0;
 
-            // The threshold is 3% of net income, capped at QC 1900; Line27 is the S16 amount above
+            // The threshold is 3% of net income, capped at QC 1900; Line27 is the medical expenses above
             // that threshold, floored at zero.
             res = userNetIncome.Line236 * 0.03;
             p428.Line26 = (res < NewBrunswickTaxProcessor.QC) ? res : NewBrunswickTaxProcessor.QC;
-            p428.Line25 = GetValue("S16", "CNT2650M1");
+            p428.Line25 = userFederalTax.Line330;
             p428.Line27 = Sub(p428.Line25, p428.Line26);
             p428.Line29 = p428.Line27 + p428.Line28;
 
@@ -493,13 +494,14 @@ namespace ZenleRex.TaxEngine
             p428.Line49 = 0;
 
             // HJ runs twice: this first pass, with Line49 zeroed, produces a Line70 that is passed
-            // to ProvincialForeignTax; the second pass, after Line49 is reloaded from S21
-            // FORGN_TAX_CR, recomputes Line50 onward with the foreign tax credit included.
+            // to ProvincialForeignTax; the second pass, after Line49 is reloaded with the credit
+            // it works out (T2209 LP5), recomputes Line50 onward with the foreign tax credit
+            // included.
             HJ(p428);
 
             ProvincialForeignTax(p428.Line70);
 
-            p428.Line49 = GetValue("S21", "FORGN_TAX_CR");
+            p428.Line49 = GetValue("T2209", "LP5");
             // Second pass of HJ with the foreign tax credit in Line49; every value from Line50 to
             // Line70 and the NBT1258 credit is rebuilt here.
             HJ(p428);

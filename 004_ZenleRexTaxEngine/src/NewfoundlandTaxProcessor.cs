@@ -252,7 +252,7 @@ namespace ZenleRex.TaxEngine
 
             for (int i = 9; i < 21; i++)
             {
-                temp += GetValue("120657", "Line" + Convert.ToString(i));
+                temp += GetValue("P428", "Line" + Convert.ToString(i));
             }
             temp += P428.L5833;
             return temp;
@@ -325,13 +325,13 @@ namespace ZenleRex.TaxEngine
             double calclate_value = 0;
             double toDouble;
             p428Row.Line1 = userTaxableIncome.Line260;
-            p428Row.Line10 = this.DolMultiply(GetValue("122517", "L122715"), prorateFactor);
-            calclate_value = GetMultiValue("122517", "L123226");
+            p428Row.Line10 = this.DolMultiply(PWS.Line5808_7, prorateFactor);
+            calclate_value = PWS.Line5816_3;
             // The amount is capped at line12Max before it is prorated, so a part-year return can
             // never go above the prorated cap.
             p428Row.Line12 = this.DolMultiply(calclate_value > line12Max ? line12Max : calclate_value, prorateFactor);
-            p428Row.Line13 = this.DolMultiply(GetMultiValue("122517", "L123248"), prorateFactor);
-            p428Row.Line18 = this.DolMultiply(GetMultiValue("122517", "L123266"), prorateFactor);
+            p428Row.Line13 = this.DolMultiply(PWS.Line5820_5, prorateFactor);
+            p428Row.Line18 = this.DolMultiply(PWS.Line5840_5, prorateFactor);
             // Under 18, a positive amount from L123284 gets Line5844_M1 added and is capped at
             // Line5844_M2. At 18 or over, the flat Line5844_M1 applies only when federal Line316
             // is positive. Proration is applied once, after this branch.
@@ -361,8 +361,8 @@ namespace ZenleRex.TaxEngine
             }
 
             p428Row.Line19 = this.DolMultiply(p428Row.Line19, prorateFactor);
-            p428Row.Line20 = this.DolMultiply(GetValue("122517", "L123300"), prorateFactor);
-            p428Row.Line28 = GetValue("122517", "L123390");
+            p428Row.Line20 = this.DolMultiply(PWS.Line5848_9, prorateFactor);
+            p428Row.Line28 = PWS.Line5872_3;
             p428Row.Line14 = userFederalTax.Line308;
             p428Row.Line15 = userFederalTax.Line310;
             p428Row.Line16 = userFederalTax.Line312;
@@ -377,8 +377,8 @@ namespace ZenleRex.TaxEngine
             p428Row.Line22 = GetValue("124050", "L123809");
 
             p428Row.Line24 = this.DolMultiply(GetValue("122385", "L122500"), prorateFactor);
-            p428Row.Line33_1 = GetValue("123709", "L123361");
-            p428Row.Line34_1 = GetValue("123709", "L123376");
+            p428Row.Line33_1 = GetValue("UserSchedule9", "Line345");
+            p428Row.Line34_1 = GetValue("UserSchedule9", "Line347");
 
             // Only one bracket row is filled and Line37 takes its total. For example, 40,000 lands
             // in the middle row: (40,000 - 30,215) * 0.133 = 1,301.41, plus 2,478 gives 3,779.41.
@@ -439,7 +439,7 @@ namespace ZenleRex.TaxEngine
             // 40,000 * 0.03 = 1,200 stays under the 1,648 cap.
             calclate_value = userNetIncome.Line236 * 0.03;
             p428Row.Line26 = calclate_value < PWS.Line5872_2M ? calclate_value : PWS.Line5872_2M;
-            p428Row.Line25 = GetValue("124678", "L124162");
+            p428Row.Line25 = userFederalTax.Line330;
 
             p428Row.Line27 = this.Sub(p428Row.Line25, p428Row.Line26);
             p428Row.Line29 = p428Row.Line27 + p428Row.Line28;
@@ -518,12 +518,12 @@ namespace ZenleRex.TaxEngine
             p428Row.Line47 = p428Row.Line45 + p428Row.Line46;        
 
             // Schedule A runs twice. The first pass yields Line72, which ProvincialForeignTax
-            // uses. Line50 is then taken from T2036 and the schedule is recomputed with the credit
+            // uses. Line50 is then its credit (T2209 LP5) and the schedule is recomputed with the credit
             // in place. Line50 is zeroed first so the first pass does not use an earlier result.
             p428Row.Line50 = 0;
             this.SchA( p428Row);
             this.ProvincialForeignTax(p428Row.Line72);
-            p428Row.Line50 = GetValue("T2036", "L6155");
+            p428Row.Line50 = GetValue("T2209", "LP5");
             this.SchA( p428Row);
             // At 17 or under, Line428 is left to ProcessT1206 and is not set from Line72 here.
             if (UserAge() <= 17)

@@ -173,7 +173,7 @@ namespace ZenleRex.TaxEngine
 
       protected override double SpS2Line6(int id)
       {
-         return engMgr.GetValue(id, "S2T", "L41");
+         return engMgr.GetValue(id, "UserTaxableIncome", "Line260");
       }
 
       protected override double SpS2Line7(int id)
@@ -187,11 +187,11 @@ namespace ZenleRex.TaxEngine
       protected override double S11Line8()
       {
          double sum = 0;
-         // Sums S11 lines L19 through L120, with the upper bound of 21 excluded, and then adds
-         // P428 Line18_1.
+         // Sums the credits of P428 Line9 through Line20, with the upper bound of 21 excluded,
+         // and then adds P428 Line18_1.
          for (int i = 9; i < 21; i++)
          {
-            sum += GetValue("S11", "L1" + Convert.ToString(i));
+            sum += GetValue("P428", "Line" + Convert.ToString(i));
          }
          sum += P428.Line18_1;
          return sum;
@@ -273,7 +273,7 @@ namespace ZenleRex.TaxEngine
          row.Line12 = DolMultiply(row.Line12, ProrationFactor);
          row.Line13 = DolMultiply(GetMultiValue(TaxFormID.NST1285_TABLE, TaxConstantManager.NST1285_LINE13), ProrationFactor);
          //Disabillty
-         row.Line18 = DolMultiply(GetMultiValue(TaxFormID.NST1285_TABLE, TaxConstantManager.NST1285_LINE18), ProrationFactor);
+         row.Line18 = DolMultiply(PWS.Line5840_5, ProrationFactor);
          //Infirn
          if (UserAge() < 18)
          {
@@ -302,7 +302,7 @@ namespace ZenleRex.TaxEngine
          row.Line19 = DolMultiply(row.Line19, ProrationFactor);
 
          //Text Book
-         row.Line20 = DolMultiply(GetValue(TaxFormID.NST1285_TABLE, TaxConstantManager.NST1285_LINE20), ProrationFactor);
+         row.Line20 = DolMultiply(PWS.Line5848_9, ProrationFactor);
          //federal tax
          row.Line14 = userFederalTax.Line308;
          row.Line15 = userFederalTax.Line310;
@@ -319,8 +319,8 @@ namespace ZenleRex.TaxEngine
 
          row.Line22 = GetValue(TaxFormID.S20TABLE1_TABLE, TaxFormID.S20F1T1_LINE2180);
          row.Line24 = DolMultiply(GetValue(TaxFormID.S10TABLE_TABLE, TaxFormID.S10T_LINE151), ProrationFactor);
-         row.Line33_1 = GetValue("PS2", "L150");
-         row.Line34_1 = GetValue("PS2", "L151");
+         row.Line33_1 = GetValue("UserSchedule9", "Line345");
+         row.Line34_1 = GetValue("UserSchedule9", "Line347");
 
          row.Line41_1 = userIncome.Line120;//“Line 120 of T1”
 
@@ -384,8 +384,8 @@ namespace ZenleRex.TaxEngine
          //Part 7
          tempValue = userNetIncome.Line236 * 0.03;
          row.Line26 = tempValue < PD ? tempValue : PD;
-         row.Line28 = GetValue(TaxFormID.NST1285_TABLE, TaxFormID.S20F1T1_LINE2900);
-         row.Line25 = GetValue("WBS_CC", "L3573");
+         row.Line28 = PWS.Line5872_3;
+         row.Line25 = userFederalTax.Line330;
          row.Line27 = Sub(row.Line25 , row.Line26 );
          row.Line29 = row.Line27 + row.Line28;
 
@@ -453,14 +453,14 @@ namespace ZenleRex.TaxEngine
          row.Line50 = 0;
 
          // GetLine51Data runs twice. The first pass produces Line74 for the foreign tax step.
-         // Line50 is then read from Sch5 and the pass is repeated so that Line51 through Line74
+         // Line50 is then its credit (T2209 LP5) and the pass is repeated so that Line51 through Line74
          // reflect the credit.
          GetLine51Data(row);
 
          //ForeignOrOtherCr
          ProvincialForeignTax(row.Line74);
 
-         row.Line50 = GetValue("Sch5", "L450");
+         row.Line50 = GetValue("T2209", "LP5");
          GetLine51Data(row);
 
          // Filers aged 17 or under go through ProcessT1206 instead of taking Line74 straight into
@@ -516,7 +516,7 @@ namespace ZenleRex.TaxEngine
             {
                if (!Nzero(P428.Line12))
                {
-                  engMgr.SetData("S11", "S12B", "که");
+                  engMgr.SetData("P428", "S12B", "که");
                }
             }
          }

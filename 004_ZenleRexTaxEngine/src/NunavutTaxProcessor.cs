@@ -206,7 +206,7 @@ namespace ZenleRex.TaxEngine
 
         protected override double SpS2Line6(int id)
         {
-            return engMgr.GetValue(id, "S23-Q1-2", Strings.B1510_Info);
+            return engMgr.GetValue(id, "UserTaxableIncome", "Line260");
         }
 
         protected override double SpS2Line7(int id)
@@ -243,11 +243,11 @@ namespace ZenleRex.TaxEngine
         protected override double S11Line8()
         {
             double line8 = 0;
-            // Sums fields "B479" through "B4720", that is, i from 9 to 20, and then adds the young
-            // child amount.
+            // Sums the credits of P428 Line9 through Line20, that is, i from 9 to 20, and then adds
+            // the young child amount.
             for (int i = 9; i < 21; i++)
             {
-                line8 += GetValue("S3", "B47" + Convert.ToString(i));
+                line8 += GetValue("P428", "Line" + Convert.ToString(i));
             }
             line8 += P428.Line18_1;
             return line8;
@@ -399,10 +399,10 @@ namespace ZenleRex.TaxEngine
 
             prorateFactor = ProrateFactor;
             row.Line9 = DolMultiply(KC, prorateFactor);
-            row.Line10 = DolMultiply(GetValue("TB-S19", "M2-10"), prorateFactor);
+            row.Line10 = DolMultiply(PWS.Line5808_7, prorateFactor);
             row.Line12 = DolMultiply(PWS.Line5816_3, prorateFactor);
-            row.Line13 = DolMultiply(GetMultiValue("TB-S19", "M2-17"), prorateFactor);
-            row.Line18 = DolMultiply(GetMultiValue("TB-S19", "M3-4"), prorateFactor);
+            row.Line13 = DolMultiply(PWS.Line5820_5, prorateFactor);
+            row.Line18 = DolMultiply(PWS.Line5840_5, prorateFactor);
             // For filers under 18, the M3-9 amount plus Line5844_M1 is capped at Line5844_M2. For
             // example, 5000 + 11360 = 16360 is capped to 15455. Nothing is added when M3-9 is zero
             // or below.
@@ -430,7 +430,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
             row.Line19 = DolMultiply(row.Line19, prorateFactor);
-            row.Line20 = DolMultiply(GetMultiValue("TB-S19", "M3-5"), prorateFactor);
+            row.Line20 = DolMultiply(PWS.Line5848_9, prorateFactor);
 
             row.Line14 = userFederalTax.Line308;
             row.Line15 = userFederalTax.Line310;
@@ -444,8 +444,8 @@ namespace ZenleRex.TaxEngine
             row.Line21 = userFederalTax.Line319;
             row.Line22 = GetValue("TB-S25", "M5-6");
             row.Line24 = DolMultiply(GetValue("S3", "B47"), prorateFactor);
-            row.Line33_1 = GetValue("TB-ST-SCH1416", "PART3-2");
-            row.Line34_1 = GetValue("TB-ST-SCH1416", "PART3-3");
+            row.Line33_1 = GetValue("UserSchedule9", "Line345");
+            row.Line34_1 = GetValue("UserSchedule9", "Line347");
 
             // Each income falls into exactly one bracket: the part above the bracket floor is
             // taxed at that bracket's rate, then the bracket's base amount is added. For example,
@@ -509,9 +509,9 @@ namespace ZenleRex.TaxEngine
             // 80000 gives 2400, which is capped to 1962.
             returnTax = userNetIncome.Line236 * 0.03;
             row.Line26 = returnTax < PWS.Line5872_2M ? returnTax : PWS.Line5872_2M;
-            row.Line25 = GetValue("TB-S20_II", "N26");
+            row.Line25 = userFederalTax.Line330;
             row.Line27 = Sub(row.Line25, row.Line26);
-            row.Line28 = GetValue("TB-S19", "M3-7");
+            row.Line28 = PWS.Line5872_3;
             row.Line29 = row.Line27 + row.Line28;
 
             processYoungDependants(false);
@@ -568,7 +568,7 @@ namespace ZenleRex.TaxEngine
             row.Line46 = row.Line46_1 * 0.45;
             row.Line47 = row.Line45 + row.Line46;
             ProvincialForeignTax(row.Line47);
-            row.Line48 = GetValue("S6", "C407");
+            row.Line48 = GetValue("T2209", "LP5");
             row.Line49 = Sub(row.Line47, row.Line48);
             // The 500 amount applies only when the box is checked and the filer is not bankrupt.
             if (IsChecked(row,"S1-F1-5_5"))

@@ -400,18 +400,17 @@ namespace ZenleRex.TaxEngine
             double limitRNCIL=7371;
             double limit44plusF=1965;
 
-            rr.Line10 = DolMultiply(GetValue(
-                "T1032", "Line165"), prorate);// 3A
-            rr.Line12 = GetMultiValue( "T1032", "Line155"); //3B
+            rr.Line10 = DolMultiply(PWS.Line5808_7, prorate);// 3A
+            rr.Line12 = PWS.Line5816_3; //3B
             if(rr.Line12>line5816Limit) 
                 rr.Line12=line5816Limit;//3B
             rr.Line12=DolMultiply(rr.Line12,prorate);
 
             // Line 3C
-            rr.Line13 = DolMultiply(GetMultiValue("T1032", "Line3C"), prorate);
+            rr.Line13 = DolMultiply(PWS.Line5820_5, prorate);
 
             rr.Line17=(tmp=userFederalTax.Line314)>s2Value.line2Limit?s2Value.line2Limit:tmp;
-            rr.Line18 = DolMultiply(GetMultiValue("T1032", "Line133"),prorate); // 3F
+            rr.Line18 = DolMultiply(PWS.Line5840_5,prorate); // 3F
 
             if (UserAge()<18)
             {
@@ -431,12 +430,11 @@ namespace ZenleRex.TaxEngine
                     rr.Line19 = 0;
             }
             rr.Line19 = DolMultiply(rr.Line19, prorate);
-            rr.Line20 = DolMultiply(GetValue(
-                "T1032", "Line055"),prorate); //3H
+            rr.Line20 = DolMultiply(PWS.Line5848_9,prorate); //3H
             rr.Line22 = GetValue("P479", "inchold");
             rr.Line24 = DolMultiply(GetValue(
                 "P428", "Line3"),prorate);// 3J
-            rr.Line28= GetValue("T1032", "Line150");
+            rr.Line28= PWS.Line5872_3;
 
             // Bracket tax is base plus the rate on the excess over the threshold. Example: Line1 =
             // 50000 gives 2179 + (50000 − 36020) × 9.15% = 2179 + 1279.17 = 3458.17.
@@ -491,7 +489,7 @@ namespace ZenleRex.TaxEngine
             rr.Line25+=userFederalTax.Line330_M>TaxGlobalContants.MedicalExpONMov?
                                 TaxGlobalContants.MedicalExpONMov:userFederalTax.Line330_M;
             rr.Line25+=userFederalTax.Line330_O;
-            rr.Line25 += GetMultiValue("line33","line33_total");
+            rr.Line25 += GetMultiValue(TaxGlobalContants.HICJ,TaxGlobalContants.F2415_2);
             rr.Line27= Sub(rr.Line25, rr.Line26);
             rr.Line29=rr.Line27+rr.Line28;
 
@@ -535,10 +533,10 @@ namespace ZenleRex.TaxEngine
             rr.Line30=tmp;
             rr.Line32 = DolMultiply(tmp,0.0605);// 3AB
             rr.Line33_1= GetValue(
-                "T2209", "Line23");
+                "UserSchedule9", "Line345");
             rr.Line33 = DolMultiply(rr.Line33_1,0.0605);// 3AD
             rr.Line34_1 = GetValue(
-                "T2209", "Line24");
+                "UserSchedule9", "Line347");
             rr.Line34 = DolMultiply(rr.Line34_1,0.1116);// 3AG
             rr.Line35 = rr.Line33 + rr.Line34;
             rr.Line40 = rr.Line36 = rr.Line32 + rr.Line35;

@@ -9,16 +9,17 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public class PEITaxProcessor : ProvincialTaxProcessor
 	{
-		// Tables this processor reads by name: the provincial schedules and worksheets, and the
-		// dependants (PDEP). PS2 names the table, hiding the row field of the same name.
+		// Tables this processor reads by name: the provincial schedules and worksheets, the return
+		// tables that hold the donations (PS34), the medical expenses (PEIS12) and the provincial
+		// foreign tax credit (PSA), and the dependants (PDEP). PS2 names the table, hiding the row
+		// field of the same name.
 		private static readonly string PS2 = global::A.UEU.B(1875);
-		private static readonly string PS11 = global::A.UEU.B(2971);
 		private const string PS428 = "P428";
 		private const string PSchB = "PSchB";
-		private const string PS34 = "PS34";
-		private const string PEIS12 = "PEIS12";
+		private const string PS34 = "UserSchedule9";
+		private const string PEIS12 = "UserFederalTax";
 		private const string PS379 = "PS379";
-		private const string PSA = "PSA";
+		private const string PSA = "T2209";
 		private const string PDEP = "Dependant";
 		private double GE = 7708; // S428Line9Factor() // Prince Edward Island Special Tax Reduction
 		private double HE = 7201; // S428Line10Factor()
@@ -125,7 +126,7 @@ namespace ZenleRex.TaxEngine
 		{
 			double total = 0;
 			for (int i =9; i<=21; i++) {
-				total+=GetValue(PS11, "line"+Convert.ToString(i));
+				total+=GetValue(PS428, "line"+Convert.ToString(i));
 			}
 			total+=P428.Line18_1;
 			return total;
@@ -215,7 +216,7 @@ namespace ZenleRex.TaxEngine
 		// value passed in - id of the taxpayer
 		override protected double SpS2Line6(int id)
 		{
-			return engMgr.GetValue(id, "child", "over71");
+			return engMgr.GetValue(id, "UserTaxableIncome", "Line260");
 		}
 
 		// value passed in - id of the taxpayer
@@ -282,11 +283,11 @@ namespace ZenleRex.TaxEngine
 
 			row.Line9 = GE*factor; 
 
-			row.Line10 = DolMultiply(GetValue(PS428, "line10"), factor);
-			value = GetMultiValue(PS428, "line12");
+			row.Line10 = DolMultiply(PWS.Line5808_7, factor);
+			value = PWS.Line5816_3;
 			row.Line12 = DolMultiply(value > ZD ? ZD : value, factor);
-			row.Line13 = DolMultiply(GetMultiValue(PS428, "line13"), factor);
-			row.Line18 = DolMultiply(GetMultiValue(PS428, "line18"), factor);
+			row.Line13 = DolMultiply(PWS.Line5820_5, factor);
+			row.Line18 = DolMultiply(PWS.Line5840_5, factor);
 
 			// Under 18 the claimed amount is raised by Line5844_M1 and capped at Line5844_M2. From
 			// 18 on, the base amount applies only when federal Line316 is positive.
@@ -313,9 +314,9 @@ namespace ZenleRex.TaxEngine
 			// Proration comes after the cap, so the cap limits the unprorated amount.
 			row.Line19 = DolMultiply(row.Line19, factor);
 
-			row.Line20 = DolMultiply(GetMultiValue(PS428, "line20"), factor);
+			row.Line20 = DolMultiply(PWS.Line5848_9, factor);
 			
-			row.Line29 = GetMultiValue(PS428, "line29");
+			row.Line29 = PWS.Line5872_3;
 
 			row.Line14 = userFederalTax.Line308;
 			row.Line15 = userFederalTax.Line310;
@@ -328,8 +329,8 @@ namespace ZenleRex.TaxEngine
 			row.Line22 = userFederalTax.Line319;
 			row.Line23 = GetMultiValue(PSchB, "line5");
 			row.Line25 = GetMultiValue(PSN.name, "line200");
-			row.Line34_1 = GetValue(PS34, "line37");
-			row.Line35_1 = GetValue(PS34, "line38");
+			row.Line34_1 = GetValue(PS34, "Line345");
+			row.Line35_1 = GetValue(PS34, "Line347");
 
 			// Line21 is capped at 500, which matches politicalContib.limitclaim.
 			if (row.Line21>500) {
@@ -387,7 +388,7 @@ namespace ZenleRex.TaxEngine
 			// 1,200, and net income of 60,000 gives the cap of 1,678.
 			value = userNetIncome.Line236  *0.03;
 			row.Line27 = value<QC ? value : QC;
-			row.Line26 = GetValue(PEIS12, "line12");
+			row.Line26 = GetValue(PEIS12, "Line330");
 			row.Line28 = Sub(row.Line26, row.Line27);
 
 			/***** Section F ********/
@@ -567,7 +568,7 @@ namespace ZenleRex.TaxEngine
 			// recomputed with Line64 taken off, so these lines must stay in this order.
 			ProvincialForeignTax(row.Line67);
 			/***** Section R ********/
-			row.Line64 = GetValue(PSA, "line29");
+			row.Line64 = GetValue(PSA, "LP5");
 
 			row.Line65 = Sub(row.Line63, row.Line64);
 			row.Line67 = Sub(row.Line65, row.Line66);

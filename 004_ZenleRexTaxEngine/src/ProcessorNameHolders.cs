@@ -1,8 +1,9 @@
 namespace ZenleRex.TaxEngine
 {
     // Name holders: the form, table and column names that the processors pass to GetValue,
-    // GetMultiValue, SetValue and the error reports. Where the DataSet holds a table by that
-    // name in plain text the value is that name; otherwise each carries its own name.
+    // GetMultiValue, SetValue and the error reports. The value is the table or column that the
+    // callers read: a table of the return, or a provincial form that TaxDatabase declares; the
+    // ones that only name a switch label, a message or a form nothing reads carry their own name.
     internal class Fields
     {
         public const string L019 = "L019";
@@ -68,7 +69,7 @@ namespace ZenleRex.TaxEngine
         public const string No = "_";
         public const string ROW1 = "ROW1";
         public const string ROW2 = "ROW2";
-        public const string Tx = "Tx";
+        public const string Tx = "UserTaxableIncome";
         public const string Tx12 = "Tx12";
         public const string Tx19 = "Tx19";
         public const string Tx20 = "Tx20";
@@ -78,16 +79,16 @@ namespace ZenleRex.TaxEngine
         public const string Tx38 = "Tx38";
         public const string Tx9 = "Tx9";
         public const string t = "t";
-        public const string x = "x";
+        public const string x = "Line260";
     }
     internal class BAS_NAME
     {
-        public const string BODY = "BODY";
-        public const string E1 = "E1";
-        public const string NET = "NET";
+        public const string BODY = "P479";
+        public const string E1 = "UserSchedule9";
+        public const string NET = "UserFederalTax";
         public const string P1 = "P1";
         public const string P12 = "P12";
-        public const string PAGE_PA = "PAGE_PA";
+        public const string PAGE_PA = "T2209";
         public const string PAGE_S1 = "PAGE_S1";
         public const string S4 = "UserTaxableIncome";
         public const string S5 = "S5";
@@ -122,7 +123,6 @@ namespace ZenleRex.TaxEngine
         public const string S10TABLE_TABLE = "S10TABLE_TABLE";
         public const string S10T_LINE151 = "S10T_LINE151";
         public const string S20F1T1_LINE2180 = "S20F1T1_LINE2180";
-        public const string S20F1T1_LINE2900 = "S20F1T1_LINE2900";
         public const string S20TABLE1_TABLE = "S20TABLE1_TABLE";
         public const string T1TABLE_LINE6 = "Line260";
         public const string TTABLE_TABLE = "UserTaxableIncome";
@@ -137,8 +137,8 @@ namespace ZenleRex.TaxEngine
         public const string T1_Credits_for_CPP_Contributions__Self_Employment_and_Other_Earnings = "T1_Credits_for_CPP_Contributions__Self_Employment_and_Other_Earnings";
         public const string T1_Employment_Insurance_premiumsondetersemploymentincome = "T1_Employment_Insurance_premiumsondetersemploymentincome";
         public const string T2 = "T2";
-        public const string T2203 = "T2203";
-        public const string T2203_TotalForeignTaxesPaid = "T2203_TotalForeignTaxesPaid";
+        public const string T2203 = "T2209";
+        public const string T2203_TotalForeignTaxesPaid = "LP5";
         public const string T2DLCol4 = "T2DLCol4";
         public const string T2_NLCABenefitsReceived = "T2_NLCABenefitsReceived";
         public const string T2_ReceivedNLCABenefits = "T2_ReceivedNLCABenefits";
@@ -152,7 +152,6 @@ namespace ZenleRex.TaxEngine
     }
     internal class Strings
     {
-        public const string B1510_Info = "B1510_Info";
         public const string B3100_Info = "B3100_Info";
         public const string B3113_Info = "B3113_Info";
         public const string B3170_Info = "B3170_Info";
@@ -173,7 +172,7 @@ namespace ZenleRex.TaxEngine
         public const string LINE150 = "LINE150";
         public const string LINE158 = "LINE158";
         public const string LINE208 = "LINE208";
-        public const string LINE301 = "LINE301";
+        public const string LINE301 = "Line345";
         public const string LINE35 = "Line260";
     }
     internal class T1Data
@@ -270,12 +269,12 @@ namespace ZenleRex.TaxEngine
         public const string T1207In = "T1207In";
         public const string T778 = "T778";
         public const string U1215 = "U1215";
-        public const string U1216 = "U1216";
+        public const string U1216 = "UserSchedule9";
         public const string DividTaxCredit = "DividTaxCredit";
-        public const string ProvTaxAdjust = "ProvTaxAdjust";
+        public const string ProvTaxAdjust = "T2209";
         public class ColNames
         {
-            public const string ADJUST3 = "ADJUST3";
+            public const string ADJUST3 = "LP5";
             public const string C298_1 = "C298_1";
             public const string C301_2 = "C301_2";
             public const string C301_7 = "C301_7";
@@ -297,10 +296,9 @@ namespace ZenleRex.TaxEngine
             public const string SIN = "SIN";
             public const string SNAME = "FirstName";
             public const string TSNAME = "Initial";
-            public const string U1216512 = "U1216512";
-            public const string U1216514 = "U1216514";
+            public const string U1216512 = "Line345";
+            public const string U1216514 = "Line347";
             public const string V1215512 = "V1215512";
-            public const string WK335 = "WK335";
             public const string WK435 = "WK435";
             public const string WK442 = "WK442";
             public const string c150 = "name";

@@ -7,8 +7,8 @@ namespace ZenleRex.TaxEngine
 
     public abstract class ProvincialTaxProcessor : TaxProcessor
     {
-        // Forms whose change reruns a provincial part (HandleProvincialTax) and that the
-        // worksheet reads; each carries its own name, as the ControlSymbol names do.
+        // Forms whose change reruns a provincial part (HandleProvincialTax); the worksheet reads
+        // STR_1050_COL and STR_1008_COL, STR_1005_COL only ValidateSchedule2, which nothing calls.
         protected const string STR_1005_COL = "STR_1005_COL";
         protected const string STR_1008_COL = ControlSymbol.STR_1008_COL;
         protected const string STR_1050_COL = "STR_1050_COL";
@@ -568,7 +568,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.HB.PWS.Rows[rowId] as ZenleRex.TaxEngine.TaxDataRep.PWSRow;
             if (pwsRow == null) return; // Failsafe
 
-            double D = this.GetValue( STR_THIRD_PARTY_CREDITS, "line165");
+            double D = userNetIncome.Line236;
             double G = 0.0;
             pwsRow.Line5808_2 =
             pwsRow.Line5808_6 =
@@ -619,11 +619,11 @@ namespace ZenleRex.TaxEngine
                 for (int i = 1; i <= 2; i++)
                 {
                     string idx = Convert.ToString(i);
-                    string idv = engMgr.GetData("Form428", "line325_name_f" + idx).ToString();
-                    string idl = engMgr.GetData("Form428", "line325_name_l" + idx).ToString();
+                    string idv = engMgr.GetData("FS5", "L306FN" + idx).ToString();
+                    string idl = engMgr.GetData("FS5", "L306LN" + idx).ToString();
                     if ((idv.Length != 0) && (idl.Length != 0))
                     {
-                        pwsRow.Line5820_2 = Convert.ToDouble(engMgr.GetData("Form428", "line325_amount" + idx));
+                        pwsRow.Line5820_2 = Convert.ToDouble(engMgr.GetData("FS5", "L306NI" + idx));
                         pwsRow.Line5820_4 = 0.0;
                         try
                         {
@@ -665,11 +665,11 @@ namespace ZenleRex.TaxEngine
                 for (int i = 1; i <= 2; i++)
                 {
                     string idx = Convert.ToString(i);
-                    string idv = engMgr.GetData("Form428", "line326_name_f" + idx).ToString();
-                    string idl = engMgr.GetData("Form428", "line326_name_l" + idx).ToString();
+                    string idv = engMgr.GetData("FS5", "L315FN" + idx).ToString();
+                    string idl = engMgr.GetData("FS5", "L315LN" + idx).ToString();
                     if (idv.Length != 0 && idl.Length != 0)
                     {
-                        pwsRow.Line5840_2 = Convert.ToDouble(engMgr.GetData("Form428", "line326_amount" + idx));
+                        pwsRow.Line5840_2 = Convert.ToDouble(engMgr.GetData("FS5", "L315NI" + idx));
                         pwsRow.Line5840_4 = 0.0;
                         try
                         {

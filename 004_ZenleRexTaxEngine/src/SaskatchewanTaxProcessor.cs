@@ -153,14 +153,14 @@ namespace ZenleRex.TaxEngine
 
          
         /// <summary>
-        /// Adds S2 lines 9 to 22, inclusive.
+        /// Adds the credits of P428 lines 9 to 22, inclusive.
         /// </summary>
         protected override double S11Line8()
         {
             double value = 0;
             for (int i=9; i < 23; i++)
 			{
-				value += GetValue(TableName.S2, "Line" + Convert.ToString(i));
+				value += GetValue(TableName.P428, "Line" + Convert.ToString(i));
 			}
             return value;
         }
@@ -498,7 +498,7 @@ namespace ZenleRex.TaxEngine
             else
                 P428.Line15 = 0;
 
-            P428.Line10 = GetValue(TableName.S2, "Line12001");
+            P428.Line10 = PWS.Line5808_7;
 
 
             P428.Line16 = userFederalTax.Line308;
@@ -606,7 +606,7 @@ namespace ZenleRex.TaxEngine
             // 1500 stays under 1962, while 80000 * .03 = 2400 is cut to 1962.
             P428.Line28 = T < (PWS.Line5872_2M) ? T : PWS.Line5872_2M;
             
-            P428.Line27 = GetValue(TableName.P428, TableName.ColNames.WK335);
+            P428.Line27 = userFederalTax.Line330;
             
             // Sub is used here instead of plain subtraction, the same way it is used for the other
             // differences, so Line29 follows Sub's rule when Line28 exceeds Line27.

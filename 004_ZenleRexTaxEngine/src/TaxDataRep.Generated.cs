@@ -6480,13 +6480,21 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5833Over);
                 this.columnL5833Over.DefaultValue = ((string)(""));
                 // The check boxes and lines that the provincial processors read and write on their 428 by
-                // name: the adoption, pension-split and low-income boxes, and the worksheet lines that
-                // Nova Scotia and Saskatchewan read.
-                foreach (string line in new string[] { "Line45B", "WK335", "WK435", "WK442" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
-                foreach (string line in new string[] { "121453", "AdoptionExpense", "ChkAbTrSub", "L11016",
-                        "L16076", "L17072", "L123107", "P428_LivedOnVesselConstantFive", "S1-F1-5_5", "S12B" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                // name: the adoption, pension-split and low-income boxes, and the lines that Nova Scotia
+                // and Saskatchewan read.
+                base.Columns.Add(new global::System.Data.DataColumn("Line45B", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WK435", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WK442", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("121453", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AdoptionExpense", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ChkAbTrSub", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L11016", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L16076", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L17072", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L123107", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("P428_LivedOnVesselConstantFive", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("S1-F1-5_5", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("S12B", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13847,13 +13855,28 @@ namespace ZenleRex.TaxEngine {
                 this.columnL6115 = new global::System.Data.DataColumn("L6115", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6115);
                 // The boxes and entries that the provincial processors read on their 479 by name.
-                foreach (string line in new string[] { "ClaimOSHPTG", "ClaimUCCB",
-                        "ECEUniversalChildCareBenefit", "F1", "InsurableCareExp", "MB0", "ONTCityRA",
-                        "ONTMunicipalityPlaceOfResidence", "ONTSchoolBoardPlaceOfResidence", "Province",
-                        "QC_MIL_BASE", "SpouceGivenName", "SpouceSIN", "SpouceSurName", "StudentLoanInst",
-                        "additionalEducation", "mental", "qualificationCourses", "splitincomeElidableGrosse",
-                        "spouse", "spouse217", "spouse218" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ClaimOSHPTG", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ClaimUCCB", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ECEUniversalChildCareBenefit", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("F1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("InsurableCareExp", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MB0", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTCityRA", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTMunicipalityPlaceOfResidence", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTSchoolBoardPlaceOfResidence", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Province", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("QC_MIL_BASE", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceGivenName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceSIN", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceSurName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StudentLoanInst", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("additionalEducation", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("mental", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("qualificationCourses", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("splitincomeElidableGrosse", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse217", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse218", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -35,156 +35,309 @@ namespace ZenleRex.TaxEngine
             t1317.Columns.Add("SIN", typeof(int));
             t1317.Columns.Add("Line24", typeof(double));
             Tables.Add(t1317);
-            // The provincial forms, schedules and worksheets that the provincial processors read and
-            // write by the names of their forms and that neither DataSet held, each with the lines
-            // those processors name: amounts, then, after "|", the names and check boxes.
-            foreach (string form in new string[] {
-                // The 428 worksheets, schedules and forms that every province reads
-                "Form428 line325_amount1 line325_amount2 line326_amount1 line326_amount2 line360 | " +
-                    "line325_name_f1 line325_name_l1 line325_name_f2 line325_name_l2 line326_name_f1 " +
-                    "line326_name_l1 line326_name_f2 line326_name_l2",
-                "Schedule3 line64",
-                "SchedulePS2 PostSecondEdu | HaveCohabitant",
-                "STR_1005_COL line1 line4 line4a",
-                "STR_1050_COL | cb_yes",
-                "STR_THIRD_PARTY_CREDITS line165",
-                "STR_NE_FORM1 STR_FEDERAL_TAX",
-                "STR_1008_COL QC_XF_MED_ADULT QC_XF_MED_SINGLE QC_XF_MED_CHILD QC_XF_MED_TOTAL QC_XF_MED_TAXABLE",
-                "S1 B32 F10 Line21600",
-                "S2 Line9 Line10 Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line18 Line19 Line20 Line21 " +
-                    "Line22 Line05405 Line5435 Line8585 Line9035 Line12001 Line12019 Line12117 Line20006 " +
-                    "Line20015 Line20022 Line20035 Line20035V Line20057 Line30300 DisabilityAmounts B3100_Info " +
-                    "B3113_Info B3170_Info B3713_Info B3723_Info B3733_Info B3743_Info B36003_Info B3748",
-                "S3 NET_PRO_TAX B47 B479 B4710 B4711 B4712 B4713 B4714 B4715 B4716 B4717 B4718 B4719 B4720",
-                "S4 Line40427",
-                "S5 Line68 MED_DEN",
-                "S6 C407",
-                "S9 Line9000",
-                "S10 236A",
-                "S11 Line6 Line7 Line8 Line9 Line10 Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line16b " +
-                    "Line18b Line02265 Line08043 Line08756 Line09043 Line8517 Line9135 Line9235 Line222 " +
-                    "Line25000 Line25350 Line27900A Line28000 Line28100 Line29500 Line30425 Line30499 LN9 LN10 " +
-                    "LN11 LN12 LN13 LN14 LN15 LN16 LN17 LN18 LN19 LN20 CNT2640M1 CNT2640_2M2 L19 L110 L111 L112 " +
-                    "L113 L114 L115 L116 L117 L118 L119 L120 L146 L150 L152 L154 L156 L157 L213 Col | S12B",
-                "S12 Pad460711 Pad460748 Line30800 Line36100",
-                "S13 Line34100",
-                "S14 Line35000 Line35300 Line35320",
-                "S16 CNT2650M1",
-                "S19 CNT2575C CNT2575M1 CNT2575M2 CNT2575M3 CNT2575M4 CNT2575M5 CNT2575M6",
-                "S21 FORGN_TAX_CR",
-                "T2203 L13200 T2203_TotalForeignTaxesPaid",
-                "T2203A L13200 L13500",
-                // Alberta
-                "S482DP3 Line15650 Line15699",
-                "S683 Line09880 Line09899 Line09918 Line30450 Line40390",
-                "Line45 Line15000",
-                "Line50 Line35130 | Line66",
-                "Line2200 Line40428",
-                "SP1 Line11",
-                "SP2 Line11",
-                // British Columbia
-                "SCHED2 Line9 Line10 Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line18 Line19 Line20 " +
-                    "Line3015 Line3332 Line3444 Line3461 Line3479 Line3559 Line3699 Line26895",
-                "SCHEDBC Line53643",
-                "SCHD_1 Line26901 Line53646 Line53893 Line54140",
-                "SCHD_5 Line15000",
-                "SCHD_6 Line3015",
-                "SCHD_7 P8MA2",
-                "SCHD_9 Line15300",
-                "SCHD_13 Line5190",
-                "SCHD_15 Line17420",
-                "SCHD_ON479BC Line237 Line17379 Line17456 Line17471 Line17484 Line17486",
-                "SWKCU P8MA1FG P8MA2",
-                "T1DIV P8MA210 P8MA222 P8MA227",
-                // Manitoba
-                "T2036 Line3 Line7 L5018 L5033 L5439 L5441 L5446 L5457 L5467 L5472 L5473 L5874 L6155",
-                "T5014 L5423",
-                "P6703 L5397",
-                "PEA L5908 L5909",
-                "T3012A | L9939",
-                // New Brunswick
-                "PS3 PEN_PRO_TAX NP_VI_TOT LU_DV_EL_AMT OFCR_LA_EX IV_STA MEM1_BA PRY_ITM TX_Y1A_AMT",
-                "SPS2 SPO_NET_PRO_TAX",
-                "S7t VOL_FF_INC | T2_FR_NM T2_LST_NM",
-                "CHILD_DIS_BEN AMT_RECEIVED BEN_DIS_CA DIS_SUP_OFF",
-                // Newfoundland and Labrador
-                "120657 L122500 L122502 L122517 L122704 L122737 L122793 L122862 L123567 L133773 Line9 Line10 " +
-                    "Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line18 Line19 Line20",
-                "121219 L1796 L123346",
-                "122385 L122500",
-                "122517 L122715 L123226 L123248 L123266 L123284 L123300 L123390",
-                "123709 L123361 L123376",
-                "124050 L123809",
-                "124678 L124162",
-                // Nova Scotia
-                "S2T L41",
-                "Sch5 L450",
-                "WBS_CC L3573",
-                "S10TABLE_TABLE S10T_LINE151",
-                "S20TABLE1_TABLE S20F1T1_LINE2180",
-                "CC_TABLE | CC_LINE8",
-                // Northwest Territories
-                "PAGE_S1 Line9 Line10 Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line18 Line19 Line20 " +
-                    "LINE114 LINE121 LINE130 LINE135 LINE150 LINE158 LINE208",
-                "PAGE_PA Part1Line15",
-                "P1 Line01 Line02 Line10A Line14 Line15 Line148 Line149 line33_A line33_M line33_O line33_V " +
-                    "line33_total",
-                "P12 Line05 Line07",
-                "E1 LINE301 Line302",
-                "NET Line90",
-                "BODY Box008 | MB0",
-                // Nunavut
-                "S23-Q1-2 B1510_Info",
-                "S23-Q1-5 F",
-                "TB-S19 M2-10 M2-17 M3-4 M3-5 M3-7 M3-9",
-                "TB-S20_II N26",
-                "TB-S25 M5-6",
-                "TB-ST-SCH1416 PART3-2 PART3-3",
-                // Ontario
-                "P3 line169",
-                "P42 BasicTaxLine",
-                "T1262 Line313 Line315 Line317",
-                "line2Source col2",
-                "line33 line33_total",
-                // Prince Edward Island
-                "PS428 line51",
-                "PSchB line5",
-                "PS34 line37 line38",
-                "PEIS12 line12",
-                "PS379 line6 line19",
-                "PSA line29",
-                "name line200",
-                "child over71",
-                // Quebec
-                "T1163NET L377 L377_67 L380 L565",
-                // Saskatchewan
-                "DividTaxCredit Line10110102",
-                "U1215 V1215512",
-                "U1216 U1216512 U1216514",
-                "T1207In C298_1 C301_2 C301_7",
-                "ProvTaxAdjust ADJUST3",
-                "T778 line8 lineC Line120_1 Line120_2 Line212 Line235 Line236 Line237 Line404 Line410",
-                // Yukon
-                "t Line9 Line10 Line11 Line12 Line13 Line14 Line15 Line16 Line17 Line18 Line19 Line20 Line21 " +
-                    "Line22 Line23 Col ROW1 ROW2 Tx9 Tx12 Tx19 Tx20 Tx23 Tx31 Tx32 Tx38",
-                "Tx x",
-                "Federal_T1 T1_Credits_for_CPP_Contributions__Self_Employment_and_Other_Earnings " +
-                    "T1_Employment_Insurance_premiumsondetersemploymentincome",
-                "T1EC T1EC_DisabilityTaxCreditOverride",
-                "T2 T2DLCol4 T2_NLCABenefitsReceived T2_ReceivedNLCABenefits",
-            })
-            {
-                string[] parts = form.Split('|');
-                string[] amounts = parts[0].Trim().Split(' ');
-                DataTable dt = new DataTable(amounts[0]);
-                dt.Columns.Add("SIN", typeof(int));
-                for (int i = 1; i < amounts.Length; i++)
-                    dt.Columns.Add(amounts[i], typeof(double));
-                if (parts.Length > 1)
-                    foreach (string text in parts[1].Trim().Split(' '))
-                        dt.Columns.Add(text, typeof(string));
-                Tables.Add(dt);
-            }
+            // The provincial forms, schedules and worksheets that the provincial processors read by
+            // the names of their forms and that neither DataSet holds, each with the lines those
+            // processors name; where they mean a line the return holds, they read that line instead.
+            DataTable form;
+            // Every province: the line 360 that the base InitS2Line2 copies into Schedule3 line 64 on
+            // linked returns, the spouse's tuition transfer and the federal tax that schedule 2 reads
+            // (SchedulePS2, STR_NE_FORM1), the under-18 supplement box (STR_1050_COL) and the medical
+            // lines that FixProvincialMed reads and writes (STR_1008_COL)
+            form = AddForm(new DataTable("Form428"));
+            form.Columns.Add("line360", typeof(double));
+            form = AddForm(new DataTable("Schedule3"));
+            form.Columns.Add("line64", typeof(double));
+            form = AddForm(new DataTable("SchedulePS2"));
+            form.Columns.Add("PostSecondEdu", typeof(double));
+            form.Columns.Add("HaveCohabitant", typeof(string));
+            form = AddForm(new DataTable("STR_1050_COL"));
+            form.Columns.Add("cb_yes", typeof(string));
+            form = AddForm(new DataTable("STR_NE_FORM1"));
+            form.Columns.Add("STR_FEDERAL_TAX", typeof(double));
+            form = AddForm(new DataTable("STR_1008_COL"));
+            form.Columns.Add("QC_XF_MED_ADULT", typeof(double));
+            form.Columns.Add("QC_XF_MED_SINGLE", typeof(double));
+            form.Columns.Add("QC_XF_MED_CHILD", typeof(double));
+            form.Columns.Add("QC_XF_MED_TOTAL", typeof(double));
+            form.Columns.Add("QC_XF_MED_TAXABLE", typeof(double));
+            // Schedules that several processors read under the same name: the spouse's amounts, the
+            // under-18 disability supplements, the minimum tax carryover and the Quebec income lines;
+            // S11 Line222 is written by T1229
+            form = AddForm(new DataTable("S1"));
+            form.Columns.Add("B32", typeof(double));
+            form.Columns.Add("F10", typeof(double));
+            form.Columns.Add("Line21600", typeof(double));
+            form = AddForm(new DataTable("S2"));
+            form.Columns.Add("Line05405", typeof(double));
+            form.Columns.Add("Line5435", typeof(double));
+            form.Columns.Add("Line9035", typeof(double));
+            form.Columns.Add("Line12019", typeof(double));
+            form.Columns.Add("Line12117", typeof(double));
+            form.Columns.Add("Line20006", typeof(double));
+            form.Columns.Add("Line20015", typeof(double));
+            form.Columns.Add("Line20022", typeof(double));
+            form.Columns.Add("Line20035", typeof(double));
+            form.Columns.Add("Line20035V", typeof(double));
+            form.Columns.Add("Line20057", typeof(double));
+            form.Columns.Add("Line30300", typeof(double));
+            form.Columns.Add("DisabilityAmounts", typeof(double));
+            form.Columns.Add("B3100_Info", typeof(double));
+            form.Columns.Add("B3113_Info", typeof(double));
+            form.Columns.Add("B3170_Info", typeof(double));
+            form.Columns.Add("B3713_Info", typeof(double));
+            form.Columns.Add("B3723_Info", typeof(double));
+            form.Columns.Add("B3733_Info", typeof(double));
+            form.Columns.Add("B3743_Info", typeof(double));
+            form.Columns.Add("B36003_Info", typeof(double));
+            form.Columns.Add("B3748", typeof(double));
+            form = AddForm(new DataTable("S3"));
+            form.Columns.Add("B47", typeof(double));
+            form = AddForm(new DataTable("S5"));
+            form.Columns.Add("Line68", typeof(double));
+            form.Columns.Add("MED_DEN", typeof(double));
+            form = AddForm(new DataTable("S9"));
+            form.Columns.Add("Line9000", typeof(double));
+            form = AddForm(new DataTable("S10"));
+            form.Columns.Add("236A", typeof(double));
+            form = AddForm(new DataTable("S11"));
+            form.Columns.Add("Line16b", typeof(double));
+            form.Columns.Add("Line18b", typeof(double));
+            form.Columns.Add("Line02265", typeof(double));
+            form.Columns.Add("Line08043", typeof(double));
+            form.Columns.Add("Line08756", typeof(double));
+            form.Columns.Add("Line09043", typeof(double));
+            form.Columns.Add("Line8517", typeof(double));
+            form.Columns.Add("Line9135", typeof(double));
+            form.Columns.Add("Line9235", typeof(double));
+            form.Columns.Add("Line30425", typeof(double));
+            form.Columns.Add("Line222", typeof(double));
+            form.Columns.Add("Line27900A", typeof(double));
+            form.Columns.Add("Line28000", typeof(double));
+            form.Columns.Add("Line28100", typeof(double));
+            form.Columns.Add("Line29500", typeof(double));
+            form.Columns.Add("L146", typeof(double));
+            form.Columns.Add("L150", typeof(double));
+            form.Columns.Add("L152", typeof(double));
+            form.Columns.Add("L154", typeof(double));
+            form.Columns.Add("L156", typeof(double));
+            form.Columns.Add("L157", typeof(double));
+            form.Columns.Add("L213", typeof(double));
+            form.Columns.Add("Col", typeof(double));
+            form = AddForm(new DataTable("S12"));
+            form.Columns.Add("Pad460711", typeof(double));
+            form.Columns.Add("Pad460748", typeof(double));
+            form.Columns.Add("Line30800", typeof(double));
+            form.Columns.Add("Line36100", typeof(double));
+            form = AddForm(new DataTable("S13"));
+            form.Columns.Add("Line34100", typeof(double));
+            form = AddForm(new DataTable("S14"));
+            form.Columns.Add("Line35000", typeof(double));
+            form.Columns.Add("Line35300", typeof(double));
+            form.Columns.Add("Line35320", typeof(double));
+            form = AddForm(new DataTable("S19"));
+            form.Columns.Add("CNT2575M4", typeof(double));
+            form = AddForm(new DataTable("T2203"));
+            form.Columns.Add("L13200", typeof(double));
+            form = AddForm(new DataTable("T2203A"));
+            form.Columns.Add("L13200", typeof(double));
+            form.Columns.Add("L13500", typeof(double));
+            // Alberta
+            form = AddForm(new DataTable("S482DP3"));
+            form.Columns.Add("Line15650", typeof(double));
+            form.Columns.Add("Line15699", typeof(double));
+            form = AddForm(new DataTable("SP1"));
+            form.Columns.Add("Line11", typeof(double));
+            form = AddForm(new DataTable("SP2"));
+            form.Columns.Add("Line11", typeof(double));
+            // British Columbia: SCHD_1 line 26901 and SCHEDBC are written by ProcessP479
+            form = AddForm(new DataTable("SCHED2"));
+            form.Columns.Add("Line3015", typeof(double));
+            form.Columns.Add("Line3332", typeof(double));
+            form.Columns.Add("Line3444", typeof(double));
+            form.Columns.Add("Line3461", typeof(double));
+            form.Columns.Add("Line3479", typeof(double));
+            form.Columns.Add("Line3559", typeof(double));
+            form.Columns.Add("Line3699", typeof(double));
+            form.Columns.Add("Line26895", typeof(double));
+            form = AddForm(new DataTable("SCHEDBC"));
+            form.Columns.Add("Line53643", typeof(double));
+            form = AddForm(new DataTable("SCHD_1"));
+            form.Columns.Add("Line26901", typeof(double));
+            form.Columns.Add("Line53646", typeof(double));
+            form.Columns.Add("Line53893", typeof(double));
+            form.Columns.Add("Line54140", typeof(double));
+            form = AddForm(new DataTable("SCHD_6"));
+            form.Columns.Add("Line3015", typeof(double));
+            form = AddForm(new DataTable("SCHD_13"));
+            form.Columns.Add("Line5190", typeof(double));
+            form = AddForm(new DataTable("SCHD_15"));
+            form.Columns.Add("Line17420", typeof(double));
+            form = AddForm(new DataTable("T1DIV"));
+            form.Columns.Add("P8MA210", typeof(double));
+            form.Columns.Add("P8MA222", typeof(double));
+            form.Columns.Add("P8MA227", typeof(double));
+            // Manitoba
+            form = AddForm(new DataTable("T2036"));
+            form.Columns.Add("Line7", typeof(double));
+            form.Columns.Add("L5018", typeof(double));
+            form.Columns.Add("L5439", typeof(double));
+            form.Columns.Add("L5441", typeof(double));
+            form.Columns.Add("L5457", typeof(double));
+            form.Columns.Add("L5874", typeof(double));
+            form = AddForm(new DataTable("T3012A"));
+            form.Columns.Add("L9939", typeof(string));
+            // New Brunswick
+            form = AddForm(new DataTable("PS3"));
+            form.Columns.Add("PEN_PRO_TAX", typeof(double));
+            form.Columns.Add("NP_VI_TOT", typeof(double));
+            form.Columns.Add("LU_DV_EL_AMT", typeof(double));
+            form.Columns.Add("OFCR_LA_EX", typeof(double));
+            form.Columns.Add("IV_STA", typeof(double));
+            form.Columns.Add("MEM1_BA", typeof(double));
+            form.Columns.Add("PRY_ITM", typeof(double));
+            form.Columns.Add("TX_Y1A_AMT", typeof(double));
+            form = AddForm(new DataTable("S7t"));
+            form.Columns.Add("VOL_FF_INC", typeof(double));
+            form = AddForm(new DataTable("CHILD_DIS_BEN"));
+            form.Columns.Add("AMT_RECEIVED", typeof(double));
+            form.Columns.Add("BEN_DIS_CA", typeof(double));
+            form.Columns.Add("DIS_SUP_OFF", typeof(double));
+            // Newfoundland and Labrador
+            form = AddForm(new DataTable("120657"));
+            form.Columns.Add("L122500", typeof(double));
+            form.Columns.Add("L122502", typeof(double));
+            form.Columns.Add("L122517", typeof(double));
+            form.Columns.Add("L122704", typeof(double));
+            form.Columns.Add("L122737", typeof(double));
+            form.Columns.Add("L122793", typeof(double));
+            form.Columns.Add("L122862", typeof(double));
+            form.Columns.Add("L123567", typeof(double));
+            form.Columns.Add("L133773", typeof(double));
+            form = AddForm(new DataTable("121219"));
+            form.Columns.Add("L1796", typeof(double));
+            form.Columns.Add("L123346", typeof(double));
+            form = AddForm(new DataTable("122385"));
+            form.Columns.Add("L122500", typeof(double));
+            form = AddForm(new DataTable("122517"));
+            form.Columns.Add("L123284", typeof(double));
+            form = AddForm(new DataTable("124050"));
+            form.Columns.Add("L123809", typeof(double));
+            // Nova Scotia
+            form = AddForm(new DataTable("S10TABLE_TABLE"));
+            form.Columns.Add("S10T_LINE151", typeof(double));
+            form = AddForm(new DataTable("S20TABLE1_TABLE"));
+            form.Columns.Add("S20F1T1_LINE2180", typeof(double));
+            form = AddForm(new DataTable("CC_TABLE"));
+            form.Columns.Add("CC_LINE8", typeof(string));
+            // Northwest Territories (P1 also holds Ontario's lines 148 and 149 and the per-dependant
+            // medical lines that Ontario's FixProvincialMed reads and writes)
+            form = AddForm(new DataTable("PAGE_S1"));
+            form.Columns.Add("LINE114", typeof(double));
+            form.Columns.Add("LINE121", typeof(double));
+            form.Columns.Add("LINE130", typeof(double));
+            form.Columns.Add("LINE135", typeof(double));
+            form.Columns.Add("LINE150", typeof(double));
+            form.Columns.Add("LINE158", typeof(double));
+            form.Columns.Add("LINE208", typeof(double));
+            form = AddForm(new DataTable("P1"));
+            form.Columns.Add("Line10A", typeof(double));
+            form.Columns.Add("Line148", typeof(double));
+            form.Columns.Add("Line149", typeof(double));
+            form.Columns.Add("line33_A", typeof(double));
+            form.Columns.Add("line33_M", typeof(double));
+            form.Columns.Add("line33_O", typeof(double));
+            form.Columns.Add("line33_V", typeof(double));
+            form.Columns.Add("line33_total", typeof(double));
+            form = AddForm(new DataTable("P12"));
+            form.Columns.Add("Line05", typeof(double));
+            form.Columns.Add("Line07", typeof(double));
+            // Nunavut
+            form = AddForm(new DataTable("S23-Q1-5"));
+            form.Columns.Add("F", typeof(double));
+            form = AddForm(new DataTable("TB-S19"));
+            form.Columns.Add("M3-9", typeof(double));
+            form = AddForm(new DataTable("TB-S25"));
+            form.Columns.Add("M5-6", typeof(double));
+            // Ontario: P42 and line2Source are written by the processor
+            form = AddForm(new DataTable("P3"));
+            form.Columns.Add("line169", typeof(double));
+            form = AddForm(new DataTable("P42"));
+            form.Columns.Add("BasicTaxLine", typeof(double));
+            form = AddForm(new DataTable("T1262"));
+            form.Columns.Add("Line313", typeof(double));
+            form.Columns.Add("Line315", typeof(double));
+            form.Columns.Add("Line317", typeof(double));
+            form = AddForm(new DataTable("line2Source"));
+            form.Columns.Add("col2", typeof(double));
+            // Prince Edward Island
+            form = AddForm(new DataTable("PS428"));
+            form.Columns.Add("line51", typeof(double));
+            form = AddForm(new DataTable("PSchB"));
+            form.Columns.Add("line5", typeof(double));
+            form = AddForm(new DataTable("PS379"));
+            form.Columns.Add("line6", typeof(double));
+            form.Columns.Add("line19", typeof(double));
+            form = AddForm(new DataTable("name"));
+            form.Columns.Add("line200", typeof(double));
+            // Quebec
+            form = AddForm(new DataTable("T1163NET"));
+            form.Columns.Add("L377", typeof(double));
+            form.Columns.Add("L377_67", typeof(double));
+            form.Columns.Add("L380", typeof(double));
+            form.Columns.Add("L565", typeof(double));
+            // Saskatchewan (T778's lines 235, 404 and 410 are written by the federal T778 step)
+            form = AddForm(new DataTable("DividTaxCredit"));
+            form.Columns.Add("Line10110102", typeof(double));
+            form = AddForm(new DataTable("U1215"));
+            form.Columns.Add("V1215512", typeof(double));
+            form = AddForm(new DataTable("T1207In"));
+            form.Columns.Add("C298_1", typeof(double));
+            form.Columns.Add("C301_2", typeof(double));
+            form.Columns.Add("C301_7", typeof(double));
+            form = AddForm(new DataTable("T778"));
+            form.Columns.Add("line8", typeof(double));
+            form.Columns.Add("lineC", typeof(double));
+            form.Columns.Add("Line120_1", typeof(double));
+            form.Columns.Add("Line120_2", typeof(double));
+            form.Columns.Add("Line212", typeof(double));
+            form.Columns.Add("Line235", typeof(double));
+            form.Columns.Add("Line236", typeof(double));
+            form.Columns.Add("Line237", typeof(double));
+            form.Columns.Add("Line404", typeof(double));
+            form.Columns.Add("Line410", typeof(double));
+            // Yukon
+            form = AddForm(new DataTable("t"));
+            form.Columns.Add("Col", typeof(double));
+            form.Columns.Add("ROW1", typeof(double));
+            form.Columns.Add("ROW2", typeof(double));
+            form.Columns.Add("Tx9", typeof(double));
+            form.Columns.Add("Tx12", typeof(double));
+            form.Columns.Add("Tx19", typeof(double));
+            form.Columns.Add("Tx20", typeof(double));
+            form.Columns.Add("Tx23", typeof(double));
+            form.Columns.Add("Tx31", typeof(double));
+            form.Columns.Add("Tx32", typeof(double));
+            form.Columns.Add("Tx38", typeof(double));
+            form = AddForm(new DataTable("Federal_T1"));
+            form.Columns.Add("T1_Credits_for_CPP_Contributions__Self_Employment_and_Other_Earnings", typeof(double));
+            form.Columns.Add("T1_Employment_Insurance_premiumsondetersemploymentincome", typeof(double));
+            form = AddForm(new DataTable("T1EC"));
+            form.Columns.Add("T1EC_DisabilityTaxCreditOverride", typeof(double));
+            form = AddForm(new DataTable("T2"));
+            form.Columns.Add("T2DLCol4", typeof(double));
+            form.Columns.Add("T2_NLCABenefitsReceived", typeof(double));
+            form.Columns.Add("T2_ReceivedNLCABenefits", typeof(double));
+        }
+
+        /// <summary>
+        /// Adds a provincial form that no DataSet holds, with its SIN column, to the return; the
+        /// caller adds the lines its processor names.
+        /// </summary>
+        private DataTable AddForm(DataTable form)
+        {
+            form.Columns.Add("SIN", typeof(int));
+            Tables.Add(form);
+            return form;
         }
 
         /// <summary>

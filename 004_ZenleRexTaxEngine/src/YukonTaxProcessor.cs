@@ -179,10 +179,10 @@ namespace ZenleRex.TaxEngine
         protected override double S11Line8()
         {
             double retVal = 0.0;
-            // Adds Line9 to Line23 of the schedule; the loop's upper bound is exclusive, so Line24
+            // Adds the credits of P428 Line9 to Line23; the loop's upper bound is exclusive, so Line24
             // is left out.
             for (int i = 9; i < 24; i++)
-                retVal += GetValue(TaxSchedule2Constants.t, "Line" + Convert.ToString(i));
+                retVal += GetValue(TableName.P428, "Line" + Convert.ToString(i));
             retVal += GetValue(TaxSchedule2Constants.t, TaxSchedule2Constants.Tx31);
             retVal += userFederalTax.Line367;
             return retVal;

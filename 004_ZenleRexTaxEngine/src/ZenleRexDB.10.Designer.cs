@@ -345,10 +345,9 @@ namespace ZenleRex.TaxEngine
                 base.Columns.Add(this.columnL6805);
                 this.columnL_J = new global::System.Data.DataColumn("L_J", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL_J);
-                // The lines that Ontario reads on the pension-splitting election by name.
-                foreach (string line in new string[] { "Line040", "Line055", "Line133", "Line150", "Line155",
-                        "Line165", "Line3C" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
+                // The under-18 disability supplement that Ontario reads on the pension-splitting election by
+                // name.
+                base.Columns.Add(new global::System.Data.DataColumn("Line040", typeof(double), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -336,9 +336,12 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5330);
                 // The netfile flags that TaxFormProcessor.IsMaried, the netfile lines and the
                 // provincial processors read by name.
-                foreach (string line in new string[] { "LineId52", "ClaimSpouseAgeDeduction", "L235", "L19400",
-                        "NumSpouseSI106", "SpouseInPrison" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LineId52", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ClaimSpouseAgeDeduction", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L235", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L19400", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("NumSpouseSI106", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouseInPrison", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

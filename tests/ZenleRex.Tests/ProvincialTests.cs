@@ -77,6 +77,29 @@ namespace ZenleRex.Tests
             Assert.Equal(provincialTax, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line428Column.ColumnName), 2);
         }
 
+        // A married filer whose spouse's net income is 3,000, with a T4 (box 14: 50,000, CPP 2,000,
+        // EI 700), 10,000 of other employment income and 5,000 of medical expenses: taxable and net
+        // income 60,000. The province's credits take the spouse amount less the spouse's net income,
+        // the return's CPP and EI lines (308, 312) and its medical expenses (line 330) over 3% of net
+        // income, 1,800 (each read 0 from a form nothing fills, or the spouse's income as 0).
+        [Theory]
+        [InlineData("Alberta", 2477.80)]                // 6,000 - (16,161 + 13,161 + 2,000 + 700 + 3,200) x 10%
+        [InlineData("British Columbia", 2646.12)]       // 3,695.77 - (9,189 + 5,655 + 2,000 + 700 + 3,200) x 5.06%
+        [InlineData("Northwest Territories", 2559.21)]  // 4,188.20 - (12,355 + 9,355 + 2,000 + 700 + 3,200) x 5.9%
+        public void SpouseContributionsAndMedicalExpensesEnterTheProvincesCredits(string province, double provincialTax)
+        {
+            TaxEngineManager engine = ProvincialReturn(province);
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.MaritalStatusColumn.ColumnName, "1");
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.SpouceNetIncomeColumn.ColumnName, 3000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line14Column.ColumnName, 0, 50000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line16Column.ColumnName, 0, 2000.0);
+            engine.SetData(Names.T4.TableName, Names.T4.Line18Column.ColumnName, 0, 700.0);
+            engine.SetData(Names.UserFederalTax.TableName, Names.UserFederalTax.Line330_OColumn.ColumnName, 5000.0);
+            SetIncome(engine, 10000.0);
+
+            Assert.Equal(provincialTax, engine.GetValue(Names.UserTaxResult.TableName, Names.UserTaxResult.Line428Column.ColumnName), 2);
+        }
+
         // The children's slots that the province fills from the dependants (the step stopped on
         // slot columns that MBDep did not hold).
         [Theory]
