@@ -902,43 +902,6 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableDaycareIncome);
             this.tableS12F2 = new S12F2DataTable();
             base.Tables.Add(this.tableS12F2);
-            // The worksheets that the federal processor reads and writes by these names (the income,
-            // net income and taxable income steps, the worksheet lines 235, 301, 314 and 452) and that
-            // no form of the return holds or ties, each with the lines its callers read and write:
-            // amounts, then, after "|", the check boxes.
-            foreach (string form in new string[] {
-                "Battlefield Line13 Line14 Line16 Line17 Line18 Line19 Line181 Line183 Line184 Line42000",
-                "Interest Line13",
-                "LimitedPartnership Exposed Loss LineTotal",
-                "NonRefundable Personal NetIncome SixtyFivePensionWages SixtyFiveAnnuity SixtyFiveIncome SixtyFiveRepaiement",
-                "SchCareGiver | Foreign",
-                "Schedule1 Line124E INFIRM",
-                "SchDependencyClaim ChildcareReceiptTotal CanadianTaxWithheld",
-                "T2200V2403 Line68 EmpAge FosterAge",
-                "T2206 Line181 Line183 Line185 Line206 Line21000",
-                "T2221 SpouceSingleFather",
-                "U1036 L5864",
-                "UCCB -L117",
-                "UnionDues UnionDues",
-                "UserAdjustments Line30300 Line33099 Line43790",
-                "UserAge M2Amt16 Paid18 L_234 ChildAge_12",
-                "UserSchedule1 Line301 Line309 Line312 Line315 Line325 Line326 Line327 Line332 Line398",
-                "UserSchedule10 Line442",
-                "UserScholarship Line167",
-                "UserUnion -L117 Professionel",
-            })
-            {
-                string[] parts = form.Split('|');
-                string[] amounts = parts[0].Trim().Split(' ');
-                global::System.Data.DataTable dt = new global::System.Data.DataTable(amounts[0]);
-                dt.Columns.Add("SIN", typeof(int));
-                for (int i = 1; i < amounts.Length; i++)
-                    dt.Columns.Add(amounts[i], typeof(double));
-                if (parts.Length > 1)
-                    foreach (string text in parts[1].Trim().Split(' '))
-                        dt.Columns.Add(text, typeof(string));
-                base.Tables.Add(dt);
-            }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6517,13 +6480,21 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL5833Over);
                 this.columnL5833Over.DefaultValue = ((string)(""));
                 // The check boxes and lines that the provincial processors read and write on their 428 by
-                // name: the adoption, pension-split and low-income boxes, and the worksheet lines that
-                // Nova Scotia and Saskatchewan read.
-                foreach (string line in new string[] { "Line45B", "WK335", "WK435", "WK442" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(double), null, global::System.Data.MappingType.Element));
-                foreach (string line in new string[] { "121453", "AdoptionExpense", "ChkAbTrSub", "L11016",
-                        "L16076", "L17072", "L123107", "P428_LivedOnVesselConstantFive", "S1-F1-5_5", "S12B" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                // name: the adoption, pension-split and low-income boxes, and the lines that Nova Scotia
+                // and Saskatchewan read.
+                base.Columns.Add(new global::System.Data.DataColumn("Line45B", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WK435", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("WK442", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("121453", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AdoptionExpense", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ChkAbTrSub", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L11016", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L16076", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L17072", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("L123107", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("P428_LivedOnVesselConstantFive", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("S1-F1-5_5", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("S12B", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13884,13 +13855,28 @@ namespace ZenleRex.TaxEngine {
                 this.columnL6115 = new global::System.Data.DataColumn("L6115", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL6115);
                 // The boxes and entries that the provincial processors read on their 479 by name.
-                foreach (string line in new string[] { "ClaimOSHPTG", "ClaimUCCB",
-                        "ECEUniversalChildCareBenefit", "F1", "InsurableCareExp", "MB0", "ONTCityRA",
-                        "ONTMunicipalityPlaceOfResidence", "ONTSchoolBoardPlaceOfResidence", "Province",
-                        "QC_MIL_BASE", "SpouceGivenName", "SpouceSIN", "SpouceSurName", "StudentLoanInst",
-                        "additionalEducation", "mental", "qualificationCourses", "splitincomeElidableGrosse",
-                        "spouse", "spouse217", "spouse218" })
-                    base.Columns.Add(new global::System.Data.DataColumn(line, typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ClaimOSHPTG", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ClaimUCCB", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ECEUniversalChildCareBenefit", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("F1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("InsurableCareExp", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MB0", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTCityRA", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTMunicipalityPlaceOfResidence", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ONTSchoolBoardPlaceOfResidence", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Province", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("QC_MIL_BASE", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceGivenName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceSIN", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SpouceSurName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("StudentLoanInst", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("additionalEducation", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("mental", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("qualificationCourses", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("splitincomeElidableGrosse", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse217", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("spouse218", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
