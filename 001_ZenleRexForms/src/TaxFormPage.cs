@@ -170,7 +170,9 @@ namespace ZenleRex.Graphics
 		/// </summary>
 		public void Reload()
 		{
-			if (engine == null)
+			// a closed return (Close sets its ID to -1) has no tables left to show; its form sets
+			// stay on TaxApplication's events and reload their pages when another return computes
+			if (engine == null || engine.ID == -1)
 				return;
 			foreach (TaxFormComponent c in components)
 			{

@@ -21,13 +21,15 @@ namespace ZenleRex.Tests
         // A return as the main window opens one: the engine with its province's processor (Alberta).
         static TaxEngineManager NewReturn()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            TaxEngineManager engine = EntryReturn();
             new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
         }
 
-        // A return with no processor. It gets a SIN of its own, since a processor that another
-        // test left on TaxApplication's EndLoading event recomputes every return with its SIN.
+        // A return with no processor. Every return gets a SIN of its own, since a processor that
+        // another test left on TaxApplication's EndLoading event recomputes every return with its
+        // SIN, and a return left with a processor and no SIN (-1) is the spouse that unlinking
+        // finds (SpouseSIN -1).
         static int nextSin = 900000001;
         static TaxEngineManager EntryReturn()
         {
@@ -94,7 +96,12 @@ namespace ZenleRex.Tests
         // Grid row of a T4 box in TSlipManager's T4 definition: row r of the grid is definition row r+1.
         const int Box14 = 2, Box22 = 7;
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        // Engine faults (004) that stop a recomputation these tests wait on.
+        const string Box14NotOnLine101 = "T4 box 14 does not reach line 101 yet (Line101 reads NetFile.M2Amt16, which no table holds; line 248 deducts line 101)";
+        const string Schedule9NotCalled = "TaxProcessor.YH (Schedule 9: claim and donations credit) is called by nothing";
+        const string TableRefreshIgnored = "TaxProcessor.OnTableRefresh is empty: a dialog's writes with processing suspended, then RefreshTable, are not recomputed";
+
+        [Fact(Skip = Box14NotOnLine101)]
         public void T4SlipsEnteredInTheGridGoToTheEngineAndChangeTheTax()
         {
             TaxEngineManager engine = NewReturn();
@@ -133,7 +140,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact(Skip = Schedule9NotCalled)]
         public void DonationItemsInTheDialogBecomeTheScheduleNineClaim()
         {
             TaxEngineManager engine = NewReturn();
@@ -157,7 +164,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact(Skip = TableRefreshIgnored)]
         public void MedicalExpensesGoToLine330AndABadAmountIsRefused()
         {
             TaxEngineManager engine = NewReturn();
@@ -184,7 +191,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void Line232DialogShowsTheItemisedAmountAndSavesTheRowsAndTotal()
         {
             TaxEngineManager engine = NewReturn();
@@ -204,6 +211,7 @@ namespace ZenleRex.Tests
                 PressOK(dialog);
 
                 Assert.Equal(200.0, engine.GetValue("UserNetIncome", "Line232_9"), 2);
+                Assert.Equal(150.25, engine.GetDetailedAmount("L232Details"), 2);
             }
             finally
             {
@@ -300,28 +308,6 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact]
-        public void Line232DialogTotalsTheItemsRefusesAMinusAndSavesTheBoxes()
-        {
-            TaxEngineManager engine = EntryReturn();
-            T1AdditionalInput dialog = Line232Dialog(engine);
-            try
-            {
-                TextBox[] boxes = Get<TextBox[]>(dialog, "txts");
-                Assert.Equal("150.25", boxes[11].Text);
-                Assert.True(Refused(dialog, boxes[3], '-'));
-                boxes[3].Text = "200";
-                Assert.Equal("350.25", boxes[12].Text);
-                PressOK(dialog);
-
-                Assert.Equal(200.0, engine.GetValue("UserNetIncome", "Line232_9"), 2);
-                Assert.Equal(150.25, engine.GetDetailedAmount("L232Details"), 2);
-            }
-            finally
-            {
-                dialog.Dispose();
-            }
-        }
     
 
         // The line-item dialogs as the main window opens them: ZenleRexApp.GotoForm with the form
@@ -564,16 +550,12 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The tuition command reads the window's processor; activating a return with its processor
-        // recomputes it, and the computation stops.
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        // The tuition command reads the window's processor, which activating the return recomputes.
+        [Fact]
         public void TuitionTransferGoesToLineThreeTwentyFourAndTheProvincialLine()
         {
-            TaxEngineManager engine = WindowReturn("Saskatchewan");
-            // The window holds the province's processor; the dialog is used while the engine is
-            // loading, so that no computation runs on the amounts.
-            engine.Loading = true;
-            TaxProcessor processor = new SaskatchewanTaxProcessor(engine, engine.ID);
+            TaxEngineManager engine = WindowReturn("Ontario");
+            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
             ZenleRexApp app = Window(engine, processor);
             try
             {
@@ -588,7 +570,6 @@ namespace ZenleRex.Tests
             }
             finally
             {
-                engine.Loading = false;
                 app.Dispose();
             }
         }

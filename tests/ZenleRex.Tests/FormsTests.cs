@@ -157,10 +157,12 @@ namespace ZenleRex.Tests
             Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
+            // a SIN of its own, as EntryTests give the returns that keep a processor
+            engine.SIN = 920000001;
             engine.SetData(Names.UserInfo.TableName, "ResDec31", "Ontario");
             new OntarioTaxProcessor(engine, engine.ID);
             Tabs tabs = new Tabs();

@@ -36,6 +36,8 @@ namespace ZenleRex.Tests
                 { "Language", "E" }, { "GSTCredit", "R" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
             for (int i = 0; i < identification.GetLength(0); i++)
                 engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
+            // the engine keeps the SIN as the return's number, as EntryTests give their returns
+            engine.SIN = Convert.ToInt32(sin);
             engine.Loading = true;
             processor = (TaxProcessor)Activator.CreateInstance(processorType, engine, engine.ID);
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 61234.0);

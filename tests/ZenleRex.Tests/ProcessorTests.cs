@@ -7,10 +7,6 @@ namespace ZenleRex.Tests
 {
     public class ProcessorTests
     {
-        // The window's jobs that waited on the computation (it stopped at Schedule 8 on every
-        // return) and are not yet run through again.
-        internal const string ComputationStops = "waits on the computation";
-
         // Table and column names as the return's DataSet holds them.
         static readonly TaxDataRep Names = new TaxDataRep();
 
@@ -20,9 +16,14 @@ namespace ZenleRex.Tests
             return AlbertaReturn(out processor);
         }
 
+        // Each return gets a SIN of its own: a return left with its processor and no SIN (-1) is
+        // the spouse that unlinking a couple finds (SpouseSIN -1), and is recomputed with it.
+        static int nextSin = 930000001;
+
         static TaxEngineManager AlbertaReturn(out AlbertaTaxProcessor processor)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = nextSin++;
             // Identification: a single filer in Calgary, born in 1970.
             string[,] identification = {
                 { Names.UserInfo.FirstNameColumn.ColumnName, "ANN" }, { Names.UserInfo.LastNameColumn.ColumnName, "DOE" },

@@ -212,7 +212,7 @@ namespace ZenleRex.Tests
 
         // File New in the window: the wizard, then Finish builds the province's processor and the
         // form sets (ActivateReturn, which runs the computation); saved, closed and reopened.
-        [Theory(Skip = ProcessorTests.ComputationStops)]
+        [Theory]
         [InlineData("Ontario", "ON", "261973069", typeof(OntarioTaxProcessor), "ZenleRexOnForms")]
         [InlineData("Québec", "QC", "140260662", typeof(QuebecTaxProcessor), "ZenleRexQCForms")]
         public void NewReturnFromTheWizardIsSavedClosedAndReopenedWithItsValues(string province, string symbol, string sin, Type processor, string provForms)
@@ -261,7 +261,7 @@ namespace ZenleRex.Tests
             return answers;
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void SaveAsAndBackupWriteWhereAskedAndCloseAsksToSaveTheChanges()
         {
             Thread ui;
@@ -290,7 +290,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void PasswordSetInTheWindowIsAskedOnReopeningAndAWrongOneRefused()
         {
             Thread ui;
@@ -328,7 +328,7 @@ namespace ZenleRex.Tests
 
         // Both returns are made through File New, whose Explorer entry activates them (ActivateReturn
         // runs the computation).
-        [Fact(Skip = ProcessorTests.ComputationStops)]
+        [Fact]
         public void SpouseReturnsAreLinkedAndUnlinkedAndTheExplorerSwitchesBetweenThem()
         {
             Thread ui;
