@@ -97,11 +97,10 @@ namespace ZenleRex.Tests
         const int Box14 = 2, Box22 = 7;
 
         // Engine faults (004) that stop a recomputation these tests wait on.
-        const string Box14NotOnLine101 = "T4 box 14 does not reach line 101 yet (Line101 reads NetFile.M2Amt16, which no table holds; line 248 deducts line 101)";
         const string Schedule9NotCalled = "TaxProcessor.YH (Schedule 9: claim and donations credit) is called by nothing";
         const string TableRefreshIgnored = "TaxProcessor.OnTableRefresh is empty: a dialog's writes with processing suspended, then RefreshTable, are not recomputed";
 
-        [Fact(Skip = Box14NotOnLine101)]
+        [Fact]
         public void T4SlipsEnteredInTheGridGoToTheEngineAndChangeTheTax()
         {
             TaxEngineManager engine = NewReturn();
