@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine
         {
             double total = 0;
             double share = 1;
-            DataTable table = engMgr.FindTable("UserT3");
+            DataTable table = engMgr.FindTable("T3");
             if (table == null)
                 return 0;
 
