@@ -145,11 +145,14 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The engine asks the bound views to show tableName again; a processor that is still
-		/// attached has nothing of its own to redo, the values are already in the tables.
+		/// The engine asks the bound views to show tableName again after writes made with
+		/// processing suspended: a processor that is still attached recomputes from that table,
+		/// except while its return loads.
 		/// </summary>
 		private void OnTableRefresh(object sender, string tableName)
 		{
+			if (YB && !engMgr.Loading)
+				ProcessComputation(tableName, null, 0);
 		}
 
 		/// <summary>

@@ -694,6 +694,7 @@ namespace ZenleRex.TaxEngine
 			UserFederalTaxRow.Line335 = signssub;
 			// The credit is 15% of the total. For example, a total of 12000 gives 1800.
 			UserFederalTaxRow.Line338 = DolMultiply(signssub,0.15);
+			YH();
 			UserFederalTaxRow.Line350 = UserFederalTaxRow.Line338 + UserFederalTaxRow.Line349;			
 
 			CalcT1PROVINCIALTAX1();

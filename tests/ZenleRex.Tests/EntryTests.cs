@@ -19,22 +19,15 @@ namespace ZenleRex.Tests
         static readonly TaxDataRep Names = new TaxDataRep();
 
         // A return as the main window opens one: the engine with its province's processor (Alberta).
-        static TaxEngineManager NewReturn()
-        {
-            TaxEngineManager engine = EntryReturn();
-            new AlbertaTaxProcessor(engine, engine.ID);
-            return engine;
-        }
-
-        // A return with no processor. Every return gets a SIN of its own, since a processor that
-        // another test left on TaxApplication's EndLoading event recomputes every return with its
-        // SIN, and a return left with a processor and no SIN (-1) is the spouse that unlinking
-        // finds (SpouseSIN -1).
+        // Every return gets a SIN of its own, since a processor that another test left on
+        // TaxApplication's EndLoading event recomputes every return with its SIN, and a return
+        // left with a processor and no SIN (-1) is the spouse that unlinking finds (SpouseSIN -1).
         static int nextSin = 900000001;
-        static TaxEngineManager EntryReturn()
+        static TaxEngineManager NewReturn()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SIN = nextSin++;
+            new AlbertaTaxProcessor(engine, engine.ID);
             return engine;
         }
 
@@ -96,10 +89,6 @@ namespace ZenleRex.Tests
         // Grid row of a T4 box in TSlipManager's T4 definition: row r of the grid is definition row r+1.
         const int Box14 = 2, Box22 = 7;
 
-        // Engine faults (004) that stop a recomputation these tests wait on.
-        const string Schedule9NotCalled = "TaxProcessor.YH (Schedule 9: claim and donations credit) is called by nothing";
-        const string TableRefreshIgnored = "TaxProcessor.OnTableRefresh is empty: a dialog's writes with processing suspended, then RefreshTable, are not recomputed";
-
         [Fact]
         public void T4SlipsEnteredInTheGridGoToTheEngineAndChangeTheTax()
         {
@@ -139,10 +128,11 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = Schedule9NotCalled)]
+        [Fact]
         public void DonationItemsInTheDialogBecomeTheScheduleNineClaim()
         {
             TaxEngineManager engine = NewReturn();
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 60000.0);
             CharitableDonations donations = new CharitableDonations();
             Form host = Host(donations);
             try
@@ -156,6 +146,9 @@ namespace ZenleRex.Tests
 
                 Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
                 Assert.Equal(500.5, engine.GetValue("UserSchedule9", "Claim"), 2);
+                // Within the limit (75% of net income): 15% of the first 200, 29% of the rest.
+                Assert.Equal(500.5, engine.GetValue("UserSchedule9", "Line340"), 2);
+                Assert.Equal(30.0 + 300.5 * 0.29, engine.GetValue("UserSchedule9", "Line9"), 2);
             }
             finally
             {
@@ -163,7 +156,7 @@ namespace ZenleRex.Tests
             }
         }
 
-        [Fact(Skip = TableRefreshIgnored)]
+        [Fact]
         public void MedicalExpensesGoToLine330AndABadAmountIsRefused()
         {
             TaxEngineManager engine = NewReturn();
@@ -217,97 +210,6 @@ namespace ZenleRex.Tests
                 dialog.Dispose();
             }
         }
-
-        // The entry side of the tests above, over a return with no processor attached: what the
-        // dialogs write must reach the engine's tables even though nothing is recomputed.
-
-        [Fact]
-        public void T4BoxesTypedInTheGridReachTheT4TableSlipBySlip()
-        {
-            TaxEngineManager engine = EntryReturn();
-            Panel panel = SlipPanel();
-            Form host = Host(panel);
-            try
-            {
-                TSlipViewControl view = ShowT4(engine, panel);
-                DataGridView grid = Get<DataGridView>(view, "tSlipView");
-                DataGridView totals = Get<DataGridView>(view, "totalView");
-                grid.Rows[Box14].Cells[0].Value = "$40,000.00";
-                grid.Rows[Box22].Cells[0].Value = "6000";
-                Assert.Equal(40000.0, engine.GetValue("T4", "Line14", 0), 2);
-                Assert.Equal(6000.0, engine.GetValue("T4", "Line22", 0), 2);
-
-                // A second slip in the next column adds to the totals.
-                grid.Rows[Box14].Cells[1].Value = "10000";
-                grid.Rows[Box22].Cells[1].Value = "1500";
-                Assert.Equal(10000.0, engine.GetValue("T4", "Line14", 1), 2);
-                Assert.Equal(50000.0, engine.GetMultiValue("T4", "Line14"), 2);
-                Assert.Equal(7500.0, engine.GetMultiValue("T4", "Line22"), 2);
-                Assert.Equal(TSlipViewControl.FormatValue("$", 50000.0), totals.Rows[Box14].Cells[0].Value);
-
-                // Clearing the first slip's boxes takes it out; the second stays.
-                grid.Rows[Box14].Cells[0].Value = "";
-                grid.Rows[Box22].Cells[0].Value = "";
-                Assert.Equal(0.0, engine.GetValue("T4", "Line14", 0), 2);
-                Assert.Equal(10000.0, engine.GetMultiValue("T4", "Line14"), 2);
-                Assert.Equal(1500.0, engine.GetMultiValue("T4", "Line22"), 2);
-            }
-            finally
-            {
-                host.Dispose();
-            }
-        }
-
-        [Fact]
-        public void DonationItemsInTheDialogReachTheS9DetailsList()
-        {
-            TaxEngineManager engine = EntryReturn();
-            CharitableDonations donations = new CharitableDonations();
-            Form host = Host(donations);
-            try
-            {
-                DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(donations, "detailedAmountList1"), "amountList");
-                items.Rows.Add("150", "Food bank");
-                items.Rows.Add("250.50", "Hospital");
-                items.Rows.Add("100", "Church");
-                donations.Commit();
-
-                Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
-            }
-            finally
-            {
-                host.Dispose();
-            }
-        }
-
-        [Fact]
-        public void MedicalBoxesReachTheirLine330ColumnsAndABadAmountIsReset()
-        {
-            TaxEngineManager engine = EntryReturn();
-            MedicalExpenses dialog = new MedicalExpenses(engine);
-            dialog.Show();
-            try
-            {
-                MedicalExpensesCtl ctl = Get<MedicalExpensesCtl>(dialog, "medical");
-                Get<TextBox>(ctl, "tboxAtt").Text = "1000";
-                Get<TextBox>(ctl, "tboxVanExp").Text = "500";
-                TextBox other = Get<TextBox>(ctl, "tboxOthExp");
-                other.Text = "12x";
-                Assert.Equal("0.0", other.Text);
-                other.Text = "2,500.00";
-                ctl.commit();
-
-                Assert.Equal(1000.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_A"), 2);
-                Assert.Equal(500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_V"), 2);
-                Assert.Equal(2500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_O"), 2);
-            }
-            finally
-            {
-                dialog.Dispose();
-            }
-        }
-
-    
 
         // The line-item dialogs as the main window opens them: ZenleRexApp.GotoForm with the form
         // page's command, over a return open in the window (activated by its SIN, no processor).
