@@ -250,6 +250,49 @@ namespace ZenleRex.Tests
             return engine;
         }
 
+        // A computed couple in Alberta (employment income 60,000 and 20,000, no tax deducted), the
+        // analyser opened by the window's Optimizer button: its BEFORE boxes hold each return's
+        // line 485. 60,000: federal 10,548.30 - (9,600 + 1,019) x 15% = 8,955.45, Alberta
+        // 6,000 - 16,161 x 10% = 4,383.90. 20,000: 3,000 - 1,592.85 = 1,407.15 and 2,000 - 1,616.10.
+        [Fact]
+        public void AnalyserShowsTheCouplesComputedBalances()
+        {
+            TaxEngineManager spouse;
+            TaxEngineManager engine = Couple(out spouse);
+            new AlbertaTaxProcessor(spouse, spouse.ID);
+            new AlbertaTaxProcessor(engine, engine.ID);
+            spouse.SetData("UserIncome", "Line104", 20000.0);
+            engine.SetData("UserIncome", "Line104", 60000.0);
+            engine.SetData("T1032", "LSplit", "on");
+            ZenleRexApp app = Window(engine);
+            string[] shown = null;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form analyser = Opened(typeof(TaxAnalyser));
+                if (analyser == null)
+                    return;
+                timer.Stop();
+                shown = new string[4];
+                string[] boxes = { "textL485B1", "textL485B2", "textL484B1", "textL484B2" };
+                for (int i = 0; i < boxes.Length; i++)
+                    shown[i] = Get<TextBox>(analyser, boxes[i]).Text;
+                analyser.Close();
+            };
+            try
+            {
+                timer.Start();
+                Call(app, "OnOptimizerClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "13339.35", "1791.05", "0.0", "0.0" }, shown);
+            }
+            finally
+            {
+                timer.Dispose();
+                app.Dispose();
+            }
+        }
+
         [Fact]
         public void OptimizerOpensOnACoupleAndRunsItsThreeSearches()
         {
