@@ -97,6 +97,8 @@ namespace ZenleRex.Tests
         {
             TaxProcessor processor;
             TaxEngineManager engine = AlbertaReturn("130692544", out processor);
+            // as the window activates the opened return: the return is computed
+            TaxApplication.ActivateById(engine.ID);
             string file = PrintToPdf(engine, processor, new ZenleRexABForms(engine, null, 850, 1100));
 
             // the four T1 pages at least, the name header and line 104's amount in them
@@ -104,6 +106,9 @@ namespace ZenleRex.Tests
             Assert.True(PdfReader.Open(file, PdfDocumentOpenMode.Import).PageCount >= 4);
             Assert.Contains("61234", text);
             Assert.Contains("TREMBLAY", text);
+            // line 420 as the engine computed it when the window activated the return:
+            // 5,683 + 23,349 x 22% - (9,600 + 1,019) x 15%
+            Assert.Contains("(9226.93)", text);
         }
 
         // A form that prints only when the return fills it, each page headed by its layout's label:
