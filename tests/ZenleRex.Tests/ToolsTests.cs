@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Reflection;
@@ -177,25 +176,33 @@ namespace ZenleRex.Tests
             info.Dispose();
         }
 
-        [Fact]
-        public void ValidateShowsTheReturnsNetfileErrorsInTheMessagesList()
+        // The toolbar's Validate on a computed return (60,000 of employment income), as the window
+        // opens a return file (its processor, then the return activated, which computes it): the
+        // first list that is not empty of eligibility (a SIN that starts with 0), errors (the GST
+        // credit question unanswered), then warnings, in the messages list.
+        [Theory]
+        [InlineData("046454310", "R", "Not eligible for NETFILE", "valid social insurance number")]
+        [InlineData("277183505", "", "NETFILE errors", "GST/HST credit question")]
+        [InlineData("277183513", "R", "NETFILE warnings", "Universal Child Care Benefit")]
+        public void ValidateShowsTheReturnsNetfileEligibilityErrorsOrWarnings(string sin, string gstCredit, string title, string message)
         {
-            // a SIN that starts with 0 is not eligible for NETFILE
             TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            engine.SetData("UserInfo", "SIN", sin);
+            engine.SIN = Convert.ToInt32(sin);
+            engine.SetData("UserInfo", "GSTCredit", gstCredit);
+            engine.SetData("UserIncome", "Line104", 60000.0);
             ZenleRexApp app = Window(engine);
             try
             {
-                // the window's own processor for the return, then its Validate button
-                Call(app, "CreateEngine", true, true);
+                Call(app, "CreateEngine", false, false);
+                TaxProcessor processor = Get<TaxProcessor>(app, "ne");
+                Call(app, "ActivateReturn", app, engine.SIN, processor);
+                Assert.Equal(8955.45, engine.GetValue("UserTaxResult", "Line420"), 2);
+
                 Call(app, "OnValidateClick", null, EventArgs.Empty);
                 Form errors = Opened(typeof(NetFileErrors));
-                StringCollection expected = Get<TaxProcessor>(app, "ne").EligibleForNetfile();
-
-                Assert.NotEmpty(expected);
-                MsgListForm list = Get<MsgListForm>(errors, "msgList");
-                Assert.Equal(expected.Count, list.Controls.Count);
-                for (int i = 0; i < expected.Count; i++)
-                    Assert.Contains(expected[i], AllText(list.Controls[i]));
+                Assert.Equal(title, errors.Text);
+                Assert.Contains(message, AllText(Get<MsgListForm>(errors, "msgList")));
                 errors.Dispose();
             }
             finally
