@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Reflection;
@@ -177,25 +176,33 @@ namespace ZenleRex.Tests
             info.Dispose();
         }
 
-        [Fact]
-        public void ValidateShowsTheReturnsNetfileErrorsInTheMessagesList()
+        // The toolbar's Validate on a computed return (60,000 of employment income), as the window
+        // opens a return file (its processor, then the return activated, which computes it): the
+        // first list that is not empty of eligibility (a SIN that starts with 0), errors (the GST
+        // credit question unanswered), then warnings, in the messages list.
+        [Theory]
+        [InlineData("046454310", "R", "Not eligible for NETFILE", "valid social insurance number")]
+        [InlineData("277183505", "", "NETFILE errors", "GST/HST credit question")]
+        [InlineData("277183513", "R", "NETFILE warnings", "Universal Child Care Benefit")]
+        public void ValidateShowsTheReturnsNetfileEligibilityErrorsOrWarnings(string sin, string gstCredit, string title, string message)
         {
-            // a SIN that starts with 0 is not eligible for NETFILE
             TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            engine.SetData("UserInfo", "SIN", sin);
+            engine.SIN = Convert.ToInt32(sin);
+            engine.SetData("UserInfo", "GSTCredit", gstCredit);
+            engine.SetData("UserIncome", "Line104", 60000.0);
             ZenleRexApp app = Window(engine);
             try
             {
-                // the window's own processor for the return, then its Validate button
-                Call(app, "CreateEngine", true, true);
+                Call(app, "CreateEngine", false, false);
+                TaxProcessor processor = Get<TaxProcessor>(app, "ne");
+                Call(app, "ActivateReturn", app, engine.SIN, processor);
+                Assert.Equal(8955.45, engine.GetValue("UserTaxResult", "Line420"), 2);
+
                 Call(app, "OnValidateClick", null, EventArgs.Empty);
                 Form errors = Opened(typeof(NetFileErrors));
-                StringCollection expected = Get<TaxProcessor>(app, "ne").EligibleForNetfile();
-
-                Assert.NotEmpty(expected);
-                MsgListForm list = Get<MsgListForm>(errors, "msgList");
-                Assert.Equal(expected.Count, list.Controls.Count);
-                for (int i = 0; i < expected.Count; i++)
-                    Assert.Contains(expected[i], AllText(list.Controls[i]));
+                Assert.Equal(title, errors.Text);
+                Assert.Contains(message, AllText(Get<MsgListForm>(errors, "msgList")));
                 errors.Dispose();
             }
             finally
@@ -248,6 +255,49 @@ namespace ZenleRex.Tests
             engine.IsLinkedReturns = spouse.IsLinkedReturns = true;
             TaxApplication.CurrentEngineManager = engine;
             return engine;
+        }
+
+        // A computed couple in Alberta (employment income 60,000 and 20,000, no tax deducted), the
+        // analyser opened by the window's Optimizer button: its BEFORE boxes hold each return's
+        // line 485. 60,000: federal 10,548.30 - (9,600 + 1,019) x 15% = 8,955.45, Alberta
+        // 6,000 - 16,161 x 10% = 4,383.90. 20,000: 3,000 - 1,592.85 = 1,407.15 and 2,000 - 1,616.10.
+        [Fact]
+        public void AnalyserShowsTheCouplesComputedBalances()
+        {
+            TaxEngineManager spouse;
+            TaxEngineManager engine = Couple(out spouse);
+            new AlbertaTaxProcessor(spouse, spouse.ID);
+            new AlbertaTaxProcessor(engine, engine.ID);
+            spouse.SetData("UserIncome", "Line104", 20000.0);
+            engine.SetData("UserIncome", "Line104", 60000.0);
+            engine.SetData("T1032", "LSplit", "on");
+            ZenleRexApp app = Window(engine);
+            string[] shown = null;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form analyser = Opened(typeof(TaxAnalyser));
+                if (analyser == null)
+                    return;
+                timer.Stop();
+                shown = new string[4];
+                string[] boxes = { "textL485B1", "textL485B2", "textL484B1", "textL484B2" };
+                for (int i = 0; i < boxes.Length; i++)
+                    shown[i] = Get<TextBox>(analyser, boxes[i]).Text;
+                analyser.Close();
+            };
+            try
+            {
+                timer.Start();
+                Call(app, "OnOptimizerClick", null, EventArgs.Empty);
+                Assert.Equal(new[] { "13339.35", "1791.05", "0.0", "0.0" }, shown);
+            }
+            finally
+            {
+                timer.Dispose();
+                app.Dispose();
+            }
         }
 
         [Fact]
