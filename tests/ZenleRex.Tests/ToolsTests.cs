@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -176,7 +177,7 @@ namespace ZenleRex.Tests
             info.Dispose();
         }
 
-        // The toolbar's Validate on a computed return (60,000 of employment income), as the window
+        // Tools > Validate on a computed return (60,000 of employment income), as the window
         // opens a return file (its processor, then the return activated, which computes it): the
         // first list that is not empty of eligibility (a SIN that starts with 0), errors (the GST
         // credit question unanswered), then warnings, in the messages list.
@@ -199,7 +200,8 @@ namespace ZenleRex.Tests
                 Call(app, "ActivateReturn", app, engine.SIN, processor);
                 Assert.Equal(8955.45, engine.GetValue("UserTaxResult", "Line420"), 2);
 
-                Call(app, "OnValidateClick", null, EventArgs.Empty);
+                app.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(menu => menu.Text == "&Tools")
+                    .DropDownItems.OfType<ToolStripMenuItem>().First(item => item.Text == "&Validate").PerformClick();
                 Form errors = Opened(typeof(NetFileErrors));
                 Assert.Equal(title, errors.Text);
                 Assert.Contains(message, AllText(Get<MsgListForm>(errors, "msgList")));

@@ -61,7 +61,7 @@ namespace ZenleRex
 		{
 				ToolStripMenuItem toolsMenu = new ToolStripMenuItem("&Tools");
 				ToolStripMenuItem conciergeItem = new ToolStripMenuItem("&Wizard...", this.CpTwnoFXOW.MenuImgList.Images[3], new EventHandler(conciergeItem_Click));
-				ToolStripMenuItem validateItem = new ToolStripMenuItem("&Validate", this.CpTwnoFXOW.MenuImgList.Images[10]);
+				ToolStripMenuItem validateItem = new ToolStripMenuItem("&Validate", this.CpTwnoFXOW.MenuImgList.Images[10], new EventHandler(this.OnValidateClick));
 				// These two items are kept in fields rather than locals, so they remain reachable
 				// after the menu is built.
 				kDTwemnOGD = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(this.OnReturnsUnlink));
