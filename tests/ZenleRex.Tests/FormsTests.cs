@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using ZenleRex.Forms;
@@ -157,35 +158,61 @@ namespace ZenleRex.Tests
             Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
         }
 
+        // In the window: a new Ontario return with a T4 income, as File New leaves it (its
+        // processor, then the Explorer's entry, which activates it); a value typed on the ON479
+        // credits page is recomputed into ON428's line 22, and the Summary pane under the returns
+        // shows the provincial tax that it lowers.
         [Fact]
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            // a SIN of its own, as EntryTests give the returns that keep a processor
-            engine.SIN = 920000001;
-            engine.SetData(Names.UserInfo.TableName, "ResDec31", "Ontario");
-            new OntarioTaxProcessor(engine, engine.ID);
-            Tabs tabs = new Tabs();
-            ZenleRexOnForms on = new ZenleRexOnForms(engine, tabs, 850, 1100);
-            on.InitForms();
-            on.AddForms();
-            TaxFormPage credits = on.FindForm("PF479").tps[0];
-            TaxFormPage tax = on.FindForm("PF428").tps[2];
-
-            using (Form window = new Form())
+            Thread ui;
+            Form window = MainWindowTests.StartWindow(out ui);
+            try
             {
-                window.Controls.Add(credits);
-                window.Show();
-                TextBox box = Box(credits, "inchold");
-                box.Focus();
-                box.Text = "1234";
-                // leaving the field writes it to the engine, which recalculates ON428
-                window.ValidateChildren();
-            }
+                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                window.Invoke(new Action(() =>
+                {
+                    TaxEngineManager engine = TaxApplication.NewReturn(true);
+                    string[,] identification = { { "FirstName", "Marie" }, { "LastName", "Tremblay" }, { "SIN", "920000001" },
+                        { "ResDec31", "Ontario" }, { "MaritalStatus", "6" } };
+                    for (int i = 0; i < identification.GetLength(0); i++)
+                        engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
+                    engine.SIN = 920000001;
+                    engine.SetData("T4", "Line14", 0, 40000.0);
+                    TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
+                    Members.Call(window, "kr8SWDjis");
+                    explorer.AddReturn("Marie Tremblay", engine.SIN, processor);
+                }));
+                Func<TaxFormPage> summary = () => (TaxFormPage)explorer.summerTxtPanel.Controls[0];
+                Func<TaxFormPage, string, double> shown = (page, column) =>
+                    (double)window.Invoke(new Func<double>(() => double.Parse(Box(page, column).Text)));
+                ZenleRexProvForms on = Members.Get<ZenleRexProvForms>(window, "HriwTu59BY");
+                double taxBefore = shown(summary(), "Line428");
+                Assert.Equal(40000.0, shown(summary(), "Line150"));
 
-            // entering the ON428 tab shows the recalculated return
-            on.OnEnter(tabs.Get("PF428"));
-            Assert.Equal(1234.0, double.Parse(Box(tax, "Line22").Text));
+                window.Invoke(new Action(() =>
+                {
+                    // the form picked in the Explorer's form tree
+                    Members.Call(window, "OnProcessFormSelected", explorer, "PF479");
+                    TextBox box = Box(on.FindForm("PF479").tps[0], "inchold");
+                    box.Focus();
+                    box.Text = "1234";
+                    // leaving the field writes it to the engine, which recalculates the return
+                    window.ValidateChildren();
+                    Members.Call(window, "OnProcessFormSelected", explorer, "PF428");
+                    // a click into the ON428 page
+                    Box(on.FindForm("PF428").tps[2], "Line22").Focus();
+                }));
+
+                Assert.Equal(1234.0, shown(on.FindForm("PF428").tps[2], "Line22"));
+                // the credit at Ontario's lowest rate, 6.05% of 1234
+                Assert.Equal(taxBefore - 74.66, shown(summary(), "Line428"), 2);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
         }
     }
 }

@@ -560,6 +560,9 @@ namespace ZenleRex
 				}
 			
 				CreateInitialPages();
+				// The summary page reads the return just made current.
+				oODwfhDtjW.summerTxtPanel.Controls[0].Dispose();
+				oODwfhDtjW.summerTxtPanel.Controls.Add(GetReturnsCollection());
 				
 				//Refresh for the SIN switches
 				nn().RefreshTable("UserInfo");
@@ -733,6 +736,8 @@ namespace ZenleRex
 				}
 				// Updates the bar even when reading the result threw, so it keeps its last text.
 				ALwwhyXiRE.Update();
+				// The summary under the returns shows the same computation.
+				((global::ZenleRex.Graphics.TaxFormPage)oODwfhDtjW.summerTxtPanel.Controls[0]).Reload();
 			}
 		}
 
