@@ -92,9 +92,9 @@ namespace ZenleRex.Tests
             Assert.Equal(new[] { false, false, false }, enabled);
         }
 
-        // Starts the program through ZenleRexApp.Main on its own UI thread and returns its window
-        // once it is up.
-        internal static Form StartWindow(out Thread ui)
+        // Starts the program through ZenleRexApp.Main, with `args` as its command line, on its own
+        // UI thread and returns its window once it is up.
+        internal static Form StartWindow(out Thread ui, params string[] args)
         {
             UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
             ZenleRex.TaxEngine.ApplicationStorage.Language = ZenleRex.TaxEngine.TaxFormLanguage.English;
@@ -105,7 +105,7 @@ namespace ZenleRex.Tests
             Exception failure = null;
             ui = new Thread(() =>
             {
-                try { main.Invoke(null, new object[] { new string[0] }); }
+                try { main.Invoke(null, new object[] { args }); }
                 catch (Exception e) { failure = e; }
             });
             ui.SetApartmentState(ApartmentState.STA);

@@ -107,7 +107,6 @@ namespace ZenleRex.Tests
         // dialogs get a password.
         class Answers
         {
-            public Form Window;
             public string First = "Marie", Sin, Province, SpouseSin, File, Password;
             public Queue<string> Passwords = new Queue<string>();
             public int PasswordAsked;
@@ -141,15 +140,15 @@ namespace ZenleRex.Tests
                     Call(f, "okCancel_OK_Click", null, EventArgs.Empty);
                 }
                 else
-                    SaveDialog(Window, File);
+                    TypeFileName(f, File);
             }
         }
 
-        // Mono's save dialog: the file name typed in its name box, then its Save button.
-        static void SaveDialog(Form window, string file)
+        // Mono's open or save dialog: the file name typed in its name box, then its Open or Save button.
+        static void TypeFileName(Form form, string file)
         {
-            FileDialog dialog = Get<FileDialog>(window, "B4kwgVMb48");
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            FileDialog dialog = (FileDialog)typeof(CommonDialog).GetNestedType("DialogForm", own).GetField("owner", own).GetValue(form);
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(dialog)).Text = file;
             ((Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(dialog)).PerformClick();
         }
@@ -175,9 +174,9 @@ namespace ZenleRex.Tests
         }
 
         // The window as Main starts it; the trial's saved-returns count stays as the program keeps it.
-        static Form StartWindow(out Thread ui)
+        static Form StartWindow(out Thread ui, params string[] args)
         {
-            return MainWindowTests.StartWindow(out ui);
+            return MainWindowTests.StartWindow(out ui, args);
         }
 
         static TaxEngineManager Current { get { return TaxApplication.CurrentEngineManager; } }
@@ -221,7 +220,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Window = window, Sin = sin, Province = province, File = NewFile() };
+                Answers answers = new Answers { Sin = sin, Province = province, File = NewFile() };
                 Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
 
                 // Finish: the province's processor and the federal and provincial form sets.
@@ -254,11 +253,71 @@ namespace ZenleRex.Tests
         // A new return made in the wizard and saved to its file through Save As.
         static Answers SavedReturn(Form window, string sin, string province, string spouseSin)
         {
-            Answers answers = new Answers { Window = window, Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
+            Answers answers = new Answers { Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
             Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
             Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
             Assert.True(System.IO.File.Exists(answers.File));
             return answers;
+        }
+
+        // A return file as another session left it: Ontario, 60,000 on line 104, nothing computed
+        // (the engine alone writes it), and in the recent returns.
+        static string SavedIncomeReturn(int sin)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = sin;
+            string[,] values = { { "UserInfo", "FirstName", "Marie" }, { "UserInfo", "LastName", "Tremblay" + sin },
+                { "UserInfo", "ResDec31", "Ontario" }, { "UserInfo", "MaritalStatus", "6" }, { "UserInfo", "DateOfBirth", "19700315" } };
+            for (int i = 0; i < values.GetLength(0); i++)
+                engine.SetData(values[i, 0], values[i, 1], values[i, 2]);
+            engine.SetData("UserIncome", "Line104", 60000.0);
+            string file = NewFile();
+            NativeDbDriver.SQLiteDbDriver driver = new NativeDbDriver.SQLiteDbDriver(file);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDriverDb();
+            engine.AddFileToHistory(file);
+            TaxApplication.RemoveReturnById(engine.ID);
+            return file;
+        }
+
+        // The file opens computed whichever way it is opened: named on the command line, File >
+        // Open, File > Recent returns, the start page's recent returns. Federal tax (line 420):
+        // 5,683 + 22,115 x 22% less 15% of the basic personal (9,600) and Canada employment
+        // (1,019) amounts; balance due (line 485) with Ontario's 4,447.97, shown in the status bar.
+        [Theory]
+        [InlineData("command line", 612346510)]
+        [InlineData("File > Open", 612346601)]
+        [InlineData("File > Recent", 612346643)]
+        [InlineData("start page", 612346650)]
+        public void SavedReturnOpensComputed(string way, int sin)
+        {
+            string file = SavedIncomeReturn(sin);
+            Thread ui;
+            Form window = way == "command line" ? StartWindow(out ui, file) : StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { File = file };
+                if (way == "File > Open")
+                    Command(window, answers, "OnTaxFileOpen", null, EventArgs.Empty);
+                ToolStripMenuItem recent = (ToolStripMenuItem)((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems[9];
+                if (way == "File > Recent")
+                    Run(window, recent.DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == file).PerformClick, answers.To);
+                Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                if (way == "start page")
+                    Run(window, () => Call(start, "OnRecentClicked", Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file), null), answers.To);
+
+                Assert.Equal(sin, Current.SIN);
+                string balance = (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text));
+                Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
+                Assert.EndsWith("Balance due: 13403.4", balance);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
         }
 
         [Fact]
@@ -335,9 +394,9 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers first = new Answers { Window = window, Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
+                Answers first = new Answers { Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
                 Command(window, first, "OnTaxFileNew", null, EventArgs.Empty);
-                Answers second = new Answers { Window = window, First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
+                Answers second = new Answers { First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
                 Command(window, second, "OnTaxFileNew", null, EventArgs.Empty);
                 Explorer explorer = (Explorer)Field(window, "oODwfhDtjW");
                 Assert.Equal(2, explorer.ReturnsCount);
@@ -396,7 +455,7 @@ namespace ZenleRex.Tests
         {
             Thread ui;
             Form window = StartWindow(out ui);
-            Answers answers = new Answers { Window = window, File = NewFile(), Message = answer };
+            Answers answers = new Answers { File = NewFile(), Message = answer };
             window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454310")));
 
             Run(window, window.Close, answers.To);
@@ -417,7 +476,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Window = window, File = NewFile(), Password = "secret" };
+                Answers answers = new Answers { File = NewFile(), Password = "secret" };
                 window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454294")));
                 Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
                 Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
