@@ -430,6 +430,7 @@ namespace ZenleRex.TaxEngine
                 System.Collections.Generic.List<UserId> users = dbDriver.ListUsers(null);
                 if (users.Count == 0)
                     return;
+                SIN = users[0].SIN;
                 // the stored tables are read and set into this return
                 DbIoTable src = new DbIoTable(this, dbDriver, users[0].SIN);
             }

@@ -47,22 +47,26 @@ namespace ZenleRex.Tests
                 throw new Exception("answering a dialog", failure);
         }
 
-        // Walks the interview wizard of a new return as a user does: personal information, the
-        // province of residence, the marital status (single, or married to `spouseSin`), then Next
-        // through the remaining pages and Finish.
+        // Walks the interview wizard of a new return as a user does: personal information (kept
+        // as imported when `sin` is null: the wizard opens on it), the province of residence, the
+        // marital status (single, or married to `spouseSin`), then Next through the remaining pages
+        // and Finish.
         static void Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
         {
             WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
-            Next(wizard);
-            Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
-            Get<TextBox>(form, "wbEcbfR0y4").Text = first;
-            Get<TextBox>(form, "ss").Text = "Tremblay";
-            Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
-            Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
-            Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
-            Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
-            Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
-            Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+            if (sin != null)
+            {
+                Next(wizard);
+                Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
+                Get<TextBox>(form, "wbEcbfR0y4").Text = first;
+                Get<TextBox>(form, "ss").Text = "Tremblay";
+                Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
+                Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
+                Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
+                Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
+                Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
+                Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+            }
             Next(wizard);
             ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
             residence.Focus();
@@ -267,7 +271,8 @@ namespace ZenleRex.Tests
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SIN = sin;
             string[,] values = { { "UserInfo", "FirstName", "Marie" }, { "UserInfo", "LastName", "Tremblay" + sin },
-                { "UserInfo", "ResDec31", "Ontario" }, { "UserInfo", "MaritalStatus", "6" }, { "UserInfo", "DateOfBirth", "19700315" } };
+                { "UserInfo", "ResDec31", "Ontario" }, { "UserInfo", "MaritalStatus", "6" }, { "UserInfo", "DateOfBirth", "19700315" },
+                { "UserInfo", "NameChanged", "No" } };
             for (int i = 0; i < values.GetLength(0); i++)
                 engine.SetData(values[i, 0], values[i, 1], values[i, 2]);
             engine.SetData("UserIncome", "Line104", 60000.0);
@@ -312,6 +317,33 @@ namespace ZenleRex.Tests
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
                 Assert.EndsWith("Balance due: 13403.4", balance);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // File > New importing last year's return (CreateNewReturn with its import, which no menu
+        // of this version asks for): the wizard's open dialog takes last year's file, the wizard
+        // opens on the personal page filled from it and is walked to Finish; the new return opens
+        // in the window computed.
+        [Fact]
+        public void NewReturnImportsLastYearsReturnAndOpensComputed()
+        {
+            string lastYear = SavedIncomeReturn(612346692);
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Command(window, new Answers { File = lastYear, Province = "Ontario" }, "CreateNewReturn", true);
+
+                Assert.Equal(612346692, Current.SIN);
+                Assert.Equal("Tremblay612346692", Current.GetString("UserInfo", "LastName"));
+                Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
+                Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text)));
             }
             finally
             {

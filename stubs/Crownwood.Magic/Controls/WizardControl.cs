@@ -210,6 +210,17 @@ namespace Crownwood.Magic.Controls
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // The first page is entered once the form shows, after the form's own Load, which may
+            // fill what the page shows (under Mono a control's Load comes before its form's).
+            Form form = FindForm();
+            if (form != null)
+                form.Shown += delegate { Start(); };
+            else
+                Start();
+        }
+
+        private void Start()
+        {
             if (started)
                 return;
             started = true;
