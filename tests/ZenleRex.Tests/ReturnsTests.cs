@@ -418,7 +418,7 @@ namespace ZenleRex.Tests
         }
 
         // Both returns are made through File New, whose Explorer entry activates them (ActivateReturn
-        // runs the computation).
+        // runs the computation); linked, they are saved to one file and reopened from it.
         [Fact]
         public void SpouseReturnsAreLinkedAndUnlinkedAndTheExplorerSwitchesBetweenThem()
         {
@@ -444,6 +444,19 @@ namespace ZenleRex.Tests
                 Select(window, explorer, "Marie Tremblay");
                 Assert.Equal(242995371, Current.SIN);
                 Assert.Equal("Marie", Current.GetString("UserInfo", "FirstName"));
+
+                // Saved to one file (linking cleared the file name, so Save asks for one), closed,
+                // and reopened from it: both returns, linked.
+                second.File = NewFile();
+                Command(window, second, "OnTaxFileSave", null, EventArgs.Empty);
+                Command(window, second, "OnTaxFileClose", null, EventArgs.Empty);
+                Assert.Equal(0, explorer.ReturnsCount);
+                Command(window, second, "OnOpenFileRequested", null, second.File);
+                Assert.Equal(1, explorer.ReturnsCount);
+                Assert.True(TaxApplication.Engine(550047120).IsLinkedReturns);
+                Assert.True(TaxApplication.Engine(242995371).IsLinkedReturns);
+                Select(window, explorer, "Paul Tremblay");
+                Assert.Equal(550047120, Current.SIN);
 
                 Command(window, second, "OnReturnsUnlink", null, EventArgs.Empty);
                 Assert.False(Current.IsLinkedReturns);
