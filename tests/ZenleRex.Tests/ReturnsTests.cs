@@ -107,7 +107,7 @@ namespace ZenleRex.Tests
         }
 
         // What each dialog that a command opens is answered with: the wizard walks a new return;
-        // a message box is read and answered; the save dialog gets a file name; the password
+        // a message box is read and answered; an open or save dialog gets the file name; the password
         // dialogs get a password.
         class Answers
         {
@@ -305,12 +305,16 @@ namespace ZenleRex.Tests
                 Answers answers = new Answers { File = file };
                 if (way == "File > Open")
                     Command(window, answers, "OnTaxFileOpen", null, EventArgs.Empty);
-                ToolStripMenuItem recent = (ToolStripMenuItem)((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems[9];
-                if (way == "File > Recent")
+                else if (way == "File > Recent")
+                {
+                    ToolStripMenuItem recent = (ToolStripMenuItem)((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems[9];
                     Run(window, recent.DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == file).PerformClick, answers.To);
-                Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
-                if (way == "start page")
+                }
+                else if (way == "start page")
+                {
+                    Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
                     Run(window, () => Call(start, "OnRecentClicked", Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file), null), answers.To);
+                }
 
                 Assert.Equal(sin, Current.SIN);
                 string balance = (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text));
