@@ -47,22 +47,26 @@ namespace ZenleRex.Tests
                 throw new Exception("answering a dialog", failure);
         }
 
-        // Walks the interview wizard of a new return as a user does: personal information, the
-        // province of residence, the marital status (single, or married to `spouseSin`), then Next
-        // through the remaining pages and Finish.
+        // Walks the interview wizard of a new return as a user does: personal information (kept
+        // as imported when `sin` is null: the wizard opens on it), the province of residence, the
+        // marital status (single, or married to `spouseSin`), then Next through the remaining pages
+        // and Finish.
         static void Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
         {
             WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
-            Next(wizard);
-            Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
-            Get<TextBox>(form, "wbEcbfR0y4").Text = first;
-            Get<TextBox>(form, "ss").Text = "Tremblay";
-            Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
-            Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
-            Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
-            Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
-            Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
-            Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+            if (sin != null)
+            {
+                Next(wizard);
+                Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
+                Get<TextBox>(form, "wbEcbfR0y4").Text = first;
+                Get<TextBox>(form, "ss").Text = "Tremblay";
+                Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
+                Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
+                Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
+                Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
+                Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
+                Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+            }
             Next(wizard);
             ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
             residence.Focus();
@@ -103,11 +107,10 @@ namespace ZenleRex.Tests
         }
 
         // What each dialog that a command opens is answered with: the wizard walks a new return;
-        // a message box is read and answered; the save dialog gets a file name; the password
+        // a message box is read and answered; an open or save dialog gets the file name; the password
         // dialogs get a password.
         class Answers
         {
-            public Form Window;
             public string First = "Marie", Sin, Province, SpouseSin, File, Password;
             public Queue<string> Passwords = new Queue<string>();
             public int PasswordAsked;
@@ -141,15 +144,15 @@ namespace ZenleRex.Tests
                     Call(f, "okCancel_OK_Click", null, EventArgs.Empty);
                 }
                 else
-                    SaveDialog(Window, File);
+                    TypeFileName(f, File);
             }
         }
 
-        // Mono's save dialog: the file name typed in its name box, then its Save button.
-        static void SaveDialog(Form window, string file)
+        // Mono's open or save dialog: the file name typed in its name box, then its Open or Save button.
+        static void TypeFileName(Form form, string file)
         {
-            FileDialog dialog = Get<FileDialog>(window, "B4kwgVMb48");
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            FileDialog dialog = (FileDialog)typeof(CommonDialog).GetNestedType("DialogForm", own).GetField("owner", own).GetValue(form);
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", own).GetValue(dialog)).Text = file;
             ((Button)typeof(FileDialog).GetField("openSaveButton", own).GetValue(dialog)).PerformClick();
         }
@@ -175,9 +178,9 @@ namespace ZenleRex.Tests
         }
 
         // The window as Main starts it; the trial's saved-returns count stays as the program keeps it.
-        static Form StartWindow(out Thread ui)
+        static Form StartWindow(out Thread ui, params string[] args)
         {
-            return MainWindowTests.StartWindow(out ui);
+            return MainWindowTests.StartWindow(out ui, args);
         }
 
         static TaxEngineManager Current { get { return TaxApplication.CurrentEngineManager; } }
@@ -221,7 +224,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Window = window, Sin = sin, Province = province, File = NewFile() };
+                Answers answers = new Answers { Sin = sin, Province = province, File = NewFile() };
                 Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
 
                 // Finish: the province's processor and the federal and provincial form sets.
@@ -254,11 +257,103 @@ namespace ZenleRex.Tests
         // A new return made in the wizard and saved to its file through Save As.
         static Answers SavedReturn(Form window, string sin, string province, string spouseSin)
         {
-            Answers answers = new Answers { Window = window, Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
+            Answers answers = new Answers { Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
             Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
             Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
             Assert.True(System.IO.File.Exists(answers.File));
             return answers;
+        }
+
+        // A return file as another session left it: Ontario, 60,000 on line 104, nothing computed
+        // (the engine alone writes it), and in the recent returns.
+        static string SavedIncomeReturn(int sin)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SIN = sin;
+            string[,] values = { { "UserInfo", "FirstName", "Marie" }, { "UserInfo", "LastName", "Tremblay" + sin },
+                { "UserInfo", "ResDec31", "Ontario" }, { "UserInfo", "MaritalStatus", "6" }, { "UserInfo", "DateOfBirth", "19700315" },
+                { "UserInfo", "NameChanged", "No" } };
+            for (int i = 0; i < values.GetLength(0); i++)
+                engine.SetData(values[i, 0], values[i, 1], values[i, 2]);
+            engine.SetData("UserIncome", "Line104", 60000.0);
+            string file = NewFile();
+            NativeDbDriver.SQLiteDbDriver driver = new NativeDbDriver.SQLiteDbDriver(file);
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDriverDb();
+            engine.AddFileToHistory(file);
+            TaxApplication.RemoveReturnById(engine.ID);
+            return file;
+        }
+
+        // The file opens computed whichever way it is opened: named on the command line, File >
+        // Open, File > Recent returns, the start page's recent returns. Federal tax (line 420):
+        // 5,683 + 22,115 x 22% less 15% of the basic personal (9,600) and Canada employment
+        // (1,019) amounts; balance due (line 485) with Ontario's 4,447.97, shown in the status bar.
+        [Theory]
+        [InlineData("command line", 612346510)]
+        [InlineData("File > Open", 612346601)]
+        [InlineData("File > Recent", 612346643)]
+        [InlineData("start page", 612346650)]
+        public void SavedReturnOpensComputed(string way, int sin)
+        {
+            string file = SavedIncomeReturn(sin);
+            Thread ui;
+            Form window = way == "command line" ? StartWindow(out ui, file) : StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { File = file };
+                if (way == "File > Open")
+                    Command(window, answers, "OnTaxFileOpen", null, EventArgs.Empty);
+                else if (way == "File > Recent")
+                {
+                    ToolStripMenuItem recent = (ToolStripMenuItem)((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems[9];
+                    Run(window, recent.DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == file).PerformClick, answers.To);
+                }
+                else if (way == "start page")
+                {
+                    Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                    Run(window, () => Call(start, "OnRecentClicked", Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file), null), answers.To);
+                }
+
+                Assert.Equal(sin, Current.SIN);
+                string balance = (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text));
+                Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
+                Assert.EndsWith("Balance due: 13403.4", balance);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // File > New importing last year's return (CreateNewReturn with its import, which no menu
+        // of this version asks for): the wizard's open dialog takes last year's file, the wizard
+        // opens on the personal page filled from it and is walked to Finish; the new return opens
+        // in the window computed.
+        [Fact]
+        public void NewReturnImportsLastYearsReturnAndOpensComputed()
+        {
+            string lastYear = SavedIncomeReturn(612346692);
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Command(window, new Answers { File = lastYear, Province = "Ontario" }, "CreateNewReturn", true);
+
+                Assert.Equal(612346692, Current.SIN);
+                Assert.Equal("Tremblay612346692", Current.GetString("UserInfo", "LastName"));
+                Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
+                Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text)));
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
         }
 
         [Fact]
@@ -327,7 +422,7 @@ namespace ZenleRex.Tests
         }
 
         // Both returns are made through File New, whose Explorer entry activates them (ActivateReturn
-        // runs the computation).
+        // runs the computation); linked, they are saved to one file and reopened from it.
         [Fact]
         public void SpouseReturnsAreLinkedAndUnlinkedAndTheExplorerSwitchesBetweenThem()
         {
@@ -335,9 +430,9 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers first = new Answers { Window = window, Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
+                Answers first = new Answers { Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
                 Command(window, first, "OnTaxFileNew", null, EventArgs.Empty);
-                Answers second = new Answers { Window = window, First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
+                Answers second = new Answers { First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
                 Command(window, second, "OnTaxFileNew", null, EventArgs.Empty);
                 Explorer explorer = (Explorer)Field(window, "oODwfhDtjW");
                 Assert.Equal(2, explorer.ReturnsCount);
@@ -353,6 +448,19 @@ namespace ZenleRex.Tests
                 Select(window, explorer, "Marie Tremblay");
                 Assert.Equal(242995371, Current.SIN);
                 Assert.Equal("Marie", Current.GetString("UserInfo", "FirstName"));
+
+                // Saved to one file (linking cleared the file name, so Save asks for one), closed,
+                // and reopened from it: both returns, linked.
+                second.File = NewFile();
+                Command(window, second, "OnTaxFileSave", null, EventArgs.Empty);
+                Command(window, second, "OnTaxFileClose", null, EventArgs.Empty);
+                Assert.Equal(0, explorer.ReturnsCount);
+                Command(window, second, "OnOpenFileRequested", null, second.File);
+                Assert.Equal(1, explorer.ReturnsCount);
+                Assert.True(TaxApplication.Engine(550047120).IsLinkedReturns);
+                Assert.True(TaxApplication.Engine(242995371).IsLinkedReturns);
+                Select(window, explorer, "Paul Tremblay");
+                Assert.Equal(550047120, Current.SIN);
 
                 Command(window, second, "OnReturnsUnlink", null, EventArgs.Empty);
                 Assert.False(Current.IsLinkedReturns);
@@ -396,7 +504,7 @@ namespace ZenleRex.Tests
         {
             Thread ui;
             Form window = StartWindow(out ui);
-            Answers answers = new Answers { Window = window, File = NewFile(), Message = answer };
+            Answers answers = new Answers { File = NewFile(), Message = answer };
             window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454310")));
 
             Run(window, window.Close, answers.To);
@@ -417,7 +525,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Window = window, File = NewFile(), Password = "secret" };
+                Answers answers = new Answers { File = NewFile(), Password = "secret" };
                 window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454294")));
                 Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
                 Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
