@@ -172,6 +172,11 @@ namespace ZenleRex.Tests
             Run(window, () => Call(window, method, args), answers.To);
         }
 
+        static ToolStripMenuItem FileItem(Form window, string text)
+        {
+            return ((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == text);
+        }
+
         static object Field(Form window, string name)
         {
             return Get<object>(window, name);
@@ -307,7 +312,7 @@ namespace ZenleRex.Tests
                     Command(window, answers, "OnTaxFileOpen", null, EventArgs.Empty);
                 else if (way == "File > Recent")
                 {
-                    ToolStripMenuItem recent = (ToolStripMenuItem)((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems[9];
+                    ToolStripMenuItem recent = FileItem(window, "&Recent returns");
                     Run(window, recent.DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == file).PerformClick, answers.To);
                 }
                 else if (way == "start page")
@@ -329,10 +334,9 @@ namespace ZenleRex.Tests
             }
         }
 
-        // File > New importing last year's return (CreateNewReturn with its import, which no menu
-        // of this version asks for): the wizard's open dialog takes last year's file, the wizard
-        // opens on the personal page filled from it and is walked to Finish; the new return opens
-        // in the window computed.
+        // File > Import, a new return from last year's return: the wizard's open dialog takes last
+        // year's file, the wizard opens on the personal page filled from it and is walked to
+        // Finish; the new return opens in the window computed.
         [Fact]
         public void NewReturnImportsLastYearsReturnAndOpensComputed()
         {
@@ -341,7 +345,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Command(window, new Answers { File = lastYear, Province = "Ontario" }, "CreateNewReturn", true);
+                Run(window, FileItem(window, "&Import...").PerformClick, new Answers { File = lastYear, Province = "Ontario" }.To);
 
                 Assert.Equal(612346692, Current.SIN);
                 Assert.Equal("Tremblay612346692", Current.GetString("UserInfo", "LastName"));

@@ -178,6 +178,8 @@ namespace ZenleRex
 		{
 			ToolStripMenuItem fileMenu = new ToolStripMenuItem("&File");
 			ToolStripMenuItem newItem = new ToolStripMenuItem("&New...", null, new EventHandler(this.OnTaxFileNew));
+			// A new return filled from last year's return file (CreateNewReturn's import).
+			ToolStripMenuItem importItem = new ToolStripMenuItem("&Import...", null, delegate { CreateNewReturn(true); });
 			ToolStripMenuItem openItem = new ToolStripMenuItem("&Open...", null, new EventHandler(this.OnTaxFileOpen));
 			ToolStripMenuItem closeItem = new ToolStripMenuItem("&Close", null, new EventHandler(this.OnTaxFileClose));
 			ToolStripMenuItem saveItem = new ToolStripMenuItem("&Save", null, new EventHandler(this.OnTaxFileSave));
@@ -188,6 +190,7 @@ namespace ZenleRex
 
 			fileMenu.Tag = new MenuText("&File", "&Fichier");
 			newItem.Tag = new MenuText("&New...", "&Nouveau...");
+			importItem.Tag = new MenuText("&Import...", "&Importer...");
 			openItem.Tag = new MenuText("&Open...", "&Ouvrir...");
 			closeItem.Tag = new MenuText("&Close", "&Fermer");
 			saveItem.Tag = new MenuText("&Save", "&Enregistrer");
@@ -214,7 +217,7 @@ namespace ZenleRex
 
 			fileMenu.DropDownItems.AddRange(new ToolStripItem[]
 			{
-				newItem, openItem, closeItem,
+				newItem, importItem, openItem, closeItem,
 				new ToolStripSeparator(),
 				saveItem, saveAsItem,
 				new ToolStripSeparator(),
