@@ -45,7 +45,7 @@ namespace ZenleRex.Tests
             public int Count { get { return list.Count; } }
         }
 
-        static TextBox Box(TaxFormPage page, string column)
+        internal static TextBox Box(TaxFormPage page, string column)
         {
             foreach (Control c in page.Controls)
             {

@@ -352,6 +352,9 @@ namespace ZenleRex.Tests
                 Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text)));
+                // and the Summary pane under the returns shows the computed tax
+                ZenleRex.Graphics.TaxFormPage summary = (ZenleRex.Graphics.TaxFormPage)Get<Explorer>(window, "oODwfhDtjW").summerTxtPanel.Controls[0];
+                Assert.Equal("8955.45", (string)window.Invoke(new Func<string>(() => FormsTests.Box(summary, "Line420").Text)));
             }
             finally
             {
