@@ -248,10 +248,10 @@ namespace ZenleRex.Tests
         }
 
         // Two returns linked as spouses, the first one current.
-        static TaxEngineManager Couple(out TaxEngineManager spouse)
+        static TaxEngineManager Couple(string province, out TaxEngineManager spouse)
         {
-            spouse = NewReturn("Alberta", "BOB");
-            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            spouse = NewReturn(province, "BOB");
+            TaxEngineManager engine = NewReturn(province, "ANN");
             engine.SetData("UserInfo", "SpouseSIN", spouse.GetString("UserInfo", "SIN"));
             spouse.SetData("UserInfo", "SpouseSIN", engine.GetString("UserInfo", "SIN"));
             engine.IsLinkedReturns = spouse.IsLinkedReturns = true;
@@ -267,7 +267,7 @@ namespace ZenleRex.Tests
         public void AnalyserShowsTheCouplesComputedBalances()
         {
             TaxEngineManager spouse;
-            TaxEngineManager engine = Couple(out spouse);
+            TaxEngineManager engine = Couple("Alberta", out spouse);
             new AlbertaTaxProcessor(spouse, spouse.ID);
             new AlbertaTaxProcessor(engine, engine.ID);
             spouse.SetData("UserIncome", "Line104", 20000.0);
@@ -302,19 +302,23 @@ namespace ZenleRex.Tests
             }
         }
 
+        // A computed couple in Ontario (60,000 and 20,000, donations 400 and 100, medical 900 on
+        // the first) and the analyser's donation and medical searches. The best donation split
+        // moves the spouse's 100, claimed at Ontario's 6.05% (the first 200), to the first
+        // return, whose claim already passes 200 and takes it at 11.16%: 11.16 - 6.05 = 5.11.
+        // The medical search adds nothing (what it reads, Line330_FS, nothing computes).
         [Fact]
-        public void OptimizerOpensOnACoupleAndRunsItsThreeSearches()
+        public void OptimizerFindsTheDonationSplitOnAComputedCouple()
         {
             TaxEngineManager spouse;
-            TaxEngineManager engine = Couple(out spouse);
+            TaxEngineManager engine = Couple("Ontario", out spouse);
+            new OntarioTaxProcessor(spouse, spouse.ID);
+            new OntarioTaxProcessor(engine, engine.ID);
+            spouse.SetData("UserIncome", "Line104", 20000.0);
+            engine.SetData("UserIncome", "Line104", 60000.0);
             engine.SetData("S9Details", "Amount", 0, 400.0);
             spouse.SetData("S9Details", "Amount", 0, 100.0);
             engine.SetData("UserFederalTax", "Line330_O", 900.0);
-            engine.SetData("T1032", "LSplit", "on");
-            engine.SetData("T1032", "L_C", 20000.0);
-            // the tax deducted (line M) on both returns, which the split asks for
-            engine.SetData("T1032", "L6804", 1500.0);
-            spouse.SetData("T1032", "L6804", 1500.0);
             Assert.True(TaxAnalyser.CanInvoke);
 
             TaxAnalyser analyser = new TaxAnalyser();
@@ -327,18 +331,16 @@ namespace ZenleRex.Tests
                 Assert.Equal("100", Get<TextBox>(donations, "textAvl2").Text);
                 MedicalOptimizer medical = Get<MedicalOptimizer>(analyser, "mDO");
                 Assert.Equal("900", Get<TextBox>(medical, "textAvl1").Text);
-                foreach (UserControl optimizer in new UserControl[] { donations, medical, Get<T1032Optimizer>(analyser, "t1032o") })
-                {
-                    Assert.True(Get<CheckBox>(optimizer, "checkSelect").Enabled);
-                    Get<CheckBox>(optimizer, "checkSelect").Checked = true;
-                }
+                Get<CheckBox>(donations, "checkSelect").Checked = true;
+                Get<CheckBox>(medical, "checkSelect").Checked = true;
 
-                // with no processor on the returns nothing is recomputed, so no search beats
-                // the start; the result boxes are filled after all three have run
                 Call(analyser, "buttonRunIt_Click", null, EventArgs.Empty);
                 Assert.Equal("Done", Get<GroupBox>(analyser, "groupBoxStatus").Text);
-                Assert.Equal("0.0", Get<TextBox>(analyser, "textNetGain").Text);
-                Assert.Equal(0.0, engine.GetValue("UserSchedule9", "ToSp"), 2);
+                Assert.Equal("100", Get<TextBox>(donations, "textTrfA2").Text);
+                Assert.Equal("5.11", Get<TextBox>(analyser, "textNetGain").Text);
+                // the returns are left as they were until the result is accepted
+                Assert.Equal(0.0, spouse.GetValue("UserSchedule9", "ToSp"), 2);
+                Assert.Equal(2085.9, spouse.GetValue("UserTaxResult", "Line485"), 2);
             }
             finally
             {
