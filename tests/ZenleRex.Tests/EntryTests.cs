@@ -142,13 +142,15 @@ namespace ZenleRex.Tests
                 items.Rows.Add("150", "Food bank");
                 items.Rows.Add("250.50", "Hospital");
                 items.Rows.Add("100", "Church");
+                // and 49.50 carried forward from last year
+                Get<TextBox>(donations, "textCarryForward").Text = "49.50";
                 donations.Commit();
 
                 Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
-                Assert.Equal(500.5, engine.GetValue("UserSchedule9", "Claim"), 2);
+                Assert.Equal(550.0, engine.GetValue("UserSchedule9", "Claim"), 2);
                 // Within the limit (75% of net income): 15% of the first 200, 29% of the rest.
-                Assert.Equal(500.5, engine.GetValue("UserSchedule9", "Line340"), 2);
-                Assert.Equal(30.0 + 300.5 * 0.29, engine.GetValue("UserSchedule9", "Line9"), 2);
+                Assert.Equal(550.0, engine.GetValue("UserSchedule9", "Line340"), 2);
+                Assert.Equal(30.0 + 350.0 * 0.29, engine.GetValue("UserSchedule9", "Line9"), 2);
             }
             finally
             {
@@ -229,6 +231,7 @@ namespace ZenleRex.Tests
 
         static ZenleRexApp Window(TaxEngineManager engine, TaxProcessor processor)
         {
+            ForgetClosedWindowsFormSets();
             ZenleRexApp app = new ZenleRexApp(new string[0]);
             app.Show();
             Call(app, "ActivateReturn", app, engine.SIN, processor);

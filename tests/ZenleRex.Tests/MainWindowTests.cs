@@ -96,6 +96,7 @@ namespace ZenleRex.Tests
         // UI thread and returns its window once it is up.
         internal static Form StartWindow(out Thread ui, params string[] args)
         {
+            Members.ForgetClosedWindowsFormSets();
             UsageBomb.Folder = Path.Combine(Path.GetTempPath(), "zr-main-" + Guid.NewGuid().ToString("N"));
             ZenleRex.TaxEngine.ApplicationStorage.Language = ZenleRex.TaxEngine.TaxFormLanguage.English;
             Assembly program = Assembly.Load("ZenleRex");

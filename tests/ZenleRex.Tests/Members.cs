@@ -32,6 +32,23 @@ namespace ZenleRex.Tests
             throw new MissingMethodException(method);
         }
 
+        // The form sets of the windows that earlier tests closed stay on TaxApplication's static
+        // events (nothing unsubscribes them) and reload their pages after every computation; a
+        // test that starts a window takes them off first, as a new program run starts without them.
+        internal static void ForgetClosedWindowsFormSets()
+        {
+            foreach (string name in new[] { "ProcessEndProcessing", "ProcessStartLoading", "ProcessEndLoading" })
+            {
+                FieldInfo field = typeof(ZenleRex.TaxEngine.TaxApplication).GetField(name, BindingFlags.Static | BindingFlags.NonPublic);
+                Delegate handlers = (Delegate)field.GetValue(null);
+                if (handlers != null)
+                    foreach (Delegate d in handlers.GetInvocationList())
+                        if (d.Target is ZenleRex.Forms.ZenleRexForms)
+                            handlers = Delegate.Remove(handlers, d);
+                field.SetValue(null, handlers);
+            }
+        }
+
         internal static string AllText(Control c)
         {
             string s = c.Text;

@@ -41,6 +41,7 @@ namespace ZenleRex.Tests
         // The main window with the return open in it, as the window activates a return (by its SIN).
         static ZenleRexApp Window(TaxEngineManager engine)
         {
+            ForgetClosedWindowsFormSets();
             ZenleRexApp app = new ZenleRexApp(new string[0]);
             app.Show();
             Call(app, "ActivateReturn", app, engine.SIN, null);

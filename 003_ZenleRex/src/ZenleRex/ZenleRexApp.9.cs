@@ -349,13 +349,15 @@ namespace ZenleRex
 
 		/// <summary>
 		/// The summary page shown in the explorer under the returns: the current return's result
-		/// lines, sized as ZG sizes the page under its trees. With no return open the layout shows
-		/// alone; ActivateReturn puts the page of the return it makes current in its place.
+		/// lines, filling the pane. With no return open the layout shows alone; ActivateReturn puts
+		/// the page of the return it makes current in its place.
 		/// </summary>
 		private Control GetReturnsCollection()
 		{
 			TaxEngineManager engine = nn().ID == -1 ? null : nn();
-			return new global::ZenleRex.Graphics.TaxFormPage(engine, -1, ng / 3, (int)(nh / 1.8), 0, VZnwHZNYbK + @"Federal\Summary.tfd", false);
+			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, ng / 3, (int)(nh / 1.8), 0, VZnwHZNYbK + @"Federal\Summary.tfd", false);
+			page.Dock = DockStyle.Fill;
+			return page;
 		}
 
 		/// <summary>Shows a slip of the Québec (RL) set: the RL buttons follow the federal ones.</summary>
