@@ -57,15 +57,7 @@ namespace ZenleRex.Tests
             if (sin != null)
             {
                 Next(wizard);
-                Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
-                Get<TextBox>(form, "wbEcbfR0y4").Text = first;
-                Get<TextBox>(form, "ss").Text = "Tremblay";
-                Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
-                Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
-                Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
-                Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
-                Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
-                Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
+                WizardTests.FillPersonalInfo(form, first, "Tremblay", sin);
             }
             Next(wizard);
             ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");

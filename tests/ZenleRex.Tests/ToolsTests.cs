@@ -248,7 +248,8 @@ namespace ZenleRex.Tests
             }
         }
 
-        // Two returns linked as spouses, the first one current.
+        // Two returns linked as spouses, the first one current, each with its province's processor
+        // (employment income 60,000 and 20,000).
         static TaxEngineManager Couple(string province, out TaxEngineManager spouse)
         {
             spouse = NewReturn(province, "BOB");
@@ -257,6 +258,15 @@ namespace ZenleRex.Tests
             spouse.SetData("UserInfo", "SpouseSIN", engine.GetString("UserInfo", "SIN"));
             engine.IsLinkedReturns = spouse.IsLinkedReturns = true;
             TaxApplication.CurrentEngineManager = engine;
+            foreach (TaxEngineManager e in new[] { spouse, engine })
+            {
+                if (province == "Alberta")
+                    new AlbertaTaxProcessor(e, e.ID);
+                else
+                    new OntarioTaxProcessor(e, e.ID);
+            }
+            spouse.SetData("UserIncome", "Line104", 20000.0);
+            engine.SetData("UserIncome", "Line104", 60000.0);
             return engine;
         }
 
@@ -269,10 +279,6 @@ namespace ZenleRex.Tests
         {
             TaxEngineManager spouse;
             TaxEngineManager engine = Couple("Alberta", out spouse);
-            new AlbertaTaxProcessor(spouse, spouse.ID);
-            new AlbertaTaxProcessor(engine, engine.ID);
-            spouse.SetData("UserIncome", "Line104", 20000.0);
-            engine.SetData("UserIncome", "Line104", 60000.0);
             engine.SetData("T1032", "LSplit", "on");
             ZenleRexApp app = Window(engine);
             string[] shown = null;
@@ -313,10 +319,6 @@ namespace ZenleRex.Tests
         {
             TaxEngineManager spouse;
             TaxEngineManager engine = Couple("Ontario", out spouse);
-            new OntarioTaxProcessor(spouse, spouse.ID);
-            new OntarioTaxProcessor(engine, engine.ID);
-            spouse.SetData("UserIncome", "Line104", 20000.0);
-            engine.SetData("UserIncome", "Line104", 60000.0);
             engine.SetData("S9Details", "Amount", 0, 400.0);
             spouse.SetData("S9Details", "Amount", 0, 100.0);
             engine.SetData("UserFederalTax", "Line330_O", 900.0);

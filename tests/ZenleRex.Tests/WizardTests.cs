@@ -27,7 +27,7 @@ namespace ZenleRex.Tests
             return form;
         }
 
-        static void FillPersonalInfo(TaxWizard form, string first, string last, string sin)
+        internal static void FillPersonalInfo(TaxWizard form, string first, string last, string sin)
         {
             Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
             Get<TextBox>(form, "wbEcbfR0y4").Text = first;
