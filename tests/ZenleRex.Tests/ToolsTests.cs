@@ -56,19 +56,38 @@ namespace ZenleRex.Tests
             return null;
         }
 
+        // Runs a window command that shows a modal dialog of the given type; once the dialog is up,
+        // `use` acts on it (and closes it).
+        static void WhenOpened(Type type, Action<Form> use, Action command)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                Form dialog = Opened(type);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                use(dialog);
+            };
+            timer.Start();
+            try
+            {
+                command();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
         // Opens the Forms dialog as the toolbar button does; once it is up, selects the row
         // (the first when row is null) in one list, presses the button beside it, then OK.
         static string UseFormsDialog(ZenleRexApp app, string list, string button, string row)
         {
             string chosen = null;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
+            WhenOpened(typeof(TaxFormList), dialog =>
             {
-                Form dialog = Opened(typeof(TaxFormList));
-                if (dialog == null)
-                    return;
-                timer.Stop();
                 ListView view = Get<ListView>(dialog, list);
                 foreach (ListViewItem item in view.Items)
                     if (chosen == null && (row == null || item.Text == row))
@@ -78,10 +97,7 @@ namespace ZenleRex.Tests
                     }
                 Get<Button>(dialog, button).PerformClick();
                 Call(dialog, "okCancel1_OK_Click", null, EventArgs.Empty);
-            };
-            timer.Start();
-            Call(app, "OnFormsClick", null, EventArgs.Empty);
-            timer.Dispose();
+            }, () => Call(app, "OnFormsClick", null, EventArgs.Empty));
             return chosen;
         }
 
@@ -282,29 +298,18 @@ namespace ZenleRex.Tests
             engine.SetData("T1032", "LSplit", "on");
             ZenleRexApp app = Window(engine);
             string[] shown = null;
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                Form analyser = Opened(typeof(TaxAnalyser));
-                if (analyser == null)
-                    return;
-                timer.Stop();
-                shown = new string[4];
-                string[] boxes = { "textL485B1", "textL485B2", "textL484B1", "textL484B2" };
-                for (int i = 0; i < boxes.Length; i++)
-                    shown[i] = Get<TextBox>(analyser, boxes[i]).Text;
-                analyser.Close();
-            };
             try
             {
-                timer.Start();
-                Call(app, "OnOptimizerClick", null, EventArgs.Empty);
+                WhenOpened(typeof(TaxAnalyser), analyser =>
+                {
+                    string[] boxes = { "textL485B1", "textL485B2", "textL484B1", "textL484B2" };
+                    shown = Array.ConvertAll(boxes, box => Get<TextBox>(analyser, box).Text);
+                    analyser.Close();
+                }, () => Call(app, "OnOptimizerClick", null, EventArgs.Empty));
                 Assert.Equal(new[] { "13339.35", "1791.05", "0.0", "0.0" }, shown);
             }
             finally
             {
-                timer.Dispose();
                 app.Dispose();
             }
         }
