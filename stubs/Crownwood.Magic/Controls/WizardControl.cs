@@ -214,7 +214,17 @@ namespace Crownwood.Magic.Controls
             // fill what the page shows (under Mono a control's Load comes before its form's).
             Form form = FindForm();
             if (form != null)
+            {
                 form.Shown += delegate { Start(); };
+                // Under Mono, ShowDialog enables the windows it disabled when the dialog closes,
+                // not when it is only hidden, as the wizards' Finish and Cancel do: a modal wizard
+                // hidden with no result closes with Cancel, what ShowDialog returns for it.
+                form.VisibleChanged += delegate
+                {
+                    if (form.Modal && !form.Visible && form.DialogResult == DialogResult.None)
+                        form.DialogResult = DialogResult.Cancel;
+                };
+            }
             else
                 Start();
         }
