@@ -40,6 +40,7 @@ namespace ZenleRex {
 				// spouse pages.
 				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
 					this.wGgcafX88e.Tag="N";
+					this.sr.Tag="N";
 					this.McmSVywE5B.Tag="N";
 					this.qeCSRmFRYp.Tag="N";
 				}

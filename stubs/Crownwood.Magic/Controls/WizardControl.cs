@@ -1,9 +1,10 @@
 // Stands in for Crownwood.Magic.Controls.WizardControl of the Crownwood.Magic UI library (not
 // served): a header (title, page subtitle, picture), the WizardPages shown one at a time in a
 // Crownwood TabControl without tabs, and a row of Back / Next / Finish / Cancel (and Close)
-// buttons. Next and Back raise NextClick / BackClick, which may cancel the move, then move one
-// page; leaving and showing a page raise the page's Leave / Enter and WizardPageLeave /
-// WizardPageEnter. Written from its callers.
+// buttons. Next and Back leave the shown page (its Leave, as the focus going to the button does),
+// raise NextClick / BackClick, which may cancel the move, then move one page; leaving and showing
+// a page raise the page's Leave / Enter and WizardPageLeave / WizardPageEnter. Written from its
+// callers.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -52,6 +53,7 @@ namespace Crownwood.Magic.Controls
         private Status showBack = Status.Default, showNext = Status.Default, showFinish = Status.Default, showCancel = Status.Default, showClose = Status.No;
         private Status enableBack = Status.Default, enableNext = Status.Default, enableFinish = Status.Default, enableCancel = Status.Default, enableClose = Status.Default;
         private int requestedIndex = -1;
+        private WizardPage leftByClick;
         private bool started;
 
         public WizardControl()
@@ -191,7 +193,8 @@ namespace Crownwood.Magic.Controls
             WizardPage old = SelectedPage;
             if (started && old != null)
             {
-                old.RaiseLeave();
+                if (old != leftByClick)
+                    old.RaiseLeave();
                 if (WizardPageLeave != null)
                     WizardPageLeave(old, this);
             }
@@ -313,20 +316,33 @@ namespace Crownwood.Magic.Controls
         public void OnNextButton(object sender, EventArgs e)
         {
             CancelEventArgs args = new CancelEventArgs();
+            LeaveForButton();
             if (NextClick != null)
                 NextClick(this, args);
             if (!args.Cancel && tabControl.SelectedIndex < wizardPages.Count - 1)
                 ShowPage(tabControl.SelectedIndex + 1);
+            leftByClick = null;
         }
 
         /// <summary>What the Back button does: raises BackClick and, unless cancelled, moves one page back.</summary>
         public void OnBackButton(object sender, EventArgs e)
         {
             CancelEventArgs args = new CancelEventArgs();
+            LeaveForButton();
             if (BackClick != null)
                 BackClick(this, args);
             if (!args.Cancel && tabControl.SelectedIndex > 0)
                 ShowPage(tabControl.SelectedIndex - 1);
+            leftByClick = null;
+        }
+
+        // A click on Next or Back takes the focus to the button: the shown page is left before
+        // NextClick or BackClick runs, whose walks read what the page's Leave sets.
+        private void LeaveForButton()
+        {
+            leftByClick = SelectedPage;
+            if (started && leftByClick != null)
+                leftByClick.RaiseLeave();
         }
 
         private void OnFinishButton(object sender, EventArgs e)
