@@ -163,20 +163,16 @@ namespace Crownwood.Magic.Controls
         public Status EnableCloseButton { get { return enableClose; } set { enableClose = value; UpdateButtons(); } }
 
         /// <summary>
-        /// Index of the shown page. An index set before the pages are added is kept and applied
-        /// when the wizard first shows.
+        /// Index of the shown page. An index with no page selects nothing: the designers set one
+        /// before they add the pages, and the wizard still opens on its first page.
         /// </summary>
         public int SelectedIndex
         {
             get { return tabControl.SelectedIndex >= 0 ? tabControl.SelectedIndex : requestedIndex; }
             set
             {
-                if (value < 0 || value >= wizardPages.Count)
-                {
-                    requestedIndex = value;
-                    return;
-                }
-                ShowPage(value);
+                if (value >= 0 && value < wizardPages.Count)
+                    ShowPage(value);
             }
         }
 
