@@ -160,7 +160,7 @@ namespace ZenleRex.Tests
                 {
                     if (pages.SelectedPage == consent)
                         Get<RadioButton>(wizard, "agreeYesRadio").Checked = true;
-                    pages.OnNextButton(null, EventArgs.Empty);
+                    pages.NextButton.PerformClick();
                 }
             }
             return visited;

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using System.Text;
-using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using System.Windows.Forms;
@@ -49,7 +48,7 @@ namespace ZenleRex.Tests
         }
 
         // The text of every page's content streams, decoded.
-        static string PageText(string file)
+        internal static string PageText(string file)
         {
             StringBuilder text = new StringBuilder();
             PdfDocument read = PdfReader.Open(file, PdfDocumentOpenMode.Import);
@@ -59,28 +58,18 @@ namespace ZenleRex.Tests
             return text.ToString();
         }
 
-        // What the print wizard does on its review page, then its PDF branch (PrintReturn without
-        // the file dialog): one page a call of OnPrintPage until it reports no more. The PDF file.
+        // The print wizard's PDF option ("I only want a PDF"), the file named in its save dialog.
+        // The PDF file.
         static string PrintToPdf(TaxEngineManager engine, TaxProcessor processor, ZenleRexProvForms provForms)
         {
-            A.D fixedForms = new A.D(new ZenleRexFedForms(engine, null, 850, 1100));
-            A.KI wizard = new A.KI(new A.ZS(engine), new A.NR(processor), fixedForms,
-                new A.E(provForms, fixedForms), false, true);
-            BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
-            typeof(A.KI).GetMethod("OnReviewPageEnter", f).Invoke(wizard, new object[] { null, EventArgs.Empty });
-            typeof(A.KI).GetField("at_document_start", f).SetValue(wizard, true);
-            MethodInfo printPage = typeof(A.KI).GetMethod("OnPrintPage", f);
-            PdfDocument document = new PdfDocument();
-            A.QG pdfArg;
-            do
-            {
-                PdfPage page = document.AddPage();
-                pdfArg = new A.QG(XGraphics.FromPdfPage(page), page);
-                printPage.Invoke(wizard, new object[] { wizard, pdfArg });
-            }
-            while (pdfArg.A);
             string file = Path.Combine(Path.GetTempPath(), "zr-print-" + Guid.NewGuid().ToString("N") + ".pdf");
-            document.Save(file);
+            RunPrintWizard(engine, processor, provForms, "RB_printthis", delegate(Form dialog)
+            {
+                if (dialog.GetType().Name != "DialogForm")
+                    return false;
+                ReturnsTests.TypeFileName(dialog, file);
+                return true;
+            });
             return file;
         }
 
@@ -139,18 +128,15 @@ namespace ZenleRex.Tests
             Assert.Equal(pages, (text.Length - text.Replace(label, "").Length) / label.Length);
         }
 
-        // Opens the print wizard on the return as the Print button does and picks the option on its
-        // first page. The wizard opens past its review page: go back to it (it lists the pages),
-        // then on to the last page, which prints; each dialog that comes up meanwhile goes to
-        // answer until it returns true.
-        static void RunPrintWizard(TaxEngineManager engine, TaxProcessor processor, string option, Func<Form, bool> answer)
+        // Opens the print wizard on the return as the Print button does, picks the option on its
+        // first page and walks it forward; each dialog that comes up meanwhile goes to answer until
+        // it returns true.
+        static void RunPrintWizard(TaxEngineManager engine, TaxProcessor processor, ZenleRexProvForms provForms, string option, Func<Form, bool> answer)
         {
             A.D fixedForms = new A.D(new ZenleRexFedForms(engine, null, 850, 1100));
             A.KI wizard = new A.KI(new A.ZS(engine), new A.NR(processor), fixedForms,
-                new A.E(new ZenleRexABForms(engine, null, 850, 1100), fixedForms), false, false);
-            BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
-            ((RadioButton)typeof(A.KI).GetField(option, f).GetValue(wizard)).Checked = true;
-            Crownwood.Magic.Controls.WizardControl pages = (Crownwood.Magic.Controls.WizardControl)typeof(A.KI).GetField("wizard", f).GetValue(wizard);
+                new A.E(provForms, fixedForms), false, false);
+            Members.Get<RadioButton>(wizard, option).Checked = true;
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
@@ -162,11 +148,18 @@ namespace ZenleRex.Tests
             timer.Start();
             wizard.Show();
             Application.DoEvents();
-            pages.OnBackButton(null, EventArgs.Empty);
-            for (int i = 0; i < 10 && pages.SelectedIndex < pages.WizardPages.Count - 1; i++)
-                pages.OnNextButton(null, EventArgs.Empty);
+            WalkForward(Members.Get<Crownwood.Magic.Controls.WizardControl>(wizard, "wizard"));
             timer.Dispose();
             wizard.Close();
+        }
+
+        // The print wizard walked as a user does, with its own buttons: Next until Finish comes on
+        // (its last page prints), then Finish.
+        internal static void WalkForward(Crownwood.Magic.Controls.WizardControl pages)
+        {
+            for (int i = 0; i < 12 && !pages.FinishButton.Enabled; i++)
+                pages.NextButton.PerformClick();
+            pages.FinishButton.PerformClick();
         }
 
         [Fact]
@@ -182,7 +175,7 @@ namespace ZenleRex.Tests
             {
                 // the preview option; the preview window's control renders the pages (Mono keeps
                 // them in page_infos), then the window is closed
-                RunPrintWizard(engine, processor, "RB_log_pdfactivity", delegate(Form dialog)
+                RunPrintWizard(engine, processor, new ZenleRexABForms(engine, null, 850, 1100), "RB_log_pdfactivity", delegate(Form dialog)
                 {
                     if (!(dialog is PrintPreviewDialog))
                         return false;
@@ -211,7 +204,7 @@ namespace ZenleRex.Tests
             TaxEngineManager engine = AlbertaReturn("130692544", out processor);
             DateTime start = DateTime.Now.AddSeconds(-1);
             // the print option, then OK in the print dialog: the job goes to the default printer
-            RunPrintWizard(engine, processor, "RB_sysprint", delegate(Form dialog)
+            RunPrintWizard(engine, processor, new ZenleRexABForms(engine, null, 850, 1100), "RB_sysprint", delegate(Form dialog)
             {
                 if (dialog.AcceptButton == null || dialog.GetType().Name != "DialogForm")
                     return false;

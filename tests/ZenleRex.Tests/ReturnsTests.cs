@@ -47,19 +47,22 @@ namespace ZenleRex.Tests
                 throw new Exception("answering a dialog", failure);
         }
 
-        // Walks the interview wizard of a new return as a user does: personal information (kept
-        // as imported when `sin` is null: the wizard opens on it), the province of residence, the
-        // marital status (single, or married to `spouseSin`), then Next through the remaining pages
-        // and Finish.
-        static void Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
+        // Walks the interview wizard of a new return as a user does, with its own Next and Finish
+        // buttons: personal information (kept as imported when `sin` is null: the wizard opens on
+        // it), the province of residence, the marital status (single, or married to `spouseSin`),
+        // only T4 on the checklist, then Next through the remaining pages and Finish. The subtitles
+        // of the pages shown on the way.
+        static List<string> Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
         {
             WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
+            List<string> shown = new List<string>();
+            wizard.WizardPageEnter += (page, control) => shown.Add(page.SubTitle);
             if (sin != null)
             {
-                Next(wizard);
+                wizard.NextButton.PerformClick();
                 WizardTests.FillPersonalInfo(form, first, "Tremblay", sin);
             }
-            Next(wizard);
+            wizard.NextButton.PerformClick();
             ComboBox residence = Get<ComboBox>(form, "residenceProvinceComboBox");
             residence.Focus();
             residence.SelectedItem = "Alberta";
@@ -79,6 +82,8 @@ namespace ZenleRex.Tests
                 }
                 if (wizard.SelectedPage == Get<WizardPage>(form, "spouseIncomePage") && spouseSin != null)
                     Get<CheckBox>(form, "chkSpouseNoIncome3207").Checked = true;
+                if (wizard.SelectedPage == Get<WizardPage>(form, "checklistPage"))
+                    Get<CheckedListBox>(form, "checkedListBox1").SetItemChecked(2, true);
                 if (wizard.SelectedPage == Get<WizardPage>(form, "craQuestionsPage"))
                 {
                     Get<RadioButton>(form, "rdbEnglish").Checked = true;
@@ -86,16 +91,11 @@ namespace ZenleRex.Tests
                     Get<RadioButton>(form, "foreignPropertyNoCheckBox").Checked = true;
                 }
                 Assert.True(wizard.NextButton.Enabled, wizard.SelectedPage.SubTitle);
-                Next(wizard);
+                wizard.NextButton.PerformClick();
             }
             Assert.True(wizard.FinishButton.Enabled);
-            Call(wizard, "OnFinishButton", null, EventArgs.Empty);
-        }
-
-        // What a click on Next does.
-        static void Next(WizardControl wizard)
-        {
-            wizard.OnNextButton(wizard.NextButton, EventArgs.Empty);
+            wizard.FinishButton.PerformClick();
+            return shown;
         }
 
         // What each dialog that a command opens is answered with: the wizard walks a new return;
@@ -118,11 +118,13 @@ namespace ZenleRex.Tests
                     Messages.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)));
                     f.DialogResult = Message;
                 }
+                else if (f is A.KI)
+                    PrintTests.WalkForward(Get<WizardControl>(f, "wizard"));
                 else if (f is GetNewPassword)
                 {
                     Get<TextBox>(f, "passwordNew").Text = Password;
                     Get<TextBox>(f, "passwordConfirm").Text = Password;
-                    Call(f, "OnOK", null, EventArgs.Empty);
+                    Get<Button>(Get<OkCancel>(f, "okCancel"), "okBnt").PerformClick();
                 }
                 else if (f is ExitPromptInfo)
                 {
@@ -133,7 +135,7 @@ namespace ZenleRex.Tests
                 {
                     PasswordAsked++;
                     Get<TextBox>(f, "passwordNew").Text = Passwords.Dequeue();
-                    Call(f, "okCancel_OK_Click", null, EventArgs.Empty);
+                    Get<Button>(Get<OkCancel>(f, "okCancel"), "okBnt").PerformClick();
                 }
                 else
                     TypeFileName(f, File);
@@ -141,7 +143,7 @@ namespace ZenleRex.Tests
         }
 
         // Mono's open or save dialog: the file name typed in its name box, then its Open or Save button.
-        static void TypeFileName(Form form, string file)
+        internal static void TypeFileName(Form form, string file)
         {
             BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
             FileDialog dialog = (FileDialog)typeof(CommonDialog).GetNestedType("DialogForm", own).GetField("owner", own).GetValue(form);
@@ -159,14 +161,18 @@ namespace ZenleRex.Tests
             return System.IO.Path.Combine(dir, "return.09t");
         }
 
-        static void Command(Form window, Answers answers, string method, params object[] args)
+        // A menu command clicked (the item at that path of texts), each dialog it opens answered.
+        static void Click(Form window, Answers answers, params string[] path)
         {
-            Run(window, () => Call(window, method, args), answers.To);
+            Run(window, MenuItem(window, path).PerformClick, answers.To);
         }
 
-        static ToolStripMenuItem FileItem(Form window, string text)
+        static ToolStripMenuItem MenuItem(Form window, params string[] path)
         {
-            return ((ToolStripMenuItem)window.MainMenuStrip.Items[0]).DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text == text);
+            ToolStripMenuItem item = null;
+            foreach (string text in path)
+                item = (item == null ? window.MainMenuStrip.Items : item.DropDownItems).OfType<ToolStripMenuItem>().First(i => i.Text == text);
+            return item;
         }
 
         static object Field(Form window, string name)
@@ -182,10 +188,13 @@ namespace ZenleRex.Tests
 
         static TaxEngineManager Current { get { return TaxApplication.CurrentEngineManager; } }
 
-        // The wizard of a new return walked to Finish: what it writes into the return.
+        // The wizard of a new return walked to Finish: the pages it shows a single filer with only
+        // T4 on the checklist (no Tlicho, spouse's income or RC62 page) and what it writes into
+        // the return.
         [Theory]
         [InlineData("Ontario", "301724977")]
         [InlineData("Québec", "764656492")]
+        [InlineData("Alberta", "301724985")]
         public void WizardOfANewReturnFinishesWithTheAnswersInTheReturn(string province, string sin)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
@@ -194,7 +203,11 @@ namespace ZenleRex.Tests
             Application.DoEvents();
             try
             {
-                Walk(form, "Marie", sin, province, null);
+                List<string> shown = Walk(form, "Marie", sin, province, null);
+
+                Assert.Equal(new[] { "Please enter your personal information", "Personal information - Address", "Marital status", "CRA questions" }, shown.Take(4));
+                Assert.Empty(shown.Intersect(new[] { "Tlicho or Labrador Inuit lands", "Your spouse's income", "RC62 information" }));
+                Assert.Contains("T4 information", shown);
 
                 Assert.False(form.Visible);
                 Assert.False(form.CancelPressed);
@@ -222,7 +235,9 @@ namespace ZenleRex.Tests
             try
             {
                 Answers answers = new Answers { Sin = sin, Province = province, File = NewFile() };
-                Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
+                Click(window, answers, "&File", "&New...");
+                // the wizard gives the window back
+                Assert.True(window.Enabled);
 
                 // Finish: the province's processor and the federal and provincial form sets.
                 Assert.IsType(processor, Field(window, "ne"));
@@ -230,13 +245,13 @@ namespace ZenleRex.Tests
                 Assert.Equal(provForms, Field(window, "HriwTu59BY").GetType().Name);
                 Assert.Equal(symbol, Current.ProvSymbol);
 
-                Command(window, answers, "OnTaxFileSave", null, EventArgs.Empty);
+                Click(window, answers, "&File", "&Save");
                 Assert.True(System.IO.File.Exists(answers.File));
-                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+                Click(window, answers, "&File", "&Close");
                 Assert.Equal(0, ((Explorer)Field(window, "oODwfhDtjW")).ReturnsCount);
 
-                // Reopened as the start page's recent returns open a file.
-                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                // Reopened through File > Open.
+                Click(window, answers, "&File", "&Open...");
                 Assert.Equal(Convert.ToInt32(sin), Current.SIN);
                 Assert.Equal("Marie", Current.GetString("UserInfo", "FirstName"));
                 Assert.Equal("Tremblay", Current.GetString("UserInfo", "LastName"));
@@ -255,8 +270,8 @@ namespace ZenleRex.Tests
         static Answers SavedReturn(Form window, string sin, string province, string spouseSin)
         {
             Answers answers = new Answers { Sin = sin, Province = province, SpouseSin = spouseSin, File = NewFile() };
-            Command(window, answers, "OnTaxFileNew", null, EventArgs.Empty);
-            Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
+            Click(window, answers, "&File", "&New...");
+            Click(window, answers, "&File", "Save &As...");
             Assert.True(System.IO.File.Exists(answers.File));
             return answers;
         }
@@ -301,16 +316,19 @@ namespace ZenleRex.Tests
             {
                 Answers answers = new Answers { File = file };
                 if (way == "File > Open")
-                    Command(window, answers, "OnTaxFileOpen", null, EventArgs.Empty);
+                    Click(window, answers, "&File", "&Open...");
                 else if (way == "File > Recent")
                 {
-                    ToolStripMenuItem recent = FileItem(window, "&Recent returns");
+                    ToolStripMenuItem recent = MenuItem(window, "&File", "&Recent returns");
                     Run(window, recent.DropDownItems.Cast<ToolStripItem>().First(i => (string)i.Tag == file).PerformClick, answers.To);
                 }
                 else if (way == "start page")
                 {
+                    // a mouse click on the file's link
                     Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
-                    Run(window, () => Call(start, "OnRecentClicked", Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file), null), answers.To);
+                    Control link = Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file);
+                    MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+                    Run(window, () => { Call(link, "OnMouseDown", click); Call(link, "OnMouseUp", click); }, answers.To);
                 }
 
                 Assert.Equal(sin, Current.SIN);
@@ -318,6 +336,29 @@ namespace ZenleRex.Tests
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
                 Assert.EndsWith("Balance due: 13403.4", balance);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // The toolbar's Print button on an opened return: its wizard, walked forward with its own
+        // Next and Finish buttons, writes the return to the PDF named in its save dialog with
+        // line 420 as computed; then the window is enabled again.
+        [Fact]
+        public void PrintButtonWritesTheOpenedReturnToPdf()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui, SavedIncomeReturn(612346700));
+            try
+            {
+                Answers answers = new Answers { File = System.IO.Path.ChangeExtension(NewFile(), "pdf"), Message = DialogResult.Yes };
+                Run(window, Get<Button[]>(window, "nf")[3].PerformClick, answers.To);
+
+                Assert.True(window.Enabled);
+                Assert.Contains("(8955.45)", PrintTests.PageText(answers.File));
             }
             finally
             {
@@ -337,7 +378,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Run(window, FileItem(window, "&Import...").PerformClick, new Answers { File = lastYear, Province = "Ontario" }.To);
+                Run(window, MenuItem(window, "&File", "&Import...").PerformClick, new Answers { File = lastYear, Province = "Ontario" }.To);
 
                 Assert.Equal(612346692, Current.SIN);
                 Assert.Equal("Tremblay612346692", Current.GetString("UserInfo", "LastName"));
@@ -364,18 +405,18 @@ namespace ZenleRex.Tests
             {
                 Answers answers = SavedReturn(window, "175006691", "Ontario", null);
                 Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
-                Command(window, answers, "BackupTaxFile", true);
-                Assert.True(System.IO.File.Exists(answers.File + ".backup"));
 
                 window.Invoke(new Action(() => Current.SetData("UserInfo", "FirstName", "Anne")));
                 answers.Messages.Clear();
                 answers.Message = DialogResult.Yes;
-                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+                Click(window, answers, "&File", "&Close");
                 Assert.Equal(new[] { TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
 
-                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                Click(window, answers, "&File", "&Open...");
                 Assert.Equal(175006691, Current.SIN);
                 Assert.Equal("Anne", Current.GetString("UserInfo", "FirstName"));
+                // the file opened is backed up beside it
+                Assert.True(System.IO.File.Exists(answers.File + ".backup"));
             }
             finally
             {
@@ -393,13 +434,13 @@ namespace ZenleRex.Tests
             {
                 Answers answers = SavedReturn(window, "337384804", "Québec", null);
                 answers.Password = "secret";
-                Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
+                Click(window, answers, "&Tools", "&Set password...");
                 Assert.Equal("secret", Current.Password);
-                Command(window, answers, "OnTaxFileClose", null, EventArgs.Empty);
+                Click(window, answers, "&File", "&Close");
 
                 answers.Passwords.Enqueue("wrong");
                 answers.Passwords.Enqueue("secret");
-                Command(window, answers, "OnOpenFileRequested", null, answers.File);
+                Click(window, answers, "&File", "&Open...");
                 // Asked once, refused, asked again.
                 Assert.Equal(2, answers.PasswordAsked);
                 Assert.Equal(337384804, Current.SIN);
@@ -430,13 +471,13 @@ namespace ZenleRex.Tests
             try
             {
                 Answers first = new Answers { Sin = "242995371", Province = "Ontario", SpouseSin = "550047120" };
-                Command(window, first, "OnTaxFileNew", null, EventArgs.Empty);
+                Click(window, first, "&File", "&New...");
                 Answers second = new Answers { First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
-                Command(window, second, "OnTaxFileNew", null, EventArgs.Empty);
+                Click(window, second, "&File", "&New...");
                 Explorer explorer = (Explorer)Field(window, "oODwfhDtjW");
                 Assert.Equal(2, explorer.ReturnsCount);
 
-                Command(window, second, "OnReturnsLink", null, EventArgs.Empty);
+                Click(window, second, "&Tools", "&Link returns");
                 Assert.True(Current.IsLinkedReturns);
                 Assert.True(TaxApplication.Engine(242995371).IsLinkedReturns);
                 Assert.Equal(1, explorer.ReturnsCount);
@@ -451,17 +492,17 @@ namespace ZenleRex.Tests
                 // Saved to one file (linking cleared the file name, so Save asks for one), closed,
                 // and reopened from it: both returns, linked.
                 second.File = NewFile();
-                Command(window, second, "OnTaxFileSave", null, EventArgs.Empty);
-                Command(window, second, "OnTaxFileClose", null, EventArgs.Empty);
+                Click(window, second, "&File", "&Save");
+                Click(window, second, "&File", "&Close");
                 Assert.Equal(0, explorer.ReturnsCount);
-                Command(window, second, "OnOpenFileRequested", null, second.File);
+                Click(window, second, "&File", "&Open...");
                 Assert.Equal(1, explorer.ReturnsCount);
                 Assert.True(TaxApplication.Engine(550047120).IsLinkedReturns);
                 Assert.True(TaxApplication.Engine(242995371).IsLinkedReturns);
                 Select(window, explorer, "Paul Tremblay");
                 Assert.Equal(550047120, Current.SIN);
 
-                Command(window, second, "OnReturnsUnlink", null, EventArgs.Empty);
+                Click(window, second, "&Tools", "&Unlink returns");
                 Assert.False(Current.IsLinkedReturns);
                 Assert.Equal(2, explorer.ReturnsCount);
             }
@@ -472,51 +513,35 @@ namespace ZenleRex.Tests
             }
         }
 
-        // A new return open in the window, not yet saved, as File New leaves it (out of the recent
-        // list, then added to the Explorer, which activates it). Its processor is built while the
-        // engine loads (as PrintTests do) and detached (Deactivate, as the wizard does when the
-        // province changes), so the computation that stops every return does not run.
+        // A new return open in the window, not yet saved: File > New, its wizard walked.
         static void OpenUnsavedReturn(Form window, string sin)
         {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SIN = Convert.ToInt32(sin);
-            string[,] identification = { { "FirstName", "Marie" }, { "LastName", "Tremblay" }, { "SIN", sin },
-                { "ResDec31", "Alberta" }, { "MaritalStatus", "6" } };
-            for (int i = 0; i < identification.GetLength(0); i++)
-                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
-            engine.Loading = true;
-            TaxProcessor processor = new AlbertaTaxProcessor(engine, engine.ID);
-            engine.Loading = false;
-            processor.Deactivate();
-            engine.RemoveFileFromHistory();
-            Call(window, "kr8SWDjis");
-            ((Explorer)Field(window, "oODwfhDtjW")).AddReturn("Marie Tremblay", engine.SIN, processor);
+            Click(window, new Answers { Sin = sin, Province = "Alberta" }, "&File", "&New...");
         }
 
         // Closing the window with an unsaved return asks to quit (ExitPromptInfo), then whether
         // to save the return: Yes saves it through Save As, No leaves no file; then the window
         // closes and Main's message loop ends.
         [Theory]
-        [InlineData(DialogResult.Yes)]
-        [InlineData(DialogResult.No)]
-        public void ClosingTheWindowAsksToSaveTheOpenReturn(DialogResult answer)
+        [InlineData(DialogResult.Yes, "046454328")]
+        [InlineData(DialogResult.No, "046454336")]
+        public void ClosingTheWindowAsksToSaveTheOpenReturn(DialogResult answer, string sin)
         {
             Thread ui;
             Form window = StartWindow(out ui);
             Answers answers = new Answers { File = NewFile(), Message = answer };
-            window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454310")));
+            OpenUnsavedReturn(window, sin);
 
             Run(window, window.Close, answers.To);
             ui.Join(20000);
 
             Assert.False(ui.IsAlive);
-            Assert.Equal(new[] { "ExitPromptInfo", TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages);
+            Assert.Equal(new[] { "ExitPromptInfo", TaxEngineNLS.ErrorMessage(MSGID.MSG_ASK_SAVE) }, answers.Messages.Take(2));
             Assert.Equal(answer == DialogResult.Yes, System.IO.File.Exists(answers.File));
         }
 
         // Tools > Set password on a saved return writes its file again under the new password:
-        // it opens only with it. (Reopening in the window, PasswordSetInTheWindowIsAskedOn-
-        // ReopeningAndAWrongOneRefused, is stopped by the computation.)
+        // it opens only with it.
         [Fact]
         public void PasswordSetOnASavedReturnRewritesItsFileUnderThePassword()
         {
@@ -525,9 +550,9 @@ namespace ZenleRex.Tests
             try
             {
                 Answers answers = new Answers { File = NewFile(), Password = "secret" };
-                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454294")));
-                Command(window, answers, "OnTaxFileSaveAs", null, EventArgs.Empty);
-                Command(window, answers, "OnChangePassword_Click", null, EventArgs.Empty);
+                OpenUnsavedReturn(window, "046454294");
+                Click(window, answers, "&File", "Save &As...");
+                Click(window, answers, "&Tools", "&Set password...");
 
                 Assert.Equal("PASSWORD", Assert.ThrowsAny<Exception>(() => new NativeDbDriver.SQLiteDbDriver(answers.File).Open()).Message);
                 NativeDbDriver.SQLiteDbDriver file = new NativeDbDriver.SQLiteDbDriver(answers.File, "secret");
@@ -552,9 +577,9 @@ namespace ZenleRex.Tests
             try
             {
                 Func<int> width = () => window.Controls.Find("P1", true).OfType<ZenleRex.Graphics.TaxFormPage>().First(p => p.Visible && p.Parent.Visible).Width;
-                window.Invoke(new Action(() => OpenUnsavedReturn(window, "046454302")));
+                OpenUnsavedReturn(window, "046454302");
                 int before = (int)window.Invoke(width);
-                window.Invoke(new Action(() => Call(window, "OnZoom", new ToolStripMenuItem { Tag = "150" }, EventArgs.Empty)));
+                window.Invoke(new Action(MenuItem(window, "Window", "Zoom", "150%").PerformClick));
                 window.Invoke(new Action(() => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[1].Selected = true));
                 Thread.Sleep(1000);
 

@@ -22,7 +22,7 @@ namespace ZenleRex.Tests
             form.Show();
             Application.DoEvents();
             wizard = Get<WizardControl>(form, "wizardControl1");
-            wizard.OnNextButton(wizard, EventArgs.Empty);
+            wizard.NextButton.PerformClick();
             Assert.Same(Get<WizardPage>(form, "personalInfoPage"), wizard.SelectedPage);
             return form;
         }
@@ -54,7 +54,7 @@ namespace ZenleRex.Tests
             {
                 FillPersonalInfo(form, "Marie", "Tremblay", sin);
                 Assert.Equal(WizardControl.Status.Yes, wizard.EnableNextButton);
-                wizard.OnNextButton(wizard, EventArgs.Empty);
+                wizard.NextButton.PerformClick();
 
                 Assert.Equal("Marie", engine.GetData("UserInfo", "FirstName").ToString());
                 Assert.Equal("Tremblay", engine.GetData("UserInfo", "LastName").ToString());
@@ -70,7 +70,7 @@ namespace ZenleRex.Tests
                 residence.SelectedItem = "Alberta";
                 residence.SelectedItem = province;
                 Assert.Equal(WizardControl.Status.Yes, wizard.EnableNextButton);
-                wizard.OnNextButton(wizard, EventArgs.Empty);
+                wizard.NextButton.PerformClick();
 
                 Assert.Equal(province, engine.GetData("UserInfo", "ResDec31").ToString());
                 // The Tlicho / Labrador Inuit page is only for the Northwest Territories and

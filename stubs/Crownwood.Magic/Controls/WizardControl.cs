@@ -309,7 +309,7 @@ namespace Crownwood.Magic.Controls
         }
 
         /// <summary>What the Next button does: raises NextClick and, unless cancelled, moves one page on.</summary>
-        public void OnNextButton(object sender, EventArgs e)
+        private void OnNextButton(object sender, EventArgs e)
         {
             CancelEventArgs args = new CancelEventArgs();
             LeaveForButton();
@@ -321,7 +321,7 @@ namespace Crownwood.Magic.Controls
         }
 
         /// <summary>What the Back button does: raises BackClick and, unless cancelled, moves one page back.</summary>
-        public void OnBackButton(object sender, EventArgs e)
+        private void OnBackButton(object sender, EventArgs e)
         {
             CancelEventArgs args = new CancelEventArgs();
             LeaveForButton();
