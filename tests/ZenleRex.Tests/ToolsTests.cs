@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,6 +10,7 @@ using Xunit;
 using static ZenleRex.Tests.Members;
 using ZenleRex.Forms;
 using ZenleRex.TaxEngine;
+using NativeDbDriver;
 
 namespace ZenleRex.Tests
 {
@@ -25,7 +27,7 @@ namespace ZenleRex.Tests
         // every return with its SIN).
         static int nextSin = 31000001;
 
-        static TaxEngineManager NewReturn(string province, string first)
+        internal static TaxEngineManager NewReturn(string province, string first)
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
             engine.SIN = nextSin++;
@@ -38,14 +40,35 @@ namespace ZenleRex.Tests
             return engine;
         }
 
-        // The main window with the return open in it, as the window activates a return (by its SIN).
-        static ZenleRexApp Window(TaxEngineManager engine)
+        // The return (with its spouse's when linked) saved to a file, which the main window opens
+        // as Main opens the file named on its command line: its province's processor computes it.
+        internal static ZenleRexApp Window(TaxEngineManager engine)
         {
+            string file = Path.Combine(Path.GetTempPath(), "zr-tools-" + Guid.NewGuid().ToString("N") + ".09t");
+            SQLiteDbDriver driver = new SQLiteDbDriver(file);
+            driver.CreateNewDb();
+            foreach (TaxEngineManager e in engine.IsLinkedReturns ? new[] { engine, TaxApplication.EngineForId(engine.SpouseReturnId) } : new[] { engine })
+            {
+                e.SaveAsToDb(driver);
+                e.CloseDriverDb();
+                TaxApplication.RemoveReturnById(e.ID);
+            }
             ForgetClosedWindowsFormSets();
-            ZenleRexApp app = new ZenleRexApp(new string[0]);
+            ZenleRexApp app = new ZenleRexApp(new[] { file });
             app.Show();
-            Call(app, "ActivateReturn", app, engine.SIN, null);
             return app;
+        }
+
+        // A button of the window's toolbar, by its name.
+        internal static Button ToolButton(ZenleRexApp app, string name)
+        {
+            return (Button)Get<Control>(app, "AlrwzeT5d1").Controls[name];
+        }
+
+        // The OK button of a dialog's button bar.
+        internal static Button OK(Form dialog)
+        {
+            return Get<Button>(dialog.Controls.OfType<OkCancel>().First(), "okBnt");
         }
 
         static Form Opened(Type type)
@@ -96,8 +119,8 @@ namespace ZenleRex.Tests
                         item.Selected = true;
                     }
                 Get<Button>(dialog, button).PerformClick();
-                Call(dialog, "okCancel1_OK_Click", null, EventArgs.Empty);
-            }, () => Call(app, "OnFormsClick", null, EventArgs.Empty));
+                OK(dialog).PerformClick();
+            }, ToolButton(app, "formBtn").PerformClick);
             return chosen;
         }
 
@@ -212,10 +235,7 @@ namespace ZenleRex.Tests
             ZenleRexApp app = Window(engine);
             try
             {
-                Call(app, "CreateEngine", false, false);
-                TaxProcessor processor = Get<TaxProcessor>(app, "ne");
-                Call(app, "ActivateReturn", app, engine.SIN, processor);
-                Assert.Equal(8955.45, engine.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.Equal(8955.45, TaxApplication.CurrentEngineManager.GetValue("UserTaxResult", "Line420"), 2);
 
                 app.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(menu => menu.Text == "&Tools")
                     .DropDownItems.OfType<ToolStripMenuItem>().First(item => item.Text == "&Validate").PerformClick();
@@ -265,8 +285,8 @@ namespace ZenleRex.Tests
         }
 
         // Two returns linked as spouses, the first one current, each with its province's processor
-        // (employment income 60,000 and 20,000).
-        static TaxEngineManager Couple(string province, out TaxEngineManager spouse)
+        // unless a window opens them (employment income 60,000 and 20,000).
+        static TaxEngineManager Couple(string province, out TaxEngineManager spouse, bool opened = false)
         {
             spouse = NewReturn(province, "BOB");
             TaxEngineManager engine = NewReturn(province, "ANN");
@@ -274,7 +294,7 @@ namespace ZenleRex.Tests
             spouse.SetData("UserInfo", "SpouseSIN", engine.GetString("UserInfo", "SIN"));
             engine.IsLinkedReturns = spouse.IsLinkedReturns = true;
             TaxApplication.CurrentEngineManager = engine;
-            foreach (TaxEngineManager e in new[] { spouse, engine })
+            foreach (TaxEngineManager e in opened ? new TaxEngineManager[0] : new[] { spouse, engine })
             {
                 if (province == "Alberta")
                     new AlbertaTaxProcessor(e, e.ID);
@@ -294,7 +314,7 @@ namespace ZenleRex.Tests
         public void AnalyserShowsTheCouplesComputedBalances()
         {
             TaxEngineManager spouse;
-            TaxEngineManager engine = Couple("Alberta", out spouse);
+            TaxEngineManager engine = Couple("Alberta", out spouse, true);
             engine.SetData("T1032", "LSplit", "on");
             ZenleRexApp app = Window(engine);
             string[] shown = null;
@@ -305,13 +325,37 @@ namespace ZenleRex.Tests
                     string[] boxes = { "textL485B1", "textL485B2", "textL484B1", "textL484B2" };
                     shown = Array.ConvertAll(boxes, box => Get<TextBox>(analyser, box).Text);
                     analyser.Close();
-                }, () => Call(app, "OnOptimizerClick", null, EventArgs.Empty));
+                }, ToolButton(app, "Optimizer").PerformClick);
                 Assert.Equal(new[] { "13339.35", "1791.05", "0.0", "0.0" }, shown);
             }
             finally
             {
                 app.Dispose();
             }
+        }
+
+        // The Optimizer button on a return with no linked spouse says that the optimizer is not
+        // needed (it said that tax was deducted with no income).
+        [Fact]
+        public void OptimizerButtonOnAnUnlinkedReturnSaysItIsNotNeeded()
+        {
+            TaxEngineManager engine = NewReturn("Alberta", "ANN");
+            engine.SetData("UserIncome", "Line104", 61234.5);
+            ZenleRexApp app = Window(engine);
+            string message = null;
+            try
+            {
+                WhenOpened(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), box =>
+                {
+                    message = Get<string>(box, "msgbox_text");
+                    box.DialogResult = DialogResult.OK;
+                }, ToolButton(app, "Optimizer").PerformClick);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+            Assert.Equal("The optimizer is not needed for this return.", message);
         }
 
         // A computed couple in Ontario (60,000 and 20,000, donations 400 and 100, medical 900 on
@@ -342,7 +386,7 @@ namespace ZenleRex.Tests
                 Get<CheckBox>(donations, "checkSelect").Checked = true;
                 Get<CheckBox>(medical, "checkSelect").Checked = true;
 
-                Call(analyser, "buttonRunIt_Click", null, EventArgs.Empty);
+                Get<Button>(analyser, "buttonRunIt").PerformClick();
                 Assert.Equal("Done", Get<GroupBox>(analyser, "groupBoxStatus").Text);
                 Assert.Equal("100", Get<TextBox>(donations, "textTrfA2").Text);
                 Assert.Equal("5.11", Get<TextBox>(analyser, "textNetGain").Text);

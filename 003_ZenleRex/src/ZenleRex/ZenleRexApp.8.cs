@@ -789,7 +789,7 @@ namespace ZenleRex
 		{
 			if(!TaxAnalyser.CanInvoke)
 			{
-				MessageBox.Show(this, global::ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage((global::ZenleRex.TaxEngine.MSGID)242),
+				MessageBox.Show(this, global::ZenleRex.TaxEngine.TaxEngineNLS.ErrorMessage(global::ZenleRex.TaxEngine.MSGID.OptimizerNotNeeded),
 					"ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
