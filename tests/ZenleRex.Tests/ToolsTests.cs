@@ -250,6 +250,33 @@ namespace ZenleRex.Tests
             }
         }
 
+        // Tools > Update Options starts the updater program that the Updater setting names, with
+        // /configure: here the stand-in updater, in a folder of its own, where it records that.
+        [Fact]
+        public void UpdateOptionsStartsTheUpdaterWithConfigure()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zr-upd-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe"), Path.Combine(dir, "Updater.exe"));
+            string saved = ApplicationStorage.GetProperty("Updater"), log = Path.Combine(dir, "updater.log");
+            ApplicationStorage.SetProperty("Updater", Path.Combine(dir, "Updater.exe"));
+            ZenleRexApp app = new ZenleRexApp(new string[0]);
+            try
+            {
+                app.Show();
+                app.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(menu => menu.Text == "&Tools")
+                    .DropDownItems.OfType<ToolStripMenuItem>().First(item => item.Text.Replace("&", "") == "Update Options...").PerformClick();
+                for (int i = 0; i < 100 && !File.Exists(log); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.Equal("/configure", File.ReadAllText(log).Trim());
+            }
+            finally
+            {
+                app.Dispose();
+                ApplicationStorage.SetProperty("Updater", saved ?? "");
+            }
+        }
+
         [Fact]
         public void HelpPaneGivesTheGuidesOfTheReturnsProvinceAndLanguage()
         {

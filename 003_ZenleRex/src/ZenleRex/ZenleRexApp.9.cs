@@ -117,6 +117,10 @@ namespace ZenleRex
 				nh = (int)(11.0 * graphics.DpiY);
 			}
 			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
+			// The updater program: the Updater setting, else the updater beside this program.
+			vTSwXSmKQ0 = ApplicationStorage.GetProperty("Updater");
+			if (vTSwXSmKQ0 == null || vTSwXSmKQ0.Length == 0)
+				vTSwXSmKQ0 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
