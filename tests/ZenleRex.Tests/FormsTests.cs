@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -158,51 +159,40 @@ namespace ZenleRex.Tests
             Assert.Equal(5, fed.FindForm("FT2124_4").AddPrintForms(pages).Length);
         }
 
-        // In the window: a new Ontario return with a T4 income, as File New leaves it (its
-        // processor, then the Explorer's entry, which activates it); a value typed on the ON479
-        // credits page is recomputed into ON428's line 22, and the Summary pane under the returns
-        // shows the provincial tax that it lowers.
+        // A form chosen in the Explorer's form tree, as a click on its entry selects it.
+        static void Choose(Explorer explorer, string form)
+        {
+            TreeView tree = Members.Get<TreeView>(explorer, "formsTree");
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => form.Equals(n.Tag));
+        }
+
+        // In the window: an Ontario return with a T4 income, opened from its file; a value typed on
+        // the ON479 credits page (chosen in the Explorer) is recomputed into ON428's line 22, and
+        // the Summary pane under the returns shows the provincial tax that it lowers.
         [Fact]
         public void ValueTypedOnCreditsPageIsCarriedToTaxPage()
         {
-            Thread ui;
-            Form window = MainWindowTests.StartWindow(out ui);
+            TaxEngineManager engine = ToolsTests.NewReturn("Ontario", "MARIE");
+            engine.SetData("T4", "Line14", 0, 40000.0);
+            ZenleRexApp window = ToolsTests.Window(engine);
             try
             {
                 Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
-                window.Invoke(new Action(() =>
-                {
-                    TaxEngineManager engine = TaxApplication.NewReturn(true);
-                    string[,] identification = { { "FirstName", "Marie" }, { "LastName", "Tremblay" }, { "SIN", "920000001" },
-                        { "ResDec31", "Ontario" }, { "MaritalStatus", "6" } };
-                    for (int i = 0; i < identification.GetLength(0); i++)
-                        engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
-                    engine.SIN = 920000001;
-                    engine.SetData("T4", "Line14", 0, 40000.0);
-                    TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
-                    Members.Call(window, "kr8SWDjis");
-                    explorer.AddReturn("Marie Tremblay", engine.SIN, processor);
-                }));
                 Func<TaxFormPage> summary = () => (TaxFormPage)explorer.summerTxtPanel.Controls[0];
-                Func<TaxFormPage, string, double> shown = (page, column) =>
-                    (double)window.Invoke(new Func<double>(() => double.Parse(Box(page, column).Text)));
+                Func<TaxFormPage, string, double> shown = (page, column) => double.Parse(Box(page, column).Text);
                 ZenleRexProvForms on = Members.Get<ZenleRexProvForms>(window, "HriwTu59BY");
                 double taxBefore = shown(summary(), "Line428");
                 Assert.Equal(40000.0, shown(summary(), "Line150"));
 
-                window.Invoke(new Action(() =>
-                {
-                    // the form picked in the Explorer's form tree
-                    Members.Call(window, "OnProcessFormSelected", explorer, "PF479");
-                    TextBox box = Box(on.FindForm("PF479").tps[0], "inchold");
-                    box.Focus();
-                    box.Text = "1234";
-                    // leaving the field writes it to the engine, which recalculates the return
-                    window.ValidateChildren();
-                    Members.Call(window, "OnProcessFormSelected", explorer, "PF428");
-                    // a click into the ON428 page
-                    Box(on.FindForm("PF428").tps[2], "Line22").Focus();
-                }));
+                Choose(explorer, "PF479");
+                TextBox box = Box(on.FindForm("PF479").tps[0], "inchold");
+                box.Focus();
+                box.Text = "1234";
+                // leaving the field writes it to the engine, which recalculates the return
+                window.ValidateChildren();
+                Choose(explorer, "PF428");
+                // a click into the ON428 page
+                Box(on.FindForm("PF428").tps[2], "Line22").Focus();
 
                 Assert.Equal(1234.0, shown(on.FindForm("PF428").tps[2], "Line22"));
                 // the credit at Ontario's lowest rate, 6.05% of 1234
@@ -210,8 +200,27 @@ namespace ZenleRex.Tests
             }
             finally
             {
-                window.Invoke(new Action(window.Dispose));
-                ui.Join(20000);
+                window.Dispose();
+            }
+        }
+
+        // T1 Page3 chosen in the Explorer shows the T1 General tab on its third page (it showed the
+        // Federal Forms tab, empty).
+        [Fact]
+        public void ExplorersT1PageShowsTheT1GeneralTabOnThatPage()
+        {
+            ZenleRexApp window = ToolsTests.Window(ToolsTests.NewReturn("Ontario", "MARIE"));
+            try
+            {
+                Choose(Members.Get<Explorer>(window, "oODwfhDtjW"), "T1P3");
+                Crownwood.Magic.Controls.TabControl tabs = Members.Get<Crownwood.Magic.Controls.TabControl>(window, "p0CwxZxFIW");
+                Assert.Equal("T1 General", tabs.SelectedTab.Title);
+                Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
+                Assert.True(((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[2].Selected);
+            }
+            finally
+            {
+                window.Dispose();
             }
         }
     }

@@ -279,7 +279,7 @@ namespace ZenleRex
 		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
-		private void OnProcessFormSelected(object sender, string form) { GotoForm(form); }
+		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
 		private void n0uh5uueL(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
