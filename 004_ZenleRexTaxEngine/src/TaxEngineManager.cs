@@ -2117,7 +2117,7 @@ namespace ZenleRex.TaxEngine
 				return;
             TaxApplication.FireEndLoading(this);
 			linkedProcessing = false;
-			disableNotifications = false;
+			DisableNotification = false;
 			if (IsLinkedReturns)
 			{
 				if (SpouseReturnId != -1)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -401,30 +402,40 @@ namespace ZenleRex.Tests
             }
         }
     
+        // The toolbar's Dependants button, its dialog's Add (the name dialog, with the filer's last
+        // name, OK); `fill` fills the dependant's boxes before OK.
+        static void AddDependant(ZenleRexApp app, Action<ChildCare> fill, params object[] more)
+        {
+            object[] steps = {
+                typeof(DependantsInfo), (Action<Form>)(d =>
+                {
+                    ChildCare dependants = Get<ChildCare>(d, "dependants");
+                    Get<Button>(dependants, "childCareAddName").PerformClick();
+                    fill(dependants);
+                    ToolsTests.OK(d).PerformClick();
+                }),
+                typeof(ChildName), (Action<Form>)(d => { Get<TextBox>(d, "childFirstName").Text = "LEO"; ToolsTests.OK(d).PerformClick(); }) };
+            UseDialogs(ToolsTests.ToolButton(app, "Dependants").PerformClick, steps.Concat(more).ToArray());
+        }
+
         [Fact]
         public void DependantWithMedicalExpensesIsSavedAndPickedIntoScheduleFive()
         {
-            TaxEngineManager engine = WindowReturn("Alberta");
-            ZenleRexApp app = Window(engine, null);
+            ZenleRexApp app = ToolsTests.Window(ToolsTests.NewReturn("Alberta", "ANN"));
             try
             {
-                UseDialogs(() => app.GotoForm(null, "DEPS"),
-                    typeof(DependantsInfo), (Action<Form>)(d =>
+                AddDependant(app, dependants =>
                     {
-                        ChildCare dependants = Get<ChildCare>(d, "dependants");
-                        Call(dependants, "childCareAddName_Click", null, EventArgs.Empty);
                         Get<TextBox>(dependants, "netIncomeText").Text = "1234";
-                        Call(dependants, "setMedBnt_Click", null, EventArgs.Empty);
-                        PressOK(d);
-                    }),
-                    // the name dialog comes with the filer's last name
-                    typeof(ChildName), (Action<Form>)(d => { Get<TextBox>(d, "childFirstName").Text = "LEO"; PressOK(d); }),
+                        Get<Button>(dependants, "setMedBnt").PerformClick();
+                    },
                     typeof(DepMedicalExpenses), (Action<Form>)(d =>
                     {
                         Get<TextBox>(d, "attendant").Text = "800";
                         Get<TextBox>(d, "otherExp").Text = "200";
-                        PressOK(d);
+                        ToolsTests.OK(d).PerformClick();
                     }));
+                TaxEngineManager engine = TaxApplication.CurrentEngineManager;
                 Assert.Equal("LEO TREMBLAY", engine.GetString("Dependant", "child"));
                 Assert.Equal(1234.0, engine.GetValue("Dependant", "inc"), 2);
                 Assert.Equal(800.0, engine.GetValue("Dependant", "medA"), 2);
@@ -439,7 +450,7 @@ namespace ZenleRex.Tests
                 UseDialogs(() => app.GotoForm(box, "PKDEP"), typeof(DependantPicker), (Action<Form>)(d =>
                 {
                     Get<ListBox>(d, "nameList").SelectedIndex = 0;
-                    PressOK(d);
+                    ToolsTests.OK(d).PerformClick();
                 }));
                 Assert.Equal("LEO", engine.GetString("FS5", "L306FN2"));
                 Assert.Equal("TREMBLAY", engine.GetString("FS5", "L306LN2"));
@@ -447,6 +458,34 @@ namespace ZenleRex.Tests
                 // and the box's remove command takes the name out again
                 app.GotoForm(box, "RMDEP");
                 Assert.Equal("", engine.GetString("FS5", "L306FN2"));
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // An Ontario return (T4 50,000): Dependants > Add "Leo", born 2005-03-05, Son > OK. The
+        // Summary pane shows the recomputed federal tax: line 367 (2,038, a child under 18) takes
+        // line 420 from 6,755.45 to 6,449.75 (the pane kept the old result).
+        [Fact]
+        public void SummaryPaneShowsTheTaxRecomputedAfterTheDependantsDialog()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Ontario", "ANN");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp app = ToolsTests.Window(engine);
+            try
+            {
+                AddDependant(app, dependants =>
+                {
+                    Get<TextBox>(dependants, "childCareDOBYear").Text = "2005";
+                    Get<ComboBox>(dependants, "childCareDOBMonth").SelectedIndex = 2;
+                    Get<ComboBox>(dependants, "childCareDOBDay").SelectedIndex = 4;
+                    Get<ComboBox>(dependants, "relationList").SelectedItem = "Son";
+                });
+                Assert.Equal(2038.0, TaxApplication.CurrentEngineManager.GetValue("UserFederalTax", "Line367"), 2);
+                Control summary = Get<Explorer>(app, "oODwfhDtjW").summerTxtPanel.Controls[0];
+                Assert.Equal("6449.75", FormsTests.Box((ZenleRex.Graphics.TaxFormPage)summary, "Line420").Text);
             }
             finally
             {
