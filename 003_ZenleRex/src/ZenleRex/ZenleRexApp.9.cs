@@ -117,6 +117,10 @@ namespace ZenleRex
 				nh = (int)(11.0 * graphics.DpiY);
 			}
 			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
+			// The updater program: the Updater setting, else the updater beside this program.
+			vTSwXSmKQ0 = ApplicationStorage.GetProperty("Updater");
+			if (vTSwXSmKQ0 == null || vTSwXSmKQ0.Length == 0)
+				vTSwXSmKQ0 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
@@ -275,7 +279,7 @@ namespace ZenleRex
 		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
-		private void OnProcessFormSelected(object sender, string form) { GotoForm(form); }
+		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
 		private void n0uh5uueL(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
