@@ -3187,6 +3187,8 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add(important.RSTR.B(1636004), tfs3);
                 printTableHash.Add(important.RSTR.B(1636022), tfs3);
                 printTableHash.Add(important.RSTR.B(1636043), tfs3);
+                printTableHash.Add(DR.UserSchedule3.TableName, tfs3);
+                printTableHash.Add(DR.UserCapitalGain.TableName, tfs3);
 
                 TaxFormT2042Processor i1 = new TaxFormT2042Processor(this, 0);
                 printTableHash.Add(DR.T2042P1.TableName, i1);
@@ -3234,10 +3236,17 @@ namespace ZenleRex.TaxEngine
                 printTableHash.Add(important.RSTR.B(1636195), t1163);
                 printTableHash.Add(important.RSTR.B(1636216), t1163);
                 printTableHash.Add(important.RSTR.B(1636233), t1163);
+                printTableHash.Add(DR.T1163P1.TableName, t1163);
+                printTableHash.Add(DR.T1163P2.TableName, t1163);
+                printTableHash.Add(DR.T1163P3.TableName, t1163);
+                printTableHash.Add(DR.T1175P1.TableName, t1163);
+                printTableHash.Add(DR.T1175P2.TableName, t1163);
 
                 TaxFormT776Processor t776 = new TaxFormT776Processor(this, 0);
                 printTableHash.Add(important.RSTR.B(1636253), t776);
                 printTableHash.Add(important.RSTR.B(1636260), t776); //Prov_T776Math
+                printTableHash.Add(DR.T776P1.TableName, t776);
+                printTableHash.Add(DR.T776P2.TableName, t776);
 
                 for (int i = 1; i < 12; i++)
                 {
@@ -3249,10 +3258,13 @@ namespace ZenleRex.TaxEngine
                     t776 = new TaxFormT776Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636275) + i, t776);
                     printTableHash.Add(important.RSTR.B(1636288) + i, t776);
+                    printTableHash.Add(DR.T776P1.TableName + "&&&" + i, t776);
+                    printTableHash.Add(DR.T776P2.TableName + "&&&" + i, t776);
                 }
 
                 TaxFormT777Processor t777 = new TaxFormT777Processor(this, 0);
                 printTableHash.Add(important.RSTR.B(1636299), t777);
+                printTableHash.Add(DR.T777.TableName, t777);
 
                 for (int i = 1; i < 3; i++)
                 {
@@ -3261,6 +3273,7 @@ namespace ZenleRex.TaxEngine
 
                     t777 = new TaxFormT777Processor(this, i);
                     printTableHash.Add(important.RSTR.B(1636313) + i, t777);
+                    printTableHash.Add(DR.T777.TableName + "&&&" + i, t777);
                 }
 
                 TaxFormT657Processor t657 = new TaxFormT657Processor(this);

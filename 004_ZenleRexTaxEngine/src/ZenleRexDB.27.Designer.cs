@@ -453,6 +453,13 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL8299N);
                 this.columnL9946N = new global::System.Data.DataColumn("L9946N", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL9946N);
+                // The ratio and share of each of the four partners, which TaxFormT776Processor reads and
+                // writes by the hidden name and partner number.
+                for (int partner = 1; partner < 5; partner++)
+                {
+                    base.Columns.Add(new global::System.Data.DataColumn(global::A.UEU.B(5877) + partner + global::A.UEU.B(1541), typeof(double), null, global::System.Data.MappingType.Element));
+                    base.Columns.Add(new global::System.Data.DataColumn(global::A.UEU.B(5877) + partner + global::A.UEU.B(889114), typeof(double), null, global::System.Data.MappingType.Element));
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

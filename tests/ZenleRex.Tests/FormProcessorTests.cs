@@ -90,7 +90,7 @@ namespace ZenleRex.Tests
         public void T1ACarriesBackNoMoreThanScheduleThreesNetCapitalLoss(double entered, double applied, double left)
         {
             TaxEngineManager engine = AlbertaReturn();
-            Enter(engine, "UserSchedule3", "Line199", -3000.0);
+            Enter(engine, "UserSchedule3", "Line107AC_1", 6000.0);   // a share sold at nothing, half of it allowable
             Enter(engine, "T1A", "L6636", entered);
 
             Assert.Equal(3000.0, Value(engine, "T1A", "LK"), 2);
@@ -102,12 +102,26 @@ namespace ZenleRex.Tests
         public void CapitalGainsDeductionOnT657IsLine254()
         {
             TaxEngineManager engine = AlbertaReturn();
-            Enter(engine, "UserSchedule3", "Line107", 20000.0);
-            Enter(engine, "UserSchedule3", "Line199", 10000.0);
+            Enter(engine, "UserSchedule3", "Line106_1", 20000.0);   // shares sold, Schedule 3 takes half
             Enter(engine, "T657P3", "C12", 4000.0);
 
             // The taxable gain, 10,000, less part 3's row 12 (line 26 of the limit).
             Assert.Equal(6000.0, Value(engine, "UserTaxableIncome", "Line254"), 2);
+        }
+
+        // A statement's processor computes it when its form changes, as the return's own table names
+        // it: the rental (T776) and farming (T1163) lines of the return, the employment expenses
+        // (T777) total. (Schedule 3's the same way: the T1A and T657 facts above enter their gain.)
+        [Theory]
+        [InlineData("T776P1", "Gross1", 12000.0, "UserIncome", "Line126", 12000.0)]
+        [InlineData("T777", "L8862", 1500.0, "T777", "L9368", 1500.0)]
+        [InlineData("T1163P2", "L9540", 10000.0, "UserIncome", "Line168", 10000.0)]
+        public void StatementsAreComputedWhenTheirFormsChange(string table, string column, double amount, string result, string line, double expected)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, table, column, amount);
+
+            Assert.Equal(expected, Value(engine, result, line), 2);
         }
 
         [Theory]
