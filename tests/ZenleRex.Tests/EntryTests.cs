@@ -254,7 +254,7 @@ namespace ZenleRex.Tests
                 if (c is OkCancel)
                 {
                     Button ok = Get<Button>(c, "okBnt");
-                    Call(ok.Visible ? ok : Get<Button>(c, "doneBnt"), "OnClick", EventArgs.Empty);
+                    (ok.Visible ? ok : Get<Button>(c, "doneBnt")).PerformClick();
                     return;
                 }
         }
@@ -364,36 +364,36 @@ namespace ZenleRex.Tests
             }
         }
 
+        // The RRSP dialog on a computed Ontario return (T4 box 14, 50,000): limit 10,000, 5,000
+        // contributed (itemised in its own dialog) and claimed, OK: the claim is line 208.
         [Fact]
-        public void RrspDialogSavesScheduleSevenAndItsContributionItems()
+        public void RrspClaimFromTheDialogIsLineTwoHundredEight()
         {
-            TaxEngineManager engine = WindowReturn("Alberta");
-            ZenleRexApp app = Window(engine, null);
+            TaxEngineManager engine = WindowReturn("Ontario");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp app = Window(engine, new OntarioTaxProcessor(engine, engine.ID));
             try
             {
-                string contributions = null;
                 UseDialogs(() => app.GotoForm(null, "RRSP"),
                     typeof(RRSPInfo), (Action<Form>)(d =>
                     {
                         RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
-                        Get<TextBox>(rrsp, "RRSPLimit").Text = "5000";
-                        Get<TextBox>(rrsp, "RRSP_HBP").Text = "1000";
+                        Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
                         // the March-to-December contributions are itemised in their own dialog
-                        Call(rrsp, "glassButtonRRSP1_Click", null, EventArgs.Empty);
-                        contributions = Get<TextBox>(rrsp, "RRSPYoursMaDe").Text;
+                        Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
+                        Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "5000";
                         PressOK(d);
                     }),
                     typeof(DetailedAmount), (Action<Form>)(d =>
                     {
                         DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(d, "detailedAmountList1"), "amountList");
-                        items.Rows.Add("700", "Bank");
-                        items.Rows.Add("300.25", "Broker");
+                        items.Rows.Add("3000", "Bank");
+                        items.Rows.Add("2000", "Broker");
                         PressOK(d);
                     }));
-                Assert.Equal(UtilityCtrl.AmountToString(1000.25), contributions);
-                Assert.Equal(1000.25, engine.GetDetailedAmount("RRSP1Details"), 2);
-                Assert.Equal(5000.0, engine.GetValue("UserSchedule7", "Limit"), 2);
-                Assert.Equal(1000.0, engine.GetValue("UserSchedule7", "Line6"), 2);
+                Assert.Equal(5000.0, engine.GetDetailedAmount("RRSP1Details"), 2);
+                Assert.Equal(5000.0, engine.GetValue("UserNetIncome", "Line208"), 2);
+                Assert.Equal(45000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
             }
             finally
             {

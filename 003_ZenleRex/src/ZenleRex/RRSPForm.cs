@@ -388,6 +388,22 @@ namespace ZenleRex
                 {
                     this.EngineManager.SetData("UserSchedule7", "Line1", 0, 0.0);
                 }
+                if (double.TryParse(RRSPYoursMaDe.Text, out num))
+                {
+                    this.EngineManager.SetData("UserSchedule7", "Line2", 0, num);
+                }
+                else
+                {
+                    this.EngineManager.SetData("UserSchedule7", "Line2", 0, 0.0);
+                }
+                if (double.TryParse(RRSPYoursJaMa.Text, out num))
+                {
+                    this.EngineManager.SetData("UserSchedule7", "Line3", 0, num);
+                }
+                else
+                {
+                    this.EngineManager.SetData("UserSchedule7", "Line3", 0, 0.0);
+                }
                 if (double.TryParse(RRSPClaimedAmount.Text, out num))
                 {
                     this.EngineManager.SetData("UserSchedule7", "Line10", 0, num);
@@ -438,8 +454,7 @@ namespace ZenleRex
                 {
                     this.EngineManager.SetData("UserSchedule7", "MaxIt", 0, "No");
                 }
-                // The contribution boxes (Line2 and Line3) are read here only for the check below.
-                // This method does not write them back.
+                // The warning below reads the limit, unused amount and contribution boxes again.
                 double num2 = 0.0;
                 double num3 = 0.0;
                 double num4 = 0.0;
