@@ -217,15 +217,16 @@ namespace ZenleRex.TaxEngine
             // This applies the one-half inclusion rate, so a Line197 of 1000 gives 500 on Line199.
             row.Line199 = DolMultiply(row.Line197, 0.5);
 
-            // A deceased taxpayer's amount is posted even when it is zero or negative. Otherwise
-            // Schedule2 gets zero and is re-run, so it does not keep an earlier gain.
+            // Line 199 is the return's line 127, which the spouse's Schedule1 takes below. A deceased
+            // taxpayer's amount is posted even when it is zero or negative. Otherwise line 127 gets
+            // zero and Schedule2 is re-run, so it does not keep an earlier gain.
             if (row.Line199 > 0 || engMgr.IsDeceased)
             {
-                SetValue("Schedule2", "Line207", row.Line199);
+                SetValue("UserIncome", "Line127", row.Line199);
             }
             else
             {
-                SetValue("Schedule2", "Line207", 0);
+                SetValue("UserIncome", "Line127", 0);
                 TaxFormProcessor ClascProcessor = engMgr.GetProcessor("Schedule2", 0);
                 if (ClascProcessor != null) { string rr=ClascProcessor.ProcessForm(); }//added to re-run schedule2
             }

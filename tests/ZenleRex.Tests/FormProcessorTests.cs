@@ -111,8 +111,9 @@ namespace ZenleRex.Tests
 
         // A statement's processor computes it when its form changes, as the return's own table names
         // it: the rental (T776) and farming (T1163) lines of the return, the employment expenses
-        // (T777) total. (Schedule 3's the same way: the T1A and T657 facts above enter their gain.)
+        // (T777) total, Schedule 3's taxable gain (line 127).
         [Theory]
+        [InlineData("UserSchedule3", "Line106_1", 20000.0, "UserIncome", "Line127", 10000.0)]
         [InlineData("T776P1", "Gross1", 12000.0, "UserIncome", "Line126", 12000.0)]
         [InlineData("T777", "L8862", 1500.0, "T777", "L9368", 1500.0)]
         [InlineData("T1163P2", "L9540", 10000.0, "UserIncome", "Line168", 10000.0)]
