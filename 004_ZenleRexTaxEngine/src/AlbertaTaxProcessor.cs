@@ -368,19 +368,19 @@ namespace ZenleRex.TaxEngine
                         P428x.Line27 = tmpVal;
                         P428x.Line29 = P428x.Line27 * 0.10;
 
-                        // The S12 pad amounts are split into three parts: the first part is taken
-                        // at 10%, the part of Line31 above Pad460711 at 12.75%, and the rest of
-                        // Pad460748 past that at 21%. For example, Pad460711=1000, Line31=3000 and
-                        // Pad460748=5000 give 100 + 255 + 420 = 775.
-                        PWS.LinePad1 = DolMultiply(GetValue("S12", "Pad460711"), 0.10);
-                        PWS.LinePad2 = GetValue("S12", "Pad460711");
+                        // The Schedule 9 claim is split into three parts: its first 200 (Line345)
+                        // is taken at 10%, the part of Line31 above that at 12.75%, and the rest
+                        // (Line347) past that at 21%. For example, a 1,000 claim with Line31=0
+                        // gives 20 + 0 + 168 = 188.
+                        PWS.LinePad1 = DolMultiply(GetValue("UserSchedule9", "Line345"), 0.10);
+                        PWS.LinePad2 = GetValue("UserSchedule9", "Line345");
                         // Line31 sets the ceiling on the first slice, so LinePad3 never goes
                         // negative.
                         if (PWS.LinePad2 > P428x.Line31)
                                 PWS.LinePad2 = P428x.Line31;
                         PWS.LinePad3 = Sub(P428x.Line31, PWS.LinePad2);
                         PWS.LinePad4 = DolMultiply(PWS.LinePad3, 0.1275);
-                        PWS.LinePad5 = Sub(GetValue("S12", "Pad460748"), PWS.LinePad3);
+                        PWS.LinePad5 = Sub(GetValue("UserSchedule9", "Line347"), PWS.LinePad3);
                         PWS.LinePad6 = DolMultiply(PWS.LinePad5, 0.21);
                         P428x.Line32 = PWS.LinePad1 + PWS.LinePad4 + PWS.LinePad6;
                         P428x.Line33 = P428x.Line29 + P428x.Line32;

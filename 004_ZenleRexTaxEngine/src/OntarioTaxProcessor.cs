@@ -488,8 +488,16 @@ namespace ZenleRex.TaxEngine
                                 TaxGlobalContants.MedicalExpONVan:userFederalTax.Line330_V;
             rr.Line25+=userFederalTax.Line330_M>TaxGlobalContants.MedicalExpONMov?
                                 TaxGlobalContants.MedicalExpONMov:userFederalTax.Line330_M;
+            rr.Line25+=userFederalTax.Line330_A2>TaxGlobalContants.MedicalExpONAtt ?
+                TaxGlobalContants.MedicalExpONAtt: userFederalTax.Line330_A2;
+            rr.Line25+=userFederalTax.Line330_V2>TaxGlobalContants.MedicalExpONVan ?
+                                TaxGlobalContants.MedicalExpONVan:userFederalTax.Line330_V2;
+            rr.Line25+=userFederalTax.Line330_M2>TaxGlobalContants.MedicalExpONMov?
+                                TaxGlobalContants.MedicalExpONMov:userFederalTax.Line330_M2;
             rr.Line25+=userFederalTax.Line330_O;
             rr.Line25 += GetMultiValue(TaxGlobalContants.HICJ,TaxGlobalContants.F2415_2);
+            // The provincial amounts received from and transferred to the spouse (PS, TP).
+            rr.Line25 = Sub(rr.Line25 + GetValue("UserFederalTax", "Line330_PS"), userFederalTax.Line330_TP);
             rr.Line27= Sub(rr.Line25, rr.Line26);
             rr.Line29=rr.Line27+rr.Line28;
 

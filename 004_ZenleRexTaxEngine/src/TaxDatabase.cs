@@ -124,8 +124,6 @@ namespace ZenleRex.TaxEngine
             form.Columns.Add("L213", typeof(double));
             form.Columns.Add("Col", typeof(double));
             form = AddForm(new DataTable("S12"));
-            form.Columns.Add("Pad460711", typeof(double));
-            form.Columns.Add("Pad460748", typeof(double));
             form.Columns.Add("Line30800", typeof(double));
             form.Columns.Add("Line36100", typeof(double));
             form = AddForm(new DataTable("S13"));

@@ -527,14 +527,26 @@ namespace ZenleRex.TaxEngine
 			double MAX_MED_A = TaxGlobalContants.MedicalExpAtt;
 			double MAX_MED_V = TaxGlobalContants.MedicalExpVan;
 			double MAX_MED_M = TaxGlobalContants.MedicalExpMov;
-			// The A, V and M medical parts are each capped before they are added, while the O part
-			// is added uncapped.
+			// The A, V and M medical parts of each of the dialog's two columns are each capped
+			// before they are added, while the O part is added uncapped.
 			UserFederalTaxRow.Line330 = UserFederalTaxRow.Line330_A > MAX_MED_A ? MAX_MED_A : UserFederalTaxRow.Line330_A;
+			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_A2 > MAX_MED_A ? MAX_MED_A : UserFederalTaxRow.Line330_A2;
 			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_V > MAX_MED_V ? MAX_MED_V : UserFederalTaxRow.Line330_V;
+			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_V2 > MAX_MED_V ? MAX_MED_V : UserFederalTaxRow.Line330_V2;
 			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_M > MAX_MED_M ? MAX_MED_M : UserFederalTaxRow.Line330_M;
+			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_M2 > MAX_MED_M ? MAX_MED_M : UserFederalTaxRow.Line330_M2;
 			UserFederalTaxRow.Line330 += UserFederalTaxRow.Line330_O;
 			
  			UserFederalTaxRow.Line330 += GetMultiValue(TaxGlobalContants.HICJ,TaxGlobalContants.F2415_2);
+			// What a linked spouse transfers (its TF and TP) is what this return receives (FS and PS),
+			// as MedicalOptimizer reads it back; the amount received is added and the amount
+			// transferred, at most the total, is taken off.
+			if (engMgr.IsLinkedReturns)
+			{
+				UserFederalTaxRow.Line330_FS = engMgr.GetValue(engMgr.SpouseReturnId, "UserFederalTax", "Line330_TF");
+				UserFederalTaxRow["Line330_PS"] = engMgr.GetValue(engMgr.SpouseReturnId, "UserFederalTax", "Line330_TP");
+			}
+			UserFederalTaxRow.Line330 = Sub(UserFederalTaxRow.Line330 + UserFederalTaxRow.Line330_FS, UserFederalTaxRow.Line330_TF);
 
 			// The medical threshold is the lesser of 3% of net income and MEDICAL_THRESHOLD_MAX.
 			// For example, net income of 40000 gives 1200.

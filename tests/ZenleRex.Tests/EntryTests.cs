@@ -134,10 +134,11 @@ namespace ZenleRex.Tests
         {
             TaxEngineManager engine = NewReturn();
             engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 60000.0);
-            CharitableDonations donations = new CharitableDonations();
-            Form host = Host(donations);
+            Donations dialog = new Donations();
+            dialog.Show();
             try
             {
+                CharitableDonations donations = Get<CharitableDonations>(dialog, "donations");
                 DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(donations, "detailedAmountList1"), "amountList");
                 // A new return has one empty item, which the grid shows first.
                 items.Rows.Add("150", "Food bank");
@@ -145,17 +146,19 @@ namespace ZenleRex.Tests
                 items.Rows.Add("100", "Church");
                 // and 49.50 carried forward from last year
                 Get<TextBox>(donations, "textCarryForward").Text = "49.50";
-                donations.Commit();
+                PressOK(dialog);
 
                 Assert.Equal(500.5, engine.GetDetailedAmount("S9Details"), 2);
                 Assert.Equal(550.0, engine.GetValue("UserSchedule9", "Claim"), 2);
                 // Within the limit (75% of net income): 15% of the first 200, 29% of the rest.
                 Assert.Equal(550.0, engine.GetValue("UserSchedule9", "Line340"), 2);
                 Assert.Equal(30.0 + 350.0 * 0.29, engine.GetValue("UserSchedule9", "Line9"), 2);
+                // the credit is line 349, which line 350 adds
+                Assert.Equal(30.0 + 350.0 * 0.29, Value(engine, Names.UserFederalTax.TableName, Names.UserFederalTax.Line349Column.ColumnName), 2);
             }
             finally
             {
-                host.Dispose();
+                dialog.Dispose();
             }
         }
 
@@ -175,10 +178,15 @@ namespace ZenleRex.Tests
                 // Text that does not parse is put back to zero.
                 Assert.Equal("0.0", other.Text);
                 other.Text = "2,500.00";
-                ctl.commit();
+                // The second person's attendant care, capped at 10,000 as the first's; 300 received
+                // from the spouse and 800 transferred to the spouse.
+                Get<TextBox>(ctl, "tboxAtt2").Text = "12000";
+                Get<TextBox>(ctl, "txtFedFrmSp").Text = "300";
+                Get<TextBox>(ctl, "txtFedTrsf").Text = "800";
+                PressOK(dialog);
 
                 Assert.Equal(2500.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330_O"), 2);
-                Assert.Equal(4000.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330"), 2);
+                Assert.Equal(1000.0 + 10000.0 + 500.0 + 2500.0 + 300.0 - 800.0, engine.GetValue(Names.UserFederalTax.TableName, "Line330"), 2);
             }
             finally
             {

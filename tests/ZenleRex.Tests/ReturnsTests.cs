@@ -50,9 +50,9 @@ namespace ZenleRex.Tests
         // Walks the interview wizard of a new return as a user does, with its own Next and Finish
         // buttons: personal information (kept as imported when `sin` is null: the wizard opens on
         // it), the province of residence, the marital status (single, or married to `spouseSin`),
-        // only T4 on the checklist, then Next through the remaining pages and Finish. The subtitles
-        // of the pages shown on the way.
-        static List<string> Walk(TaxWizard form, string first, string sin, string province, string spouseSin)
+        // only T4 on the checklist, then Next through the remaining pages (each first given to
+        // `fill`, when there is one) and Finish. The subtitles of the pages shown on the way.
+        static List<string> Walk(TaxWizard form, string first, string sin, string province, string spouseSin, Action<WizardPage> fill = null)
         {
             WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
             List<string> shown = new List<string>();
@@ -90,6 +90,8 @@ namespace ZenleRex.Tests
                     Get<RadioButton>(form, "gstCreditNoCheckBox").Checked = true;
                     Get<RadioButton>(form, "foreignPropertyNoCheckBox").Checked = true;
                 }
+                if (fill != null)
+                    fill(wizard.SelectedPage);
                 Assert.True(wizard.NextButton.Enabled, wizard.SelectedPage.SubTitle);
                 wizard.NextButton.PerformClick();
             }
@@ -108,11 +110,12 @@ namespace ZenleRex.Tests
             public int PasswordAsked;
             public DialogResult Message = DialogResult.OK;
             public List<string> Messages = new List<string>();
+            public Action<WizardPage> Fill;
 
             public void To(Form f)
             {
                 if (f is TaxWizard)
-                    Walk((TaxWizard)f, First, Sin, Province, SpouseSin);
+                    Walk((TaxWizard)f, First, Sin, Province, SpouseSin, Fill);
                 else if (f.GetType().Name == "MessageBoxForm")
                 {
                     Messages.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)));
@@ -220,6 +223,44 @@ namespace ZenleRex.Tests
             finally
             {
                 form.Dispose();
+            }
+        }
+
+        // File New for an Alberta resident: T4 box 14 50,000 and box 22 8,000 on the wizard's T4
+        // page, 1,000 to the Red Cross on its donations page. Federal tax (line 420): 8,348.30 less
+        // 15% of 9,600 + 1,019 and the donation credit, 15% of the first 200 and 29% of the rest
+        // (262); Alberta (line 428): 5,000 less 10% of 16,161 and its donation credit, 10% and
+        // 21% (188).
+        [Fact]
+        public void NewAlbertaReturnClaimsTheWizardsDonationInBothTaxes()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = new Answers { Sin = "301724993", Province = "Alberta", Fill = page =>
+                {
+                    Form wizard = page.FindForm();
+                    if (page == Get<WizardPage>(wizard, "checklistPage"))
+                        Get<CheckBox>(wizard, "donationsCheckBox").Checked = true;
+                    if (page == Get<WizardPage>(wizard, "t4Page"))
+                    {
+                        DataGridView slip = Get<DataGridView>(page.Controls.OfType<TSlipViewControl>().First(), "tSlipView");
+                        slip.Rows[2].Cells[0].Value = "50000";
+                        slip.Rows[7].Cells[0].Value = "8000";
+                    }
+                    if (page == Get<WizardPage>(wizard, "donationsPage"))
+                        Get<DataGridView>(Get<DetailedAmountList>(page.Controls[0], "detailedAmountList1"), "amountList").Rows.Add("1000", "Red Cross");
+                } };
+                Click(window, answers, "&File", "&New...");
+
+                Assert.Equal(6493.45, Current.GetValue("UserTaxResult", "Line420"), 2);
+                Assert.Equal(3195.90, Current.GetValue("UserTaxResult", "Line428"), 2);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
             }
         }
 

@@ -333,7 +333,8 @@ namespace ZenleRex.Tests
             return engine;
         }
 
-        // A computed couple in Alberta (employment income 60,000 and 20,000, no tax deducted), the
+        // A computed couple in Alberta (employment income 60,000 and 20,000, no tax deducted; 900
+        // of medical expenses on the first, below its 3% threshold, offer the analyser), the
         // analyser opened by the window's Optimizer button: its BEFORE boxes hold each return's
         // line 485. 60,000: federal 10,548.30 - (9,600 + 1,019) x 15% = 8,955.45, Alberta
         // 6,000 - 16,161 x 10% = 4,383.90. 20,000: 3,000 - 1,592.85 = 1,407.15 and 2,000 - 1,616.10.
@@ -342,7 +343,7 @@ namespace ZenleRex.Tests
         {
             TaxEngineManager spouse;
             TaxEngineManager engine = Couple("Alberta", out spouse, true);
-            engine.SetData("T1032", "LSplit", "on");
+            engine.SetData("UserFederalTax", "Line330_O", 900.0);
             ZenleRexApp app = Window(engine);
             string[] shown = null;
             try
@@ -387,9 +388,10 @@ namespace ZenleRex.Tests
 
         // A computed couple in Ontario (60,000 and 20,000, donations 400 and 100, medical 900 on
         // the first) and the analyser's donation and medical searches. The best donation split
-        // moves the spouse's 100, claimed at Ontario's 6.05% (the first 200), to the first
-        // return, whose claim already passes 200 and takes it at 11.16%: 11.16 - 6.05 = 5.11.
-        // The medical search adds nothing (what it reads, Line330_FS, nothing computes).
+        // moves the spouse's 100, claimed at 15% and Ontario's 6.05% (the first 200), to the first
+        // return, whose claim already passes 200 and takes it at 29% and 11.16%: 14 + 5.11. The
+        // medical search moves the first return's 900, below its 3% threshold (1,800), to the
+        // spouse, whose threshold is 600: 300 at 15% and 6.05%, 63.15.
         [Fact]
         public void OptimizerFindsTheDonationSplitOnAComputedCouple()
         {
@@ -416,10 +418,11 @@ namespace ZenleRex.Tests
                 Get<Button>(analyser, "buttonRunIt").PerformClick();
                 Assert.Equal("Done", Get<GroupBox>(analyser, "groupBoxStatus").Text);
                 Assert.Equal("100", Get<TextBox>(donations, "textTrfA2").Text);
-                Assert.Equal("5.11", Get<TextBox>(analyser, "textNetGain").Text);
+                Assert.Equal("900", Get<TextBox>(medical, "textTrfA1").Text);
+                Assert.Equal("82.26", Get<TextBox>(analyser, "textNetGain").Text);
                 // the returns are left as they were until the result is accepted
                 Assert.Equal(0.0, spouse.GetValue("UserSchedule9", "ToSp"), 2);
-                Assert.Equal(2085.9, spouse.GetValue("UserTaxResult", "Line485"), 2);
+                Assert.Equal(2070.9, spouse.GetValue("UserTaxResult", "Line485"), 2);
             }
             finally
             {
