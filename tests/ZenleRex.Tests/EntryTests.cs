@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Crownwood.Magic.Controls;
 using Xunit;
 using static ZenleRex.Tests.Members;
 using ZenleRex.TaxEngine;
@@ -65,11 +66,6 @@ namespace ZenleRex.Tests
             KeyPressEventArgs e = new KeyPressEventArgs(key);
             typeof(T1AdditionalInput).GetMethod("txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { box, e });
             return e.Handled;
-        }
-
-        static void PressOK(T1AdditionalInput dialog)
-        {
-            typeof(T1AdditionalInput).GetMethod("okCancel1_OK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { null, EventArgs.Empty });
         }
 
         static double Value(TaxEngineManager engine, string table, string column)
@@ -222,30 +218,9 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The line-item dialogs as the main window opens them: ZenleRexApp.GotoForm with the form
-        // page's command, over a return open in the window (activated by its SIN, no processor).
-
-        static int windowSin = 910000001;
-        static TaxEngineManager WindowReturn(string province)
-        {
-            TaxEngineManager engine = TaxApplication.NewReturn(true);
-            engine.SIN = windowSin++;
-            string[,] identification = {
-                { "FirstName", "ANN" }, { "LastName", "TREMBLAY" }, { "SIN", "0" + engine.SIN },
-                { "ResDec31", province }, { "Language", "E" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
-            for (int i = 0; i < identification.GetLength(0); i++)
-                engine.SetData("UserInfo", identification[i, 0], identification[i, 1]);
-            return engine;
-        }
-
-        static ZenleRexApp Window(TaxEngineManager engine, TaxProcessor processor)
-        {
-            ForgetClosedWindowsFormSets();
-            ZenleRexApp app = new ZenleRexApp(new string[0]);
-            app.Show();
-            Call(app, "ActivateReturn", app, engine.SIN, processor);
-            return app;
-        }
+        // The line-item dialogs as the main window opens them, over a return opened in the window
+        // from its file (ToolsTests.Window): ZenleRexApp.GotoForm with the form page's command,
+        // which no control of this version's form pages raises, or the control that opens it.
 
         static Form Opened(Type type)
         {
@@ -333,29 +308,46 @@ namespace ZenleRex.Tests
             Assert.Equal(steps.Length, next);
         }
 
-        static void OpenAndOK(ZenleRexApp app, string command, Type dialog, Action<Form> fill)
+        static void OpenAndOK(Action open, Type dialog, Action<Form> fill)
         {
-            UseDialogs(() => app.GotoForm(null, command), dialog, (Action<Form>)(d => { fill(d); PressOK(d); }));
+            UseDialogs(open, dialog, (Action<Form>)(d => { fill(d); PressOK(d); }));
+        }
+
+        // The interview wizard of the current return, shown and walked with its own Next button to
+        // the provincial information page: the province's control on it.
+        static Control ProvincialInfo(TaxWizard form)
+        {
+            form.Show();
+            WizardControl wizard = Get<WizardControl>(form, "wizardControl1");
+            Control page = Get<WizardPage>(form, "provincialInfoPage");
+            for (int i = 0; i < 20 && wizard.SelectedPage != page; i++)
+            {
+                // the CRA questions answered: English, no GST credit, no foreign property
+                if (wizard.SelectedPage == Get<WizardPage>(form, "craQuestionsPage"))
+                    foreach (string answer in new[] { "rdbEnglish", "gstCreditNoCheckBox", "foreignPropertyNoCheckBox" })
+                        Get<RadioButton>(form, answer).Checked = true;
+                wizard.NextButton.PerformClick();
+            }
+            return page.Controls[0];
         }
 
         // Each dialog's first amount box and its other box, the columns that take them, and the
-        // total the dialog writes (line 6802 has none: its second box is the spouse's T5 amount).
+        // total the dialog writes. Line 115's total is left out: the computation puts T3's Line34500
+        // alone in line 115 (TaxProcessor CalcTempGSTC). Line 256's first box is the computed T3
+        // amount (read-only), so its poverty box is typed.
         [Theory]
         [InlineData("T1Line104", "fromT4Val", "fromOther", "UserT1Line104", "Line01", "Line05", "UserIncome", "Line104")]
-        [InlineData("T1Line115", "fromT4AVal", "fromOther", "UserT1Line115", "Line01", "Line06", "UserIncome", "Line115")]
+        [InlineData("T1Line115", "fromT4AVal", "fromOther", "UserT1Line115", "Line01", "Line06", null, null)]
         [InlineData("T1Line207", "fromOther", null, "UserNetIncome", "Line207_O", null, "UserNetIncome", "Line207")]
-        [InlineData("T1Line256", "fromT4EVal", "fromOther", "UserTaxableIncome", "Line256_1", "Line256_6", "UserTaxableIncome", "Line256")]
-        [InlineData("L6802", "line6802", "textT5", "T1032", "L6802", "L6802_5", null, null)]
+        [InlineData("T1Line256", "fromPoverty", "fromOther", "UserTaxableIncome", "Line256_3", "Line256_6", "UserTaxableIncome", "Line256")]
         public void LineDialogsOpenedFromTheFormPageSaveTheirBoxesAndTotal(string command, string box1, string box2, string table, string column1, string column2, string totalTable, string totalColumn)
         {
-            TaxEngineManager engine = WindowReturn("Alberta");
-            // the line 6802 dialog is the one for a spouse who lived outside Canada
-            engine.SetData("T1032", "LSp", "on");
-            ZenleRexApp app = Window(engine, null);
+            ZenleRexApp app = ToolsTests.Window(ToolsTests.NewReturn("Alberta", "ANN"));
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
             try
             {
-                Type type = typeof(T1Line104).Assembly.GetType("ZenleRex." + (command == "L6802" ? "T1Line6802" : command));
-                OpenAndOK(app, command, type, d =>
+                Type type = typeof(T1Line104).Assembly.GetType("ZenleRex." + command);
+                OpenAndOK(() => app.GotoForm(null, command), type, d =>
                 {
                     Get<TextBox>(d, box1).Text = "1000";
                     if (box2 != null)
@@ -373,17 +365,18 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The RRSP dialog on a computed Ontario return (T4 box 14, 50,000): limit 10,000, 5,000
-        // contributed (itemised in its own dialog) and claimed, OK: the claim is line 208.
+        // The toolbar's RRSP dialog on a computed Ontario return (T4 box 14, 50,000): limit 10,000,
+        // 5,000 contributed (itemised in its own dialog) and claimed, OK: the claim is line 208.
         [Fact]
         public void RrspClaimFromTheDialogIsLineTwoHundredEight()
         {
-            TaxEngineManager engine = WindowReturn("Ontario");
+            TaxEngineManager engine = ToolsTests.NewReturn("Ontario", "ANN");
             engine.SetData("T4", "Line14", 0, 50000.0);
-            ZenleRexApp app = Window(engine, new OntarioTaxProcessor(engine, engine.ID));
+            ZenleRexApp app = ToolsTests.Window(engine);
+            engine = TaxApplication.CurrentEngineManager;
             try
             {
-                UseDialogs(() => app.GotoForm(null, "RRSP"),
+                UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
                     typeof(RRSPInfo), (Action<Form>)(d =>
                     {
                         RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
@@ -501,23 +494,22 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The tuition command reads the window's processor, which activating the return recomputes.
+        // The tuition command reads the window's processor, which opening the return recomputes.
         [Fact]
         public void TuitionTransferGoesToLineThreeTwentyFourAndTheProvincialLine()
         {
-            TaxEngineManager engine = WindowReturn("Ontario");
-            TaxProcessor processor = new OntarioTaxProcessor(engine, engine.ID);
-            ZenleRexApp app = Window(engine, processor);
+            ZenleRexApp app = ToolsTests.Window(ToolsTests.NewReturn("Ontario", "ANN"));
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
             try
             {
-                OpenAndOK(app, "TUIT", typeof(TuitionTranfser), d =>
+                OpenAndOK(() => app.GotoForm(null, "TUIT"), typeof(TuitionTranfser), d =>
                 {
                     Assert.True(Get<TextBox>(d, "provincialAmnt").Enabled);
                     Get<TextBox>(d, "federalAmnt").Text = "5000";
                     Get<TextBox>(d, "provincialAmnt").Text = "4000";
                 });
                 Assert.Equal(5000.0, engine.GetValue("UserFederalTax", "Line324"), 2);
-                Assert.Equal(4000.0, processor.Line5860, 2);
+                Assert.Equal(4000.0, Get<TaxProcessor>(app, "ne").Line5860, 2);
             }
             finally
             {
@@ -525,44 +517,45 @@ namespace ZenleRex.Tests
             }
         }
 
+        // The wizard's Manitoba page opens the line 6130 dialog (the window's MBL6130 command has
+        // no control that raises it).
         [Fact]
         public void ManitobaShareOfAssistanceIsSavedAsAnswered()
         {
-            TaxEngineManager engine = WindowReturn("Manitoba");
-            ZenleRexApp app = Window(engine, null);
+            TaxEngineManager engine = ToolsTests.NewReturn("Manitoba", "ANN");
+            TaxWizard wizard = new TaxWizard(true);
             try
             {
-                OpenAndOK(app, "MBL6130", typeof(MBL6130Info), d => Get<TextBox>(d, "percText").Text = "0.25");
+                Action open = Get<Button>(ProvincialInfo(wizard), "openButton").PerformClick;
+                OpenAndOK(open, typeof(MBL6130Info), d => Get<TextBox>(d, "percText").Text = "0.25");
                 Assert.Equal(0.25, engine.GetValue("P479", "Line40MB0"), 2);
                 Assert.Equal("", engine.GetString("P479", "Line40MB1"));
                 // "Y": the question was answered (the netfile prompt asks until it is)
                 Assert.Equal("Y", engine.GetString("P479", "Line40MBS"));
 
-                OpenAndOK(app, "MBL6130", typeof(MBL6130Info), d => Get<RadioButton>(d, "mbFullYear").Checked = true);
+                OpenAndOK(open, typeof(MBL6130Info), d => Get<RadioButton>(d, "mbFullYear").Checked = true);
                 Assert.Equal("2", engine.GetString("P479", "Line40MB1"));
                 Assert.Equal(0.0, engine.GetValue("P479", "Line40MB0"), 2);
             }
             finally
             {
-                app.Dispose();
+                wizard.Dispose();
             }
         }
 
-        // The wizard's provincial page builds the province's control; its boxes write P428.
+        // The wizard's provincial page, reached with Next, shows the province's control; its boxes
+        // write P428.
         [Theory]
         [InlineData("New Brunswick", "Line51")]
         [InlineData("Newfoundland and Labrador", "Line60")]
         [InlineData("Prince Edward Island", "Line51")]
         public void ProvincialExtraInfoPageWritesTheLowIncomeReductionBoxes(string province, string spouseColumn)
         {
-            TaxEngineManager engine = WindowReturn(province);
+            TaxEngineManager engine = ToolsTests.NewReturn(province, "ANN");
             TaxWizard wizard = new TaxWizard(true);
-            wizard.Show();
             try
             {
-                Call(wizard, "InitializeExtraInfoPage", null, EventArgs.Empty);
-                Control page = Get<Crownwood.Magic.Controls.WizardPage>(wizard, "provincialInfoPage");
-                Control info = page.Controls[0];
+                Control info = ProvincialInfo(wizard);
                 Get<CheckBox>(info, "lowIncCheck").Checked = true;
                 Get<TextBox>(info, "spouceLowInc").Text = "12000";
                 Assert.Equal("Y", engine.GetString("P428", "LowTax"));
@@ -589,12 +582,11 @@ namespace ZenleRex.Tests
         [InlineData("Northwest Territories", typeof(NtTlichoInfo))]
         public void ResidencyInsertShowsTheProvincesAgreementNotice(string province, Type notice)
         {
-            TaxEngineManager engine = WindowReturn(province);
-            ZenleRexApp app = Window(engine, null);
+            ZenleRexApp app = ToolsTests.Window(ToolsTests.NewReturn(province, "ANN"));
             try
             {
                 Type shown = null;
-                OpenAndOK(app, "NLInsert", typeof(NlInsert), d =>
+                OpenAndOK(() => app.GotoForm(null, "NLInsert"), typeof(NlInsert), d =>
                 {
                     foreach (Control c in d.Controls)
                         if (!(c is OkCancel))

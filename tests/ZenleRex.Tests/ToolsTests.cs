@@ -206,7 +206,7 @@ namespace ZenleRex.Tests
             {
                 rent.Text = text;
                 KeyPressEventArgs e = new KeyPressEventArgs(key);
-                Call(info, "Amount_KeyPress", rent, e);
+                Call(rent, "OnKeyPress", e);
                 return e.Handled;
             };
             Assert.True(refused("12", 'a'));
