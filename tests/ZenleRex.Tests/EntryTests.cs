@@ -60,11 +60,11 @@ namespace ZenleRex.Tests
             return dialog;
         }
 
-        // Whether the dialog's key handler refuses a key typed into a box.
-        static bool Refused(T1AdditionalInput dialog, TextBox box, char key)
+        // Whether a key typed into a box (raised by the box as a key press raises it) is refused.
+        static bool Refused(TextBox box, char key)
         {
             KeyPressEventArgs e = new KeyPressEventArgs(key);
-            typeof(T1AdditionalInput).GetMethod("txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { box, e });
+            Call(box, "OnKeyPress", e);
             return e.Handled;
         }
 
@@ -202,8 +202,8 @@ namespace ZenleRex.Tests
                 Assert.Equal("150.25", boxes[11].Text);
 
                 // A minus sign is refused as it is typed; digits go through.
-                Assert.True(Refused(dialog, boxes[3], '-'));
-                Assert.False(Refused(dialog, boxes[3], '7'));
+                Assert.True(Refused(boxes[3], '-'));
+                Assert.False(Refused(boxes[3], '7'));
 
                 boxes[3].Text = "200";
                 Assert.Equal("350.25", boxes[12].Text);

@@ -93,12 +93,13 @@ namespace ZenleRex
                         txts[a].BorderStyle = BorderStyle.FixedSingle;
                         txts[a].TextAlign = HorizontalAlignment.Right;
                         txts[a].TabIndex = 14;
-                        // The total row gets no change or leave handlers, so editing it does not
+                        // The total row gets no change, leave or key handlers, so editing it does not
                         // trigger a recount.
                         if (a != bottom)
                         {
                             txts[a].TextChanged += new EventHandler(txt_TextChanged);
                             txts[a].Leave += new EventHandler(txt_Leave);
+                            txts[a].KeyPress += new KeyPressEventHandler(txt_KeyPress);
                         }
                         // "N" and "D" rows are read-only. "D" rows get their value from the
                         // itemised list behind their button.
