@@ -53,19 +53,18 @@ namespace ZenleRex.Tests
             taxpayer.IsLinkedReturns = false;
         }
 
-        // The window's language command (OnLanguage, as the toolbar button sends it) switches the
-        // tab titles and the menus to French, and a second time back to English.
+        // Window > Language > Français switches the tab titles and the menus to French, and
+        // English back to English.
         [Fact]
         public void LanguageCommandSwitchesToFrenchAndBack()
         {
             Thread ui;
             Form window = StartWindow(out ui);
-            MethodInfo onLanguage = window.GetType().GetMethod("OnLanguage", BindingFlags.Instance | BindingFlags.NonPublic);
             Func<string[]> texts = () => new[] { TabTitles(window)[0], TabTitles(window)[5], MenuTexts(window) };
 
             string[] before = (string[])window.Invoke(texts);
-            string[] french = (string[])window.Invoke(new Func<string[]>(() => { onLanguage.Invoke(window, new object[] { null, EventArgs.Empty }); return texts(); }));
-            string[] back = (string[])window.Invoke(new Func<string[]>(() => { onLanguage.Invoke(window, new object[] { null, EventArgs.Empty }); return texts(); }));
+            string[] french = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "ia5wCf3WcH").PerformClick(); return texts(); }));
+            string[] back = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "F4cwmStqQJ").PerformClick(); return texts(); }));
             window.Invoke(new Action(window.Dispose));
             ui.Join(20000);
 

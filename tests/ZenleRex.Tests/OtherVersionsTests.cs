@@ -47,8 +47,7 @@ namespace ZenleRex.Tests
 
                 form.Show();
                 notIncluded.Items[0].Selected = true;
-                form.GetType().GetMethod("MovePrimaryToMarked", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                Get<Button>(form, "primaryMarkButton").PerformClick();
 
                 Assert.Equal(0, notIncluded.Items.Count);
                 Assert.Equal("02", included.Items[0].SubItems[1].Text);
@@ -118,15 +117,14 @@ namespace ZenleRex.Tests
                 kind.SelectedIndex = 0;
                 Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.No, control.EnableNextButton);
 
-                MethodInfo cityKey = typeof(A.HO).GetMethod("AR", BindingFlags.Instance | BindingFlags.NonPublic);
                 KeyPressEventArgs digit = new KeyPressEventArgs('4');
-                cityKey.Invoke(wizard, new object[] { city, digit });
+                Call(city, "OnKeyPress", digit);
                 Assert.True(digit.Handled);
                 Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.No, control.EnableNextButton);
 
                 city.Text = "Ottawa";
                 KeyPressEventArgs letter = new KeyPressEventArgs('a');
-                cityKey.Invoke(wizard, new object[] { city, letter });
+                Call(city, "OnKeyPress", letter);
                 Assert.False(letter.Handled);
                 Assert.Equal(Crownwood.Magic.Controls.WizardControl.Status.Yes, control.EnableNextButton);
             }
