@@ -231,18 +231,6 @@ namespace ZenleRex.Tests
             return found;
         }
 
-        // The OK (or single Done) button of a dialog's button bar, clicked.
-        static void PressOK(Form dialog)
-        {
-            foreach (Control c in dialog.Controls)
-                if (c is OkCancel)
-                {
-                    Button ok = Get<Button>(c, "okBnt");
-                    (ok.Visible ? ok : Get<Button>(c, "doneBnt")).PerformClick();
-                    return;
-                }
-        }
-
         // Runs open (which shows a modal dialog) and, as each dialog comes up, the step given for
         // its type, in turn: a step may open the next dialog from its own. One timer a step, since
         // Mono does not tick a timer again while its handler runs. A step that fails, or a dialog
@@ -413,9 +401,9 @@ namespace ZenleRex.Tests
                     ChildCare dependants = Get<ChildCare>(d, "dependants");
                     Get<Button>(dependants, "childCareAddName").PerformClick();
                     fill(dependants);
-                    ToolsTests.OK(d).PerformClick();
+                    PressOK(d);
                 }),
-                typeof(ChildName), (Action<Form>)(d => { Get<TextBox>(d, "childFirstName").Text = "LEO"; ToolsTests.OK(d).PerformClick(); }) };
+                typeof(ChildName), (Action<Form>)(d => { Get<TextBox>(d, "childFirstName").Text = "LEO"; PressOK(d); }) };
             UseDialogs(ToolsTests.ToolButton(app, "Dependants").PerformClick, steps.Concat(more).ToArray());
         }
 
@@ -434,7 +422,7 @@ namespace ZenleRex.Tests
                     {
                         Get<TextBox>(d, "attendant").Text = "800";
                         Get<TextBox>(d, "otherExp").Text = "200";
-                        ToolsTests.OK(d).PerformClick();
+                        PressOK(d);
                     }));
                 TaxEngineManager engine = TaxApplication.CurrentEngineManager;
                 Assert.Equal("LEO TREMBLAY", engine.GetString("Dependant", "child"));
@@ -451,7 +439,7 @@ namespace ZenleRex.Tests
                 UseDialogs(() => app.GotoForm(box, "PKDEP"), typeof(DependantPicker), (Action<Form>)(d =>
                 {
                     Get<ListBox>(d, "nameList").SelectedIndex = 0;
-                    ToolsTests.OK(d).PerformClick();
+                    PressOK(d);
                 }));
                 Assert.Equal("LEO", engine.GetString("FS5", "L306FN2"));
                 Assert.Equal("TREMBLAY", engine.GetString("FS5", "L306LN2"));

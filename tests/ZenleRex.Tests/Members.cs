@@ -21,6 +21,18 @@ namespace ZenleRex.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        // The OK (or single Done) button of a dialog's button bar, clicked.
+        internal static void PressOK(Form dialog)
+        {
+            foreach (Control c in dialog.Controls)
+                if (c is OkCancel)
+                {
+                    Button ok = Get<Button>(c, "okBnt");
+                    (ok.Visible ? ok : Get<Button>(c, "doneBnt")).PerformClick();
+                    return;
+                }
+        }
+
         internal static void Call(object owner, string method, params object[] args)
         {
             foreach (MethodInfo m in owner.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))

@@ -127,7 +127,7 @@ namespace ZenleRex.Tests
                 {
                     Get<TextBox>(f, "passwordNew").Text = Password;
                     Get<TextBox>(f, "passwordConfirm").Text = Password;
-                    Get<Button>(Get<OkCancel>(f, "okCancel"), "okBnt").PerformClick();
+                    PressOK(f);
                 }
                 else if (f is ExitPromptInfo)
                 {
@@ -138,7 +138,7 @@ namespace ZenleRex.Tests
                 {
                     PasswordAsked++;
                     Get<TextBox>(f, "passwordNew").Text = Passwords.Dequeue();
-                    Get<Button>(Get<OkCancel>(f, "okCancel"), "okBnt").PerformClick();
+                    PressOK(f);
                 }
                 else
                     TypeFileName(f, File);

@@ -65,12 +65,6 @@ namespace ZenleRex.Tests
             return (Button)Get<Control>(app, "AlrwzeT5d1").Controls[name];
         }
 
-        // The OK button of a dialog's button bar.
-        internal static Button OK(Form dialog)
-        {
-            return Get<Button>(dialog.Controls.OfType<OkCancel>().First(), "okBnt");
-        }
-
         static Form Opened(Type type)
         {
             foreach (Form f in new ArrayList(Application.OpenForms))
@@ -119,7 +113,7 @@ namespace ZenleRex.Tests
                         item.Selected = true;
                     }
                 Get<Button>(dialog, button).PerformClick();
-                OK(dialog).PerformClick();
+                PressOK(dialog);
             }, ToolButton(app, "formBtn").PerformClick);
             return chosen;
         }
