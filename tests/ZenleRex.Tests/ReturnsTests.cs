@@ -494,6 +494,44 @@ namespace ZenleRex.Tests
             }
         }
 
+        // Tools > Set password with two different passwords: OK leaves the dialog open with its
+        // message (read half a second later, the click's message over), and no password is set.
+        [Fact]
+        public void SetPasswordWithTwoDifferentPasswordsKeepsTheDialogOpen()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                OpenUnsavedReturn(window, "046454344");
+                bool open = false;
+                string shown = null;
+                Run(window, MenuItem(window, "&Tools", "&Set password...").PerformClick, f =>
+                {
+                    Get<TextBox>(f, "passwordNew").Text = "abc";
+                    Get<TextBox>(f, "passwordConfirm").Text = "abd";
+                    PressOK(f);
+                    System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 500, Enabled = true };
+                    later.Tick += delegate
+                    {
+                        later.Dispose();
+                        open = f.Visible;
+                        shown = Get<Label>(f, "labelError").Text;
+                        Get<Button>(Get<OkCancel>(f, "okCancel"), "cancelBnt").PerformClick();
+                    };
+                });
+
+                Assert.True(open);
+                Assert.Equal("The two passwords are not the same.", shown);
+                Assert.Equal("", Current.Password);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
         static void Select(Form window, Explorer explorer, string name)
         {
             foreach (TreeNode pair in explorer.taxReturnsTree.Nodes[0].Nodes)

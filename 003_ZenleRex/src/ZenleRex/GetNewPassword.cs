@@ -55,7 +55,6 @@ namespace ZenleRex
                     ? "Les deux mots de passe ne sont pas identiques." : "The two passwords are not the same.";
                 passwordConfirm.Focus();
                 passwordConfirm.SelectAll();
-                // OkCancel has already set DialogResult to OK; None keeps the dialog open.
                 DialogResult = DialogResult.None;
                 return;
             }

@@ -128,7 +128,9 @@ namespace ZenleRex
         private void OnOK(object sender, EventArgs e)
         {
             Form parentForm = this.Parent as Form;
-            if (parentForm != null)
+            // A subscribed OK_Click handler runs first (see OK_Click); one that refuses the values
+            // leaves the form shown, and the dialog stays open.
+            if (parentForm != null && (!okWithClose || !parentForm.Visible))
             {
                 parentForm.DialogResult = DialogResult.OK;
                 if(!okWithClose){
@@ -279,11 +281,13 @@ namespace ZenleRex
         [Browsable(true)]
         public event EventHandler OK_Click
         {
-            // Subscribing marks OK as handled by the host, so OnOK stops hiding the form. Removing
-            // the handler does not reset that flag.
+            // Subscribing marks OK as handled by the host, so OnOK stops hiding the form and runs
+            // after the host's handler. Removing the handler does not reset that flag.
             add
             {
+                okBnt.Click -= new System.EventHandler(this.OnOK);
                 okBnt.Click += value;
+                okBnt.Click += new System.EventHandler(this.OnOK);
                 okWithClose = true;
             }
             remove
