@@ -92,6 +92,8 @@ namespace ZenleRex.Tests
                 }
                 if (fill != null)
                     fill(wizard.SelectedPage);
+                if (!form.Visible)
+                    return shown; // `fill` clicked Finish
                 Assert.True(wizard.NextButton.Enabled, wizard.SelectedPage.SubTitle);
                 wizard.NextButton.PerformClick();
             }
@@ -230,15 +232,17 @@ namespace ZenleRex.Tests
         // page, 1,000 to the Red Cross on its donations page. Federal tax (line 420): 8,348.30 less
         // 15% of 9,600 + 1,019 and the donation credit, 15% of the first 200 and 29% of the rest
         // (262); Alberta (line 428): 5,000 less 10% of 16,161 and its donation credit, 10% and
-        // 21% (188).
-        [Fact]
-        public void NewAlbertaReturnClaimsTheWizardsDonationInBothTaxes()
+        // 21% (188). Finish clicked on the donations page itself saves that page as Next does.
+        [Theory]
+        [InlineData("301724993", false)]
+        [InlineData("301725008", true)]
+        public void NewAlbertaReturnClaimsTheWizardsDonationInBothTaxes(string sin, bool finishOnDonationsPage)
         {
             Thread ui;
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Sin = "301724993", Province = "Alberta", Fill = page =>
+                Answers answers = new Answers { Sin = sin, Province = "Alberta", Fill = page =>
                 {
                     Form wizard = page.FindForm();
                     if (page == Get<WizardPage>(wizard, "checklistPage"))
@@ -250,7 +254,14 @@ namespace ZenleRex.Tests
                         slip.Rows[7].Cells[0].Value = "8000";
                     }
                     if (page == Get<WizardPage>(wizard, "donationsPage"))
+                    {
                         Get<DataGridView>(Get<DetailedAmountList>(page.Controls[0], "detailedAmountList1"), "amountList").Rows.Add("1000", "Red Cross");
+                        if (finishOnDonationsPage)
+                        {
+                            Get<WizardControl>(wizard, "wizardControl1").FinishButton.PerformClick();
+                            Assert.False(wizard.Visible);
+                        }
+                    }
                 } };
                 Click(window, answers, "&File", "&New...");
 

@@ -1,10 +1,10 @@
 // Stands in for Crownwood.Magic.Controls.WizardControl of the Crownwood.Magic UI library (not
 // served): a header (title, page subtitle, picture), the WizardPages shown one at a time in a
 // Crownwood TabControl without tabs, and a row of Back / Next / Finish / Cancel (and Close)
-// buttons. Next and Back leave the shown page (its Leave, as the focus going to the button does),
-// raise NextClick / BackClick, which may cancel the move, then move one page; leaving and showing
-// a page raise the page's Leave / Enter and WizardPageLeave / WizardPageEnter. Written from its
-// callers.
+// buttons. Next, Back and Finish leave the shown page (its Leave, as the focus going to the button
+// does); Next and Back then raise NextClick / BackClick, which may cancel the move, and move one
+// page, and Finish raises FinishClick; leaving and showing a page raise the page's Leave / Enter
+// and WizardPageLeave / WizardPageEnter. Written from its callers.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -332,8 +332,8 @@ namespace Crownwood.Magic.Controls
             leftByClick = null;
         }
 
-        // A click on Next or Back takes the focus to the button: the shown page is left before
-        // NextClick or BackClick runs, whose walks read what the page's Leave sets.
+        // A click on Next, Back or Finish takes the focus to the button: the shown page is left
+        // before NextClick, BackClick or FinishClick runs, which read what the page's Leave sets.
         private void LeaveForButton()
         {
             leftByClick = SelectedPage;
@@ -343,8 +343,10 @@ namespace Crownwood.Magic.Controls
 
         private void OnFinishButton(object sender, EventArgs e)
         {
+            LeaveForButton();
             if (FinishClick != null)
                 FinishClick(this, EventArgs.Empty);
+            leftByClick = null;
         }
 
         private void OnCancelButton(object sender, EventArgs e)
