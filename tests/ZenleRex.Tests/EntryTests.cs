@@ -353,15 +353,18 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The toolbar's RRSP dialog on a computed Ontario return (T4 box 14, 50,000): limit 10,000,
-        // 5,000 contributed (itemised in its own dialog) and claimed, OK: the claim is line 208.
+        // The toolbar's RRSP dialog on a computed Ontario return (T4 box 14, 52,000): limit 10,000,
+        // 4,000 contributed and claimed, OK: the claim is line 208. The contributions are itemised
+        // in their own dialog: 3,000 typed on its first row and 1,000 on the grid's new row (a
+        // click on the cell, the keys into its editing control), then OK, which ends the edit.
         [Fact]
         public void RrspClaimFromTheDialogIsLineTwoHundredEight()
         {
             TaxEngineManager engine = ToolsTests.NewReturn("Ontario", "ANN");
-            engine.SetData("T4", "Line14", 0, 50000.0);
+            engine.SetData("T4", "Line14", 0, 52000.0);
             ZenleRexApp app = ToolsTests.Window(engine);
             engine = TaxApplication.CurrentEngineManager;
+            string total = null;
             try
             {
                 UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
@@ -369,21 +372,28 @@ namespace ZenleRex.Tests
                     {
                         RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
                         Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
-                        // the March-to-December contributions are itemised in their own dialog
                         Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
-                        Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "5000";
+                        Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "4000";
                         PressOK(d);
                     }),
                     typeof(DetailedAmount), (Action<Form>)(d =>
                     {
-                        DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(d, "detailedAmountList1"), "amountList");
-                        items.Rows.Add("3000", "Bank");
-                        items.Rows.Add("2000", "Broker");
+                        DetailedAmountList list = Get<DetailedAmountList>(d, "detailedAmountList1");
+                        DataGridView items = Get<DataGridView>(list, "amountList");
+                        string[] amounts = { "3000", "1000" };
+                        for (int i = 0; i < amounts.Length; i++)
+                        {
+                            items.CurrentCell = items.Rows[i].Cells[0];
+                            items.BeginEdit(true);
+                            items.EditingControl.Text = amounts[i];
+                        }
                         PressOK(d);
+                        total = Get<TextBox>(list, "total").Text;
                     }));
-                Assert.Equal(5000.0, engine.GetDetailedAmount("RRSP1Details"), 2);
-                Assert.Equal(5000.0, engine.GetValue("UserNetIncome", "Line208"), 2);
-                Assert.Equal(45000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
+                Assert.Equal("4000", total);
+                Assert.Equal(4000.0, engine.GetDetailedAmount("RRSP1Details"), 2);
+                Assert.Equal(4000.0, engine.GetValue("UserNetIncome", "Line208"), 2);
+                Assert.Equal(48000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
             }
             finally
             {

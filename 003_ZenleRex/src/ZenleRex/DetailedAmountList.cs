@@ -173,6 +173,15 @@ namespace ZenleRex
             }
         }
 
+        // Under Mono a row typed into the grid's new line is still the new row when its cell's value
+        // changes, and reads as empty until the edit ends and it becomes a real row, when the
+        // grid adds the next new row (UserAddedRow).
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void amountList_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            this.UpdateTotal();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void amountList_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
@@ -285,6 +294,7 @@ namespace ZenleRex
             this.amountList.TabIndex = 0x13;
             this.amountList.CellValueChanged += amountList_CellValueChanged;
             this.amountList.RowsRemoved += amountList_RowsRemoved;
+            this.amountList.UserAddedRow += amountList_UserAddedRow;
 
             style2.Alignment = DataGridViewContentAlignment.MiddleRight;
             style2.BackColor = Color.FromArgb(0xff, 0xf7, 0x87);
