@@ -2067,7 +2067,7 @@ namespace ZenleRex.TaxEngine
 
             if (engMgr.IsDeceased)
             {
-                if (userInfo.GSTCredit.Equals("G"))
+                if (userInfo.GSTCredit.Equals("GstYes"))
                 {
                     int i = errors.Add(TaxEngineNLS.ErrorMessage(MSGID.DeceasedNoGst));
                 }
@@ -2141,7 +2141,7 @@ namespace ZenleRex.TaxEngine
                 int index = errors.Add(
                     "" + TaxEngineNLS.ErrorMessage(MSGID.Language_missing));
             }
-            if (userInfo.IsGSTCreditNull() || (!userInfo.GSTCredit.Equals("G") && !userInfo.GSTCredit.Equals("R")))
+            if (userInfo.IsGSTCreditNull() || (!userInfo.GSTCredit.Equals("GstYes") && !userInfo.GSTCredit.Equals("GstNo")))
             {
                 int index = errors.Add(TaxEngineNLS.ErrorMessage(MSGID.GSTC_missing));
             }
@@ -3316,15 +3316,15 @@ namespace ZenleRex.TaxEngine
             segCount++;
 
             string gstChoice = "";
-            if (userInfo.GSTCredit.Equals("G"))
+            if (userInfo.GSTCredit.Equals("GstYes"))
             {
                 gstChoice = "1";
             }
-            else if (userInfo.GSTCredit.Equals("R"))
+            else if (userInfo.GSTCredit.Equals("GstNo"))
             {
                 gstChoice = "2";
             }
-            // Any GST choice other than "G" or "R" is written as 2.
+            // Any GST choice other than "GstYes" or "GstNo" is written as 2.
             if (gstChoice.Length == 0)
             {
                 gstChoice = "2";
@@ -4352,11 +4352,11 @@ namespace ZenleRex.TaxEngine
                 result += val9;
                 result += userInfo.Language.Equals("F") ? "1" : "2";
                 string val10 = "0";
-                if (userInfo.GSTCredit.Equals("G"))
+                if (userInfo.GSTCredit.Equals("GstYes"))
                 {
                     val10 = "1";
                 }
-                else if (userInfo.GSTCredit.Equals("R"))
+                else if (userInfo.GSTCredit.Equals("GstNo"))
                 {
                     val10 = "2";
                 }

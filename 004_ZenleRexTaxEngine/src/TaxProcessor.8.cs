@@ -846,11 +846,11 @@ namespace ZenleRex.TaxEngine
             {
                 // Only one of the linked returns keeps the GST credit request; when both say Yes,
                 // the spouse is set to No.
-                if ((!userInfo.IsGSTCreditNull()) && userInfo.GSTCredit.Equals("Yes"))
+                if ((!userInfo.IsGSTCreditNull()) && userInfo.GSTCredit.Equals("GstYes"))
                 {
-                    if (engMgr.GetString(engMgr.SpouseReturnId,"UserInfo", global::A.UEU.B(16583)).Equals("Yes"))
+                    if (engMgr.GetString(engMgr.SpouseReturnId,"UserInfo", global::A.UEU.B(16583)).Equals("GstYes"))
                     {
-                        engMgr.SetData(engMgr.SpouseReturnId, "UserInfo", global::A.UEU.B(16583), "No");
+                        engMgr.SetData(engMgr.SpouseReturnId, "UserInfo", global::A.UEU.B(16583), "GstNo");
                     }
                 }
 

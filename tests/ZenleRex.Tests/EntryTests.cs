@@ -303,7 +303,7 @@ namespace ZenleRex.Tests
 
         // The interview wizard of the current return, shown and walked with its own Next button to
         // the provincial information page: the province's control on it.
-        static Control ProvincialInfo(TaxWizard form)
+        internal static Control ProvincialInfo(TaxWizard form)
         {
             form.Show();
             WizardControl wizard = Get<WizardControl>(form, "wizardControl1");

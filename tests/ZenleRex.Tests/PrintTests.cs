@@ -32,7 +32,7 @@ namespace ZenleRex.Tests
             string[,] identification = {
                 { "FirstName", "ANN" }, { "LastName", "TREMBLAY" }, { "SIN", sin },
                 { "City", "CALGARY" }, { "PostalCode", "T2P1J9" }, { "ProvTerr", provTerr }, { "ResDec31", province },
-                { "Language", "E" }, { "GSTCredit", "R" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
+                { "Language", "E" }, { "GSTCredit", "GstNo" }, { "MaritalStatus", "6" }, { "DateOfBirth", "19700101" } };
             for (int i = 0; i < identification.GetLength(0); i++)
                 engine.SetData(Names.UserInfo.TableName, identification[i, 0], identification[i, 1]);
             // the engine keeps the SIN as the return's number, as EntryTests give their returns

@@ -216,9 +216,9 @@ namespace ZenleRex.Tests
         // first list that is not empty of eligibility (a SIN that starts with 0), errors (the GST
         // credit question unanswered), then warnings, in the messages list.
         [Theory]
-        [InlineData("046454310", "R", "Not eligible for NETFILE", "valid social insurance number")]
+        [InlineData("046454310", "GstNo", "Not eligible for NETFILE", "valid social insurance number")]
         [InlineData("277183505", "", "NETFILE errors", "GST/HST credit question")]
-        [InlineData("277183513", "R", "NETFILE warnings", "Universal Child Care Benefit")]
+        [InlineData("277183513", "GstNo", "NETFILE warnings", "Universal Child Care Benefit")]
         public void ValidateShowsTheReturnsNetfileEligibilityErrorsOrWarnings(string sin, string gstCredit, string title, string message)
         {
             TaxEngineManager engine = NewReturn("Alberta", "ANN");
@@ -236,6 +236,36 @@ namespace ZenleRex.Tests
                 Form errors = Opened(typeof(NetFileErrors));
                 Assert.Equal(title, errors.Text);
                 Assert.Contains(message, AllText(Get<MsgListForm>(errors, "msgList")));
+                errors.Dispose();
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // The GST/HST credit question left unanswered on the return and answered No in the wizard
+        // (Tools > Wizard, walked with its own Next to the provincial page, Finish): Validate no
+        // longer asks it and goes on to the warnings.
+        [Fact]
+        public void ValidateTakesTheGstCreditAnswerOfTheWizard()
+        {
+            TaxEngineManager engine = NewReturn("Ontario", "ANN");
+            engine.SetData("UserInfo", "SIN", "277183521");
+            engine.SIN = 277183521;
+            engine.SetData("UserIncome", "Line104", 60000.0);
+            ZenleRexApp app = Window(engine);
+            try
+            {
+                ToolStripMenuItem tools = app.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(menu => menu.Text == "&Tools");
+                WhenOpened(typeof(TaxWizard), wizard =>
+                {
+                    EntryTests.ProvincialInfo((TaxWizard)wizard);
+                    Get<Crownwood.Magic.Controls.WizardControl>(wizard, "wizardControl1").FinishButton.PerformClick();
+                }, Get<ToolStripMenuItem>(app, "wizardItem").PerformClick);
+                tools.DropDownItems.OfType<ToolStripMenuItem>().First(item => item.Text == "&Validate").PerformClick();
+                Form errors = Opened(typeof(NetFileErrors));
+                Assert.Equal("NETFILE warnings", errors.Text);
                 errors.Dispose();
             }
             finally
