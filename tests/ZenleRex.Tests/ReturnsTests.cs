@@ -396,6 +396,32 @@ namespace ZenleRex.Tests
             }
         }
 
+        // A new return saved to its file (File > New, Save As) and closed: File > Recent returns
+        // and the start page list it first, while the program runs, and its item opens it.
+        [Fact]
+        public void ReturnSavedToANewFileIsFirstInTheRecentReturns()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "175006709", "Ontario", null);
+                Click(window, answers, "&File", "&Close");
+                ToolStripItem first = MenuItem(window, "&File", "&Recent returns").DropDownItems[0];
+                Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                Assert.Equal(answers.File, first.Tag);
+                Assert.Equal(answers.File, Get<Control>(start, "recentPanel").Controls[0].Tag);
+
+                Run(window, first.PerformClick, answers.To);
+                Assert.Equal(175006709, Current.SIN);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
         // The toolbar's Print button on an opened return: its wizard, walked forward with its own
         // Next and Finish buttons, writes the return to the PDF named in its save dialog with
         // line 420 as computed; then the window is enabled again.

@@ -88,7 +88,8 @@ namespace ZenleRex
 			FillRecent();
 		}
 
-		private void FillRecent()
+		/// <summary>Lists the recent returns (TaxApplication.RecentReturns), as the window asks when the list changes.</summary>
+		public void FillRecent()
 		{
 			recentPanel.Controls.Clear();
 			StringCollection history = TaxApplication.RecentReturns;

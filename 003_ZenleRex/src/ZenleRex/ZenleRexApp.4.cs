@@ -252,6 +252,7 @@ namespace ZenleRex
             // Add to File History
             
             nn().AddFileToHistory(QmAwiVxKhS);
+            FillRecentReturns();
 
             // Add new content  to the tab
 

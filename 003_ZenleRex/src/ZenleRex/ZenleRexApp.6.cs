@@ -483,6 +483,7 @@ namespace ZenleRex
 						this.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + strFirstname + " " + strLastname + " - " + QmAwiVxKhS;
 
 						TaxEngine().AddFileToHistory (QmAwiVxKhS);
+						FillRecentReturns();
 
 						if (bReturnUsed)
 						{

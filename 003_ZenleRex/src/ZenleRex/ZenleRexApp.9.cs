@@ -73,6 +73,7 @@ namespace ZenleRex
 		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
 		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
 		private ToolStripMenuItem[] returnItems;                           // File items needing a return
+		private ToolStripMenuItem recentItem;                              // File > Recent returns
 
 		// Status bar painting.
 		private Pen nd = new Pen(Color.Yellow);
@@ -189,7 +190,7 @@ namespace ZenleRex
 			ToolStripMenuItem saveItem = new ToolStripMenuItem("&Save", null, new EventHandler(this.OnTaxFileSave));
 			ToolStripMenuItem saveAsItem = new ToolStripMenuItem("Save &As...", null, new EventHandler(this.OnTaxFileSaveAs));
 			ToolStripMenuItem printItem = new ToolStripMenuItem("&Print...", null, new EventHandler(this.Print_Click));
-			ToolStripMenuItem recentItem = new ToolStripMenuItem("&Recent returns");
+			recentItem = new ToolStripMenuItem("&Recent returns");
 			ToolStripMenuItem exitItem = new ToolStripMenuItem("E&xit", null, new EventHandler(this.OnTaxFileExit));
 
 			fileMenu.Tag = new MenuText("&File", "&Fichier");
@@ -203,17 +204,7 @@ namespace ZenleRex
 			recentItem.Tag = new MenuText("&Recent returns", "Déclarations &récentes");
 			exitItem.Tag = new MenuText("E&xit", "&Quitter");
 
-			StringCollection history = TaxApplication.RecentReturns;
-			foreach (string entry in history)
-			{
-				int sep = entry.IndexOf(";");
-				if (sep < 0)
-					continue;
-				ToolStripMenuItem item = new ToolStripMenuItem(entry.Substring(0, sep), null, new EventHandler(this.OnRecentProject));
-				item.Tag = entry.Substring(sep + 1);
-				recentItem.DropDownItems.Add(item);
-			}
-			recentItem.Enabled = recentItem.DropDownItems.Count != 0;
+			FillRecentReturns();
 
 			returnItems = new ToolStripMenuItem[] { closeItem, saveItem, saveAsItem, printItem };
 			foreach (ToolStripMenuItem item in returnItems)
@@ -232,6 +223,30 @@ namespace ZenleRex
 				exitItem
 			});
 			return fileMenu;
+		}
+
+		/// <summary>
+		/// File > Recent returns and the start page's list, from TaxApplication.RecentReturns
+		/// ("name;file" entries): built with the menu, and again where a return opened or saved to
+		/// its file changes the list (AddFileToHistory).
+		/// </summary>
+		private void FillRecentReturns()
+		{
+			recentItem.DropDownItems.Clear();
+			StringCollection history = TaxApplication.RecentReturns;
+			foreach (string entry in history)
+			{
+				int sep = entry.IndexOf(";");
+				if (sep < 0)
+					continue;
+				ToolStripMenuItem item = new ToolStripMenuItem(entry.Substring(0, sep), null, new EventHandler(this.OnRecentProject));
+				item.Tag = entry.Substring(sep + 1);
+				recentItem.DropDownItems.Add(item);
+			}
+			recentItem.Enabled = recentItem.DropDownItems.Count != 0;
+			foreach (Control c in eWQcwA80kQ.Controls)
+				if (c is StartPageCtrl)
+					((StartPageCtrl)c).FillRecent();
 		}
 
 		/// <summary>
