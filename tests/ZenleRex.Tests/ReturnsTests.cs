@@ -318,6 +318,49 @@ namespace ZenleRex.Tests
             }
         }
 
+        // The T Slips tab's T5 button, the eleventh of the sixteen federal slip buttons, lies in
+        // its box and opens the T5 slip: 1,000 typed in box 13 (the grid's sixth row) is there
+        // again after File > Save, Close and Open.
+        [Fact]
+        public void T5SlipOpenedFromTheTSlipsTabIsSavedAndReopened()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "175006717", "Ontario", null);
+                Control box = (Control)Field(window, "qtZcS9KYkX");
+                Button t5 = (Button)box.Controls["T5"];
+                Assert.True(box.ClientRectangle.Contains(t5.Bounds));
+                Crownwood.Magic.Controls.TabPage tab = (Crownwood.Magic.Controls.TabPage)Field(window, "bTtwjoTMi4");
+                Func<DataGridViewCell> box13 = () =>
+                {
+                    Get<Crownwood.Magic.Controls.TabControl>(window, "p0CwxZxFIW").SelectedTab = tab;
+                    t5.PerformClick();
+                    TSlipViewControl slip = tab.Controls.OfType<TSlipViewControl>().First();
+                    return Get<DataGridView>(slip, "tSlipView").Rows[5].Cells[0];
+                };
+                window.Invoke(new Action(() =>
+                {
+                    DataGridViewCell cell = box13();
+                    cell.DataGridView.CurrentCell = cell;
+                    cell.DataGridView.BeginEdit(true);
+                    cell.DataGridView.EditingControl.Text = "1000";
+                    cell.DataGridView.EndEdit();
+                }));
+                Click(window, answers, "&File", "&Save");
+                Click(window, answers, "&File", "&Close");
+                Click(window, answers, "&File", "&Open...");
+
+                Assert.Equal("$1,000.00", window.Invoke(new Func<object>(() => box13().FormattedValue)));
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
         // A new return made in the wizard and saved to its file through Save As.
         static Answers SavedReturn(Form window, string sin, string province, string spouseSin)
         {

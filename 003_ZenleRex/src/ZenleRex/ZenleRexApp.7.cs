@@ -281,7 +281,7 @@ namespace ZenleRex
                 // 
                 this.qtZcS9KYkX.Location = new System.Drawing.Point(0, 55);
                 this.qtZcS9KYkX.Name = "tslipsContainer";
-                this.qtZcS9KYkX.Size = new System.Drawing.Size(112, 300);
+                this.qtZcS9KYkX.Size = new System.Drawing.Size(112, 575);
                 this.qtZcS9KYkX.TabIndex = 1;
                 this.qtZcS9KYkX.TabStop = false;
                 this.qtZcS9KYkX.Paint += new System.Windows.Forms.PaintEventHandler(this.tcontainer_Paint);
