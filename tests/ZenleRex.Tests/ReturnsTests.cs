@@ -92,6 +92,8 @@ namespace ZenleRex.Tests
                 }
                 if (fill != null)
                     fill(wizard.SelectedPage);
+                if (!form.Visible)
+                    return shown; // `fill` clicked Finish
                 Assert.True(wizard.NextButton.Enabled, wizard.SelectedPage.SubTitle);
                 wizard.NextButton.PerformClick();
             }
@@ -230,15 +232,17 @@ namespace ZenleRex.Tests
         // page, 1,000 to the Red Cross on its donations page. Federal tax (line 420): 8,348.30 less
         // 15% of 9,600 + 1,019 and the donation credit, 15% of the first 200 and 29% of the rest
         // (262); Alberta (line 428): 5,000 less 10% of 16,161 and its donation credit, 10% and
-        // 21% (188).
-        [Fact]
-        public void NewAlbertaReturnClaimsTheWizardsDonationInBothTaxes()
+        // 21% (188). Finish clicked on the donations page itself saves that page as Next does.
+        [Theory]
+        [InlineData("301724993", false)]
+        [InlineData("301725008", true)]
+        public void NewAlbertaReturnClaimsTheWizardsDonationInBothTaxes(string sin, bool finishOnDonationsPage)
         {
             Thread ui;
             Form window = StartWindow(out ui);
             try
             {
-                Answers answers = new Answers { Sin = "301724993", Province = "Alberta", Fill = page =>
+                Answers answers = new Answers { Sin = sin, Province = "Alberta", Fill = page =>
                 {
                     Form wizard = page.FindForm();
                     if (page == Get<WizardPage>(wizard, "checklistPage"))
@@ -250,7 +254,14 @@ namespace ZenleRex.Tests
                         slip.Rows[7].Cells[0].Value = "8000";
                     }
                     if (page == Get<WizardPage>(wizard, "donationsPage"))
+                    {
                         Get<DataGridView>(Get<DetailedAmountList>(page.Controls[0], "detailedAmountList1"), "amountList").Rows.Add("1000", "Red Cross");
+                        if (finishOnDonationsPage)
+                        {
+                            Get<WizardControl>(wizard, "wizardControl1").FinishButton.PerformClick();
+                            Assert.False(wizard.Visible);
+                        }
+                    }
                 } };
                 Click(window, answers, "&File", "&New...");
 
@@ -299,6 +310,49 @@ namespace ZenleRex.Tests
                 Assert.Equal(province, Current.GetString("UserInfo", "ResDec31"));
                 Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
                 Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // The T Slips tab's T5 button, the eleventh of the sixteen federal slip buttons, lies in
+        // its box and opens the T5 slip: 1,000 typed in box 13 (the grid's sixth row) is there
+        // again after File > Save, Close and Open.
+        [Fact]
+        public void T5SlipOpenedFromTheTSlipsTabIsSavedAndReopened()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "175006717", "Ontario", null);
+                Control box = (Control)Field(window, "qtZcS9KYkX");
+                Button t5 = (Button)box.Controls["T5"];
+                Assert.True(box.ClientRectangle.Contains(t5.Bounds));
+                Crownwood.Magic.Controls.TabPage tab = (Crownwood.Magic.Controls.TabPage)Field(window, "bTtwjoTMi4");
+                Func<DataGridViewCell> box13 = () =>
+                {
+                    Get<Crownwood.Magic.Controls.TabControl>(window, "p0CwxZxFIW").SelectedTab = tab;
+                    t5.PerformClick();
+                    TSlipViewControl slip = tab.Controls.OfType<TSlipViewControl>().First();
+                    return Get<DataGridView>(slip, "tSlipView").Rows[5].Cells[0];
+                };
+                window.Invoke(new Action(() =>
+                {
+                    DataGridViewCell cell = box13();
+                    cell.DataGridView.CurrentCell = cell;
+                    cell.DataGridView.BeginEdit(true);
+                    cell.DataGridView.EditingControl.Text = "1000";
+                    cell.DataGridView.EndEdit();
+                }));
+                Click(window, answers, "&File", "&Save");
+                Click(window, answers, "&File", "&Close");
+                Click(window, answers, "&File", "&Open...");
+
+                Assert.Equal("$1,000.00", window.Invoke(new Func<object>(() => box13().FormattedValue)));
             }
             finally
             {
@@ -377,6 +431,32 @@ namespace ZenleRex.Tests
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
                 Assert.EndsWith("Balance due: 13403.4", balance);
+            }
+            finally
+            {
+                window.Invoke(new Action(window.Dispose));
+                ui.Join(20000);
+            }
+        }
+
+        // A new return saved to its file (File > New, Save As) and closed: File > Recent returns
+        // and the start page list it first, while the program runs, and its item opens it.
+        [Fact]
+        public void ReturnSavedToANewFileIsFirstInTheRecentReturns()
+        {
+            Thread ui;
+            Form window = StartWindow(out ui);
+            try
+            {
+                Answers answers = SavedReturn(window, "175006709", "Ontario", null);
+                Click(window, answers, "&File", "&Close");
+                ToolStripItem first = MenuItem(window, "&File", "&Recent returns").DropDownItems[0];
+                Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                Assert.Equal(answers.File, first.Tag);
+                Assert.Equal(answers.File, Get<Control>(start, "recentPanel").Controls[0].Tag);
+
+                Run(window, first.PerformClick, answers.To);
+                Assert.Equal(175006709, Current.SIN);
             }
             finally
             {
