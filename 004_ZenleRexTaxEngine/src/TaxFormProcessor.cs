@@ -3337,7 +3337,7 @@ namespace ZenleRex.TaxEngine
             outStream.Write("<ADDRESSA>" + System.Convert.ToString((int)userInfo.SpouceNetIncome) + cr);
             segCount++;
 
-            if (userInfo.Language.Equals("F"))
+            if (userInfo.Language.Equals("Francais"))
             {
                 gstChoice = "1";
             }
@@ -4350,7 +4350,7 @@ namespace ZenleRex.TaxEngine
                     val9 = "9999999999";
                 }
                 result += val9;
-                result += userInfo.Language.Equals("F") ? "1" : "2";
+                result += userInfo.Language.Equals("Francais") ? "1" : "2";
                 string val10 = "0";
                 if (userInfo.GSTCredit.Equals("GstYes"))
                 {

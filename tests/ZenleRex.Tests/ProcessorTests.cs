@@ -158,12 +158,17 @@ namespace ZenleRex.Tests
             AlbertaTaxProcessor processor;
             TaxEngineManager engine = AlbertaReturn(out processor);
             SetIncome(engine, 60000.0);
+            // the answers in the form that the wizard writes them
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.LanguageColumn.ColumnName, "Francais");
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.GSTCreditColumn.ColumnName, "GstYes");
             string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".txt");
             processor.GenNetFile(file, new Steps());
 
             string text = File.ReadAllText(file, System.Text.Encoding.GetEncoding("ISO-8859-1"));
             Assert.StartsWith("<HEADER PRODUCT=", text);
             Assert.Contains("<FILER>", text);
+            Assert.Contains("<SACRDT>1", text);
+            Assert.Contains("<LANGU>1", text);
         }
     }
 }
