@@ -54,9 +54,9 @@ namespace ZenleRex.Graphics
 
 			Name = "P" + (pageIndex + 1);
 			BackColor = Color.White;
-			Size = new Size(width, height);
 
 			ReadLayout(fileName);
+			Size = new Size(width, height);
 
 			if (engine != null)
 			{
@@ -252,6 +252,17 @@ namespace ZenleRex.Graphics
 					continue;
 				f.Box.SetBounds((int)(f.Bounds.X * sx), (int)(f.Bounds.Y * sy), (int)(f.Bounds.Width * sx), (int)(f.Bounds.Height * sy));
 			}
+		}
+
+		/// <summary>
+		/// A layout longer than the sheet that the page is given (more boxes than a sheet holds)
+		/// runs on below it at the sheet's scale; the tab page's panel scrolls to its end.
+		/// </summary>
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			if (designWidth > 0 && height * designWidth < width * designHeight)
+				height = (int)(width * designHeight / designWidth);
+			base.SetBoundsCore(x, y, width, height, specified);
 		}
 
 		protected override void OnResize(EventArgs e)

@@ -204,6 +204,85 @@ namespace ZenleRex.Tests
             }
         }
 
+        // Text typed into a box as the keyboard sends it: the box's contents selected, each
+        // character to its window procedure (WM_CHAR), then Tab (WM_KEYDOWN) through the message
+        // loop's preprocessing, which moves the focus on and leaves the box.
+        static void Type(TextBox box, string text)
+        {
+            box.Focus();
+            box.SelectAll();
+            foreach (char c in text)
+                Members.Call(box, "WndProc", Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+            Message tab = Message.Create(box.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            box.PreProcessMessage(ref tab);
+        }
+
+        // An Alberta return (T4 50,000), Forms > T2124(1): 40,000 typed in the statement's gross
+        // income box (OInc2) and 5,000 in its expenses (L8960), each left with Tab, give line 162
+        // 40,000, line 135 35,000 and line 150 85,000 (the statement's income and expenses, and
+        // lines 150 and 162, had no box on any page).
+        [Fact]
+        public void BusinessIncomeTypedOnTheT2124ReachesTheSummaryAndT1Page2()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "ANN");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp window = ToolsTests.Window(engine);
+            try
+            {
+                ToolsTests.UseFormsDialog(window, "FedAvailFormsList", "FedAvailFormAddBnt", "T2124(1)");
+                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                Choose(explorer, "FT2124_1");
+                TaxFormPage statement = Members.Get<ZenleRexForms>(window, "o0PwlE3tJi").FindForm("FT2124_1").tps[0];
+                Type(Box(statement, "OInc2"), "40000");
+                Type(Box(statement, "L8960"), "5000");
+
+                TaxFormPage summary = (TaxFormPage)explorer.summerTxtPanel.Controls[0];
+                Assert.Equal(85000.0, double.Parse(Box(summary, "Line150").Text));
+                // T1 Page 2 chosen in the Explorer
+                Choose(explorer, "T1P2");
+                TaxFormPage page2 = T1Page(window, 1);
+                Assert.Equal(new[] { 40000.0, 35000.0, 85000.0 }, new[] { "Line162", "Line135", "Line150" }.Select(line => double.Parse(Box(page2, line).Text)));
+            }
+            finally
+            {
+                window.Dispose();
+            }
+        }
+
+        // The page of the window's T1 General tab (0 to 3).
+        static TaxFormPage T1Page(ZenleRexApp window, int index)
+        {
+            Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
+            return (TaxFormPage)((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[index].Control.Controls[0];
+        }
+
+        // Boxes whose lines the computation writes take no typing: T1 Page 2's line 126 (which
+        // T776's rental income computes) and T1 Page 4's line 420 are read-only, and 2,500 typed
+        // into line 126 and left with Tab changes neither the box nor line 150 in the Summary pane
+        // (it gave 52,500, which the next full computation put back to 50,000).
+        [Fact]
+        public void BoxesThatTheComputationFillsAreReadOnly()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "ANN");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp window = ToolsTests.Window(engine);
+            try
+            {
+                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                Assert.True(Box(T1Page(window, 3), "Line420").ReadOnly);
+                Choose(explorer, "T1P2");
+                TextBox line126 = Box(T1Page(window, 1), "Line126");
+                Assert.True(line126.ReadOnly);
+                Type(line126, "2500");
+                Assert.Equal(0.0, double.Parse(line126.Text));
+                Assert.Equal(50000.0, double.Parse(Box((TaxFormPage)explorer.summerTxtPanel.Controls[0], "Line150").Text));
+            }
+            finally
+            {
+                window.Dispose();
+            }
+        }
+
         // T1 Page3 chosen in the Explorer shows the T1 General tab on its third page (it showed the
         // Federal Forms tab, empty).
         [Fact]

@@ -100,7 +100,7 @@ namespace ZenleRex.Tests
 
         // Opens the Forms dialog as the toolbar button does; once it is up, selects the row
         // (the first when row is null) in one list, presses the button beside it, then OK.
-        static string UseFormsDialog(ZenleRexApp app, string list, string button, string row)
+        internal static string UseFormsDialog(ZenleRexApp app, string list, string button, string row)
         {
             string chosen = null;
             WhenOpened(typeof(TaxFormList), dialog =>
