@@ -353,8 +353,30 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The toolbar's RRSP dialog on a computed Ontario return (T4 box 14, 50,000): limit 10,000,
-        // 5,000 contributed (itemised in its own dialog) and claimed, OK: the claim is line 208.
+        // The toolbar's RRSP dialog: limit 10,000, 5,000 contributed (itemised in its own dialog)
+        // and claimed, OK.
+        static void ClaimRrsp(ZenleRexApp app)
+        {
+            UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
+                typeof(RRSPInfo), (Action<Form>)(d =>
+                {
+                    RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
+                    Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
+                    // the March-to-December contributions are itemised in their own dialog
+                    Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
+                    Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "5000";
+                    PressOK(d);
+                }),
+                typeof(DetailedAmount), (Action<Form>)(d =>
+                {
+                    DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(d, "detailedAmountList1"), "amountList");
+                    items.Rows.Add("3000", "Bank");
+                    items.Rows.Add("2000", "Broker");
+                    PressOK(d);
+                }));
+        }
+
+        // The RRSP dialog on a computed Ontario return (T4 box 14, 50,000): the claim is line 208.
         [Fact]
         public void RrspClaimFromTheDialogIsLineTwoHundredEight()
         {
@@ -364,26 +386,34 @@ namespace ZenleRex.Tests
             engine = TaxApplication.CurrentEngineManager;
             try
             {
-                UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
-                    typeof(RRSPInfo), (Action<Form>)(d =>
-                    {
-                        RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
-                        Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
-                        // the March-to-December contributions are itemised in their own dialog
-                        Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
-                        Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "5000";
-                        PressOK(d);
-                    }),
-                    typeof(DetailedAmount), (Action<Form>)(d =>
-                    {
-                        DataGridView items = Get<DataGridView>(Get<DetailedAmountList>(d, "detailedAmountList1"), "amountList");
-                        items.Rows.Add("3000", "Bank");
-                        items.Rows.Add("2000", "Broker");
-                        PressOK(d);
-                    }));
+                ClaimRrsp(app);
                 Assert.Equal(5000.0, engine.GetDetailedAmount("RRSP1Details"), 2);
                 Assert.Equal(5000.0, engine.GetValue("UserNetIncome", "Line208"), 2);
                 Assert.Equal(45000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // After the RRSP dialog's OK, the T1 page and the provincial form chosen in the Explorer
+        // show the recomputed return: T1 Page 3's line 260 and AB428's line 1, 45,000.
+        [Fact]
+        public void PagesChosenAfterTheRrspDialogShowTheRecomputedLines()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "CLAIRE");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp app = ToolsTests.Window(engine);
+            try
+            {
+                Explorer explorer = Get<Explorer>(app, "oODwfhDtjW");
+                ClaimRrsp(app);
+                FormsTests.Choose(explorer, "T1P3");
+                Control t1Page3 = ((TabGroupLeaf)Get<TabbedGroups>(app, "h6fwyMyUwd").RootSequence[0]).TabPages[2];
+                Assert.Equal("45000", FormsTests.Box((ZenleRex.Graphics.TaxFormPage)t1Page3.Controls.Find("P1", true)[0], "Line260").Text);
+                FormsTests.Choose(explorer, "PF428");
+                Assert.Equal("45000", FormsTests.Box(Get<ZenleRex.Forms.ZenleRexProvForms>(app, "HriwTu59BY").FindForm("PF428").tps[0], "Line1").Text);
             }
             finally
             {

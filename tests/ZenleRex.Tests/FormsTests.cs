@@ -132,6 +132,9 @@ namespace ZenleRex.Tests
             foreach (string t1 in new string[] { prov.T1P1, prov.T1P2, prov.T1P3, prov.T1P4 })
                 using (TaxFormPage page = new TaxFormPage(engine, -1, 850, 1100, 0, ApplicationStorage.InstallDir + @"Support\Forms\" + t1, true))
                     AssertBound(engine, page);
+            // the sets leave TaxApplication's events: their T1 forms have no pages (the window
+            // gives them theirs), and would be reloaded after other tests' computations
+            Members.ForgetClosedWindowsFormSets();
         }
 
         [Fact]
@@ -160,7 +163,7 @@ namespace ZenleRex.Tests
         }
 
         // A form chosen in the Explorer's form tree, as a click on its entry selects it.
-        static void Choose(Explorer explorer, string form)
+        internal static void Choose(Explorer explorer, string form)
         {
             TreeView tree = Members.Get<TreeView>(explorer, "formsTree");
             tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => form.Equals(n.Tag));
@@ -197,6 +200,30 @@ namespace ZenleRex.Tests
                 Assert.Equal(1234.0, shown(on.FindForm("PF428").tps[2], "Line22"));
                 // the credit at Ontario's lowest rate, 6.05% of 1234
                 Assert.Equal(taxBefore - 74.66, shown(summary(), "Line428"), 2);
+            }
+            finally
+            {
+                window.Dispose();
+            }
+        }
+
+        // A return named on the command line opens with the T1 pages' boxes on their pages, showing
+        // the return as File > Open does (the window scales what it holds as it loads).
+        [Fact]
+        public void ReturnNamedOnTheCommandLineShowsItsT1Boxes()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "CLAIRE");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp window = ToolsTests.Window(engine);
+            try
+            {
+                Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
+                Func<int, string, TextBox> box = (page, column) => Box((TaxFormPage)((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[page].Controls.Find("P1", true)[0], column);
+                TextBox firstName = box(0, "FirstName"), line101 = box(1, "Line101");
+
+                Assert.Equal("CLAIRE", firstName.Text);
+                Assert.Equal("50000", line101.Text);
+                Assert.True(firstName.Right <= firstName.Parent.Width && line101.Right <= line101.Parent.Width);
             }
             finally
             {

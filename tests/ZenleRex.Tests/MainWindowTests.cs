@@ -127,6 +127,9 @@ namespace ZenleRex.Tests
             Assert.True(errorDialog == null, "Main failed: " + (errorDialog == null ? "" :
                 (string)errorDialog.Invoke(new Func<string>(() => AllText(errorDialog)))));
             Assert.NotNull(window);
+            // the window is up once Main's message loop runs: the file named on the command line
+            // opens as the window loads
+            window.Invoke(new Action(delegate { }));
             return window;
         }
 

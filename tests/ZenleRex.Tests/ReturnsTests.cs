@@ -608,23 +608,21 @@ namespace ZenleRex.Tests
             }
         }
 
-        // Window > Zoom 150% lays the T1 pages out half again as large: the next T1 page shown
-        // is drawn at the new size.
+        // Window > Zoom 150% lays T1 Page 1, shown, out half again as wide, and 100% back.
         [Fact]
-        public void ZoomMakesTheNextT1PageShownLarger()
+        public void ZoomLaysTheT1PageShownOutAtTheZoom()
         {
             Thread ui;
             Form window = StartWindow(out ui);
             try
             {
-                Func<int> width = () => window.Controls.Find("P1", true).OfType<ZenleRex.Graphics.TaxFormPage>().First(p => p.Visible && p.Parent.Visible).Width;
+                Func<int> width = () => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[0].Controls.Find("P1", true)[0].Width;
                 OpenUnsavedReturn(window, "046454302");
                 int before = (int)window.Invoke(width);
                 window.Invoke(new Action(MenuItem(window, "Window", "Zoom", "150%").PerformClick));
-                window.Invoke(new Action(() => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[1].Selected = true));
-                Thread.Sleep(1000);
-
-                Assert.Equal(before * 1.5, (int)window.Invoke(width), 0);
+                Assert.Equal(1.5, (int)window.Invoke(width) / (double)before, 1);
+                window.Invoke(new Action(MenuItem(window, "Window", "Zoom", "100%").PerformClick));
+                Assert.Equal(before, (int)window.Invoke(width));
             }
             finally
             {

@@ -797,7 +797,7 @@ namespace ZenleRex
       leaf.TabPages.Clear();
     }
     //=====================================================
-    // Create the federal tab group without any trigger
+    // Create the federal tab group
     //=====================================================
     protected void CreateFedTabGroup()
     {
@@ -856,14 +856,22 @@ namespace ZenleRex
                "T1 Page4: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page4: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
 
+      // The T1 pages are forms of the federal set as its other forms are: it reloads the one
+      // shown after a computation and lays it out at the window's zoom.
+      TaxFormTabPage[] t1Tabs = { tabPageT1P1, tabPageT1P2, tabPageT1P3, tabPageT1P4 };
+      global::ZenleRex.Graphics.TaxFormPage[] t1Pages = { T1P1, T1P2, T1P3, T1P4 };
+      for (int i = 0; i < 4; i++)
+      {
+        o0PwlE3tJi.AllForms[i].tps[0] = t1Pages[i];
+        t1Tabs[i].Tag = o0PwlE3tJi.AllForms[i];
+        t1Tabs[i].InitCallBack(o0PwlE3tJi);
+      }
+
       // The pages are added in order so that the tabs read Page 1 to Page 4 from left to right.
       leaf.TabPages.Add(tabPageT1P1.Control as Crownwood.Magic.Controls.TabPage);
       leaf.TabPages.Add(tabPageT1P2.Control as Crownwood.Magic.Controls.TabPage);
       leaf.TabPages.Add(tabPageT1P3.Control as Crownwood.Magic.Controls.TabPage);
       leaf.TabPages.Add(tabPageT1P4.Control as Crownwood.Magic.Controls.TabPage);
-      // Each T1 page is laid out again at the window's zoom when it is drawn.
-      foreach (Crownwood.Magic.Controls.TabPage t1Page in leaf.TabPages)
-        t1Page.Paint += new PaintEventHandler(ProvTabPageSizeChanged);
 
       // The forms are marked loaded only after their tab pages are on the leaf.
       o0PwlE3tJi.AllForms[0].loaded = true;

@@ -662,6 +662,10 @@ namespace ZenleRex
 			}
 
 			Refresh();
+			// Under Mono a window's Refresh draws again only its own children; the panels of the
+			// form pages are drawn again too, which lays the pages shown out at the zoom.
+			foreach (Control page in Controls.Find("P1", true))
+				page.Parent.Refresh();
 		}
 
 		/// <summary>

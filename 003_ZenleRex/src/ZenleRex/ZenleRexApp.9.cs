@@ -171,10 +171,11 @@ namespace ZenleRex
 			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
 			RebuildTreeAndTaxExplorer();
 
-			// Given a return file, open it.
+			// Given a return file, open it once the window loads: the window scales what it already
+			// holds to its font as it loads, and pages built before would be widened with their boxes.
 			if (args != null && args.Length > 0 && args[0].Length > 0)
 			{
-				FMD7qUnJp(args[0]);
+				this.Load += delegate { FMD7qUnJp(args[0]); };
 			}
 		}
 

@@ -6,9 +6,9 @@ namespace ZenleRex.Forms.TabPages
 {
 	/// <summary>
 	/// A form's tab in a Crownwood Magic tab group: a Magic tab page hosting a scrolling panel with
-	/// the form's pages one under the other. Entering the tab, giving it the focus and painting it
-	/// are passed on to the form set that created it (TabPageCallbackInterface), with this wrapper
-	/// as sender.
+	/// the form's pages one under the other. Entering or showing the tab, giving it the focus and
+	/// painting it are passed on to the form set that created it (TabPageCallbackInterface), with
+	/// this wrapper as sender.
 	/// </summary>
 	internal class MagicTabPage : global::ZenleRex.Forms.TabPageInterface
 	{
@@ -67,12 +67,21 @@ namespace ZenleRex.Forms.TabPages
 			this.callback = callback;
 			tabPage.Enter += new EventHandler(OnEnter);
 			tabPage.GotFocus += new EventHandler(OnGotFocus);
+			tabPage.VisibleChanged += new EventHandler(OnVisibleChanged);
 			panel.Paint += new PaintEventHandler(OnPaint);
 		}
 
 		private void OnEnter(object sender, EventArgs e)
 		{
 			callback.OnEnter(this);
+		}
+
+		// A tab shown (its title clicked, its form chosen in the Explorer) is entered as a click
+		// into it is.
+		private void OnVisibleChanged(object sender, EventArgs e)
+		{
+			if (tabPage.Visible)
+				callback.OnEnter(this);
 		}
 
 		private void OnGotFocus(object sender, EventArgs e)
