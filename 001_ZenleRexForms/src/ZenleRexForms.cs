@@ -381,13 +381,15 @@ namespace ZenleRex.Forms
 			tp.PreReset();
 			// Pages are laid out in landscape orientation: the device height drives the page width
 			// and vice versa. With deviceHeight 1000 and scale 1.5, each page is 1520 tall and
-			// starts at y = 1520 * index.
+			// starts where the page above it ends (a page longer than its sheet runs on below it).
 			int w = (int)(deviceHeight * scale);
 			int h = (int)(deviceWidth * scale);
+			int y = 0;
 			for(int i = 0; i < stf.tps.Length; i++)
 			{
-				stf.tps[i].Location = new System.Drawing.Point(0, (w+20)*i);
+				stf.tps[i].Location = new System.Drawing.Point(0, y);
 				stf.tps[i].Size = new System.Drawing.Size(h+20, w+20);
+				y += stf.tps[i].Height;
             }
             
 			tp.Reset();

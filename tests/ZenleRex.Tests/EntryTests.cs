@@ -353,10 +353,40 @@ namespace ZenleRex.Tests
             }
         }
 
-        // The toolbar's RRSP dialog on a computed Ontario return (T4 box 14, 52,000): limit 10,000,
-        // 4,000 contributed and claimed, OK: the claim is line 208. The contributions are itemised
-        // in their own dialog: 3,000 typed on its first row and 1,000 on the grid's new row (a
-        // click on the cell, the keys into its editing control), then OK, which ends the edit.
+        // The toolbar's RRSP dialog: limit 10,000, 4,000 contributed and claimed, OK. The
+        // contributions are itemised in their own dialog: 3,000 typed on its first row and 1,000
+        // on the grid's new row (a click on the cell, the keys into its editing control), then OK,
+        // which ends the edit. Gives the list's total.
+        static string ClaimRrsp(ZenleRexApp app)
+        {
+            string total = null;
+            UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
+                typeof(RRSPInfo), (Action<Form>)(d =>
+                {
+                    RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
+                    Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
+                    Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
+                    Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "4000";
+                    PressOK(d);
+                }),
+                typeof(DetailedAmount), (Action<Form>)(d =>
+                {
+                    DetailedAmountList list = Get<DetailedAmountList>(d, "detailedAmountList1");
+                    DataGridView items = Get<DataGridView>(list, "amountList");
+                    string[] amounts = { "3000", "1000" };
+                    for (int i = 0; i < amounts.Length; i++)
+                    {
+                        items.CurrentCell = items.Rows[i].Cells[0];
+                        items.BeginEdit(true);
+                        items.EditingControl.Text = amounts[i];
+                    }
+                    PressOK(d);
+                    total = Get<TextBox>(list, "total").Text;
+                }));
+            return total;
+        }
+
+        // The RRSP dialog on a computed Ontario return (T4 box 14, 52,000): the claim is line 208.
         [Fact]
         public void RrspClaimFromTheDialogIsLineTwoHundredEight()
         {
@@ -364,36 +394,35 @@ namespace ZenleRex.Tests
             engine.SetData("T4", "Line14", 0, 52000.0);
             ZenleRexApp app = ToolsTests.Window(engine);
             engine = TaxApplication.CurrentEngineManager;
-            string total = null;
             try
             {
-                UseDialogs(ToolsTests.ToolButton(app, "RRSP").PerformClick,
-                    typeof(RRSPInfo), (Action<Form>)(d =>
-                    {
-                        RRSPForm rrsp = Get<RRSPForm>(d, "rrspFormCtrl");
-                        Get<TextBox>(rrsp, "RRSPLimit").Text = "10000";
-                        Get<Button>(rrsp, "glassButtonRRSP1").PerformClick();
-                        Get<TextBox>(rrsp, "RRSPClaimedAmount").Text = "4000";
-                        PressOK(d);
-                    }),
-                    typeof(DetailedAmount), (Action<Form>)(d =>
-                    {
-                        DetailedAmountList list = Get<DetailedAmountList>(d, "detailedAmountList1");
-                        DataGridView items = Get<DataGridView>(list, "amountList");
-                        string[] amounts = { "3000", "1000" };
-                        for (int i = 0; i < amounts.Length; i++)
-                        {
-                            items.CurrentCell = items.Rows[i].Cells[0];
-                            items.BeginEdit(true);
-                            items.EditingControl.Text = amounts[i];
-                        }
-                        PressOK(d);
-                        total = Get<TextBox>(list, "total").Text;
-                    }));
-                Assert.Equal("4000", total);
+                Assert.Equal("4000", ClaimRrsp(app));
                 Assert.Equal(4000.0, engine.GetDetailedAmount("RRSP1Details"), 2);
                 Assert.Equal(4000.0, engine.GetValue("UserNetIncome", "Line208"), 2);
                 Assert.Equal(48000.0, engine.GetValue("UserNetIncome", "Line236"), 2);
+            }
+            finally
+            {
+                app.Dispose();
+            }
+        }
+
+        // After the RRSP dialog's OK, the T1 page and the provincial form chosen in the Explorer
+        // show the recomputed return: T1 Page 3's line 260 and AB428's line 1, 46,000.
+        [Fact]
+        public void PagesChosenAfterTheRrspDialogShowTheRecomputedLines()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "CLAIRE");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp app = ToolsTests.Window(engine);
+            try
+            {
+                Explorer explorer = Get<Explorer>(app, "oODwfhDtjW");
+                ClaimRrsp(app);
+                FormsTests.Choose(explorer, "T1P3");
+                Assert.Equal("46000", FormsTests.Box(FormsTests.T1Page(app, 2), "Line260").Text);
+                FormsTests.Choose(explorer, "PF428");
+                Assert.Equal("46000", FormsTests.Box(Get<ZenleRex.Forms.ZenleRexProvForms>(app, "HriwTu59BY").FindForm("PF428").tps[0], "Line1").Text);
             }
             finally
             {

@@ -132,6 +132,9 @@ namespace ZenleRex.Tests
             foreach (string t1 in new string[] { prov.T1P1, prov.T1P2, prov.T1P3, prov.T1P4 })
                 using (TaxFormPage page = new TaxFormPage(engine, -1, 850, 1100, 0, ApplicationStorage.InstallDir + @"Support\Forms\" + t1, true))
                     AssertBound(engine, page);
+            // the sets leave TaxApplication's events: their T1 forms have no pages (the window
+            // gives them theirs), and would be reloaded after other tests' computations
+            Members.ForgetClosedWindowsFormSets();
         }
 
         [Fact]
@@ -160,7 +163,7 @@ namespace ZenleRex.Tests
         }
 
         // A form chosen in the Explorer's form tree, as a click on its entry selects it.
-        static void Choose(Explorer explorer, string form)
+        internal static void Choose(Explorer explorer, string form)
         {
             TreeView tree = Members.Get<TreeView>(explorer, "formsTree");
             tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => form.Equals(n.Tag));
@@ -204,6 +207,28 @@ namespace ZenleRex.Tests
             }
         }
 
+        // A return named on the command line opens with the T1 pages' boxes on their pages, showing
+        // the return as File > Open does (the window scales what it holds as it loads).
+        [Fact]
+        public void ReturnNamedOnTheCommandLineShowsItsT1Boxes()
+        {
+            TaxEngineManager engine = ToolsTests.NewReturn("Alberta", "CLAIRE");
+            engine.SetData("T4", "Line14", 0, 50000.0);
+            ZenleRexApp window = ToolsTests.Window(engine);
+            try
+            {
+                TextBox firstName = Box(T1Page(window, 0), "FirstName"), line101 = Box(T1Page(window, 1), "Line101");
+
+                Assert.Equal("CLAIRE", firstName.Text);
+                Assert.Equal("50000", line101.Text);
+                Assert.True(firstName.Right <= firstName.Parent.Width && line101.Right <= line101.Parent.Width);
+            }
+            finally
+            {
+                window.Dispose();
+            }
+        }
+
         // Text typed into a box as the keyboard sends it: the box's contents selected, each
         // character to its window procedure (WM_CHAR), then Tab (WM_KEYDOWN) through the message
         // loop's preprocessing, which moves the focus on and leaves the box.
@@ -232,7 +257,10 @@ namespace ZenleRex.Tests
                 ToolsTests.UseFormsDialog(window, "FedAvailFormsList", "FedAvailFormAddBnt", "T2124(1)");
                 Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
                 Choose(explorer, "FT2124_1");
-                TaxFormPage statement = Members.Get<ZenleRexForms>(window, "o0PwlE3tJi").FindForm("FT2124_1").tps[0];
+                TaxFormPage[] pages = Members.Get<ZenleRexForms>(window, "o0PwlE3tJi").FindForm("FT2124_1").tps;
+                TaxFormPage statement = pages[0];
+                // its first page runs on below its sheet, and the second starts below it
+                Assert.True(pages[1].Top >= statement.Bottom);
                 Type(Box(statement, "OInc2"), "40000");
                 Type(Box(statement, "L8960"), "5000");
 
@@ -250,7 +278,7 @@ namespace ZenleRex.Tests
         }
 
         // The page of the window's T1 General tab (0 to 3).
-        static TaxFormPage T1Page(ZenleRexApp window, int index)
+        internal static TaxFormPage T1Page(ZenleRexApp window, int index)
         {
             Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
             return (TaxFormPage)((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[index].Control.Controls[0];
