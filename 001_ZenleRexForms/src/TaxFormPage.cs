@@ -21,7 +21,8 @@ namespace ZenleRex.Graphics
 	/// The page's table is the engine table its fields read and write, named as the typed DataSet
 	/// names it (TaxDataRep.UserInfo); a field may name another table, and a row offset (added to the page's first row, for multi-copy pages). Places are
 	/// in layout units (width by height of the root), scaled to the control's size on screen and
-	/// to the page size given to the constructor when printing.
+	/// to the page size given to the constructor when printing (a layout longer than that page over
+	/// several sheets of it, see Sheets).
 	///
 	/// A value typed into a field is written to the engine (SetData, which recalculates) when the
 	/// field is left or Enter is pressed; the engine's change events refresh the fields they name.
@@ -276,24 +277,73 @@ namespace ZenleRex.Graphics
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			Draw(e.Graphics, 0, 0, ClientSize.Width / designWidth, ClientSize.Height / designHeight, false);
+			Draw(e.Graphics, 0, 0, ClientSize.Width / designWidth, ClientSize.Height / designHeight, false, Whole);
 		}
 
 		/// <summary>
-		/// Prints the page at (x, y) in the page size given to the constructor.
+		/// Prints a sheet of the page (0 to Sheets - 1) at (x, y) in the page size given to the
+		/// constructor.
 		/// </summary>
-		public void Print(System.Drawing.Graphics g, float x, float y)
+		public void Print(System.Drawing.Graphics g, float x, float y, int sheet)
 		{
-			Draw(g, x, y, pageWidth / designWidth, pageHeight / designHeight, true);
+			float sx = pageWidth / designWidth;
+			Draw(g, x, y, sx, Math.Max(sx, pageHeight / designHeight), true, (float[])SheetParts()[sheet]);
 		}
 
-		private void Draw(System.Drawing.Graphics g, float x, float y, float sx, float sy, bool values)
+		/// <summary>
+		/// How many sheets of the page size given to the constructor the page prints on. A layout
+		/// no longer than its sheet prints on one, stretched to it. A longer one prints at the
+		/// sheet's scale (its width across the sheet's width), as on screen, over as many sheets as
+		/// its items need.
+		/// </summary>
+		public int Sheets
+		{
+			get { return SheetParts().Count; }
+		}
+
+		// the part of the layout that a sheet shows, { first y, end y, y at the sheet's top }: all of it
+		private static readonly float[] Whole = { float.MinValue, float.MaxValue, 0 };
+
+		/// <summary>
+		/// The part of the layout that each sheet shows. A sheet holds what its height takes at the
+		/// sheet's scale; the next one begins at the first item that it would cut or leave out,
+		/// below a top margin as high as the first sheet's (the layout's first item), where the
+		/// print wizards head a page with the taxpayer's name.
+		/// </summary>
+		private ArrayList SheetParts()
+		{
+			ArrayList parts = new ArrayList();
+			float[] part = (float[])Whole.Clone();
+			parts.Add(part);
+			float sx = pageWidth / designWidth;
+			if (pageHeight / designHeight >= sx)
+				return parts;
+			float margin = designHeight;
+			foreach (TaxFormComponent c in components)
+				margin = Math.Min(margin, c.Bounds.Y);
+			while (true)
+			{
+				float next = float.MaxValue;
+				foreach (TaxFormComponent c in components)
+					if (c.Bounds.Y > part[0] && c.Bounds.Bottom > part[2] + pageHeight / sx)
+						next = Math.Min(next, c.Bounds.Y);
+				if (next == float.MaxValue)
+					return parts;
+				part[1] = next;
+				part = new float[] { next, float.MaxValue, next - margin };
+				parts.Add(part);
+			}
+		}
+
+		private void Draw(System.Drawing.Graphics g, float x, float y, float sx, float sy, bool values, float[] part)
 		{
 			using (Font font = new Font("Arial", Math.Max(1f, 16f * sy), GraphicsUnit.Pixel))
 			{
 				foreach (TaxFormComponent c in components)
 				{
-					RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + c.Bounds.Y * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
+					if (c.Bounds.Y < part[0] || c.Bounds.Y >= part[1])
+						continue;
+					RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + (c.Bounds.Y - part[2]) * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
 					TaxFormText f = c as TaxFormText;
 					if (f == null)
 					{
@@ -382,17 +432,20 @@ namespace ZenleRex.Graphics
 		}
 
 		/// <summary>
-		/// Hands each text of the page, as Print places it at (x, y) in the page size given to the
-		/// constructor, to draw: the text, its box, whether it is a field's value (else a label or
-		/// caption), and the font size Print uses. For drawing surfaces other than Graphics.
+		/// Hands each text of a sheet of the page, as Print places it at (x, y) in the page size
+		/// given to the constructor, to draw: the text, its box, whether it is a field's value (else
+		/// a label or caption), and the font size Print uses. For drawing surfaces other than Graphics.
 		/// </summary>
-		public void PrintItems(PrintItem draw, float x, float y)
+		public void PrintItems(PrintItem draw, float x, float y, int sheet)
 		{
-			float sx = pageWidth / designWidth, sy = pageHeight / designHeight;
+			float sx = pageWidth / designWidth, sy = Math.Max(sx, pageHeight / designHeight);
 			float size = Math.Max(1f, 16f * sy);
+			float[] part = (float[])SheetParts()[sheet];
 			foreach (TaxFormComponent c in components)
 			{
-				RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + c.Bounds.Y * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
+				if (c.Bounds.Y < part[0] || c.Bounds.Y >= part[1])
+					continue;
+				RectangleF r = new RectangleF(x + c.Bounds.X * sx, y + (c.Bounds.Y - part[2]) * sy, c.Bounds.Width * sx, c.Bounds.Height * sy);
 				TaxFormText f = c as TaxFormText;
 				if (f == null)
 				{

@@ -2,9 +2,12 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using System.Windows.Forms;
@@ -73,9 +76,9 @@ namespace ZenleRex.Tests
             return file;
         }
 
-        static string PdfText(string file)
+        static string PdfText(string file, string options = "")
         {
-            Process text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            Process text = Process.Start(new ProcessStartInfo("pdftotext", options + "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string pages = text.StandardOutput.ReadToEnd();
             text.WaitForExit();
             return pages;
@@ -98,6 +101,16 @@ namespace ZenleRex.Tests
             // line 420 as the engine computed it when the window activated the return:
             // 5,683 + 23,349 x 22% - (9,600 + 1,019) x 15%
             Assert.Contains("(9226.93)", text);
+
+            // T1 Page 2, longer than its sheet, runs on over the next sheets: line 150's amount on
+            // the sheet after line 101's; every caption's "Line" as high as on a one-sheet page
+            string[] sheets = PdfText(file).Split('\f');
+            int page2 = Array.FindIndex(sheets, s => s.Contains("Line 101"));
+            Assert.Contains("Line 150", sheets[page2 + 1]);
+            Assert.Contains("61234", sheets[page2 + 1]);
+            double[] heights = Regex.Matches(PdfText(file, "-bbox "), "yMin=\"([0-9.]+)\" xMax=\"[0-9.]+\" yMax=\"([0-9.]+)\">Line<").Cast<Match>()
+                .Select(m => double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) - double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)).ToArray();
+            Assert.True(heights.Max() - heights.Min() < 0.1, "caption heights " + heights.Min() + " to " + heights.Max());
         }
 
         // A form that prints only when the return fills it, each page headed by its layout's label:

@@ -6,9 +6,10 @@ namespace A
 {
 	/// <summary>
 	/// One form page to print: the page layout filled with the return's values. HB reads the
-	/// values, U says the page is laid out across, FB draws it on a printer page and GB on a PDF
-	/// page, at the size given. This program keeps its layouts in Support\Forms of the install
-	/// folder, where the other version kept its PDF pages (pdf\).
+	/// values, U says the page is laid out across, FB draws a sheet of it on a printer page and GB
+	/// on a PDF page, at the size given (a page longer than its sheet prints on Sheets sheets).
+	/// This program keeps its layouts in Support\Forms of the install folder, where the other
+	/// version kept its PDF pages (pdf\).
 	/// </summary>
 	public class HFU : TaxFormPage
 	{
@@ -32,12 +33,12 @@ namespace A
 			Reload();
 		}
 
-		public void FB(System.Drawing.Graphics g, float x, float y)
+		public void FB(System.Drawing.Graphics g, float x, float y, int sheet)
 		{
-			Print(g, x, y);
+			Print(g, x, y, sheet);
 		}
 
-		public void GB(XGraphics g, float x, float y)
+		public void GB(XGraphics g, float x, float y, int sheet)
 		{
 			PrintItems(delegate(string text, RectangleF r, bool value, float size)
 			{
@@ -53,7 +54,7 @@ namespace A
 				{
 					g.DrawString(text, font, XBrushes.Black, rect, XStringFormats.CenterLeft);
 				}
-			}, x, y);
+			}, x, y, sheet);
 		}
 	}
 }

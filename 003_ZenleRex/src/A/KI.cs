@@ -180,6 +180,8 @@ namespace A
         private StringCollection print_forms;
         /// <summary>The index of the form to print.</summary>
         private int print_index;
+        /// <summary>The sheet of that form to print next (a page longer than its sheet takes several).</summary>
+        private int print_sheet;
         /// <summary>A map of form names to page numbers for scheduling and tracing.</summary>
         private int[] page_map;
         /// <summary>True when the next page printed is the first of the document.</summary>
@@ -1992,8 +1994,8 @@ namespace A
         /// Serves both destinations. The printer passes PrintPageEventArgs through
         /// printDocument.PrintPage, and PrintReturn passes a QG for each PDF page. Each call draws
         /// the print_forms entry at print_index and reports whether another page follows, through
-        /// HasMorePages or pdfArg.A. print_index and at_document_start carry state from one call to
-        /// the next, so both must be reset before a new run.
+        /// HasMorePages or pdfArg.A. print_index, print_sheet and at_document_start carry state from
+        /// one call to the next, so all must be reset before a new run.
         /// </summary>
         private void OnPrintPage(object sender, object page_args)
         {
@@ -2427,8 +2429,14 @@ namespace A
                 }
                 native_form.HB();
                 // The index advances before drawing, so the comparison with print_forms.Count
-                // below already refers to the next entry.
-                print_index++;
+                // below already refers to the next entry. A page longer than its sheet keeps its
+                // entry until its last sheet (print_sheet) is drawn.
+                int sheet = print_sheet++;
+                if (print_sheet >= native_form.Sheets)
+                {
+                    print_sheet = 0;
+                    print_index++;
+                }
                 if (printArg != null)
                 {
                     // The form is drawn in an 850 by 1100 space and stretched to L by M. With L of
@@ -2444,7 +2452,7 @@ namespace A
                         printArg.Graphics.RotateTransform(90f);
                     }
                     printArg.Graphics.ScaleTransform(scale_x, scale_y);
-                    native_form.FB(printArg.Graphics, 0, 0);
+                    native_form.FB(printArg.Graphics, 0, 0, sheet);
                     printArg.Graphics.ResetTransform();
                 }
                 else
@@ -2457,7 +2465,7 @@ namespace A
                         pdfArg.B.TranslateTransform(printerUnits.L, 0);
                         pdfArg.B.RotateTransform(90);
                     }
-                    native_form.GB(pdfArg.B, 0, 0);
+                    native_form.GB(pdfArg.B, 0, 0, sheet);
                     if (native_form.U)
                     {
                         pdfArg.B.Restore();
@@ -2538,6 +2546,7 @@ namespace A
                 }
                 at_document_start = true;
                 print_index = 0;
+                print_sheet = 0;
                 package.VE(QR.Error, RR.Message, eeek.Message);
             }
         }
@@ -2881,6 +2890,7 @@ namespace A
             }
             at_document_start = true;
             print_index = 0;
+            print_sheet = 0;
             wizard.EnableFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
         }
         /// <summary>

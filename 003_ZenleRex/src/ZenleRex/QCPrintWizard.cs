@@ -77,6 +77,8 @@ namespace ZenleRex
 		private bool redirectOnBack;
 		private bool redirectOnNext;
 		private int currentPage;
+		// the sheet of that page to print next (a page longer than its sheet takes several)
+		private int currentSheet;
 		private int lastPage;
 		private string formPrefix;
 		private int[] formIds;
@@ -1082,13 +1084,19 @@ namespace ZenleRex
 			TaxFormPage page = 	new TaxFormPage(engineManager, formIds[currentPage], 850, 1100, 0, formPrefix + T1P1FormName, true);
 			page.Reload();
 			// currentPage is advanced before the HasMorePages test, so it counts the pages already
+			// printed. A page longer than its sheet keeps it until its last sheet (currentSheet) is
 			// printed.
-			currentPage++;
+			int sheet = currentSheet++;
+			if (currentSheet >= page.Sheets)
+			{
+				currentSheet = 0;
+				currentPage++;
+			}
 			float f = ((float) l.HardRight) / 850f;
 			float f2 = ((float) l.HardBottom) / 1100F;
 				
 			e.Graphics.ScaleTransform(f, f2);
-			page.Print(e.Graphics, 0, 0);
+			page.Print(e.Graphics, 0, 0, sheet);
 			e.Graphics.ResetTransform();
 
 			if (currentPage<printForms.Count)
@@ -1336,6 +1344,7 @@ namespace ZenleRex
 			// leave it mid-document.
 			printInstructions=true;
 			currentPage=0;
+			currentSheet=0;
 			lastPage= wizardControl.WizardPages.IndexOf( this.paimentInfoPage );
 		}
 
