@@ -44,9 +44,9 @@ namespace ZenleRex.Forms
 					||(this.GetValue("PS11", "Line20")!= 0))
 					sc.Add("PS11");
 
-				// This check runs in both modes; when PrintAll is false it is repeated below, so
-				// SKT1237 can be added twice.
-				if(GetValue("T1237", "Line32")!= 0)
+				// This check applies when PrintAll is set; when PrintAll is false the check
+				// below adds SKT1237.
+				if((PrintAll)&&(GetValue("T1237", "Line32")!= 0))
 					sc.Add("SKT1237");
 
 				// With PrintAll set, SKT1284 is omitted from the list.
