@@ -294,7 +294,7 @@ namespace RDBMSInterface
 			}
 			catch (Exception)
 			{
-				return list;
+				throw;
 			}
 		}
 
