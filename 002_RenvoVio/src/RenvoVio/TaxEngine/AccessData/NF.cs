@@ -139,12 +139,15 @@ namespace RenvoVio.TaxEngine.AccessData
 				// Set before the schema and header reads, so a failure in those still leaves the
 				// connection open and the instance marked opened.
 				_opened = true;
-				// Every table name found is cached in _tables, which CreateNFTable,
+				// Every user table name found is cached in _tables, which CreateNFTable,
 				// GetTableResources and DeleteALLNFIdRows use to decide what exists.
 				tb = _CON.GetSchema(Properties.Resources.TablesSchema);
 				if(tb != null)	
 					foreach(DataRow rw in tb.Rows)
 					{
+						string tableType = rw["TABLE_TYPE"] as string;
+						if(tableType != null && tableType != "TABLE")
+							continue;
 						string str = (string)rw[Properties.Resources.TABLE_NAME];
 						_tables.Add(str);
 					}
@@ -478,7 +481,7 @@ namespace RenvoVio.TaxEngine.AccessData
 									            c.DataType.ToString().Equals(Properties.Resources.NFUInt64))
 								{
 									pari.Value = ISYNTAX.Integer;
-									if((int)drow[c.Ordinal] == 0)
+									if(Convert.ToDecimal(drow[c.Ordinal]) == 0)
 										continue;
 									parint.Value = drow[c.Ordinal];
 									pard.Value = DBNull.Value;
@@ -809,7 +812,7 @@ namespace RenvoVio.TaxEngine.AccessData
 						         c.DataType.ToString().Equals(Properties.Resources.NFUInt64))
 					{
 						pari.Value = ISYNTAX.Integer;
-						if((int)drow[c.Ordinal] == 0)
+						if(Convert.ToDecimal(drow[c.Ordinal]) == 0)
 						{
 							DelCom.Parameters.Clear();
 							com.Parameters.Clear();
