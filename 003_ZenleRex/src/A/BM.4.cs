@@ -334,7 +334,7 @@ public sealed partial class BM : Form {
                     }
                 }
             }
-        } catch (Exception) {
+        } catch (Exception ex) {
             // The open file is restored from the backup only when the failure came after the
             // delete. If the original still exists, it is left as is.
             if (!File.Exists(AB)) {
@@ -342,6 +342,8 @@ public sealed partial class BM : Form {
                     File.Copy(backupPath, AB, true);
                 }
             }
+
+            MessageBox.Show(this, ex.Message, PO.B(7167) + ZS.C, MessageBoxButtons.OK, MessageBoxIcon.Error);
         } finally {
             if (backupPath != null) {
                 if (backupPath.Length != 0) {
