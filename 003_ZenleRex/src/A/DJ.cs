@@ -418,13 +418,13 @@ namespace A {
 
 	  xEntryCol = xo + 5;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(row.Cells[0].Value.ToString(), fontnorm7, brush, point);
+	  gfx.DrawString(Convert.ToString(row.Cells[0].Value), fontnorm7, brush, point);
 	  xEntryCol += xSec1w;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(Truncate(row.Cells[1].Value.ToString()), fontnorm7, brush, point);
+	  gfx.DrawString(Truncate(Convert.ToString(row.Cells[1].Value)), fontnorm7, brush, point);
 	  xEntryCol += xSec1w;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(Truncate(row.Cells[2].Value.ToString()), fontnorm7, brush, point);
+	  gfx.DrawString(Truncate(Convert.ToString(row.Cells[2].Value)), fontnorm7, brush, point);
 	  if (row.Cells[3].Value != null) {
 	   xEntryCol += xSec1w;
 	   string s = Truncate(row.Cells[3].Value.ToString());
@@ -519,13 +519,13 @@ namespace A {
 
 	  xEntryCol = xo + 5;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(row.Cells[0].Value.ToString(), fontnorm7, brush, point);
+	  gfx.DrawString(Convert.ToString(row.Cells[0].Value), fontnorm7, brush, point);
 	  xEntryCol += xSec1w;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(Truncate(row.Cells[1].Value.ToString()), fontnorm7, brush, point);
+	  gfx.DrawString(Truncate(Convert.ToString(row.Cells[1].Value)), fontnorm7, brush, point);
 	  xEntryCol += xSec1w;
 	  point = new PointF(xEntryCol, yTxt);
-	  gfx.DrawString(Truncate(row.Cells[2].Value.ToString()), fontnorm7, brush, point);
+	  gfx.DrawString(Truncate(Convert.ToString(row.Cells[2].Value)), fontnorm7, brush, point);
 	  if (row.Cells[3].Value != null) {
 	   xEntryCol += xSec1w;
 	   string s = Truncate(row.Cells[3].Value.ToString());
