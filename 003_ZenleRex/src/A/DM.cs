@@ -554,6 +554,7 @@ namespace A {
                     }
                 }
             } catch (Exception) {
+                throw;
             } finally {
                 // Runs whether or not the writes above complete.
                 DataStore.PD(
