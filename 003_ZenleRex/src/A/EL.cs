@@ -156,7 +156,10 @@ namespace A
 				this.S = A.S.L();
 				this.G = A.G;
 				this.H = A.H;
-				this.P = A.R;
+				this.P = A.P;
+				this.E = A.E;
+				this.Q = A.Q;
+				this.R = A.R;
 				this.F.Clear();
 				for (int i = 0; i < A.T.Count; i++)
 				{
@@ -1088,7 +1091,7 @@ namespace A
 			}
 			int dataCount = this.Profile.VD("DataPointTaxHScheduleEFL1041");
 			this.SetValue("DataPointTaxCounts", "TaxHScheduleEFL1041", dataCount);
-			for (int i = 0; i <= dataCount; i++)
+			for (int i = 0; i < dataCount; i++)
 			{
 				string text = this.Profile.ME("DataPointTaxHScheduleEFL1041", "PersonName", i).ToString();
 				for (int j = 0; j < this.entries.Count; j++)
