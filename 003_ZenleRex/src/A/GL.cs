@@ -428,6 +428,7 @@ namespace A
                         row = this.grid.Rows[index];
                         row.Cells["UserName"].Value = vr.A;
                         row.Cells["Full Name"].Value = vr.B;
+                        row.Cells["Role"].Value = vr.D;
                         // The Organization cell holds G. FindUser, GB and HB convert it back to
                         // int to find the user, so this cell must keep holding G.
                         row.Cells["Organization"].Value = vr.G;
