@@ -91,8 +91,9 @@ namespace A
 				else
 					this.YN.TD(global::A.PO.B(21933), global::A.PO.B(314731), 0, Convert.ToInt32(DF.Text));
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
