@@ -3749,6 +3749,7 @@ namespace A
             //RM
             //
             this.RM.CaptionTitle = "Porezna uprava 5.1.5";
+            this.RM.Controls.Add(this.ZM);
             this.RM.FullPage = false;
             this.RM.Location = new Point(0, 0);
             this.RM.Name = "RM";
