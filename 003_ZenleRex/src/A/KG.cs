@@ -466,6 +466,8 @@ namespace A
         {
             cellData = cells;
             Location = loc;
+            dgData.CellValueChanged -= new DataGridViewCellEventHandler(dgData_CellValueChanged);
+            dgData.CellEnter -= new DataGridViewCellEventHandler(dgData_CellEnter);
             focusedColumn = -1;
 
             T = description;
@@ -951,7 +953,7 @@ namespace A
                         targetCol = 0;
                     }
                }
-                dgData.Rows[targetRow].Cells[targetCol].Selected = true;
+                dgData.CurrentCell = dgData.Rows[targetRow].Cells[targetCol];
               
 
             }
@@ -970,7 +972,7 @@ namespace A
                         targetCol = dgData.Columns.Count-1;
                     }
                 }
-                dgData.Rows[targetRow].Cells[targetCol].Selected = true;
+                dgData.CurrentCell = dgData.Rows[targetRow].Cells[targetCol];
           
             }
         }
