@@ -339,6 +339,11 @@ namespace A
                     num = NI.F(this.txtIndAcct.Text);
                     this.taxData.TD("f170", "d", 0, num);
                 }
+                if (this.txtOtherSaleAmts.Text.Length != 0)
+                {
+                    num = NI.F(this.txtOtherSaleAmts.Text);
+                    this.taxData.TD("f170", "g", 0, num);
+                }
                 this.taxData.MD();
                 if (this.txtCommodSale20Per.Text.Length != 0)
                 {
