@@ -67,8 +67,9 @@ namespace A
             if (inPoints)
                 e.Graphics.PageUnit = GraphicsUnit.Point;
 
-            this.L = (int)((this.H + this.L * 100.0) / e.Graphics.DpiX);
-            this.M = (int)((this.I + this.M * 100.0) / e.Graphics.DpiY);
+            // The printable width and height, measured from the printable corner as G is below.
+            this.L = (int)(this.L * 100.0 / e.Graphics.DpiX);
+            this.M = (int)(this.M * 100.0 / e.Graphics.DpiY);
 
             this.H = (int)(this.H * 100.0 / e.Graphics.DpiX);
             this.I = (int)(this.I * 100.0 / e.Graphics.DpiY);
