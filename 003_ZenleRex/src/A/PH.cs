@@ -1617,10 +1617,13 @@ namespace A
 			warnings = netfileManager.JL();
 			// KD is held true only for the duration of each KL or FL call, here and everywhere
 			// else in this form.
-			application.KD = true;
-			netfileManager.KL();
-			sessionOpen = true;
-			application.KD = false;
+			if (!sessionOpen)
+			{
+				application.KD = true;
+				netfileManager.KL();
+				sessionOpen = true;
+				application.KD = false;
+			}
 			diagnosticErrors = netfileManager.HL();
 			if (0 != diagnosticErrors.Count)
 			{
