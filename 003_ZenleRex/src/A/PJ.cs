@@ -190,28 +190,34 @@ namespace A
 
         private void OnLoadClick(object sender, EventArgs e)
 		{
+			OF file = null;
 			try
 			{
 				// An empty password selects the constructor without one, so an empty string is
 				// never passed as a password.
 				if (!string.IsNullOrEmpty(this.passwordTextBox.Text))
 				{
-					this.loadedFile = new OF(this.fileNameTextBox.Text, this.passwordTextBox.Text);
+					file = new OF(this.fileNameTextBox.Text, this.passwordTextBox.Text);
 				}
 				else
 				{
-					this.loadedFile = new OF(this.fileNameTextBox.Text);
+					file = new OF(this.fileNameTextBox.Text);
 				}
 				// S runs before VP.B and before the view is given the file, so the view only
 				// receives a file whose S call returned.
-				this.loadedFile.S();
-				VP.B(this.loadedFile.LB, (ProductVersionType)1);
-				this.detailsView.Y = this.loadedFile;
+				file.S();
+				VP.B(file.LB, (ProductVersionType)1);
+				this.detailsView.Y = file;
+				this.loadedFile = file;
 			}
 			catch (Exception ex)
 			{
 				// Any exception from construction, S, VP.B or the view assignment ends up here.
-				// The message is shown and the form stays open.
+				// The failed file is closed, the message is shown and the form stays open.
+				if (file != null)
+				{
+					file.U();
+				}
 				DialogResult dialogResult = MessageBox.Show(PO.B(580) + ex.Message, PO.B(346), MessageBoxButtons.OK);
 			}
 		}
