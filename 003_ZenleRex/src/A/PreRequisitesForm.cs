@@ -412,7 +412,7 @@ namespace A
 
 				for (int i = 0; i < primaryPackages.JC.Length; i++)
 				{
-					if (primaryPackages.JC[i].F)
+					if (primaryPackages.JC[i] != null && primaryPackages.JC[i].F)
 					{
 						if (ItemMatchesPackage(primaryUnmarkedListView.Items[index], primaryPackages.JC[i]))
 						{
@@ -489,7 +489,7 @@ namespace A
 
 				for (int i = 0; i < primaryPackages.JC.Length; i++)
 				{
-					if (primaryPackages.JC[i].F)
+					if (primaryPackages.JC[i] != null && primaryPackages.JC[i].F)
 					{
 						if (ItemMatchesPackage(primaryMarkedListView.Items[index], primaryPackages.JC[i]))
 						{
