@@ -307,6 +307,8 @@ namespace A
 				line2TextBox.BackColor = SystemColors.Window;
 				line5TextBox.ReadOnly = true;
 				line5TextBox.BackColor = SystemColors.Window;
+				line6TextBox.ReadOnly = true;
+				line6TextBox.BackColor = SystemColors.Window;
 			}
 			if (SS.F == GS.B2)
 			{
