@@ -134,7 +134,7 @@ namespace MainFrame
 				e.Handled = false;
 				return;
 			}
-			if(tb.Text.Length >= this.mEditingFormat.Length)
+			if(tb.Text.Length >= this.mEditingFormat.Length && !char.IsControl(e.KeyChar))
 			{
 				e.Handled = true;	// Block character once the format length is reached
 				return;
