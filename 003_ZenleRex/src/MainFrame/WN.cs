@@ -129,7 +129,7 @@ namespace MainFrame
 		public static void DrawGrayZone(Graphics g, int top, int left, int width, int height)
 		{
 			// A pen width of 0 draws one device pixel wide at any scale.
-			g.DrawRectangle(new Pen(DarkGreenStandardXPColor, 0f), top, left, width, height);
+			g.DrawRectangle(new Pen(DarkGreenStandardXPColor, 0f), left, top, width, height);
 		}
 
 		public static void DrawGrayHashMark(Graphics g, Rectangle r)
