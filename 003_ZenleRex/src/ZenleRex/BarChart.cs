@@ -84,14 +84,14 @@ namespace ZenleRex
                 // A negative amount takes the next row's colour, so it differs from a positive bar
                 // in the same slot.
                 if (amounts[i] < 0)
-                    brush = new SolidBrush(Color.FromArgb(barColors[i + 1, 0], barColors[i + 1, 1], barColors[i + 1, 2]));
+                    brush = new SolidBrush(Color.FromArgb(barColors[(i + 1) % barColors.GetLength(0), 0], barColors[(i + 1) % barColors.GetLength(0), 1], barColors[(i + 1) % barColors.GetLength(0), 2]));
                 else
-                    brush = new SolidBrush(Color.FromArgb(barColors[i, 0], barColors[i, 1], barColors[i, 2]));
+                    brush = new SolidBrush(Color.FromArgb(barColors[i % barColors.GetLength(0), 0], barColors[i % barColors.GetLength(0), 1], barColors[i % barColors.GetLength(0), 2]));
 
                 // Heights scale against amounts[0], so the first bar always fills the chart
                 // height. For example, with a height of 200 and amounts 1000 and 250, the bars are
                 // 200 and 50 px.
-                barHeight = (int)(chartSize.Height * (amounts[i] / amounts[0]));
+                barHeight = (int)(chartSize.Height * (amounts[i] / Math.Abs(amounts[0])));
 
                 // The face is moved below the axis by the height, then stacked back up toward it.
                 if (barHeight < 0) // value is negative so bar should be below x axis
@@ -105,17 +105,19 @@ namespace ZenleRex
 
                 // The bar is built by stacking the parallelogram one pixel higher each step.
                 // Hatched layers form the sides, and the solid layer drawn last is the top face.
+                HatchBrush hatch = new HatchBrush(HatchStyle.Percent50, brush.Color);
                 for (int j = 0; j < barHeight; j++)
                 {
                     if (j == barHeight - 1)
                         objGraphics.FillPolygon(brush, tripod);
                     else
-                        objGraphics.FillPolygon(new HatchBrush(HatchStyle.Percent50, brush.Color), tripod);
+                        objGraphics.FillPolygon(hatch, tripod);
 
                     for (int k = 0; k < tripod.Length; k++)
                         tripod[k].Y -= 1;
                 }
 
+                hatch.Dispose();
                 // amount lebels
                 DrawAmountLabel(objGraphics, amounts[i], d + 15, origin.Y - 10);
 
