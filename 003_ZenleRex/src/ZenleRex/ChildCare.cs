@@ -1238,11 +1238,14 @@ namespace ZenleRex {
                     this.infirmityDescText.Text = childInfoCollection[temp].infirmDesc;
                     return;
                 }
+                int shownID = currentID;
+                currentID = -1;
                 childCareDOBYear.Text = "";
                 childCareDOBMonth.SelectedIndex = childCareDOBDay.SelectedIndex = -1;
                 this.relationList.SelectedIndex = -1;
                 infirmHealthy.Checked = true;
                 childCareAdoption.Text = netIncomeText.Text = medExpProv.Text = medExpFed.Text = sin1Text.Text = sin2Text.Text = sin3Text.Text = "";
+                currentID = shownID;
             }
         }
 
@@ -1606,7 +1609,7 @@ namespace ZenleRex {
             if (temp == -1) {
                 return;
             }
-            int index = expensesList.SelectedIndices[0];
+            int index = expensesList.SelectedIndices.Count > 0 ? expensesList.SelectedIndices[0] : -1;
             if (index == -1) {
                 return;
             }
@@ -1635,7 +1638,7 @@ namespace ZenleRex {
             if (temp == -1) {
                 return;
             }
-            int index = expensesList.SelectedIndices[0];
+            int index = expensesList.SelectedIndices.Count > 0 ? expensesList.SelectedIndices[0] : -1;
             if (index == -1) {
                 return;
             }
