@@ -28,7 +28,9 @@ namespace ZenleRex
 			key1 = firstKey;
 			key2 = secondKey;
 
+			#if !DEMO
 			this.okCancel1.SingleButton = true;
+			#endif
 
 		}
 		 
