@@ -322,8 +322,11 @@ namespace ZenleRex
 		private void tStripHomeBnt_Click(object sender, EventArgs e)
 		{
 			// Setting SelectedNode raises AfterSelect, which performs the navigation; if node 0 is
-			// already selected no event fires and the page stays as it is.
-			this.tocTree.SelectedNode = this.tocTree.Nodes[0]; // Home.
+			// already selected no event fires, so the default page is loaded here directly.
+			if (this.tocTree.SelectedNode == this.tocTree.Nodes[0])
+				this.webBrowser1.Navigate((string)this.tocTree.Nodes[0].Tag);
+			else
+				this.tocTree.SelectedNode = this.tocTree.Nodes[0]; // Home.
 		}
 
 		/// <summary>
