@@ -696,12 +696,14 @@ namespace ZenleRex
                     tb.Text = tb.Text.Replace(",", "");
 
                     double val;
-                    // Text that does not parse is reset to "0.0". That assignment raises
-                    // TextChanged again, and the nested call recalculates the totals. The return
-                    // only stops this outer call from recalculating a second time.
-                    if (!double.TryParse(tb.Text, out val))
+                    // Text that does not parse is reset to "0.0", except an empty box, which is
+                    // recalculated as is, and a lone decimal point, which is left while typing.
+                    // The reset raises TextChanged again, and the nested call recalculates the
+                    // totals. The return only stops this outer call from recalculating a second time.
+                    if (!double.TryParse(tb.Text, out val) && tb.Text.Length != 0)
                     {
-                        tb.Text = "0.0";
+                        if (tb.Text != ".")
+                            tb.Text = "0.0";
                         return;
                     }
                 }
