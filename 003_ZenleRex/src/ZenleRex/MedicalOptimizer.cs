@@ -307,6 +307,8 @@ namespace ZenleRex
                 m_userFedTax.Line330_TP = 0;
                 m_spouseFedTax.Line330_TF = 0;
                 m_spouseFedTax.Line330_TP = 0;
+                m_userEngine.RefreshTable("UserFederalTax");
+                m_spouseEngine.RefreshTable("UserFederalTax");
                 double minResult = GetResultFromAll();
 
                 // Progress is reported as 1 at the start, then the loop index 0 to 19 in each
