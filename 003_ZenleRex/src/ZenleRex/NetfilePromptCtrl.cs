@@ -307,7 +307,7 @@ namespace ZenleRex
 					_taxEngine.SetData(_tabName, _colName, 0, _yesValStr);
 				}
 			}
-			if(ProcessGoToForm != null && _targetChildName.Length != 0)
+			if(_noRadioButton.Checked && ProcessGoToForm != null && _targetChildName.Length != 0)
 			{
 				ProcessGoToForm(this, _targetChildName);
 			}
