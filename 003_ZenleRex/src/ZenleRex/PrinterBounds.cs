@@ -83,8 +83,8 @@ namespace ZenleRex
 			HardWidth = (int) e.page.Width;
 			HardHeight = (int) e.page.Height;
 
-			// 612 by 792 points is US Letter at 72 points per inch (8.5 x 11 in).
-			Bounds = new Rectangle(0, 0, 612, 792);
+			// The bounds cover the whole page at its actual size in points.
+			Bounds = new Rectangle(0, 0, HardWidth, HardHeight);
 		}
 	}
 }
