@@ -1110,6 +1110,7 @@ namespace ZenleRex
 			e.HasMorePages = false;
 			printInstructions = true;
 			currentPage = 0;
+			barCodePrinted = false;
 		}
 
 		/// <summary>
