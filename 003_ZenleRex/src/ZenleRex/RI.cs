@@ -114,6 +114,8 @@ namespace ZenleRex
 			{
 				txtLine2.ReadOnly = true;
 				txt5Line2.ReadOnly = true;
+				chkLine2.Enabled = false;
+				chk5Line2.Enabled = false;
 			}
 		}
 		/// <summary>
@@ -1311,7 +1313,7 @@ namespace ZenleRex
 			txtLine7.Text = "0.00";
 			// With the Schedule 5 tab removed, NetRefundSchedule5 falls back to the Schedule 1
 			// result.
-			if (m_controller.GC.Equals( eeD.EZF ))
+			if (object.Equals( m_controller.GC, eeD.EZF ))
 			{
 				tabControl.Controls.Remove( tabSchedule5 );
 			}
@@ -1363,7 +1365,7 @@ namespace ZenleRex
 			{
 				// No Schedule 5 tab is shown for this return type, so the Schedule 1 net refund
 				// stands in for it.
-				if ( m_controller.GC.Equals( eeD.EZF ))
+				if ( object.Equals( m_controller.GC, eeD.EZF ))
 				{
 					return NetRefund;
 				}
