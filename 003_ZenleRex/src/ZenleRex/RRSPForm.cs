@@ -671,8 +671,7 @@ namespace ZenleRex
                     num3 = UtilityCtrl.ConvertToDouble(RRSPLimit.Text);
                 }
                 // The limit used for the comparison below includes the pension adjustment
-                // reversal. The text shown when the limit is reached (RRSPLimit.Text) does not
-                // include it.
+                // reversal. The value shown when the limit is reached includes it as well.
                 num3 += this.GetPensionAdjustmentReversal();
                 if (RRSPUnused.Text.Length != 0)
                 {
@@ -710,15 +709,12 @@ namespace ZenleRex
                         }
                     }
                     // The claim is the smaller of the two values. With limit 8000 and available
-                    // 5500, 5500 is shown. With limit 5000, the limit text "5000" is shown
+                    // 5500, 5500 is shown. With limit 5000, the limit 5000 is shown
                     // instead.
-                    if (num3 > val)
+                    double claim = (num3 > val) ? val : num3;
+                    if (RRSPMaximize.Checked || claim != ((RRSPClaimedAmount.Text.Length != 0) ? UtilityCtrl.ConvertToDouble(RRSPClaimedAmount.Text) : 0.0))
                     {
-                        RRSPClaimedAmount.Text = Convert.ToString(val);
-                    }
-                    else
-                    {
-                        RRSPClaimedAmount.Text = RRSPLimit.Text;
+                        RRSPClaimedAmount.Text = Convert.ToString(claim);
                     }
                 }
                 else
@@ -769,7 +765,7 @@ namespace ZenleRex
                     }
                     catch (Exception)
                     {
-                        box.Text = "";
+                        str = "";
                     }
                     box.Text = str;
                     // Each accepted edit recomputes the claimed amount from every field.
