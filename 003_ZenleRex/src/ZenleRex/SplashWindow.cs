@@ -129,12 +129,12 @@ namespace ZenleRex
 			for (double dblOpacity = 100; dblOpacity >= 0; dblOpacity = dblOpacity - 5)
 			{
 				// Opacity takes 0.0 to 1.0, so the percentage is divided by 100.
-				this.Opacity = dblOpacity / 100;
+				this.Invoke(new MethodInvoker(delegate { this.Opacity = dblOpacity / 100; }));
 				Thread.Sleep(100);
 			}
             
 			// close the window
-			this.Close();
+			this.Invoke(new MethodInvoker(this.Close));
 		}
 
 		private void SplashWindow_Load(object sender, System.EventArgs e)
