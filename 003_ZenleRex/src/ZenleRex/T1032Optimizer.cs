@@ -732,6 +732,7 @@ namespace ZenleRex
 		{
 			// Update Results
 			resultLineE = t1032Row.L_E;
+			RecalculateCombinedBalance();
 
 			textLineE1A.Text = FormatAmount(t1032Row.L_E);
 			textL484A1.Text = FormatAmount(taxResult.Line484);
@@ -983,6 +984,7 @@ namespace ZenleRex
 				for(i = 0; i < new_tick_count; ++i)
 				{
 					t1032Row.L_E += 0.1;
+					if(t1032Row.L_E > t1032Row.L_C * 0.5) break;
 					if(max < RecalculateCombinedBalance())
 					{
 						max = GetCombinedBalance();
@@ -996,6 +998,7 @@ namespace ZenleRex
 				for(i = 0; i < new_tick_count * 2; ++i)
 				{
 					t1032Row.L_E += 0.01;
+					if(t1032Row.L_E > t1032Row.L_C * 0.5) break;
 					if(max < RecalculateCombinedBalance())
 					{
 						max = GetCombinedBalance();
@@ -1006,7 +1009,7 @@ namespace ZenleRex
 
 				t1032Row.L_E = xticks;
 				// Turns the best amount back into a share for the track bar.
-				ticks = xticks / t1032Row.L_C;
+				ticks = t1032Row.L_C != 0 ? xticks / t1032Row.L_C : 0.0;
 				
 				max = RecalculateCombinedBalance();
 				// If the original split gave a higher combined result, the original L_E and L_E_1
@@ -1015,7 +1018,7 @@ namespace ZenleRex
 				{
 					t1032Row.L_E = no_line_e;
 					t1032Row.L_E_1 = no_e1;
-					ticks = no_line_e / t1032Row.L_C;
+					ticks = t1032Row.L_C != 0 ? no_line_e / t1032Row.L_C : 0.0;
 				}
 
 				ShowAfterResults();
@@ -1054,6 +1057,8 @@ namespace ZenleRex
 			originalLineE1 = t1032Row.L_E_1 = "Yes";
 			originalLineE = t1032Row.L_E = resultLineE;
 			ShowBeforeResults();
+			balanceBefore = taxResult.Line484 - taxResult.Line485;
+			spouseBalanceBefore = spouseTaxResult.Line484 - spouseTaxResult.Line485;
 		}
 
 		/// <summary>
