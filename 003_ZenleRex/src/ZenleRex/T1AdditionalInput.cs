@@ -262,12 +262,14 @@ namespace ZenleRex
         private void okCancel1_OK_Click(object sender, EventArgs e)
         {
             double dTotal = 0.0;
+            bool suspended = false;
             try
             {
                 // Recounts first so the saved total matches the rows even if the last edit raised
                 // no event.
                 txt_TextChanged(sender, e);
                 dataManager.SuspendProcessing();
+                suspended = true;
                 int bottom = data.GetLength(0) - 1;
                 for (int a = 1; a < bottom; a++)
                 {
@@ -281,6 +283,7 @@ namespace ZenleRex
                             {
                                 showErrorMsg(MSGID.invalidValue);
                                 txts[a].Text = "";
+                                suspended = false;
                                 dataManager.ResumeProcessing();
                                 return;
                             }
@@ -288,6 +291,7 @@ namespace ZenleRex
                         dataManager.SetData(data[a, 2], data[a, 3], index, dTotal);
                     }
                 }
+                suspended = false;
                 dataManager.ResumeProcessing();
                 if (data[bottom, 0].Length != 0 && txts[bottom].Text.Length != 0)
                 {
@@ -297,12 +301,15 @@ namespace ZenleRex
                 }
                 dataManager.RefreshTable(data[1,2]);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                dataManager.ResumeProcessing();
+                if (suspended)
+                    dataManager.ResumeProcessing();
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
-            // Any other failure is swallowed and the dialog is still hidden, so values not yet
-            // written are lost without notice.
+            // Any other failure is reported and the dialog stays open, so the entered values
+            // are kept.
             this.Hide();
         }
 
