@@ -307,7 +307,7 @@ namespace ZenleRex
 		{"Total of PPIP insurable earnings(Quebec is the province of employment)", "Total des cotisations à l'AE","",  "", "$", ""},
 		{"Box 18 of all your T4 slips", "Case 18 de tous vos feuillets T4",  "FS10",  "L9_1", "N", "-1"},
         {"EI premiums for which you did not get a T4 slip (shown on your pay stubs)", "Les cotisations à l'AE pour lequel vous n'avez pas reçu un feuillet T4(à partir de vos talons de chèque) ",  "FS10",  "L9_2", "Y", "-1"},
-        {"Total", "Totale", "FS10",  "L3",  "N", "-1"}
+        {"Total", "Totale", "FS10",  "L9",  "N", "-1"}
 
                                                     
 												};
