@@ -727,6 +727,8 @@ namespace ZenleRex
 				// Processing must be resumed on failure too; if the exception comes after the
 				// earlier resume, this resumes a second time.
 				taxEngine.ResumeProcessing();
+				MessageBox.Show(this, "The values could not be saved.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			// The form is hidden rather than closed, so the same instance can be shown again and
 			// reloads from the engine in Form_Load.
