@@ -114,6 +114,9 @@ namespace ZenleRex
             this.fromForeign.TabIndex = 19;
             this.fromForeign.Text = "0.0";
             this.fromForeign.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.fromForeign.TextChanged += new System.EventHandler(this.ComputeTotal);
+            this.fromForeign.Leave += new System.EventHandler(this.AmountLeave);
+            this.fromForeign.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AmountKeyPress);
             // 
             // otherForeign
             // 
@@ -135,6 +138,9 @@ namespace ZenleRex
             this.fromUsSecurity.TabIndex = 17;
             this.fromUsSecurity.Text = "0.0";
             this.fromUsSecurity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.fromUsSecurity.TextChanged += new System.EventHandler(this.ComputeTotal);
+            this.fromUsSecurity.Leave += new System.EventHandler(this.AmountLeave);
+            this.fromUsSecurity.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AmountKeyPress);
             // 
             // usSecurity
             // 
@@ -434,9 +440,11 @@ namespace ZenleRex
                 // Processing is resumed here so a failed conversion or SetData call does not leave
                 // the engine suspended. Any values already written stay in place.
                 taxEngineManager.ResumeProcessing();
+                MessageBox.Show(this, "The amounts could not be saved. Please check the values and try again.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
-            // The dialog is hidden rather than closed, whether saving succeeded or failed.
+            // The dialog is hidden rather than closed once saving succeeds.
             this.Hide();
         }
 
