@@ -309,8 +309,10 @@ namespace ZenleRex
 			catch (System.Exception)
 			{
 				// After a failure processing is resumed again, so the engine is not left
-				// suspended; the dialog still hides.
+				// suspended; the user is told and the dialog stays open.
 				this.taxEngine.ResumeProcessing();
+				MessageBox.Show(this, "The amount entered is not valid.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return ;
 			}
 			this.Hide();
 		}
