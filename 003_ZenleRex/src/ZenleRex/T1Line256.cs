@@ -136,6 +136,9 @@ namespace ZenleRex
             this.foreignPension.TabIndex = 17;
             this.foreignPension.Text = "0.0";
             this.foreignPension.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.foreignPension.TextChanged += new System.EventHandler(this.OnTextValueChanged);
+            this.foreignPension.Leave += new System.EventHandler(this.OnLeave);
+            this.foreignPension.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPress);
             // 
             // exemeptLbl
             // 
@@ -159,6 +162,7 @@ namespace ZenleRex
             this.fromExempt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.fromExempt.TextChanged += new System.EventHandler(this.OnTextValueChanged);
             this.fromExempt.Leave += new System.EventHandler(this.OnLeave);
+            this.fromExempt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPress);
             // 
             // fromOther
             // 
@@ -411,6 +415,8 @@ namespace ZenleRex
                 // Any parse or engine failure lands here; resuming again keeps the engine from
                 // being left suspended, and whatever sub-lines were already written stay saved.
                 taxEngine.ResumeProcessing();
+                MessageBox.Show(this, "The amounts could not be saved. Please check the values entered.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             // The form is hidden, not closed, so the same instance and its fields are reused when
             // shown again.
@@ -418,7 +424,7 @@ namespace ZenleRex
         }
 
         /// <summary>
-        /// Only fromOther, fromInter and fromPoverty accept typing; the read-only boxes are hooked
+        /// Only the five yellow boxes accept typing; the read-only boxes are hooked
         /// too but cannot be edited.
         /// </summary>
         private void OnKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
