@@ -340,16 +340,15 @@ namespace ZenleRex
 
 		private void OnLoad(object sender, System.EventArgs e)
 		{
-			// When the split box on T1032 is unchecked, nothing is loaded or locked, so the fields
-			// keep their designer default of "0.0" and stay editable.
-			if (TaxApplication.CurrentEngineManager.IsChecked("T1032", "LSplit") == false)
-				return;
+			// When the split box on T1032 is unchecked, nothing is locked, so the fields stay
+			// editable.
+			bool isSplitChecked = TaxApplication.CurrentEngineManager.IsChecked("T1032", "LSplit");
 			
 			// The "LSp" check is inverted: an unchecked box is taken to mean the spouse lived
 			// outside Canada.
 			bool IsSpouseOutsideCanada = !TaxApplication.CurrentEngineManager.IsChecked("T1032","LSp");             
             // make sure fields are read-only if the returns are linked or spouse lived outside Canada
-            if (TaxEngine.IsLinkedReturns || IsSpouseOutsideCanada)
+            if (isSplitChecked && (TaxEngine.IsLinkedReturns || IsSpouseOutsideCanada))
             {
                 this.line6802.ReadOnly = true;
                 this.line6802.BackColor = System.Drawing.SystemColors.Window;
