@@ -85,7 +85,7 @@ namespace ZenleRex
 			ISFRENCH = isFrensh;
 			_slipCount = 20;
 			// T5 and T3 slips get 60 slots and every other slip type 20. The loop below creates
-			// one column fewer than this count.
+			// one column per slot.
 			if (tslipDef[0, 2].Equals("T5") || tslipDef[0, 2].Equals("T3"))
 			{
 				_slipCount = 60;
@@ -93,7 +93,7 @@ namespace ZenleRex
 			// This removes the designer's placeholder Column1, so grid column index j always
 			// matches engine slot j. Headers read e.g. "T4(1)" for column 0.
 			tSlipView.Columns.Clear();
-			for (int i = 1; i < _slipCount; i++)
+			for (int i = 0; i < _slipCount; i++)
 			{
 				TSlipColumn column = new TSlipColumn();
 				column.Name = "Column" + (i + 1);
@@ -522,8 +522,8 @@ namespace ZenleRex
 
 		private void hScrollBar1_ValueChanged(object sender, EventArgs e)
 		{
-			// This maps the scroll position to a column proportionally. For example, with 59
-			// columns, Maximum 100 and Value 50, column 29 becomes the first one shown.
+			// This maps the scroll position to a column proportionally. For example, with 60
+			// columns, Maximum 100 and Value 50, column 30 becomes the first one shown.
 			tSlipView.FirstDisplayedScrollingColumnIndex = (int)((double)tSlipView.ColumnCount / (double)hScrollBar1.Maximum * hScrollBar1.Value);
 		}
 
@@ -541,6 +541,10 @@ namespace ZenleRex
 		/// </summary>
 		private void MoveSelection(bool forward)
 		{
+			if (tSlipView.CurrentCell == null)
+			{
+				return;
+			}
 			if (forward)
 			{
 				int row = tSlipView.CurrentCell.RowIndex + 1;
@@ -554,7 +558,7 @@ namespace ZenleRex
 						column = 0;
 					}
 				}
-				tSlipView.Rows[row].Cells[column].Selected = true;
+				tSlipView.CurrentCell = tSlipView.Rows[row].Cells[column];
 				return;
 			}
 			int previousRow = tSlipView.CurrentCell.RowIndex - 1;
@@ -568,7 +572,7 @@ namespace ZenleRex
 					previousColumn = tSlipView.Columns.Count - 1;
 				}
 			}
-			tSlipView.Rows[previousRow].Cells[previousColumn].Selected = true;
+			tSlipView.CurrentCell = tSlipView.Rows[previousRow].Cells[previousColumn];
 		}
 
 		/// <summary>
