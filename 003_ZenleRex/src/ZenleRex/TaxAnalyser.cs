@@ -804,6 +804,7 @@ namespace ZenleRex
             if (TaxPassword.q.CheckMerchandise(1048)) { }
             else
             {
+                string failure = null;
                 try
                 {
                     // UI updates are suspended while the optimizers change the returns.
@@ -877,17 +878,24 @@ namespace ZenleRex
                     if (tDO != null && tDO.Selected) tDO.Reset();
                     if (mDO != null && mDO.Selected) mDO.Reset();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    failure = ex.Message;
                 }
                 finally
                 {
-                    // These lines run even when an optimizer throws. The UI is always resumed and
-                    // the bar always ends full.
+                    // These lines run even when an optimizer throws. The UI is always resumed; the
+                    // bar ends full and the status says Done only when the run completed.
                     TaxApplication.SuspendUI = false;
-                    progressBar1.Value = progressBar1.Maximum;
-                    groupBoxStatus.Text = "Done";
+                    if (failure == null)
+                    {
+                        progressBar1.Value = progressBar1.Maximum;
+                        groupBoxStatus.Text = "Done";
+                    }
+                    else
+                    {
+                        groupBoxStatus.Text = "Failed: " + failure;
+                    }
                 }
             }
         }
