@@ -43,15 +43,14 @@ namespace ZenleRex
             GetTaxReturn().SetData("UserInfo", "SpouseNoInc", 0, sValue);
 
             double dNetIncome = 0.0;
-            // An empty box counts as zero income. A parse failure is swallowed and also leaves
-            // zero, which then overwrites the stored income if it was different.
+            // An empty box counts as zero income. A parse failure keeps the stored income.
             if (this.txtSpouseNetIncome.Text.Length != 0)
             {
                 try
                 {
-                    dNetIncome = UtilityCtrl.ConvertToDouble(this.txtSpouseNetIncome.Text);
+                    dNetIncome = Convert.ToDouble(this.txtSpouseNetIncome.Text);
                 }
-                catch (Exception) { }
+                catch (Exception) { dNetIncome = GetTaxReturn().GetValue("UserInfo", "SpouceNetIncome"); }
             }
 
             // An exact double comparison. m_bSpouseIncomeChanged is only ever set here, never
@@ -78,7 +77,7 @@ namespace ZenleRex
             {
                 try
                 {
-                    double dAmount = UtilityCtrl.ConvertToDouble(txtAmount.Text);
+                    double dAmount = Convert.ToDouble(txtAmount.Text);
                     GetTaxReturn().SetData("UserInfo", sField, 0, (object)dAmount);
                 }
                 catch (Exception) { }
@@ -118,8 +117,7 @@ namespace ZenleRex
                 this.chkSpouseNoIncome3207.Checked = false;
             }
 
-            // Only the UCCB and UCCB repayment amounts are loaded here. The RDSP amounts are saved
-            // on leave but are not reloaded on entry.
+            // The UCCB, UCCB repayment and RDSP amounts are loaded here.
             double dAmount = GetTaxReturn().GetValue("UserInfo", "SpouceUCCB");
             if (dAmount != 0.0)
             {
@@ -140,6 +138,26 @@ namespace ZenleRex
             else
             {
                 this.txtSpouseUCCBRepayment.Text = "";
+            }
+
+            dAmount = GetTaxReturn().GetValue("UserInfo", "SpouceRDSPI");
+            if (dAmount != 0.0)
+            {
+                this.txtSpouseRDSPIncome.Text = string.Format("{0:#.##}", dAmount);
+            }
+            else
+            {
+                this.txtSpouseRDSPIncome.Text = "";
+            }
+
+            dAmount = GetTaxReturn().GetValue("UserInfo", "SpouceRDSPR");
+            if (dAmount != 0.0)
+            {
+                this.txtSpouseRDSPRepayment.Text = string.Format("{0:#.##}", dAmount);
+            }
+            else
+            {
+                this.txtSpouseRDSPRepayment.Text = "";
             }
         }
 
@@ -496,9 +514,8 @@ namespace ZenleRex
 
 			// The WizardInfo bit layout: bits 0-14 (1..16384) are the first slips list, bits 21-29
 			// (2097152..536870912) the second list, and bits 15-20 (32768..1048576) belong to the
-			// UI2 tab. This rebuild starts from zero, so it clears the UI2 bits until the UI2 tab
-			// is left again and ORs them back in.
-			int nSlipsInformation = 0;
+			// UI2 tab. This rebuild keeps the stored UI2 bits and replaces the list bits.
+			int nSlipsInformation = GetTaxReturn().GetNumber("UserInfo", "WizardInfo") & 2064384;
 			nSlipsInformation |= this.checkedListBox1.GetItemChecked(0) ? 1 : 0;
 			nSlipsInformation |= this.checkedListBox1.GetItemChecked(1) ? 2 : 0;
 			nSlipsInformation |= this.checkedListBox1.GetItemChecked(2) ? 4 : 0;
@@ -564,9 +581,9 @@ namespace ZenleRex
             }
 
 			// Starts from the stored value so the slips-list bits written by onSlipsLeave are
-			// kept. Bits are only ORed in, so unchecking a box here does not clear its bit in the
+			// kept. The UI2 bits are cleared first, so unchecking a box here clears its bit in the
 			// stored value.
-			int nSlipsInformation = GetTaxReturn().GetNumber("UserInfo", "WizardInfo");
+			int nSlipsInformation = GetTaxReturn().GetNumber("UserInfo", "WizardInfo") & ~2064384;
 			nSlipsInformation |= this.es_FederalPensionCredit.Checked ? 32768 : 0;
 			nSlipsInformation |= this.es_LumpSum.Checked ? 65536 : 0;
 			nSlipsInformation |= this.es_Softwood.Checked ? 131072 : 0;
