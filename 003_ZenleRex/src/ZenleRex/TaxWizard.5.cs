@@ -478,8 +478,8 @@ namespace ZenleRex
 		}
 
 		/// <summary>
-		/// Decides whether Next is enabled on the marital status page. This method only ever
-		/// enables Next; it never disables it. Clearing the SIN boxes after a failure makes the
+		/// Decides whether Next is enabled on the marital status page. For a linked return, Next
+		/// is disabled until the spouse data passes its checks. Clearing the SIN boxes after a failure makes the
 		/// next call stop at the length checks.
 		/// </summary>
 		private void ValidateSpouseInfo()
@@ -522,6 +522,7 @@ namespace ZenleRex
 			// A linked return needs the spouse's full name, all nine SIN digits, a 4-digit birth
 			// year, a month and a day before Next is enabled.
 			requiredMarkLabel1.Visible = requiredMarkLabel2.Visible = requiredMarkLabel3.Visible = true;
+			wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
 			if (spouseFirstNameTextBox.Text.Length != 0 && spouseLastNameTextBox.Text.Length != 0 && spouseSin1TextBox.Text.Length == 3 && spouseSin2TextBox.Text.Length == 3 && spouseSin3TextBox.Text.Length == 3 && spouseBirthYearTextBox.Text.Length == 4 && spouseBirthMonthComboBox.SelectedIndex != -1 && spouseBirthDayComboBox.SelectedIndex != -1)
 			{
 				int newSin = System.Convert.ToInt32(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text);
