@@ -123,7 +123,9 @@ namespace ZenleRex {
 						// exactly 9 digits result. Any other length raises a warning and puts
 						// focus back on the first box.
 						string sp_SIN = KYySX51q8t.Text + YRfSWZum1w.Text + lgVS6eNkSv.Text;
-						int SIN = Convert.ToInt32(sp_SIN);
+						int SIN;
+						if (!int.TryParse(sp_SIN, out SIN))
+							sp_SIN = "";
 						if (sp_SIN.Length==9)
 							GetProvFedIn().SetData("UserInfo","SpouseSIN",0,SIN);
 						
@@ -288,7 +290,7 @@ namespace ZenleRex {
 							break;
 						}
 						catch(Exception e2){
-							if (i==2)
+							if (i==2 || e2==e)
 								throw e;
 							// A wrong password shows a retry message in the form language on the
 							// next prompt. Any other error stops the retries.
