@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ZenleRex
@@ -245,7 +246,7 @@ namespace ZenleRex
             // plain number with no "%" that the key filter would reject.
             bool temp = isPercent;
             isPercent = false;
-            this.amountCtrl.Text = GetValue(Convert.ToString(amount));
+            this.amountCtrl.Text = GetValue(amount.ToString("0.###############", CultureInfo.InvariantCulture));
             isPercent = temp;
             this.amountCtrl.Font = new Font("Microsoft Sans Serif", 9, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.amountCtrl.ForeColor = Color.Blue;
