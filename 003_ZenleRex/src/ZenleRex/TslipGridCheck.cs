@@ -142,9 +142,10 @@ namespace ZenleRex
             catch (Exception)
             {
             }
-            // The checkbox is created unchecked and CheckedChanged is attached before any state is
-            // set, so no event fires until the user clicks.
+            // The checkbox takes the stored state before CheckedChanged is attached, so no event
+            // fires until the user clicks.
             this.checkBox1 = new CheckBox();
+            this.checkBox1.Checked = chcked;
             this.checkBox1.Location = new Point(25, 4);
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.TabIndex = 0;
