@@ -137,9 +137,9 @@ namespace ZenleRex
 				return;
 			}
 
-			// The format string's length is the maximum text length; once reached every key,
-			// control keys included, is rejected.
-			if (tb.Text.Length >= format.Length) 
+			// The format string's length is the maximum text length; once reached, only control
+			// keys or keys that replace selected text are accepted.
+			if (tb.Text.Length - tb.SelectionLength >= format.Length && !Char.IsControl(e.KeyChar)) 
 			{
 				e.Handled = true;
 				return;
@@ -150,15 +150,15 @@ namespace ZenleRex
 			if (format.StartsWith("AA"))
 			{
 				// first 2 chars are alphabet; remaining are digits
-				if (tb.Text.Length < 2) 
+				if (tb.SelectionStart < 2) 
 				{ 
-					if (!Char.IsLetter(e.KeyChar))
+					if (!Char.IsLetter(e.KeyChar) && !Char.IsControl(e.KeyChar))
 					{
 						e.Handled = true;
 						return;
 					}
 				}
-				if (tb.Text.Length >= 2 ) 
+				if (tb.SelectionStart >= 2 ) 
 				{ 
 					if (!Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar) )
 					{
