@@ -231,10 +231,10 @@ namespace A
             {
                 // (Height - 1 - i) counts down from Height - 1 to 0, so the weight of color falls
                 // by one step per row.
-                int a = color_2.A + ((rectangle.Height - 1 - i) * (color.A - color_2.A)) / (rectangle.Height - 1);
-                int r = color_2.R + ((rectangle.Height - 1 - i) * (color.R - color_2.R)) / (rectangle.Height - 1);
-                int g = color_2.G + ((rectangle.Height - 1 - i) * (color.G - color_2.G)) / (rectangle.Height - 1);
-                int b = color_2.B + ((rectangle.Height - 1 - i) * (color.B - color_2.B)) / (rectangle.Height - 1);
+                int a = color_2.A + ((rectangle.Height - 1 - i) * (color.A - color_2.A)) / Math.Max(1, rectangle.Height - 1);
+                int r = color_2.R + ((rectangle.Height - 1 - i) * (color.R - color_2.R)) / Math.Max(1, rectangle.Height - 1);
+                int g = color_2.G + ((rectangle.Height - 1 - i) * (color.G - color_2.G)) / Math.Max(1, rectangle.Height - 1);
+                int b = color_2.B + ((rectangle.Height - 1 - i) * (color.B - color_2.B)) / Math.Max(1, rectangle.Height - 1);
                 pen.Color = System.Drawing.Color.FromArgb(a, r, g, b);
                 // Right - 1 is used because Rectangle.Right is one past the last pixel column.
                 graphics.DrawLine(pen, rectangle.Left, rectangle.Top + i, rectangle.Right - 1, rectangle.Top + i);
