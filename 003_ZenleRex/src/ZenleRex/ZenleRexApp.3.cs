@@ -378,16 +378,16 @@ namespace ZenleRex
             TaxWizard wizard = new TaxWizard(true);
 
             // Import the return if required
-            if (import && !wizard.ImportReturn())
-                return;
+            bool importFailed = import && !wizard.ImportReturn();
 
             // Set the wizard as the owner of this form
-            wizard.ShowDialog(this);
+            if (!importFailed)
+                wizard.ShowDialog(this);
 
             // A cancelled wizard must leave no trace: the repository created for it is removed and
             // the previously active return and index are restored, so the return limit and the
             // open-return list stay as they were.
-            if (wizard.CancelPressed)
+            if (importFailed || wizard.CancelPressed)
             {
                 // Clear the new return
                 TaxApplication.RemoveReturnById(ni);
@@ -518,9 +518,9 @@ namespace ZenleRex
                         // above, compared with the spouse's value read earlier.
                         double spouceNetIncome2 = nn().GetValue("UserNetIncome", "Line236");
 
-                        // Both values are spouceNetIncome, the spouse's own income, written to the
-                        // spouse's return under SpouseReturnId.
-                        nn().SetData(nn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome);
+                        // The new return's income is written to the spouse's return under
+                        // SpouseReturnId.
+                        nn().SetData(nn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome2);
 
                         // Compare income to the spouse's
                         if (spouceNetIncome2 > spouceNetIncome)
