@@ -83,6 +83,7 @@ namespace ZenleRex
 			// The backup name is the return's file name plus ".bak", for example "a.tax" becomes
 			// "a.tax.bak".
 			string autoBackup = QmAwiVxKhS + ".bak";
+			bool fileDeleted = false;
 			//Backup file only if it exists
 			try
 			{
@@ -124,6 +125,7 @@ namespace ZenleRex
 					//Delete the file since Save As will not use the password
 					//updated.
 					File.Delete(QmAwiVxKhS);
+					fileDeleted = true;
 
 					// The return is rewritten into a fresh database opened with the new password,
 					// rather than saved over the old file, so the new password takes effect.
@@ -156,7 +158,7 @@ namespace ZenleRex
 			catch(Exception)
 			{
 				//Restore the old file if we have an error
-				if(!File.Exists(QmAwiVxKhS) && File.Exists(autoBackup)) 
+				if(fileDeleted && File.Exists(autoBackup)) 
 				{
 					File.Copy(autoBackup, QmAwiVxKhS, true);
 				}
