@@ -257,10 +257,10 @@ namespace ZenleRex
 				// colorBottom. For example, with a height of 5, top R 200 and bottom R 0, row 0
 				// gives 0+4*200/4=200, row 2 gives 0+2*200/4=100, and row 4 gives 0. Integer
 				// division truncates toward zero, so middle rows can lose a fraction of a step.
-				int alpha = colorBottom.A + ((rc.Height - 1 - i) * (colorTop.A - colorBottom.A)) / (rc.Height - 1);
-				int red = colorBottom.R + ((rc.Height - 1 - i) * (colorTop.R - colorBottom.R)) / (rc.Height - 1);
-				int green = colorBottom.G + ((rc.Height - 1 - i) * (colorTop.G - colorBottom.G)) / (rc.Height - 1);
-				int blue = colorBottom.B + ((rc.Height - 1 - i) * (colorTop.B - colorBottom.B)) / (rc.Height - 1);
+				int alpha = colorBottom.A + ((rc.Height - 1 - i) * (colorTop.A - colorBottom.A)) / Math.Max(rc.Height - 1, 1);
+				int red = colorBottom.R + ((rc.Height - 1 - i) * (colorTop.R - colorBottom.R)) / Math.Max(rc.Height - 1, 1);
+				int green = colorBottom.G + ((rc.Height - 1 - i) * (colorTop.G - colorBottom.G)) / Math.Max(rc.Height - 1, 1);
+				int blue = colorBottom.B + ((rc.Height - 1 - i) * (colorTop.B - colorBottom.B)) / Math.Max(rc.Height - 1, 1);
 				p.Color = Color.FromArgb(alpha, red, green, blue);
 				g.DrawLine(p, rc.Left, rc.Top + i, rc.Right - 1, rc.Top + i);
 			}
