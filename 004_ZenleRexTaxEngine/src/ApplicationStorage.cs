@@ -481,9 +481,12 @@ namespace ZenleRex.TaxEngine
                 if (null != cachedFolder  && cachedFolder.Length>0 && !cachedFolder.EndsWith(@"\"))
                     cachedFolder = cachedFolder + @"\";
                 
-                // Collapses doubled backslashes, for example where a stored path already ended in
-                // one before the suffix logic ran.
+                // Collapses doubled backslashes, keeping a leading network-share prefix, for example
+                // where a stored path already ended in one before the suffix logic ran.
+                bool isShare = cachedFolder.StartsWith(@"\\");
                 cachedFolder = cachedFolder.Replace(@"\\", @"\");
+                if (isShare)
+                    cachedFolder = @"\" + cachedFolder;
 
                 return cachedFolder;
             }
@@ -508,7 +511,10 @@ namespace ZenleRex.TaxEngine
                 if (null != cachedFolder && cachedFolder.Length > 0 && !cachedFolder.EndsWith(@"\"))
                     cachedFolder = cachedFolder + @"\";
 
+                bool isShare = cachedFolder.StartsWith(@"\\");
                 cachedFolder = cachedFolder.Replace(@"\\", @"\");
+                if (isShare)
+                    cachedFolder = @"\" + cachedFolder;
 
                 return cachedFolder;
             }
@@ -677,7 +683,7 @@ namespace ZenleRex.TaxEngine
                     fileSubKey = txt1.CreateSubKey(@"Shell\Create report\command");
                     fileSubKey.SetValue("", "");
                     fileSubKey = mainSubKey.CreateSubKey(@"Shell\Create report\command");
-                    string cmd = AppDomain.CurrentDomain.BaseDirectory + @"ZenleRex.exe";
+                    string cmd = "\"" + AppDomain.CurrentDomain.BaseDirectory + @"ZenleRex.exe" + "\" \"%1\"";
                     fileSubKey.SetValue("", cmd);
                 }
             }
