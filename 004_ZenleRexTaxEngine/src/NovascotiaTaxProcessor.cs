@@ -101,7 +101,7 @@ namespace ZenleRex.TaxEngine
       }
       protected override string ProvNetfile
       {
-         get { return TaxConstantManager.PROV_CODE_YT; }
+         get { return TaxConstantManager.PROV_CODE_NS; }
       }
       protected override double PoliticalContribution
       {

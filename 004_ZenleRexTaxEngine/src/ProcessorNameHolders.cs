@@ -195,7 +195,7 @@ namespace ZenleRex.TaxEngine
         public const string NST1285_LINE18 = "Line18";
         public const string NST1285_LINE19 = "Line19";
         public const string NST1285_LINE20 = "Line20";
-        public const string PROV_CODE_YT = "netfile_NS";
+        public const string PROV_CODE_NS = "netfile_NS";
     }
     internal class EngineEnum
     {
