@@ -799,7 +799,7 @@ namespace ZenleRex.TaxEngine
                 TaxDataRep.DependantRow child = r as TaxDataRep.DependantRow;
                 if (!child.IsfnameNull())
                 {
-                    if (!child.IsfnameNull())
+                    if (!child.IslnameNull())
                     {
                         if (child.fname.Length != 0)
                         {
