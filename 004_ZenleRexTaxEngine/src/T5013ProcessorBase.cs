@@ -294,8 +294,8 @@ namespace ZenleRex.TaxEngine
 			double		total = 0;
 			int			businessType	= GetBusinessSite (row);
 
-			// Summing the row properties directly assumes the lines for the chosen type are
-			// non-null; GetBusinessSite only picks a type whose lines add to non-zero.
+			// Apart from the partnership lines, summing the row properties directly assumes the
+			// lines for the chosen type are non-null; GetBusinessSite only picks a type whose lines add to non-zero.
 			switch (businessType)
 			{
 			case T5013Processor.RENTAL:
@@ -304,8 +304,8 @@ namespace ZenleRex.TaxEngine
 				break;
 			case T5013Processor.PARTNERSHIP:
 				// Lines number 341 & 661 are no longer valid ...
-				total += row.Line35;
-				total += row.Line39;
+				if (!row.IsNull (SSXXXData.L35))	total += row.Line35;
+				if (!row.IsNull (SSXXXData.L39))	total += row.Line39;
 				break;
 			case T5013Processor.PARTNERSHIP_LINE5:
 				total += row.Line37;
@@ -385,7 +385,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// Partner Percentage
-			if (Nzero (row.Line10))
+			if (!row.IsLine10Null () && Nzero (row.Line10))
 			{
 				// The percentage is scaled by 100 and left-padded to four digits; e.g. 12.5
 				// becomes 1250 and 5 becomes 0500. A value of 100 or more gives five digits and
@@ -461,8 +461,8 @@ namespace ZenleRex.TaxEngine
 				break;
 			case T5013Processor.PARTNERSHIP:
 				// Lines number 341 & 661 are no longer valid for T1 2005...
-				total += row.Line35;
-				total += row.Line39;
+				if (!row.IsNull (SSXXXData.L35))	total += row.Line35;
+				if (!row.IsNull (SSXXXData.L39))	total += row.Line39;
 				break;
 			case T5013Processor.PARTNERSHIP_LINE5:
 				total += row.Line37;
@@ -852,7 +852,7 @@ namespace ZenleRex.TaxEngine
 				}
 				if (noChange && !gotTotal)
 				{
-					rentNet		+= row.Line34;
+					rentNet		+= row.IsNull (SSXXXData.T5L34) ? 0 : row.Line34;
 					gotTotal	= true;
 				}
 				noChange = false;
@@ -874,7 +874,7 @@ namespace ZenleRex.TaxEngine
 				}
 				else if (noChange && !gotTotal)
 				{
-					busnNet	+= row.Line34;
+					busnNet	+= row.IsNull (SSXXXData.T5L34) ? 0 : row.Line34;
 					gotTotal	= true;
 				}
 				noChange = false;
