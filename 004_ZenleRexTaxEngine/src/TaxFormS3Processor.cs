@@ -87,12 +87,11 @@ namespace ZenleRex.TaxEngine
                 {
                 }
             }
-            SetValue("Schedule3", "TotalClDp", tclddp);
-            SetValue("Schedule3", "TotalProceeds", tpd);
-            // This runs after the summary totals are posted and overwrites TotalClDp and
-            // TotalProceeds with the slip totals, so the summary values written above do not
-            // survive.
+            // The slip totals are posted first, and the summary totals are then added to
+            // TotalClDp and TotalProceeds.
             GetT5008Amounts();
+            SetValue("Schedule3", "TotalClDp", GetValue("Schedule3", "TotalClDp") + tclddp);
+            SetValue("Schedule3", "TotalProceeds", GetValue("Schedule3", "TotalProceeds") + tpd);
             // Only columns 1 to 8 get a computed line, Line107 to Line114. Line115 and Line116 are
             // read as they stand in the sum below.
             for (int i = 1; i <= 8; i++)
@@ -167,9 +166,9 @@ namespace ZenleRex.TaxEngine
             row.Line159 = row.Line159_1 - row.Line159_2;
             if (row.Line159 < 0) row.Line159 = 0;
 
-            // This relies on TotalClDp from the slip pass, so S3SharesCapGains must run before
+            // This relies on TotalProceeds from the slip pass, so S3SharesCapGains must run before
             // this method.
-            row.LineH = GetValue("Schedule3", "TotalClDp") + row.Line138 + row.Line153 + row.Line155 + row.Line158 + row.Line159;
+            row.LineH = GetValue("Schedule3", "TotalProceeds") + row.Line138 + row.Line153 + row.Line155 + row.Line158 + row.Line159;
         }
 
         public override string ProcessForm()
