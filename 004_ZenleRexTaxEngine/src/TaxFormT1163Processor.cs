@@ -537,9 +537,9 @@ namespace ZenleRex.TaxEngine
             T1163P3.LineG = 0;
             T1163P3.LineF = L9946;
 
-            // BN is set only when BN1 and BN2 are both non-null.
+            // BN is set only when BN1, BN2 and BN3 are all non-null.
             if ((T1163P1.IsBN1Null() == false) && (T1163P1.IsBN2Null() == false))
-                if (T1163P1.IsBN2Null() == false)
+                if (T1163P1.IsBN3Null() == false)
                     T1163P3.BN = T1163P1.BN1 + T1163P1.BN2 + T1163P1.BN3;
 
             if ((sDate.Length == 8) && (eDate.Length == 8) && IsChecked(T1163P3, "O10_CheckBox"))
