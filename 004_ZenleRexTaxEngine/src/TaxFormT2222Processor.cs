@@ -20,10 +20,10 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void ComputeAttachmentTotals(T2222Row t2222Form)
         {
-            // This checks the row at the form's own rowId rather than the first row, and it
-            // returns without touching the form totals when that row isn't a T2222AttRow.
-            if (!(engMgr.RawData.T2222Att.Rows[rowId] is T2222AttRow))
+            // This returns with zero form totals when there are no attachment rows.
+            if (engMgr.RawData.T2222Att.Rows.Count == 0)
             {
+                t2222Form.Col6T = t2222Form.Col7T = 0;
                 return;
             }
 
