@@ -735,9 +735,8 @@ namespace ZenleRex.TaxEngine
 			{
 				try
 				{
-					// Rows are read from index 1 onward, so the first UserT4A28 row is never
-					// added.
-					for (int i = 1; i < tbl.Rows.Count; i++)
+					// Every UserT4A28 row is read, starting with the first.
+					for (int i = 0; i < tbl.Rows.Count; i++)
 					{
 						TaxDataRep.UserT4A28Row row = engMgr.HB.UserT4A28.Rows[i] as TaxDataRep.UserT4A28Row;
 						if (row != null)
