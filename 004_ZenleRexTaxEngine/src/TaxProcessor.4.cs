@@ -156,8 +156,8 @@ namespace ZenleRex.TaxEngine
 		// return dependant no based index 1..N
 		int GetDependIndex(string fname, string lname)
 		{
-			// Rows missing a first or last name are skipped without increasing idx, so the number
-			// returned counts only named dependants.
+			// Rows missing a first or last name are skipped but still counted in idx, so the number
+			// returned is the row position from 1.
 			int idx=1;
 
 			foreach (DataRow row in engMgr.HB.Dependant.Rows)
@@ -166,9 +166,9 @@ namespace ZenleRex.TaxEngine
 				if (row != null)
 				{
 					if (dep.IslnameNull())
-						continue;
+					{ idx++; continue; }
 					if (dep.IsfnameNull())
-						continue;
+					{ idx++; continue; }
 
 					// The match is exact and case-sensitive on both names; 0 means no dependant
 					// matched.
@@ -621,7 +621,7 @@ namespace ZenleRex.TaxEngine
 			if (!bFound)
 			{
 				EmptyDependInfo(Prefix.FED_WORKSHEET_315, 1);
-				f114.Line306 = "0";
+				f114.Line315 = "0";
 				F2_WORKSHEET_CredAmt2();								// Calculate Worksheet
 				row.L315CL1 = 0;										// Put Worksheet Value Here
 			}
@@ -686,7 +686,7 @@ namespace ZenleRex.TaxEngine
 			if (!bFound)
 			{
 				EmptyDependInfo(Prefix.FED_WORKSHEET_315, 2);
-				f114.Line306 = "0";
+				f114.Line315 = "0";
 				F2_WORKSHEET_CredAmt2();								// Calculate Worksheet
 				row.L315CL2 = 0;										// Put Worksheet Value Here		
 			}
@@ -798,9 +798,8 @@ namespace ZenleRex.TaxEngine
 								curD = row.L331NI2;
 								PWS.Line5872_1 = curD;
 
-								// Unlike slot 1, slot 2 puts the entered net income into
-								// PWS.Line5872_1 and uses the NetIncome1 figure for the PWS step
-								// in place of Line5880Amt.
+								// As in slot 1, the NetIncome1 figure gives the claim and
+								// Line5880Amt gives the PWS step.
 								finlD = ToDbl(engMgr.GetData(Forms.FS5, Fields.Line95_NetIncome1, ddx-1));
 
 								tempD = curD = curD * 0.03;	
@@ -815,6 +814,10 @@ namespace ZenleRex.TaxEngine
 	
 								if (tempD > PWS.Line5872_2M) tempD = PWS.Line5872_2M;
 	
+								// PWS
+								finlD = ToDbl(engMgr.GetData(Forms.FS5, Fields.Line95_Line5880Amt, ddx-1));
+								PWS.Line5872_1 = finlD;
+
 								pwsSchedule1 = finlD - tempD;
 								if (pwsSchedule1 < 0) pwsSchedule1 = 0;
 								if (pwsSchedule1 > PWS.Line5872_3M) pwsSchedule1 = PWS.Line5872_3M;
