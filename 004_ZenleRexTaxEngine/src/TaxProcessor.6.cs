@@ -618,6 +618,7 @@ namespace ZenleRex.TaxEngine
                         // The receiving spouse claims L_E on top of L_J only when L_J is at least
                         // 2000 or the user is 65 or older, and only when the opt-out box is
                         // unchecked.
+                        row.L_K = 0.0;
                         if ((row.L_J >= 2000.0) || (this.UserAge() >= 65))
                         {
                             if (!this.IsChecked(row, global::A.UEU.B(18450)))
@@ -713,7 +714,7 @@ namespace ZenleRex.TaxEngine
                     row.Line6 = row.Line1;
                     row.Line25 = row.Line7 = row.L6834;
                     row.Line9 = this.DolMultiply(row.Line7, 0.133333);
-                    row.Line8 = this.Sub(row.Line8, row.Line7);
+                    row.Line8 = this.Sub(row.Line6, row.Line7);
                     row.Line10 = this.DolMultiply(row.Line8, 0.189655);
                     row.Line11 = row.Line9 + row.Line10;
                     row.Line12 = this.Sub(row.Line5, row.Line11);
