@@ -621,12 +621,13 @@ namespace ZenleRex.TaxEngine
             double value = 0;
             DataTable tab;
 
-            // The running total is not reset per row, so each row's Line214 receives the
-            // cumulative sum up to and including that row.
+            // The running total is reset per row, so each row's Line214 receives only the sum
+            // of that row.
             if ((tab = engMgr.HB.Tables[global::A.UEU.B(16748)]) != null)
             {
                 for (int i = 0; i < tab.Rows.Count; i++)
                 {
+                    value = 0;
                     try
                     {
                         if (!tab.Rows[i].IsNull(tab.Columns[global::A.UEU.B(16804)]))
@@ -857,14 +858,15 @@ namespace ZenleRex.TaxEngine
                 if (Nzero(userIncome.Line117)) 
                 {
                     // When both partners report the benefit, this return's line 117 is reset and
-                    // the error is raised; the spouse value is then copied to the linked return.
+                    // the error is raised; this return's line 117 is then copied to the linked
+                    // return's spouse field.
                     if (Nzero(userInfo.SpouceUCCB))
                     {
                         engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.UCCBError);
                         userIncome.Line117 = 0;
                     }
                 }
-                engMgr.SetData(engMgr.SpouseReturnId, "UserInfo", "SpouceUCCBColumn",userInfo.SpouceUCCB);
+                engMgr.SetData(engMgr.SpouseReturnId, "UserInfo", "SpouceUCCBColumn",userIncome.Line117);
             }
 
             // Net income is recomputed only for the spouse and child-expense fields that feed it.
