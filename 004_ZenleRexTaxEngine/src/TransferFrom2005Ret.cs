@@ -277,11 +277,11 @@ namespace ZenleRex.TaxEngine
 					// 80 gives 200. The second column is read without its own column check, so if
 					// it is absent the read throws and the outer catch skips every later step.
 					number = 0;
-					if(onRow[_strs.A(2151)]!=null)
+					if(!onRow.IsNull(_strs.A(2151)))
 					{
 						number+=Convert.ToDouble(onRow[_strs.A(2151)]);
 					}
-					if(onRow[_strs.A(1895)]!=null)
+					if(!onRow.IsNull(_strs.A(1895)))
 					{
 						number+=Convert.ToDouble(onRow[_strs.A(1895)]);
 					}
