@@ -488,7 +488,7 @@ namespace RDBMSInterface
 					else if (dataColumn.DataType.ToString().Equals(StringTable.Get(2438)) || dataColumn.DataType.ToString().Equals(StringTable.Get(2463)) || dataColumn.DataType.ToString().Equals(StringTable.Get(2488)))
 					{
 						value.Value = FieldValueType.Integer;
-						if ((int)SrcRow[dataColumn.Ordinal] == 0)
+						if (Convert.ToDecimal(SrcRow[dataColumn.Ordinal]) == 0)
 						{
 							continue;
 						}
@@ -857,7 +857,7 @@ namespace RDBMSInterface
 					else if (dataColumn.DataType.ToString().Equals(StringTable.Get(2438)) || dataColumn.DataType.ToString().Equals(StringTable.Get(2463)) || dataColumn.DataType.ToString().Equals(StringTable.Get(2488)))
 					{
 						oracleParameter3.Value = FieldValueType.Integer;
-						if ((int)SrcRow[dataColumn.Ordinal] == 0)
+						if (Convert.ToDecimal(SrcRow[dataColumn.Ordinal]) == 0)
 						{
 							oracleCommand2.Parameters.Clear();
 							oracleCommand.Parameters.Clear();
