@@ -149,6 +149,16 @@ namespace ZenleRex.Tests
         }
 
         [Fact]
+        public void SKGraduateExemptionPrintsOnce()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            engine.SetData(Names.UserInfo.TableName, "ResDec31", "Saskatchewan");
+            ZenleRexSKForms sk = new ZenleRexSKForms(engine, new Tabs(), 850, 1100);
+            engine.SetData("T1237", "Line32", 150.0);
+            Assert.Equal(1, sk.PrintForms.Cast<string>().Count(f => f == "SKT1237"));
+        }
+
+        [Fact]
         public void MultiCopyFormsCountTheirPages()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
