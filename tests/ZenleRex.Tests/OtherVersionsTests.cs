@@ -56,6 +56,26 @@ namespace ZenleRex.Tests
             }
         }
 
+        // A null entry in the primary set, which the lists leave out, is passed over when a
+        // package is moved to the included list and back.
+        [Fact]
+        public void PreRequisitesMovesAPackagePastANullEntry()
+        {
+            A.D.A schedules = Package("Schedules", "02", true, false);
+            using (A.PreRequisitesForm form = new A.PreRequisitesForm(Packages(null, schedules), Packages(Package("State", "01", true, true))))
+            {
+                ListView included = Get<ListView>(form, "primaryMarkedListView");
+                form.Show();
+                Get<ListView>(form, "primaryUnmarkedListView").Items[0].Selected = true;
+                Get<Button>(form, "primaryMarkButton").PerformClick();
+                Assert.True(schedules.D);
+                included.Items[0].Selected = true;
+                Get<Button>(form, "primaryUnmarkButton").PerformClick();
+                Assert.Equal(0, included.Items.Count);
+                Assert.False(schedules.D);
+            }
+        }
+
         // SN (MainFrame) totals a slip's lines from the return: each line names a column of the
         // slip's table (column 3 of the line table), read at the slip's row through ZS.IE.
         [Fact]
