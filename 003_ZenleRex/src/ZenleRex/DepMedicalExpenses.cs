@@ -531,11 +531,13 @@ namespace ZenleRex
 				// no comma and does the calculation.
 				txt.Text = txt.Text.Replace(",", "");
 				double val;
-				if(!Double.TryParse(txt.Text, out val))
+				if(!Double.TryParse(txt.Text, out val) && txt.Text.Length != 0)
 				{
 					// Resetting to "0.0" raises TextChanged again, and that pass computes with the
-					// box at zero.
-					txt.Text = "0.0";
+					// box at zero. An empty box is computed as is, and a lone decimal point is left
+					// while typing.
+					if (txt.Text != ".")
+						txt.Text = "0.0";
 					return;
 				}
 				if (attendant.Text.Length>0)
