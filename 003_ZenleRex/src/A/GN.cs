@@ -693,9 +693,9 @@ namespace A
 		}
 		/// <summary>
 		/// Commas are stripped and written back, which raises TextChanged again and nests a call
-		/// that sees clean text. Text that doesn't parse, including an empty box, becomes "0" and
-		/// recalculates through that nested call. A null sender skips validation and only
-		/// recalculates.
+		/// that sees clean text. Text that doesn't parse becomes "0" and recalculates through that
+		/// nested call; an empty box recalculates as is, and a lone decimal point is left while
+		/// typing. A null sender skips validation and only recalculates.
 		/// </summary>
 		private void OnAmountChanged(object sender, EventArgs e)
 		{
@@ -710,9 +710,10 @@ namespace A
 					}
 					box.Text = box.Text.Replace(",", "");
 					double parsed;
-					if(!double.TryParse(box.Text, out parsed))
+					if(!double.TryParse(box.Text, out parsed) && box.Text.Length != 0)
 					{
-						box.Text = "0";
+						if(box.Text != ".")
+							box.Text = "0";
 						return ;
 					}
 				}
