@@ -93,9 +93,8 @@ namespace A
             this.I = 0;
             this.J = (int)page.C.Width;
             this.K = (int)page.C.Height;
-            // 612 x 792 points at 72 points per inch is 8.5 x 11 inches, whatever size the page
-            // is.
-            this.G = new Rectangle(0, 0, 612, 792); // 8.5 x 11 inches
+            // The bounds cover the whole page at its actual size in points.
+            this.G = new Rectangle(0, 0, this.J, this.K);
         }
     }
 }
