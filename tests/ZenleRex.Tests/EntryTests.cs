@@ -455,6 +455,7 @@ namespace ZenleRex.Tests
                 AddDependant(app, dependants =>
                     {
                         Get<TextBox>(dependants, "netIncomeText").Text = "1234";
+                        Get<TextBox>(dependants, "childCareAdoption").Text = "300";
                         Get<Button>(dependants, "setMedBnt").PerformClick();
                     },
                     typeof(DepMedicalExpenses), (Action<Form>)(d =>
@@ -469,6 +470,10 @@ namespace ZenleRex.Tests
                 Assert.Equal(800.0, engine.GetValue("Dependant", "medA"), 2);
                 Assert.Equal(200.0, engine.GetValue("Dependant", "medO"), 2);
                 Assert.Equal(1000.0, engine.GetValue("Dependant", "med"), 2);
+                // opened again and OK: the dependant, who has no birth date, keeps the amounts
+                OpenAndOK(ToolsTests.ToolButton(app, "Dependants").PerformClick, typeof(DependantsInfo), d => { });
+                Assert.Equal(300.0, engine.GetValue("Dependant", "Adp"), 2);
+                Assert.Equal(1234.0, engine.GetValue("Dependant", "inc"), 2);
 
                 // A Schedule 5 box (line 306, second dependant box) asks for a dependant from its
                 // menu: the form page's box is the command's sender.
