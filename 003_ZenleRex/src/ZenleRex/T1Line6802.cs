@@ -418,9 +418,10 @@ namespace ZenleRex
 			catch(Exception)
 			{
 				// Resuming here keeps the engine from being left suspended after a failed save.
-				// The exception is swallowed, the table refresh is skipped and the dialog is still
-				// hidden.
+				// The user is told and the dialog stays open.
 				TaxEngine.ResumeProcessing();
+				MessageBox.Show(this, "The values could not be saved.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
 			// Hide rather than Close, so the form instance is not disposed by this click.
