@@ -504,7 +504,8 @@ namespace ZenleRex
 				{
 					// The nine digits fit in Int32, since the largest is 999,999,999. A leading
 					// zero is lost, which matches how SpouseSIN is stored.
-					int sin = System.Convert.ToInt32(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text);
+					int sin;
+					int.TryParse(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text, out sin);
 					if (sin == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(sin))
 					{
 						GetTaxData().ReportError(global::ZenleRex.TaxEngine.TaxEngineSeverity.Error, global::ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
@@ -525,7 +526,8 @@ namespace ZenleRex
 			wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
 			if (spouseFirstNameTextBox.Text.Length != 0 && spouseLastNameTextBox.Text.Length != 0 && spouseSin1TextBox.Text.Length == 3 && spouseSin2TextBox.Text.Length == 3 && spouseSin3TextBox.Text.Length == 3 && spouseBirthYearTextBox.Text.Length == 4 && spouseBirthMonthComboBox.SelectedIndex != -1 && spouseBirthDayComboBox.SelectedIndex != -1)
 			{
-				int newSin = System.Convert.ToInt32(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text);
+				int newSin;
+				int.TryParse(spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text, out newSin);
 				if (newSin == 0 || !global::ZenleRex.Graphics.TaxFormText.CheckMod10(newSin))
 				{
 					GetTaxData().ReportError(global::ZenleRex.TaxEngine.TaxEngineSeverity.Error, global::ZenleRex.TaxEngine.MSGID.EM_InvalidSIN);
