@@ -218,6 +218,52 @@ namespace ZenleRex.Tests
             }
         }
 
+        // The FS10 line 9 dialog (EI premiums): 250 typed for premiums without a T4 slip is line
+        // 9's total, and line 3 (PPIP insurable earnings) keeps its amount.
+        [Fact]
+        public void Fs10LineNineDialogSavesItsTotalOnLineNine()
+        {
+            TaxEngineManager engine = NewReturn();
+            engine.SetData("FS10", "L3", 0, 5000.0);
+            string[,] rows = (string[,])typeof(T1AdditionalInputManager).GetField("m_FS10Line9Para", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            T1AdditionalInput dialog = new T1AdditionalInput(rows);
+            dialog.Show();
+            try
+            {
+                Get<TextBox[]>(dialog, "txts")[2].Text = "250";
+                PressOK(dialog);
+
+                Assert.Equal(250.0, engine.GetValue("FS10", "L9"), 2);
+                Assert.Equal(5000.0, engine.GetValue("FS10", "L3"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
+        // The T1032 line A dialog opened while the split box is unchecked shows the stored
+        // amounts, and OK keeps them.
+        [Fact]
+        public void Line6802DialogKeepsTheStoredAmountsWhileTheSplitIsUnchecked()
+        {
+            TaxEngineManager engine = NewReturn();
+            engine.SetData("T1032", "L6802_1", 0, 1200.0);
+            T1Line6802 dialog = new T1Line6802(engine);
+            dialog.Show();
+            try
+            {
+                Assert.Equal("1200", Get<TextBox>(dialog, "textT4RIF").Text);
+                PressOK(dialog);
+
+                Assert.Equal(1200.0, engine.GetValue("T1032", "L6802_1"), 2);
+            }
+            finally
+            {
+                dialog.Dispose();
+            }
+        }
+
         // The line-item dialogs as the main window opens them, over a return opened in the window
         // from its file (ToolsTests.Window): ZenleRexApp.GotoForm with the form page's command,
         // which no control of this version's form pages raises, or the control that opens it.
