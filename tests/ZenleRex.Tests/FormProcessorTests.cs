@@ -125,6 +125,19 @@ namespace ZenleRex.Tests
             Assert.Equal(expected, Value(engine, result, line), 2);
         }
 
+        // A filer of 13 whose split income is 10,000 of taxable dividends, none on line 7: line 8,
+        // the rest, is 10,000 and its credit (line 10) 18.9655% of it (line 8 took line 7 from its
+        // own last value, 0).
+        [Fact]
+        public void MinorsSplitIncomeDividendsGetTheEligibleDividendCredit()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.DateOfBirthColumn.ColumnName, "19950101");
+            Enter(engine, "T1206", "Line1", 10000.0);
+
+            Assert.Equal(1896.55, Value(engine, "T1206", "Line10"), 2);
+        }
+
         [Theory]
         [InlineData(0.0, 5000.0)]
         [InlineData(2000.0, 3000.0)]   // part 3's first reduction (ce31) lowers the pool the claim is capped at
