@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
         // The tables and columns that nothing ties (X1, X8213, X4092, HIC, SL4, F8214, S12F2, F7481...) keep
         // their own names and are declared with what their callers read (TaxDataRep, ZenleRexDB). BASRDTO, CBLC6*,
         // CHILDDOB, CLS_*, L103-L126, L250, LARITDT, LKITDT, S11F1, S14F1, S9F1*, UNIT, XCS1, XLA and XLL
-        // are read only by TaxProcessor.7.cs's T2038, T936, TL2, T2017, T1170, T1172 and spouse-list steps,
+        // are read only by TaxProcessor.CppEstimate-Schedule3-T2038.cs's T2038, T936, TL2, T2017, T1170, T1172 and spouse-list steps,
         // which nothing calls.
         public static int AGE18 = 18;
         public static int AGE70 = 70;

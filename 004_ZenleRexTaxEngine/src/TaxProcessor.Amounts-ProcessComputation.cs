@@ -92,7 +92,7 @@ namespace ZenleRex.TaxEngine
 
 		/// <summary>
 		/// Once a return has loaded, this return's processor recalculates it with notifications
-		/// off. Other engines' loads are ignored. (TaxProcessor.9.cs, left out of the build, holds
+		/// off. Other engines' loads are ignored. (TaxProcessor.StudioProcessByTableName.cs, left out of the build, holds
 		/// the Studio version of this callback.)
 		/// </summary>
 		public void EndLoadingCallBack(object sender)
