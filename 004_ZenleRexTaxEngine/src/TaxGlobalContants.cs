@@ -37,19 +37,19 @@ namespace ZenleRex.TaxEngine
         // taxable income that Schedule 1 line 1 takes. XP6 is the T4 slip table (the DataSet and the
         // processors name it with hidden string 1702) and XP62...ASCPPC its boxes 26, 14, 24, 28, 18,
         // 16 and 17, OTEARN its other earnings: the ids under which T4 declares them, those that Schedule 8
-        // (XH) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
+        // (ProcessSchedule8) reads for the same boxes. XP7 is the T4F fishing slip (UserT4F, id 2832), whose insurable
         // earnings, gross earnings and premiums the EI step reads under T4's ids. BMSAMT is box 26 too: where
         // EstimateCppQbeI drops the CPP deduction when line 101 (box 14), BMSAMT and OTEARN are all zero,
-        // XH tests the same slips' boxes 26, 14 and OTEARN under their ids. TP_AC is Quebec's ProvSymbol
+        // ProcessSchedule8 tests the same slips' boxes 26, 14 and OTEARN under their ids. TP_AC is Quebec's ProvSymbol
         // ("P"), the province of the abatement.
         // HICJ is the T4 slip table as well: line 364's total adds its F10457_3, the box 84 (Line84) that
         // the line 364 dialog shows "From T4 Slips", line 330 its F2415_2, the box 85 (Line85) that the
         // medical expense screens add from T4, and the Quebec tax transfer reads each slip's province
-        // (SELPROVCD, box 10 under the id that XH's parallel slip loop reads) and tax deducted (F10458,
+        // (SELPROVCD, box 10 under the id that ProcessSchedule8's parallel slip loop reads) and tax deducted (F10458,
         // box 22, Line22, the column of every T-slip's "Income tax deducted" box), which line 437 sums.
         // S1F1 is UserFederalTax and S1F2 UserTaxResult (their DataSet names, hidden strings 16182 and
         // 16451): EstimateCppQbeI posts the CPP contributions to line 308 (L310; line 310 is Schedule 8's,
-        // which XH posts just before), the EI premiums to line 312 (L324, beside Netfile.Line312, as the
+        // which ProcessSchedule8 posts just before), the EI premiums to line 312 (L324, beside Netfile.Line312, as the
         // Quebec EI step posts userFederalTax.Line312) and the overpayments to lines 448 (L422, beside
         // userTaxResult.Line448) and 450 (L427, as the Quebec step posts userTaxResult.Line450).
         // NLFormP428/P428Field4 and P428TableC/NLT1272Field1 name, in Newfoundland's under-18 messages, the

@@ -45,7 +45,7 @@ namespace ZenleRex.TaxEngine
 			userIncome.Line121 = GetValue("LimitedPartnership","Loss");
 			userIncome.Line122 = GetValue("LimitedPartnership","LineTotal");
 			userIncome.Line125 = GetMultiValue("SchDependencyClaim","ChildcareReceiptTotal");
-			VH();
+			ProcessSchedule7();
 			userIncome.Line129_1 = GetMultiValue("UC","L212");
 			userIncome.Line129_1 += GetMultiValue("UC","Paid18");
 			userIncome.Line129_1 += GetMultiValue ("UC", "RepaymentOfSocialAssistance");

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
-        private void UH()
+        private void ProcessSchedule6()
         {
             bool eligible;
             if (!(engMgr.HB.FS6.Rows[rowId] is TaxDataRep.FS6Row))
@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine
         /// and carry-forward, then posts it. Where a line holds more than the available room, the
         /// code clamps it in place.
         /// </summary>
-        private void VH()
+        private void ProcessSchedule7()
         {
             if (!(engMgr.HB.UserSchedule7.Rows[rowId] is TaxDataRep.UserSchedule7Row))
             {
@@ -549,7 +549,7 @@ namespace ZenleRex.TaxEngine
         /// Runs WH when AC is set. Otherwise it computes the contribution from self-employment
         /// income lines less the 0x15ad amounts, also adding slip earnings and capping at DB.
         /// </summary>
-        private void XH()
+        private void ProcessSchedule8()
         {
             if (AC)
             {
@@ -733,7 +733,7 @@ namespace ZenleRex.TaxEngine
         /// Works out the donations claim and the credit at 15% on the first 200 and 29% above 200.
         /// Transfers to the spouse and to the next year are clamped to what is available.
         /// </summary>
-        private void YH()
+        private void ProcessSchedule9()
         {
             double available;
             bool noEntries;

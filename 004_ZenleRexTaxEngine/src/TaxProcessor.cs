@@ -480,7 +480,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else
 			{
-				XH();
+				ProcessSchedule8();
 				EstimateCppQbeI(false);
 			}
 
@@ -706,7 +706,7 @@ namespace ZenleRex.TaxEngine
 			UserFederalTaxRow.Line335 = signssub;
 			// The credit is 15% of the total. For example, a total of 12000 gives 1800.
 			UserFederalTaxRow.Line338 = DolMultiply(signssub,0.15);
-			YH();
+			ProcessSchedule9();
 			UserFederalTaxRow.Line350 = UserFederalTaxRow.Line338 + UserFederalTaxRow.Line349;			
 
 			CalcT1PROVINCIALTAX1();
@@ -1130,7 +1130,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// This must run before Line453 and the following lines are summed, as it may set them.
-			UH();
+			ProcessSchedule6();
 
 			addamount += tr.Line440;
 			addamount += tr.Line451;
