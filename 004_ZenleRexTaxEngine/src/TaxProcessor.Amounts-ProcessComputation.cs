@@ -228,7 +228,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>
 		/// Schedule 6 on linked returns: the spouse column comes from the spouse's own return.
 		/// </summary>
-		private void QH(TaxDataRep.FS6Row row)
+		private void CopySchedule6SpouseColumn(TaxDataRep.FS6Row row)
 		{
 			int spouseId = engMgr.SpouseReturnId;
 			row.L2_3 = engMgr.GetValue(spouseId, "UserIncome", "Line101") + engMgr.GetValue(spouseId, "UserIncome", "Line104");
@@ -249,17 +249,17 @@ namespace ZenleRex.TaxEngine
 		}
 
 		// Lines 104, 115 and 130 are entered amounts: they keep what the return holds.
-		private double TG()
+		private double EnteredLine104()
 		{
 			return userIncome.Line104;
 		}
 
-		private double SG()
+		private double EnteredLine115()
 		{
 			return userIncome.Line115;
 		}
 
-		private double RG()
+		private double EnteredLine130()
 		{
 			return userIncome.Line130;
 		}
@@ -272,17 +272,17 @@ namespace ZenleRex.TaxEngine
 		}
 
 		// Worksheet base amounts for lines 305, 306 and 315.
-		private void LH()
+		private void SetLine305BaseAmount()
 		{
 			FWS.Line305_1 = MB;
 		}
 
-		private void MH()
+		private void SetLine306BaseAmount()
 		{
 			FWS.Line306_1 = NB;
 		}
 
-		private void NH()
+		private void SetLine315BaseAmount()
 		{
 			FWS.Line315_1 = OB;
 		}

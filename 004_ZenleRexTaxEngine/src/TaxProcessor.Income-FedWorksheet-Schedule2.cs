@@ -25,7 +25,7 @@ namespace ZenleRex.TaxEngine
 			// be current.
 			userIncome.Line101 = GetMultiValue (TaxGlobalContants.XP6, TaxGlobalContants.EMPBENFT) + GetValue ("UWF", "Line314_8") - GetMultiValue ("UnionDues", "UnionDues");
 			userIncome.Line102 = GetMultiValue ("NetFile", "M2Amt29");
-			userIncome.Line104 = TG();
+			userIncome.Line104 = EnteredLine104();
 			if (UserAge() >= 65)
 			{
 				userIncome.Line113 = GetMultiValue ("UserInfo","Paid18");
@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine
 			}
 			else userIncome.Line146 = 0;
 			userIncome.Line114 = GetMultiValue ("UC","L214");
-			userIncome.Line115 = SG();
+			userIncome.Line115 = EnteredLine115();
 			userIncome.Line152 = GetMultiValue ("UC","L212");
 			userIncome.Line119 = Sub(GetMultiValue("UserAge","M2Amt16"),GetMultiValue("UserAge","Paid18"));
 			GH();
@@ -54,7 +54,7 @@ namespace ZenleRex.TaxEngine
 			userIncome.Line129_1 += GetMultiValue ("UC", "Medical");
 			userIncome.Line129_1 += GetMultiValue ("UC", "HBRepayment");
 			userIncome.Line129 = userIncome.Line129_1+userIncome.Line129_2+userIncome.Line129_3;
-			userIncome.Line130 = RG();
+			userIncome.Line130 = EnteredLine130();
 			userIncome.Line144 = GetMultiValue("UserUnion", "-L117");
 			userIncome.Line145 = GetMultiValue("UserUnion", "Professionel");
 			// Schedule 3 is processed before Line117 is read, and the later Line150 subtotal
@@ -648,13 +648,13 @@ namespace ZenleRex.TaxEngine
 			// FWS.Line301_1, and AH reads values that the earlier income steps set.
 			BH();
 			WG();
-			LH();
-			MH();
+			SetLine305BaseAmount();
+			SetLine306BaseAmount();
 
 
 			/// 312~314
 			XG();
-			NH();
+			SetLine315BaseAmount();
 			/// 318
 			VG(worksheet);
 			/// 316

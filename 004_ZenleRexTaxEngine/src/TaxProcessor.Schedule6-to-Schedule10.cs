@@ -103,13 +103,13 @@ namespace ZenleRex.TaxEngine
             row.L1_9 = Sub(userNetIncome.Line236, S3Line124Offset);
             row.L1_11 = userNetIncome.Line213 + userNetIncome.Line232_9;
             row.L1_13 = userIncome.Line117 + userIncome.Line125;
-            // With linked returns, QH fills the spouse column from the spouse return; without
+            // With linked returns, CopySchedule6SpouseColumn fills the spouse column from the spouse return; without
             // them, the spouse figures come from the values typed into userInfo.
             if (hasSpouse)
             {
                 if (engMgr.IsLinkedReturns)
                 {
-                    QH(row);
+                    CopySchedule6SpouseColumn(row);
                 }
                 else
                 {
