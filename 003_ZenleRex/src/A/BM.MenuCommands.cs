@@ -17,7 +17,7 @@ namespace A
 	/// File menu's commands (TD new, ZD open, AE close, LE save, RE save as, GF print, FF check,
 	/// JF netfile, TE exit, QD a recent return), the pages of a return (GD build, HD clear), the
 	/// processor (RD, SD) and the messages (IE). The menus, the toolbar, the side buttons and the
-	/// returns tree are ZenleRex.cs's (UC VC WC BD ED XC).
+	/// returns tree are BM.MenusAndButtons.cs's (UC VC WC BD ED XC).
 	/// </summary>
 	public sealed partial class BM : Form
 	{

@@ -2,8 +2,8 @@ namespace A
 {
 	/// <summary>
 	/// The edition and language the program runs as (SS.F). Written from its callers: BM switches
-	/// the language between (GS)0 and (GS)1, and KI and HO.3 name those two English and French; the
-	/// other members are the editions the dialogs test for.
+	/// the language between (GS)0 and (GS)1, and KI and HO.SpouseAndLanguage name those two English
+	/// and French; the other members are the editions the dialogs test for.
 	/// </summary>
 	public enum GS
 	{

@@ -7,7 +7,7 @@ namespace A
 	/// The application state that the classes of other versions share, written from their callers
 	/// over this program's engine: the edition/language (F), the current return (RB) and the
 	/// returns by engine ID, the recent returns, and the texts the grids accept. The members that
-	/// go through the engine are in SS.2.cs.
+	/// go through the engine are in SS.Engine.cs.
 	/// </summary>
 	public sealed partial class SS
 	{
