@@ -74,7 +74,8 @@ namespace ZenleRex
             }
         }
 
-        // 23120 This is new function to correct the decimal enter issue for decimal point at each keypress
+        // Whether key may be typed into text decimalPlace: digits, control keys, and one '.' and one
+        // '-' at most.
         private bool DecimalValidation(string decimalPlace, char key)
         {
             bool bln = false;
@@ -86,7 +87,7 @@ namespace ZenleRex
             {
                 bln = true;
             }
-            else if (key.Equals('-') && decimalPlace.IndexOf("-") == -1)       // 23120 Accessing Negative value.
+            else if (key.Equals('-') && decimalPlace.IndexOf("-") == -1)       // a negative amount
             {
                 bln = true;
             }
@@ -101,7 +102,7 @@ namespace ZenleRex
         #region Event Handlers
         private void amountCtrl_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 23120 This is new code Modified to correct decimal enter issue for decimal point at each key press
+            // Only the keys that DecimalValidation allows reach the box.
             TextBox txtBox = sender as TextBox;
             if (txtBox == null)
             {
