@@ -46,7 +46,7 @@ public sealed partial class BM : Form {
                     reportForm = new global::ZenleRex.NetFileErrors(list, global::ZenleRex.NetFileErrors.ErrorType.Warnings);
                     reportForm.Show();
                 } else {
-                    DialogResult result = MessageBox.Show(this, TR.H((RR)32),
+                    MessageBox.Show(this, TR.H((RR)32),
                         PO.B(7167) + ZS.C, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -67,12 +67,12 @@ public sealed partial class BM : Form {
 
         if (!SS.W) {
             var frmChgPswd = new PH();
-            DialogResult _ = frmChgPswd.ShowDialog();
+            frmChgPswd.ShowDialog();
         } else {
             var ChgPswd = QN.JB as KJ;
 
             if (ChgPswd != null) {
-                DialogResult _ = ChgPswd.ShowDialog();
+                ChgPswd.ShowDialog();
             }
         }
     }
@@ -948,14 +948,14 @@ public sealed partial class BM : Form {
     private void EG(object A, EventArgs B) {
 
         var frmPersonal = new HN();
-        DialogResult _ = frmPersonal.ShowDialog();
+        frmPersonal.ShowDialog();
 
     }
 
     private void FG(object A, EventArgs B) {
 
         var frmFileManager = new KH();
-        DialogResult _ = frmFileManager.ShowDialog();
+        frmFileManager.ShowDialog();
 
     }
 
@@ -968,7 +968,7 @@ public sealed partial class BM : Form {
         }
 
         var dialog = new global::ZenleRex.TaxAnalyser();
-        DialogResult _ = dialog.ShowDialog();
+        dialog.ShowDialog();
 
     }
 

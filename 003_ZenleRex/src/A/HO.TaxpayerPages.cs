@@ -19,7 +19,7 @@ namespace A
             // Once four characters are typed, focus moves to WG and AS runs.
             if (YG.Text.Length == 4)
             {
-                bool focused = WG.Focus();
+                WG.Focus();
                 AS();
             }
         }
@@ -101,7 +101,7 @@ namespace A
                                 {
                                     this.YN.TE(global::A.QR.Error, global::A.RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
                                     LB.Text = MB.Text = NB.Text = "";
-                                    bool focused = LB.Focus();
+                                    LB.Focus();
                                     return;
                                 }
                                 int birthYear;
@@ -156,7 +156,7 @@ namespace A
             {
                 if (MB.Text.Length == 2)
                 {
-                    bool focused = NB.Focus();
+                    NB.Focus();
                 }
             }
             else if (sender.Equals(NB) && NB.Text.Length == 2)
