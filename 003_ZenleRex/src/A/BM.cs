@@ -207,8 +207,8 @@ namespace A
             Graphics graphics = base.CreateGraphics();
             // K and L are a US letter page, 8.5 by 11 inches, in device pixels: 816 by 1056 at 96
             // DPI.
-            this.K = (int)(8.5 * (double)graphics.DpiX);
-            this.L = (int)(11.0 * (double)graphics.DpiY);
+            this.K = (int)(8.5 * graphics.DpiX);
+            this.L = (int)(11.0 * graphics.DpiY);
             this.DB = 1f;
             // Any horizontal DPI other than 96 raises a notice through IE.
             if (graphics != null && 96 != (int)graphics.DpiX)

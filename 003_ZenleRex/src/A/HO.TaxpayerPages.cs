@@ -26,7 +26,7 @@ namespace A
 
         private void EO(Crownwood.Magic.Controls.WizardPage page, Crownwood.Magic.Controls.WizardControl wizard)
         {
-            if ((object)page == (object)N)
+            if (page == N)
             {
                 // SO never reads sender or e, so null is passed for both.
                 this.SO(null, null);
