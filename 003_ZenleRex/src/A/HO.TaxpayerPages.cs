@@ -19,14 +19,14 @@ namespace A
             // Once four characters are typed, focus moves to WG and AS runs.
             if (YG.Text.Length == 4)
             {
-                bool focused = WG.Focus();
+                WG.Focus();
                 AS();
             }
         }
 
         private void EO(Crownwood.Magic.Controls.WizardPage page, Crownwood.Magic.Controls.WizardControl wizard)
         {
-            if ((object)page == (object)N)
+            if (page == N)
             {
                 // SO never reads sender or e, so null is passed for both.
                 this.SO(null, null);
@@ -101,7 +101,7 @@ namespace A
                                 {
                                     this.YN.TE(global::A.QR.Error, global::A.RR.A1_ENTER_VALID_SOCIAL_SECURITY_NUMBER);
                                     LB.Text = MB.Text = NB.Text = "";
-                                    bool focused = LB.Focus();
+                                    LB.Focus();
                                     return;
                                 }
                                 int birthYear;
@@ -156,7 +156,7 @@ namespace A
             {
                 if (MB.Text.Length == 2)
                 {
-                    bool focused = NB.Focus();
+                    NB.Focus();
                 }
             }
             else if (sender.Equals(NB) && NB.Text.Length == 2)
