@@ -23,7 +23,7 @@ namespace ZenleRex
             ww9wMDijZS.LayoutLock = true;
 
             // Create all the fed form objects
-            o0PwlE3tJi = new ZenleRexFedForms(nn(), tabPageCol, ng, nh);
+            o0PwlE3tJi = new ZenleRexFedForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
 
             // Init the forms controls
             o0PwlE3tJi.InitForms();
@@ -56,7 +56,7 @@ namespace ZenleRex
             // The resident province is read from the active return and decides which provincial
             // form set is built; both English and French names are accepted for provinces with two
             // spellings.
-            string taxResProv = nn().GetData("UserInfo", "ResDec31").ToString();
+            string taxResProv = GetCurrentTaxReturn().GetData("UserInfo", "ResDec31").ToString();
 
             // add prov forms controls
             global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
@@ -68,61 +68,61 @@ namespace ZenleRex
             {
                 case "Ontario":
                     // Create all the enabled prov form objects
-                    HriwTu59BY = new ZenleRexOnForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexOnForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 5;
                     break;
                 case "Alberta":
-                    HriwTu59BY = new ZenleRexABForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexABForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 13;
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
-                    HriwTu59BY = new ZenleRexBCForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexBCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 14;
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
-                    HriwTu59BY = new ZenleRexNLForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexNLForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 17;
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
-                    HriwTu59BY = new ZenleRexPEIForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexPEIForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 21;
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
-                    HriwTu59BY = new ZenleRexNSForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexNSForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 18;
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
-                    HriwTu59BY = new ZenleRexNBForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexNBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 16;
                     break;
                 case "Québec":
-                    HriwTu59BY = new ZenleRexQCForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexQCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 22;
                     break;
                 case "Manitoba":
-                    HriwTu59BY = new ZenleRexMBForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexMBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 15;
                     break;
                 case "Saskatchewan":
-                    HriwTu59BY = new ZenleRexSKForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexSKForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 23;
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
-                    HriwTu59BY = new ZenleRexNWTForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexNWTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 19;
                     break;
                 case "Yukon":
-                    HriwTu59BY = new ZenleRexYTForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexYTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 24;
                     break;
                 case "Nunavut":
-                    HriwTu59BY = new ZenleRexNUForms(nn(), tabPageCol, ng, nh);
+                    HriwTu59BY = new ZenleRexNUForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
                     nl.ImageIndex = 20;
                     break;
                 default:
@@ -241,7 +241,7 @@ namespace ZenleRex
             ne = CreateTaxCalculationEngine(skipCalc, ni, skipClear);
 
             // Update the printing mapping table
-            nn().PrintMappingTable = ne.GetProvNetFileTable();
+            GetCurrentTaxReturn().PrintMappingTable = ne.GetProvNetFileTable();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -251,58 +251,58 @@ namespace ZenleRex
             TaxProcessor taxProcessor = null;
             // engineIdx lets the engine be built for a return other than the active one, as is
             // done for a linked spouse.
-            string taxResProv = nn().GetData(engineIdx, "UserInfo", "ResDec31").ToString();
+            string taxResProv = GetCurrentTaxReturn().GetData(engineIdx, "UserInfo", "ResDec31").ToString();
 
             // Loading stays true while the engine is built and tables are refreshed, and is reset
             // before returning; an exception thrown in between leaves it set.
-            nn().Loading = true;
+            GetCurrentTaxReturn().Loading = true;
 
             switch (taxResProv)
             {
                 case "Québec":
-                    taxProcessor = new QuebecTaxProcessor(nn(), engineIdx, skipCalc);
+                    taxProcessor = new QuebecTaxProcessor(GetCurrentTaxReturn(), engineIdx, skipCalc);
                     break;
                 case "Manitoba":
-                    taxProcessor = new ManitobaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new ManitobaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Saskatchewan":
-                    taxProcessor = new SaskatchewanTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new SaskatchewanTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
-                    taxProcessor = new NWTTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NWTTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Yukon":
-                    taxProcessor = new YukonTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new YukonTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Nunavut":
-                    taxProcessor = new NunavutTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NunavutTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Ontario":
-                    taxProcessor = new OntarioTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new OntarioTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Alberta":
-                    taxProcessor = new AlbertaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new AlbertaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
-                    taxProcessor = new BCTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new BCTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
-                    taxProcessor = new NewfoundlandTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NewfoundlandTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
-                    taxProcessor = new PEITaxProcessor(nn(), engineIdx);
+                    taxProcessor = new PEITaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
-                    taxProcessor = new NovascotiaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NovascotiaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
-                    taxProcessor = new NewBrunswickTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NewBrunswickTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;          
                 default:
                     EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
@@ -313,11 +313,11 @@ namespace ZenleRex
             if (skipClear)
                 taxProcessor.ClearInputFields();
 
-            nn().RefreshTable("UserIncome");
-            nn().RefreshReturn();
-            nn().RefreshTable("NETFILE");
+            GetCurrentTaxReturn().RefreshTable("UserIncome");
+            GetCurrentTaxReturn().RefreshReturn();
+            GetCurrentTaxReturn().RefreshTable("NETFILE");
 
-            nn().Loading = false;
+            GetCurrentTaxReturn().Loading = false;
 
             return taxProcessor;
         }
@@ -365,10 +365,10 @@ namespace ZenleRex
             // SIN 0 marks "no previous return"; together with prevIndex -1 it tells the cancel
             // path below whether there is anything to reactivate.
             int taxPayerSIN = 0;
-            if (nn().NumberOfReturns() != 0)
+            if (GetCurrentTaxReturn().NumberOfReturns() != 0)
             {
                 prevIndex = ni;
-                taxPayerSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+                taxPayerSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
             }
 
             // Change the data repository
@@ -396,12 +396,12 @@ namespace ZenleRex
                 // removed ID.
                 if ((taxPayerSIN != 0) && (prevIndex != -1))
                 {
-                    nn().Activate(taxPayerSIN);
+                    GetCurrentTaxReturn().Activate(taxPayerSIN);
 
                     ni = prevIndex;
 
                     // Display the previous year on cancelling wizard
-                    if ((nn().NumberOfReturns() != 0) && (oODwfhDtjW != null) && (oODwfhDtjW.ReturnsCount > 0))
+                    if ((GetCurrentTaxReturn().NumberOfReturns() != 0) && (oODwfhDtjW != null) && (oODwfhDtjW.ReturnsCount > 0))
                     {
                         oODwfhDtjW.Select(0);
                     }
@@ -416,9 +416,9 @@ namespace ZenleRex
             wizard.Dispose();
             GC.Collect();
 
-            int newSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
-            string newFname = nn().GetData("UserInfo", "FirstName").ToString();
-            string newLname = nn().GetData("UserInfo", "LastName").ToString();
+            int newSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
+            string newFname = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+            string newLname = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
             // A return is only registered when the wizard produced a first name, a last name and a
             // non-zero SIN; otherwise the new repository stays without being added to the return
@@ -434,29 +434,29 @@ namespace ZenleRex
                     double spouceNetIncome = 0;
 
                     // Check if the spouse return as been linked
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // The spouse must be activated first so that its own engine is built, its
                         // SpouseSIN is filled in and its Line236 net income is read before the new
                         // return becomes active again.
-                        int spouseDataPos = nn().SpouseReturnId;
-                        string spouceName = nn().GetData(spouseDataPos, "UserInfo", "FirstName") + " " + nn().GetData(spouseDataPos, "UserInfo", "LastName");
+                        int spouseDataPos = GetCurrentTaxReturn().SpouseReturnId;
+                        string spouceName = GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "LastName");
 
-                        int spouseSIN = Convert.ToInt32(nn().GetData(spouseDataPos, "UserInfo", "SIN"));
-                        nn().Activate(spouseSIN);
+                        int spouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "SIN"));
+                        GetCurrentTaxReturn().Activate(spouseSIN);
 
-                        int sinSPouce = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                        int sinSPouce = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
 
                         // Only fill SpouseSIN when it is still 0, so an existing link on the
                         // spouse's return is not overwritten.
                         if (sinSPouce == 0)
-                            nn().SetData("UserInfo", "SpouseSIN", newSIN);
+                            GetCurrentTaxReturn().SetData("UserInfo", "SpouseSIN", newSIN);
 
                         oODwfhDtjW.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
 
                         // Read while the spouse is the active return, so this is the spouse's net
                         // income, later copied into the new return.
-                        spouceNetIncome = nn().GetValue("UserNetIncome", "Line236");
+                        spouceNetIncome = GetCurrentTaxReturn().GetValue("UserNetIncome", "Line236");
 
                         // This runs on ne, which at this point is still the engine from before
                         // CreateEngine below replaces it.
@@ -464,13 +464,13 @@ namespace ZenleRex
                     }
 
                     // Activate the new ID
-                    nn().Activate(newSIN);
+                    GetCurrentTaxReturn().Activate(newSIN);
 
                     // Copy the spouce net income in case of a married return
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // Stored on the new return so its credits can use the spouse's net income.
-                        nn().SetData("UserInfo", "SpouceNetIncome", spouceNetIncome);
+                        GetCurrentTaxReturn().SetData("UserInfo", "SpouceNetIncome", spouceNetIncome);
                     }
 
                     // skipCalc is true and skipClear is false, so the new engine does not clear
@@ -478,20 +478,20 @@ namespace ZenleRex
                     CreateEngine(true, false);
 
                     // Update the text control
-                    string taxPayerName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+                    string taxPayerName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData("UserInfo", "LastName");
                     // In the Enterprise mode the title carries no taxpayer name.
                     Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + taxPayerName;
 
                     // Add the file without caption, may be an import
-                    nn().RemoveFileFromHistory();
+                    GetCurrentTaxReturn().RemoveFileFromHistory();
 
                     // A linked return is attached to the spouse's entry in the list instead of
                     // being added as a separate return.
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // This can only happen on a new return
-                        nn().SpouseEngineMgr.RemoveFileFromHistory();
-                        oODwfhDtjW.LinkReturn(nn().ReturnName, taxPayerName, newSIN, ne);
+                        GetCurrentTaxReturn().SpouseEngineMgr.RemoveFileFromHistory();
+                        oODwfhDtjW.LinkReturn(GetCurrentTaxReturn().ReturnName, taxPayerName, newSIN, ne);
                     }
                     else
                     {
@@ -512,15 +512,15 @@ namespace ZenleRex
                     QmAwiVxKhS = null;
 
                     // Check if married to a linked spouse
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // This is the new return's own Line236, now computed by the engine created
                         // above, compared with the spouse's value read earlier.
-                        double spouceNetIncome2 = nn().GetValue("UserNetIncome", "Line236");
+                        double spouceNetIncome2 = GetCurrentTaxReturn().GetValue("UserNetIncome", "Line236");
 
                         // The new return's income is written to the spouse's return under
                         // SpouseReturnId.
-                        nn().SetData(nn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome2);
+                        GetCurrentTaxReturn().SetData(GetCurrentTaxReturn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome2);
 
                         // Compare income to the spouse's
                         if (spouceNetIncome2 > spouceNetIncome)
@@ -530,9 +530,9 @@ namespace ZenleRex
                     }
 
                     // Refresh the T4A table when it holds an amount
-                    if (nn().GetValue("UserT4A", "Line20") > 0)
+                    if (GetCurrentTaxReturn().GetValue("UserT4A", "Line20") > 0)
                     {
-                        nn().RefreshTable("UserT4A");
+                        GetCurrentTaxReturn().RefreshTable("UserT4A");
                     }
                 }
                 finally
@@ -550,11 +550,11 @@ namespace ZenleRex
         {
             // Nothing is asked when the data is saved, or when the name fields hold "0", which the
             // code treats as a return without a valid name.
-            if (!nn().DataSaved)
+            if (!GetCurrentTaxReturn().DataSaved)
             {
                 // Check if the return is valid
-                string fName = nn().GetData("UserInfo", "FirstName").ToString();
-                string lName = nn().GetData("UserInfo", "LastName").ToString();
+                string fName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+                string lName = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
                 if (fName.Equals("0") || lName.Equals("0"))
                     return;
@@ -589,11 +589,11 @@ namespace ZenleRex
             DialogResult result = DialogResult.Yes;
 
             // The result defaults to Yes, so callers go on when there is nothing to save.
-            if (nn().DataSaved == false)
+            if (GetCurrentTaxReturn().DataSaved == false)
             {
                 // Check if the return is valid
-                string fName = nn().GetData("UserInfo", "FirstName").ToString();
-                string lName = nn().GetData("UserInfo", "LastName").ToString();
+                string fName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+                string lName = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
                 if (fName.Equals("0") || lName.Equals("0"))
                     return result;

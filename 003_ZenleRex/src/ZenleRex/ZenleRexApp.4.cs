@@ -47,7 +47,7 @@ namespace ZenleRex
                 {
                     try
                     {
-                        int sin = nn().SIN;  // to force the load of the application storage data
+                        int sin = GetCurrentTaxReturn().SIN;  // to force the load of the application storage data
 
                         if (true)
                         {
@@ -145,21 +145,21 @@ namespace ZenleRex
                             if (oODwfhDtjW != null && oODwfhDtjW.SinExists(userIds[0].SIN))
                             {
                                 this.Cursor = Cursors.Default;
-                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
                                 dbDriver.Close();
                                 return;
                             }
                             ni = TaxApplication.Load(dbDriver, userIds[0]);
                             TaxApplication.Activate(userIds[0].SIN);
-                            nn().Password = password;
+                            GetCurrentTaxReturn().Password = password;
 
-                            string linkedReturn = nn().GetString("UserInfo", "LinkedReturn");
+                            string linkedReturn = GetCurrentTaxReturn().GetString("UserInfo", "LinkedReturn");
                             if (linkedReturn.Equals("Yes"))
-                                nn().IsLinkedReturns = true;
+                                GetCurrentTaxReturn().IsLinkedReturns = true;
 
-                            if (nn().IsLinkedReturns)
+                            if (GetCurrentTaxReturn().IsLinkedReturns)
                             {
-                                int iSin = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                                int iSin = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                                 UserId userIdSpouse = null;
                                 foreach (UserId user in userIds)
                                 {
@@ -178,8 +178,8 @@ namespace ZenleRex
                                 }
                                 else
                                 {
-                                    nn().SetData("UserInfo", "LinkedReturn", "No");
-                                    nn().IsLinkedReturns = false;
+                                    GetCurrentTaxReturn().SetData("UserInfo", "LinkedReturn", "No");
+                                    GetCurrentTaxReturn().IsLinkedReturns = false;
                                     EVwDZshxV(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
                                 }
                             }
@@ -187,22 +187,22 @@ namespace ZenleRex
                             string s5 = dbDriver.ProductType;
                             is2008Return = (s5.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
                         }
-                        int sin1 = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+                        int sin1 = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
                         int sinSpouse = -1;
-                        if (nn().IsLinkedReturns)
+                        if (GetCurrentTaxReturn().IsLinkedReturns)
                         {
-                            sinSpouse = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                            sinSpouse = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                         }
                         if (oODwfhDtjW != null)
                         {
                             if (oODwfhDtjW.SinExists(sin1) || (sinSpouse != -1 && oODwfhDtjW.SinExists(sinSpouse)))
                             {
                                 this.Cursor = Cursors.Default;
-                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
                                 a2DxsY5sE(this, sin1, ne);
                                 if (!StartPageCtrl.bn())
-                                    nn().CloseDb();
-                                nn().Close();
+                                    GetCurrentTaxReturn().CloseDb();
+                                GetCurrentTaxReturn().Close();
 
                                 if (sinSpouse != -1)
                                 {
@@ -245,43 +245,43 @@ namespace ZenleRex
 
             ZenleRexApp zzzz = this;
 
-            string userName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+            string userName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData("UserInfo", "LastName");
 
             zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + QmAwiVxKhS;
 
             // Add to File History
             
-            nn().AddFileToHistory(QmAwiVxKhS);
+            GetCurrentTaxReturn().AddFileToHistory(QmAwiVxKhS);
             FillRecentReturns();
 
             // Add new content  to the tab
 
-            int nSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
-            if (nn().IsLinkedReturns)
+            int nSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
+            if (GetCurrentTaxReturn().IsLinkedReturns)
             {
-                int iSpouse =  nn().SpouseReturnId;
-                string spouseName = Convert.ToString(nn().GetData(iSpouse, "UserInfo", "FirstName"))
-                                    + " " + nn().GetData(iSpouse, "UserInfo", "LastName");
-                int iSpouseSIN = Convert.ToInt32(nn().GetData(iSpouse, "UserInfo", "SIN"));
-                ni = nn().Activate(iSpouseSIN);
+                int iSpouse =  GetCurrentTaxReturn().SpouseReturnId;
+                string spouseName = Convert.ToString(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "FirstName"))
+                                    + " " + GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "LastName");
+                int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "SIN"));
+                ni = GetCurrentTaxReturn().Activate(iSpouseSIN);
 
-                int currentSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                int currentSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 if (currentSpouseSIN != nSIN)
-                    nn().SetData("UserInfo", "SpouseSIN", nSIN);
+                    GetCurrentTaxReturn().SetData("UserInfo", "SpouseSIN", nSIN);
 
                 // make sure sin. numbers match
 
                 ADyXRd49n(false, false);
                 oODwfhDtjW.AddReturn(spouseName, iSpouseSIN, ne);
             }
-            ni = nn().Activate(nSIN);
+            ni = GetCurrentTaxReturn().Activate(nSIN);
             ADyXRd49n(false, false);
-            if (nn().IsLinkedReturns)
+            if (GetCurrentTaxReturn().IsLinkedReturns)
             {
-                nSIN = nn().SIN;
-                oODwfhDtjW.LinkReturn(nn().ReturnName, userName, nSIN, ne);
+                nSIN = GetCurrentTaxReturn().SIN;
+                oODwfhDtjW.LinkReturn(GetCurrentTaxReturn().ReturnName, userName, nSIN, ne);
 
-                int iSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 TaxApplication.Activate(iSpouseSIN);
                 TaxApplication.Activate(nSIN);
             }
@@ -317,8 +317,8 @@ namespace ZenleRex
                 if (bForce)
                 {
                     SQLiteDbDriver dbDriver;
-                    if (nn().Password != null && nn().Password.Length > 0)
-                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+                    if (GetCurrentTaxReturn().Password != null && GetCurrentTaxReturn().Password.Length > 0)
+                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS, GetCurrentTaxReturn().Password);
                     else
                         dbDriver = new SQLiteDbDriver(QmAwiVxKhS); ;
                     dbDriver.Open();
@@ -380,15 +380,15 @@ namespace ZenleRex
                 this.Cursor = Cursors.WaitCursor;
 
                 if (!StartPageCtrl.bn())
-                    nn().CloseDb();
-                nn().Close();
+                    GetCurrentTaxReturn().CloseDb();
+                GetCurrentTaxReturn().Close();
                 oODwfhDtjW.RemoveReturn();
                 if (UqPcsLA0sc != null)
                 {
                     if (UqPcsLA0sc.Contains(QmAwiVxKhS))
                         UqPcsLA0sc.Remove(QmAwiVxKhS);
                 }
-                if (nn().NumberOfReturns() == 0 || oODwfhDtjW.ReturnsCount == 0)
+                if (GetCurrentTaxReturn().NumberOfReturns() == 0 || oODwfhDtjW.ReturnsCount == 0)
                 {
                     Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
                     // remove all tabs
@@ -411,7 +411,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool ConfirmLinkedReturn(string returnName)
         {
-            if (nn().IsLinkedReturns == false) return false;
+            if (GetCurrentTaxReturn().IsLinkedReturns == false) return false;
 
             DialogResult result = MessageBox.Show(this, TaxEngineNLS.ErrorMessage1(MSGID.ERROR_EX133, returnName), "ZenleRex " + TaxEngineManager.TAX_YEARST,
                                                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);

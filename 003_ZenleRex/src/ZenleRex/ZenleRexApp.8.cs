@@ -48,7 +48,7 @@ namespace ZenleRex
 
 				// Notifications stay off while the data is reloaded from memory, so listeners do
 				// not react to a half-rebuilt state.
-				nn().DisableNotification = true;
+				GetCurrentTaxReturn().DisableNotification = true;
 
 				TaxFormProcessor processor = ne as TaxFormProcessor;
 				string provSymbol = processor.ProvSymbol;
@@ -60,11 +60,11 @@ namespace ZenleRex
 					o0PwlE3tJi.RemoveForm("FT1163");
 				}
 				
-				nn().ReInitIODbFromMemory();
+				GetCurrentTaxReturn().ReInitIODbFromMemory();
 
-				nn().DisableNotification = false;
+				GetCurrentTaxReturn().DisableNotification = false;
 				// The SIN is the return id used by the processors manager and ActivateReturn.
-				int returnId = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+				int returnId = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
 
 				//Update the ProcessorsManager
 				oODwfhDtjW.UpdateCurrentReturn(returnId, ne);
@@ -87,7 +87,7 @@ namespace ZenleRex
 			//Backup file only if it exists
 			try
 			{
-				string oldPassword = nn().Password;
+				string oldPassword = GetCurrentTaxReturn().Password;
 				GetNewPassword passwordDialog = new GetNewPassword();
 				
 				passwordDialog.ShowDialog(this);
@@ -98,12 +98,12 @@ namespace ZenleRex
 				if(passwordDialog.ClearPassword && oldPassword.Length != 0)
 				{
 					//Remove 
-					nn().Password="";
+					GetCurrentTaxReturn().Password="";
 					passwordChanged = true;
 				}
 				else if(passwordDialog.Password.Length != 0 && !passwordDialog.Password.Equals(oldPassword))
 				{	//Update
-					nn().Password = passwordDialog.Password;
+					GetCurrentTaxReturn().Password = passwordDialog.Password;
 					passwordChanged = true;
 				}
 
@@ -113,10 +113,10 @@ namespace ZenleRex
 					QmAwiVxKhS.Length != 0 && File.Exists(QmAwiVxKhS))
 				{
 					//First save the current file
-					nn().Save();
+					GetCurrentTaxReturn().Save();
 					
 					//Copy to the backup to restore it in case of failure
-					nn().CloseDb();
+					GetCurrentTaxReturn().CloseDb();
 					// The database is closed before this copy so the file can be copied and then
 					// deleted; the .bak lets the catch block restore the return if rewriting it
 					// fails.
@@ -129,17 +129,17 @@ namespace ZenleRex
 
 					// The return is rewritten into a fresh database opened with the new password,
 					// rather than saved over the old file, so the new password takes effect.
-					SQLiteDbDriver asNew = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+					SQLiteDbDriver asNew = new SQLiteDbDriver(QmAwiVxKhS, GetCurrentTaxReturn().Password);
 					asNew.CreateNewDb();
-					nn().SaveAsToDb(asNew);
+					GetCurrentTaxReturn().SaveAsToDb(asNew);
 					
 					//Close after saving
-					nn().CloseDriverDb();
+					GetCurrentTaxReturn().CloseDriverDb();
 
 					//Also save the Spouse if in linked returns
-					if(nn().IsLinkedReturns)
+					if(GetCurrentTaxReturn().IsLinkedReturns)
 					{
-						int spouseReturnId = nn().SpouseReturnId;
+						int spouseReturnId = GetCurrentTaxReturn().SpouseReturnId;
 
 						// -1 marks a linked return with no spouse engine to save.
 						if(spouseReturnId != -1)
@@ -544,17 +544,17 @@ namespace ZenleRex
 				// point at stale data.
 				ClearPages();
 				ne = processor;
-				ni = nn().Activate(returnId);
+				ni = GetCurrentTaxReturn().Activate(returnId);
 
 				//Check if we have client to active spouse menu
-				if(!nn().IsMaried)
+				if(!GetCurrentTaxReturn().IsMaried)
 				{
 					YmWwrpoxjW.Enabled = false;
 					kDTwemnOGD.Enabled = false;
 				}
 				else
 				{
-					bool isLinked = nn().IsLinkedReturns;
+					bool isLinked = GetCurrentTaxReturn().IsLinkedReturns;
 					if(kDTwemnOGD != null)	
 						kDTwemnOGD.Enabled = isLinked;
 					if(YmWwrpoxjW != null)
@@ -567,11 +567,11 @@ namespace ZenleRex
 				oODwfhDtjW.summerTxtPanel.Controls.Add(GetReturnsCollection());
 				
 				//Refresh for the SIN switches
-				nn().RefreshTable("UserInfo");
+				GetCurrentTaxReturn().RefreshTable("UserInfo");
 
-				string firstName = ((object)nn().GetData("UserInfo", "FirstName")).ToString();
-				string lastName = ((object)nn().GetData("UserInfo", "LastName")).ToString();
-				string returnName = nn().ReturnName;
+				string firstName = ((object)GetCurrentTaxReturn().GetData("UserInfo", "FirstName")).ToString();
+				string lastName = ((object)GetCurrentTaxReturn().GetData("UserInfo", "LastName")).ToString();
+				string returnName = GetCurrentTaxReturn().ReturnName;
 			
 				if (StartPageCtrl.bn())
 				{
@@ -579,7 +579,7 @@ namespace ZenleRex
 				}
 				else
 				{
-					QmAwiVxKhS = nn().FileName(returnName);
+					QmAwiVxKhS = GetCurrentTaxReturn().FileName(returnName);
 					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + QmAwiVxKhS;
 				}
 
@@ -589,7 +589,7 @@ namespace ZenleRex
 				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
 			
 				nUvsvFpvI(true);
-				int themeColor = nn().GetNumber("UserInfo", "ThemeCL");
+				int themeColor = GetCurrentTaxReturn().GetNumber("UserInfo", "ThemeCL");
 				
 				// Zero means no theme saved with the return, so the default colour is used.
 				if(themeColor != 0)
@@ -642,8 +642,8 @@ namespace ZenleRex
             // refreshed; it ends as the current return.
             TaxProcessor mainProcessor = ne;
 
-			int mainId = nn().GetNumber("UserInfo", "SIN");
-			int spouseId = nn().GetNumber("UserInfo", "SpouseSIN");
+			int mainId = GetCurrentTaxReturn().GetNumber("UserInfo", "SIN");
+			int spouseId = GetCurrentTaxReturn().GetNumber("UserInfo", "SpouseSIN");
 
 			TaxProcessor spouseProcessor = oODwfhDtjW.GetProcessor(spouseId);
 			if(spouseProcessor != null)
@@ -651,8 +651,8 @@ namespace ZenleRex
 				ne = spouseProcessor;
 
 				//Now change the current manager
-				ni = nn().Activate(spouseId);
-				nn().RefreshTable("UserIncome");
+				ni = GetCurrentTaxReturn().Activate(spouseId);
+				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 
 			//Now the main one
@@ -660,8 +660,8 @@ namespace ZenleRex
 			{
 				ne = mainProcessor;
 			
-				ni = nn().Activate(mainId);
-				nn().RefreshTable("UserIncome");
+				ni = GetCurrentTaxReturn().Activate(mainId);
+				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 		}
 
@@ -700,7 +700,7 @@ namespace ZenleRex
 			{
 				try
 				{
-					string amount = ((object)nn().GetData("UserTaxResult", "Line485")).ToString();
+					string amount = ((object)GetCurrentTaxReturn().GetData("UserTaxResult", "Line485")).ToString();
 					if (amount.Length != 0)
 					{
 						int dotIndex = amount.IndexOf(".");
@@ -715,7 +715,7 @@ namespace ZenleRex
 					}
 					else
 					{
-						amount = ((object)nn().GetData("UserTaxResult", "Line484")).ToString();
+						amount = ((object)GetCurrentTaxReturn().GetData("UserTaxResult", "Line484")).ToString();
 						if (amount.Length != 0)
 						{
 							int refundDotIndex = amount.IndexOf(".");

@@ -157,7 +157,7 @@ namespace ZenleRex
 			Ka0cc3UBvX.Controls.Add(helpControl);
 
 			p0CwxZxFIW.TabPages.Add(AAHcKSna5Z);
-			WiEwv0s16k = new TSlipManager(nn(), bTtwjoTMi4);
+			WiEwv0s16k = new TSlipManager(GetCurrentTaxReturn(), bTtwjoTMi4);
 			CreateFedTSlipButtons();
 
 			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
@@ -282,7 +282,6 @@ namespace ZenleRex
 			return TaxApplication.CurrentEngineManager;
 		}
 
-		private TaxEngineManager nn() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager TaxEngine() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager GetFedProcessor() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
@@ -354,7 +353,7 @@ namespace ZenleRex
 		/// </summary>
 		private bool AlertForRelevantTaxpayer(string formName)
 		{
-			if (!nn().IsLinkedReturns)
+			if (!GetCurrentTaxReturn().IsLinkedReturns)
 			{
 				ShowMessage(this, "Your return is not linked to your spouse's return.",
 					"Votre déclaration n'est pas liée à celle de votre conjoint.", TaxEngineSeverity.Warning);
@@ -374,7 +373,7 @@ namespace ZenleRex
 		/// </summary>
 		private Control GetReturnsCollection()
 		{
-			TaxEngineManager engine = nn().ID == -1 ? null : nn();
+			TaxEngineManager engine = GetCurrentTaxReturn().ID == -1 ? null : GetCurrentTaxReturn();
 			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, ng / 3, (int)(nh / 1.8), 0, VZnwHZNYbK + @"Federal\Summary.tfd", false);
 			page.Dock = DockStyle.Fill;
 			return page;
