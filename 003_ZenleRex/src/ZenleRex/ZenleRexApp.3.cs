@@ -128,7 +128,7 @@ namespace ZenleRex
                 default:
                     // On an unknown province HriwTu59BY keeps its old value, so the forms
                     // initialised below may belong to the previous province.
-                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    ShowMessage(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
                     break;
             }
 
@@ -305,7 +305,7 @@ namespace ZenleRex
                     taxProcessor = new NewBrunswickTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;          
                 default:
-                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    ShowMessage(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
                     break;
             }
 
@@ -352,7 +352,7 @@ namespace ZenleRex
             if (OhbwPJ4TPC >= nbr_return_max)
             {
                 sform_max_return = Convert.ToString(nbr_return_max);
-                EVwDZshxV(this, "The maximum number of returns(" + sform_max_return + ") is reached", "Le nombre maximum des déclarations(" + sform_max_return + ") est atteint", TaxEngineSeverity.STOP);
+                ShowMessage(this, "The maximum number of returns(" + sform_max_return + ") is reached", "Le nombre maximum des déclarations(" + sform_max_return + ") est atteint", TaxEngineSeverity.STOP);
                 return;
             }
 

@@ -26,7 +26,7 @@ namespace ZenleRex
             if (!File.Exists(fileName))
             {
                 this.Cursor = Cursors.Default;
-                EVwDZshxV(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
+                ShowMessage(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
                 return;
             }
             if (UqPcsLA0sc == null)
@@ -66,7 +66,7 @@ namespace ZenleRex
                                 if (fileName.ToLower().EndsWith(".08t"))
                                 {
                                     this.Cursor = Cursors.Default;
-                                    EVwDZshxV(this, "You cannot open a " + (TaxEngineManager.TAX_YEAR - 1) + " file using the " + TaxEngineManager.TAX_YEARST + " version. "
+                                    ShowMessage(this, "You cannot open a " + (TaxEngineManager.TAX_YEAR - 1) + " file using the " + TaxEngineManager.TAX_YEARST + " version. "
                                                      + "You can import the " + (TaxEngineManager.TAX_YEAR - 1) + " file to " + TaxEngineManager.TAX_YEARST + " when you create a new return.",
                                                  "Vous ne pouvez pas ouvrir un dossier " + (TaxEngineManager.TAX_YEAR - 1) + " avec la version " + TaxEngineManager.TAX_YEARST + ". "
                                                      + "Vous pouvez importer le dossier " + (TaxEngineManager.TAX_YEAR - 1) + " quand vous créez une nouvelle déclaration"
@@ -75,7 +75,7 @@ namespace ZenleRex
                                 }
                                 else if (fileName.ToLower().EndsWith(".tax"))
                                 {
-                                    EVwDZshxV(this,
+                                    ShowMessage(this,
                                         "It appears that you are trying to open a Netfile .TAX file.\n" +
                                         "You can only open a ZenleRex .09t file.\n" +
                                         "Visit www.tax-help.example/en/docs.htm to learn more about the difference between .TAX and .09t file types"
@@ -180,7 +180,7 @@ namespace ZenleRex
                                 {
                                     GetCurrentTaxReturn().SetData("UserInfo", "LinkedReturn", "No");
                                     GetCurrentTaxReturn().IsLinkedReturns = false;
-                                    EVwDZshxV(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
+                                    ShowMessage(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
                                 }
                             }
 
@@ -220,7 +220,7 @@ namespace ZenleRex
                         string extent = fileName.Substring((fileName.Length - 4)).ToUpper();
                         if (extent.Equals(".TAX"))
                         {
-                            EVwDZshxV(this,
+                            ShowMessage(this,
                                 "It appears that you are trying to open a Netfile .TAX file.\n" +
                                 "You can only open a ZenleRex .09t file.\n" +
                                 "Visit www.tax-help.example/en/faq.htm to learn more about the difference between .TAX and .09t file types"
@@ -231,7 +231,7 @@ namespace ZenleRex
                                 , TaxEngineSeverity.ERROR_SEVERITY);
                         }
                         else
-                            EVwDZshxV(this, "Failed to open " + fileName + "; error details: " + ex.Message + "\nFramework version: " + Environment.Version.ToString(), "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.ERROR_SEVERITY);
+                            ShowMessage(this, "Failed to open " + fileName + "; error details: " + ex.Message + "\nFramework version: " + Environment.Version.ToString(), "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.ERROR_SEVERITY);
                         return;
                     }
                 }
@@ -297,7 +297,7 @@ namespace ZenleRex
 
             if (is2008Return == true && !wbEwLXlCsV)
             {
-                EVwDZshxV(this,
+                ShowMessage(this,
                  "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported(the summary page will not contain the 2008 amounts). If this is the case, then re-create your return by importing your 2008 return again. Otherwise you can use Save As menu to create a new file and suppress this message.",
                  "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported. If this is the case, then re-create your return by importing your 2008 return again. Otherwise use Save As menu to create a new file and suppress this message.",
                  TaxEngineSeverity.STATUS_SEVERITY);

@@ -286,7 +286,6 @@ namespace ZenleRex
 		private TaxEngineManager GetFedProcessor() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
 
-		private void EVwDZshxV(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
 		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
 		private void FMD7qUnJp(string fileName) { OpenTaxFile(fileName); }
 		private DialogResult UwHbtp40A() { return CheckSaveReturn(); }
@@ -339,10 +338,10 @@ namespace ZenleRex
 			CheckForUpdate check = new CheckForUpdate();
 			if (!check.LoadConfig())
 			{
-				EVwDZshxV(this, "The update server could not be reached.", "Le serveur de mises à jour n'a pas pu être joint.", TaxEngineSeverity.Warning);
+				ShowMessage(this, "The update server could not be reached.", "Le serveur de mises à jour n'a pas pu être joint.", TaxEngineSeverity.Warning);
 				return;
 			}
-			EVwDZshxV(this, "Latest version: " + check.CurrentVersion + " (released " + check.ReleaseDate + ")\n" + check.Description + "\nInstall it from: " + check.InstallUrl,
+			ShowMessage(this, "Latest version: " + check.CurrentVersion + " (released " + check.ReleaseDate + ")\n" + check.Description + "\nInstall it from: " + check.InstallUrl,
 				"Dernière version : " + check.CurrentVersion + " (parue le " + check.ReleaseDate + ")\n" + check.Description + "\nInstallez-la à partir de : " + check.InstallUrl,
 				TaxEngineSeverity.Informational);
 		}
