@@ -231,7 +231,7 @@ namespace ZenleRex
             if (CheckSaveReturn() == DialogResult.Cancel)
                 return;
 
-            FMD7qUnJp(fileName);
+            OpenTaxFile(fileName);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -628,7 +628,7 @@ namespace ZenleRex
 				return;
 			}
 
-			FMD7qUnJp(fileName);
+			OpenTaxFile(fileName);
 		}
 
 		private void RefreshLinkedReturns()

@@ -176,7 +176,7 @@ namespace ZenleRex
 			// holds to its font as it loads, and pages built before would be widened with their boxes.
 			if (args != null && args.Length > 0 && args[0].Length > 0)
 			{
-				this.Load += delegate { FMD7qUnJp(args[0]); };
+				this.Load += delegate { OpenTaxFile(args[0]); };
 			}
 		}
 
@@ -287,7 +287,6 @@ namespace ZenleRex
 		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
 
 		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
-		private void FMD7qUnJp(string fileName) { OpenTaxFile(fileName); }
 		private DialogResult UwHbtp40A() { return CheckSaveReturn(); }
 		private DialogResult SaveJobDataFile() { return CheckSaveReturn(); }
 		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
