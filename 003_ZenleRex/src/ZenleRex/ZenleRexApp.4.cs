@@ -367,7 +367,7 @@ namespace ZenleRex
         private bool CloseTaxFile()
         {
             // Query user if there is unvalidated data and exit unless user cancel
-            DialogResult ret = UwHbtp40A();
+            DialogResult ret = CheckSaveReturn();
             if (ret == DialogResult.Cancel) return false;
 
             if (xtowWEL6lE)

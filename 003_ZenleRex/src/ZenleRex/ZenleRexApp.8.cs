@@ -623,7 +623,7 @@ namespace ZenleRex
 
 		private void OnOpenFileRequested(object sender, string fileName)
 		{
-			if(UwHbtp40A() == DialogResult.Cancel)
+			if(CheckSaveReturn() == DialogResult.Cancel)
 			{
 				return;
 			}

@@ -287,7 +287,6 @@ namespace ZenleRex
 		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
 
 		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
-		private DialogResult UwHbtp40A() { return CheckSaveReturn(); }
 		private DialogResult SaveJobDataFile() { return CheckSaveReturn(); }
 		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
