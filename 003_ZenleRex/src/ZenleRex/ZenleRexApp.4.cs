@@ -199,7 +199,7 @@ namespace ZenleRex
                             {
                                 this.Cursor = Cursors.Default;
                                 GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
-                                a2DxsY5sE(this, sin1, ne);
+                                ActivateReturn(this, sin1, ne);
                                 if (!StartPageCtrl.bn())
                                     GetCurrentTaxReturn().CloseDb();
                                 GetCurrentTaxReturn().Close();

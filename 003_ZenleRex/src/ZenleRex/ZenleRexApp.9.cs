@@ -288,7 +288,6 @@ namespace ZenleRex
 
 		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
 		private DialogResult SaveJobDataFile() { return CheckSaveReturn(); }
-		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
