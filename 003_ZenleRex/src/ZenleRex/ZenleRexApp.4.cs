@@ -428,7 +428,7 @@ namespace ZenleRex
             nm.Checked = true;
 
             // open the contents area
-            n0uh5uueL( qtZcS9KYkX.Controls[n], null);
+            OnSlipButton_Click( qtZcS9KYkX.Controls[n], null);
         }
 	}
 }

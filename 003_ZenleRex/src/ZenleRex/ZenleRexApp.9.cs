@@ -291,7 +291,6 @@ namespace ZenleRex
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
-		private void n0uh5uueL(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void ADyXRd49n(bool skipCalc, bool skipClear) { CreateEngine(skipCalc, skipClear); }
