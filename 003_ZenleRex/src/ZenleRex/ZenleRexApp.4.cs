@@ -271,11 +271,11 @@ namespace ZenleRex
 
                 // make sure sin. numbers match
 
-                ADyXRd49n(false, false);
+                CreateEngine(false, false);
                 oODwfhDtjW.AddReturn(spouseName, iSpouseSIN, ne);
             }
             ni = GetCurrentTaxReturn().Activate(nSIN);
-            ADyXRd49n(false, false);
+            CreateEngine(false, false);
             if (GetCurrentTaxReturn().IsLinkedReturns)
             {
                 nSIN = GetCurrentTaxReturn().SIN;

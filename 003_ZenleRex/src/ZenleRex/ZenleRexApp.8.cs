@@ -44,7 +44,7 @@ namespace ZenleRex
 			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1216))
 			{
 				//Reinit the data from the memory
-				this.ADyXRd49n(true, true);
+				this.CreateEngine(true, true);
 
 				// Notifications stay off while the data is reloaded from memory, so listeners do
 				// not react to a half-rebuilt state.

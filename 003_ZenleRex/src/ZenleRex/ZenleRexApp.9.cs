@@ -293,7 +293,6 @@ namespace ZenleRex
 		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
 		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
-		private void ADyXRd49n(bool skipCalc, bool skipClear) { CreateEngine(skipCalc, skipClear); }
 		private TaxProcessor CreateTaxFormProcessor(bool skipCalc, int engineIdx, bool skipClear) { return CreateTaxCalculationEngine(skipCalc, engineIdx, skipClear); }
 		private void TaxApplication_LanguageChanged() { ReloadReturnFromMemory(); }
 		private void OnLanguage(object sender, EventArgs e) { OnLanguage_Click(sender, e); }
