@@ -290,7 +290,7 @@ namespace ZenleRex.Tests
         // The page of the window's T1 General tab (0 to 3).
         internal static TaxFormPage T1Page(ZenleRexApp window, int index)
         {
-            Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
+            Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "t1FedTabbedGroups");
             return (TaxFormPage)((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[index].Control.Controls[0];
         }
 
@@ -330,9 +330,9 @@ namespace ZenleRex.Tests
             try
             {
                 Choose(Members.Get<Explorer>(window, "oODwfhDtjW"), "T1P3");
-                Crownwood.Magic.Controls.TabControl tabs = Members.Get<Crownwood.Magic.Controls.TabControl>(window, "p0CwxZxFIW");
+                Crownwood.Magic.Controls.TabControl tabs = Members.Get<Crownwood.Magic.Controls.TabControl>(window, "mainTabs");
                 Assert.Equal("T1 General", tabs.SelectedTab.Title);
-                Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "h6fwyMyUwd");
+                Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "t1FedTabbedGroups");
                 Assert.True(((Crownwood.Magic.Controls.TabGroupLeaf)t1.RootSequence[0]).TabPages[2].Selected);
             }
             finally

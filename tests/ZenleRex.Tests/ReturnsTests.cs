@@ -329,13 +329,13 @@ namespace ZenleRex.Tests
             try
             {
                 Answers answers = SavedReturn(window, "175006717", "Ontario", null);
-                Control box = (Control)Field(window, "qtZcS9KYkX");
+                Control box = (Control)Field(window, "tslipsContainer");
                 Button t5 = (Button)box.Controls["T5"];
                 Assert.True(box.ClientRectangle.Contains(t5.Bounds));
-                Crownwood.Magic.Controls.TabPage tab = (Crownwood.Magic.Controls.TabPage)Field(window, "bTtwjoTMi4");
+                Crownwood.Magic.Controls.TabPage tab = (Crownwood.Magic.Controls.TabPage)Field(window, "tslipsTabPage");
                 Func<DataGridViewCell> box13 = () =>
                 {
-                    Get<Crownwood.Magic.Controls.TabControl>(window, "p0CwxZxFIW").SelectedTab = tab;
+                    Get<Crownwood.Magic.Controls.TabControl>(window, "mainTabs").SelectedTab = tab;
                     t5.PerformClick();
                     TSlipViewControl slip = tab.Controls.OfType<TSlipViewControl>().First();
                     return Get<DataGridView>(slip, "tSlipView").Rows[5].Cells[0];
@@ -420,14 +420,14 @@ namespace ZenleRex.Tests
                 else if (way == "start page")
                 {
                     // a mouse click on the file's link
-                    Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                    Control start = ((Control)Field(window, "startTabPage")).Controls[0];
                     Control link = Get<Control>(start, "recentPanel").Controls.Cast<Control>().First(l => (string)l.Tag == file);
                     MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
                     Run(window, () => { Call(link, "OnMouseDown", click); Call(link, "OnMouseUp", click); }, answers.To);
                 }
 
                 Assert.Equal(sin, Current.SIN);
-                string balance = (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text));
+                string balance = (string)window.Invoke(new Func<string>(() => Get<Control>(window, "mainStatusBar").Text));
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.Equal(13403.42, Current.GetValue("UserTaxResult", "Line485"), 2);
                 Assert.EndsWith("Balance due: 13403.4", balance);
@@ -451,7 +451,7 @@ namespace ZenleRex.Tests
                 Answers answers = SavedReturn(window, "175006709", "Ontario", null);
                 Click(window, answers, "&File", "&Close");
                 ToolStripItem first = MenuItem(window, "&File", "&Recent returns").DropDownItems[0];
-                Control start = ((Control)Field(window, "eWQcwA80kQ")).Controls[0];
+                Control start = ((Control)Field(window, "startTabPage")).Controls[0];
                 Assert.Equal(answers.File, first.Tag);
                 Assert.Equal(answers.File, Get<Control>(start, "recentPanel").Controls[0].Tag);
 
@@ -505,7 +505,7 @@ namespace ZenleRex.Tests
                 Assert.Equal("Tremblay612346692", Current.GetString("UserInfo", "LastName"));
                 Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
-                Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "ALwwhyXiRE").Text)));
+                Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "mainStatusBar").Text)));
                 // and the Summary pane under the returns shows the computed tax
                 ZenleRex.Graphics.TaxFormPage summary = (ZenleRex.Graphics.TaxFormPage)Get<Explorer>(window, "oODwfhDtjW").summerTxtPanel.Controls[0];
                 Assert.Equal("8955.45", (string)window.Invoke(new Func<string>(() => FormsTests.Box(summary, "Line420").Text)));
@@ -734,7 +734,7 @@ namespace ZenleRex.Tests
             Form window = StartWindow(out ui);
             try
             {
-                Func<int> width = () => ((TabbedGroups)Field(window, "h6fwyMyUwd")).ActiveLeaf.TabPages[0].Controls.Find("P1", true)[0].Width;
+                Func<int> width = () => ((TabbedGroups)Field(window, "t1FedTabbedGroups")).ActiveLeaf.TabPages[0].Controls.Find("P1", true)[0].Width;
                 OpenUnsavedReturn(window, "046454302");
                 int before = (int)window.Invoke(width);
                 window.Invoke(new Action(MenuItem(window, "Window", "Zoom", "150%").PerformClick));

@@ -62,7 +62,7 @@ namespace ZenleRex.Tests
         // A button of the window's toolbar, by its name.
         internal static Button ToolButton(ZenleRexApp app, string name)
         {
-            return (Button)Get<Control>(app, "AlrwzeT5d1").Controls[name];
+            return (Button)Get<Control>(app, "toolGroup").Controls[name];
         }
 
         static Form Opened(Type type)

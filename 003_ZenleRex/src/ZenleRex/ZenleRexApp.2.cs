@@ -34,8 +34,8 @@ namespace ZenleRex
 
       string exeAssemblyName = exeAssembly.GetName().Name;
 
-      // Buttons take the toolbar's own height, so they fill AlrwzeT5d1 from top to bottom.
-      bh = AlrwzeT5d1.Height;
+      // Buttons take the toolbar's own height, so they fill toolGroup from top to bottom.
+      bh = toolGroup.Height;
 
       // =====================
       // Create png buttons
@@ -81,7 +81,7 @@ namespace ZenleRex
       
       button.Click += new System.EventHandler(OnTaxFileNew);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       // nf is indexed by slot, not by position on screen. New is 0, Open 1, Save 2, Print 3,
       // Wizard 4, Validate 5, Forms 6, the filing button 7, Dependants 8, RRSP 9, Help 10 and
       // Optimizer 11.
@@ -118,7 +118,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnTaxFileOpen);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[1] = button;
 
       // Save is cleared first so that nf[2] is null when minimum is true. When minimum is true,
@@ -161,7 +161,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnTaxFileSave);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[2] = button;
       
       // Print return Button
@@ -197,7 +197,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnPrintClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[3] = button;
 
       // Quick Start button
@@ -231,7 +231,7 @@ namespace ZenleRex
       
       button.Click += new System.EventHandler(OnWizardClick);
       
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[4] = button;
 
       // Dependants button
@@ -269,7 +269,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnDependantsClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[8] = button;
 
       // RRSP button
@@ -309,7 +309,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnRrspClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[9] = button;
 
       // Optimizer button
@@ -343,7 +343,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnOptimizerClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[11] = button;
 
       // Validate Button
@@ -379,7 +379,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnValidateClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[5] = button;
       
       // Forms File Button
@@ -414,7 +414,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnFormsClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[6] = button;
 
       // File File Button
@@ -459,7 +459,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnNetfileClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
       nf[7] = button;
 
       // T183 Button
@@ -495,7 +495,7 @@ namespace ZenleRex
 
         button.Click += new System.EventHandler(OnT183Click);
 
-        AlrwzeT5d1.Controls.Add(button);
+        toolGroup.Controls.Add(button);
       }
 
       }//minimum
@@ -534,7 +534,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnLanguageClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
 
       // Help button
       
@@ -570,10 +570,10 @@ namespace ZenleRex
 
       // Help fills nf slot 10 in both the minimum and the full layout.
       nf[10] = button;
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
 
       // Repaint once after all buttons are added, so the toolbar shows the new set.
-      AlrwzeT5d1.Refresh();
+      toolGroup.Refresh();
     }
     
     //======================================================================
@@ -615,7 +615,7 @@ namespace ZenleRex
       button.ForeColor = Color.Black;
       button.Click += new System.EventHandler(OnSlipButtonClick);
 
-      qtZcS9KYkX.Controls.Add(button);
+      tslipsContainer.Controls.Add(button);
     }
 
     //===========================================================
@@ -630,7 +630,7 @@ namespace ZenleRex
       // The panel is emptied first so that switching between the federal and Quebec lists never
       // stacks one set on top of the other. Controls.Clear removes the old buttons without
       // disposing them.
-      qtZcS9KYkX.Controls.Clear();
+      tslipsContainer.Controls.Clear();
       
       // Buttons run down one column from y = 10 in steps of 35. The sixteenth slip, T10, sits at y
       // = 535 and ends at 565.
@@ -692,7 +692,7 @@ namespace ZenleRex
       int gapY = 35;
 
       // The panel is cleared before adding, as with the federal list.
-      qtZcS9KYkX.Controls.Clear();
+      tslipsContainer.Controls.Clear();
 
       // Nine slips from y = 10, so the last one, RL25, sits at y = 290.
       AddSlipButton("RL1", new Point(x,y));
@@ -730,7 +730,7 @@ namespace ZenleRex
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
 
       // Only the first leaf of the federal group's root sequence is checked.
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
 
       // Add tax pages
       if(leaf.TabPages.Count > 1)
@@ -768,7 +768,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
 
       leaf.TabPages.Clear();
 
@@ -780,7 +780,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)ww9wMDijZS.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)fedScheduleTabbedGroups.RootSequence[0];
 
       leaf.TabPages.Clear();
 	  
@@ -792,7 +792,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)QdkwddItDe.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)provFormTabbedGroups.RootSequence[0];
       
       leaf.TabPages.Clear();
     }
@@ -803,11 +803,11 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
       // Both controls get the system window colour so the area behind the form pages matches the
       // pages.
-      p0CwxZxFIW.BackColor = System.Drawing.SystemColors.Window;
-      h6fwyMyUwd.BackColor = System.Drawing.SystemColors.Window;
+      mainTabs.BackColor = System.Drawing.SystemColors.Window;
+      t1FedTabbedGroups.BackColor = System.Drawing.SystemColors.Window;
 
       // All four T1 pages share the same path, sizes and flags. They differ only in the page
       // constant appended to VZnwHZNYbK.

@@ -17,10 +17,10 @@ namespace ZenleRex
         protected void CreateFedSchedulesTabGroup()
         {
             // add fed forms controls
-            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(ww9wMDijZS.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(fedScheduleTabbedGroups.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
-            ww9wMDijZS.LayoutLock = true;
+            fedScheduleTabbedGroups.LayoutLock = true;
 
             // Create all the fed form objects
             o0PwlE3tJi = new ZenleRexFedForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
@@ -59,71 +59,71 @@ namespace ZenleRex
             string taxResProv = GetCurrentTaxReturn().GetData("UserInfo", "ResDec31").ToString();
 
             // add prov forms controls
-            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(provFormTabbedGroups.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
-            QdkwddItDe.LayoutLock = true;
+            provFormTabbedGroups.LayoutLock = true;
 
             switch (taxResProv)
             {
                 case "Ontario":
                     // Create all the enabled prov form objects
                     HriwTu59BY = new ZenleRexOnForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 5;
+                    provFormTabPage.ImageIndex = 5;
                     break;
                 case "Alberta":
                     HriwTu59BY = new ZenleRexABForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 13;
+                    provFormTabPage.ImageIndex = 13;
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
                     HriwTu59BY = new ZenleRexBCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 14;
+                    provFormTabPage.ImageIndex = 14;
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
                     HriwTu59BY = new ZenleRexNLForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 17;
+                    provFormTabPage.ImageIndex = 17;
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
                     HriwTu59BY = new ZenleRexPEIForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 21;
+                    provFormTabPage.ImageIndex = 21;
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
                     HriwTu59BY = new ZenleRexNSForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 18;
+                    provFormTabPage.ImageIndex = 18;
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
                     HriwTu59BY = new ZenleRexNBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 16;
+                    provFormTabPage.ImageIndex = 16;
                     break;
                 case "Québec":
                     HriwTu59BY = new ZenleRexQCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 22;
+                    provFormTabPage.ImageIndex = 22;
                     break;
                 case "Manitoba":
                     HriwTu59BY = new ZenleRexMBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 15;
+                    provFormTabPage.ImageIndex = 15;
                     break;
                 case "Saskatchewan":
                     HriwTu59BY = new ZenleRexSKForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 23;
+                    provFormTabPage.ImageIndex = 23;
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
                     HriwTu59BY = new ZenleRexNWTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 19;
+                    provFormTabPage.ImageIndex = 19;
                     break;
                 case "Yukon":
                     HriwTu59BY = new ZenleRexYTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 24;
+                    provFormTabPage.ImageIndex = 24;
                     break;
                 case "Nunavut":
                     HriwTu59BY = new ZenleRexNUForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 20;
+                    provFormTabPage.ImageIndex = 20;
                     break;
                 default:
                     // On an unknown province HriwTu59BY keeps its old value, so the forms
@@ -194,20 +194,20 @@ namespace ZenleRex
             TabControl tabCtrl = null;
 
             // Get the current displayed tab control
-            if (p0CwxZxFIW.SelectedIndex == 0)
+            if (mainTabs.SelectedIndex == 0)
             {
-                if (h6fwyMyUwd.ActiveLeaf != null)
-                    tabCtrl = h6fwyMyUwd.ActiveLeaf.GroupControl as TabControl;
+                if (t1FedTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = t1FedTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
-            else if (p0CwxZxFIW.SelectedIndex == 1)
+            else if (mainTabs.SelectedIndex == 1)
             {
-                if (ww9wMDijZS.ActiveLeaf != null)
-                    tabCtrl = ww9wMDijZS.ActiveLeaf.GroupControl as TabControl;
+                if (fedScheduleTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = fedScheduleTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
             else
             {
-                if (QdkwddItDe.ActiveLeaf != null)
-                    tabCtrl = QdkwddItDe.ActiveLeaf.GroupControl as TabControl;
+                if (provFormTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = provFormTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
 
             if (tabCtrl != null && tabCtrl.SelectedTab != null)
@@ -504,7 +504,7 @@ namespace ZenleRex
                         ne.ClaimProvincialCredits(true);
                     }
 
-                    AlrwzeT5d1.Enabled = true;
+                    toolGroup.Enabled = true;
 
                     nUvsvFpvI(true);
 

@@ -289,7 +289,7 @@ namespace ZenleRex
                 oODwfhDtjW.AddReturn(userName, nSIN, ne);
 
 
-            AlrwzeT5d1.Enabled = true;
+            toolGroup.Enabled = true;
             nUvsvFpvI(true);
             BackupTaxFile(false); // NO save but backup
 
@@ -349,13 +349,13 @@ namespace ZenleRex
                 return;
             }
 
-			kt1wpaADmm.Filter = "(*.09t)|*.09t" ;
-			kt1wpaADmm.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
-			DialogResult result = kt1wpaADmm.ShowDialog();
+			openReturnDialog.Filter = "(*.09t)|*.09t" ;
+			openReturnDialog.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
+			DialogResult result = openReturnDialog.ShowDialog();
 
 			if(result == DialogResult.OK)
 			{
-                OpenTaxFile(kt1wpaADmm.FileName);
+                OpenTaxFile(openReturnDialog.FileName);
 			}
         }
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -422,13 +422,13 @@ namespace ZenleRex
         {
             // switch to contents tab
 
-            p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
+            mainTabs.SelectedTab = tslipsTabPage;
 
             // check the corresponding nav button
-            nm.Checked = true;
+            quebecSlipCheck.Checked = true;
 
             // open the contents area
-            OnSlipButton_Click( qtZcS9KYkX.Controls[n], null);
+            OnSlipButton_Click( tslipsContainer.Controls[n], null);
         }
 	}
 }

@@ -37,7 +37,7 @@ namespace ZenleRex
 
 			// leafGroup is read only by the T1P cases. They expect the first root sequence entry
 			// to be a TabGroupLeaf holding at least four pages.
-			Crownwood.Magic.Controls.TabGroupLeaf leafGroup = h6fwyMyUwd.RootSequence[0] as
+			Crownwood.Magic.Controls.TabGroupLeaf leafGroup = t1FedTabbedGroups.RootSequence[0] as
 				Crownwood.Magic.Controls.TabGroupLeaf;
 
 			switch (toForm)
@@ -45,7 +45,7 @@ namespace ZenleRex
 				#region Checked as of 2004 Tax Year
 				// Checked
 				case "T1P1":
-					p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+					mainTabs.SelectedTab = t1FedTabPage;
 					leafGroup.TabPages[0].Selected = true;
 					break;
 				case "T776Copy":	// Copy RRO value to spouce's T776 form
@@ -127,101 +127,101 @@ namespace ZenleRex
 					iaDlg.ShowDialog(this);
 					break;
 				case "T1P2":
-					p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+					mainTabs.SelectedTab = t1FedTabPage;
 					leafGroup.TabPages[1].Selected = true;
 					break;
 				case "T1P3":
-					p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+					mainTabs.SelectedTab = t1FedTabPage;
 					leafGroup.TabPages[2].Selected = true;
 					break;
 				case "T1P4":
-					p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+					mainTabs.SelectedTab = t1FedTabPage;
 					leafGroup.TabPages[3].Selected = true;
 					break;
 					#endregion Checked as of 2004 Tax Year
 					#region Unchecked as of 2004 Tax Year
 				case "T4":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					// Each slip case clears nm before showing a group. The index into
-					// qtZcS9KYkX.Controls must match the order of those controls: T4 is 0 and
+					mainTabs.SelectedTab = tslipsTabPage;
+					// Each slip case clears quebecSlipCheck before showing a group. The index into
+					// tslipsContainer.Controls must match the order of those controls: T4 is 0 and
 					// T5013 is 14.
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[0], null);
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[0], null);
 					break;
 				case "RC62":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[1], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[1], null);
 					break;
 				case "T4A":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[2], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[2], null);
 					break;
 				case "T4E":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[3], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[3], null);
 					break;
 				case "T4F":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[4], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[4], null);
 					break;
 				case "T4RSP":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[5], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[5], null);
 					break;
 				case "T4RIF":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[6], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[6], null);
 					break;
 				case "T4PS":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[7], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[7], null);
 					break;
 				case "T4A(OAS)":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[8], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[8], null);
 					break;
 				case "T4A(P)":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[9], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[9], null);
 					break;
 				case "T5":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[10], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[10], null);
 					break;
 				case "T5007":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[11], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[11], null);
 					break;
 				case "T5008":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[12], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[12], null);
 					break;
 				case "T3":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[13], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[13], null);
 					break;
 				case "T5013":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 					break;
 				case "T10":
-					p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-					nm.Checked = false;
-					ShowFormGroupsControl(qtZcS9KYkX.Controls[15], null);
+					mainTabs.SelectedTab = tslipsTabPage;
+					quebecSlipCheck.Checked = false;
+					ShowFormGroupsControl(tslipsContainer.Controls[15], null);
 					break;
 				case "RL1":
 					ClickRLButton(0);
@@ -340,9 +340,9 @@ namespace ZenleRex
 						// case, instead of a form lookup.
 						if (t776Form.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 						else if (t776Form.SelectedForm.Equals("None") == false)
 						{
@@ -356,9 +356,9 @@ namespace ZenleRex
 					{
 						if (farmForms.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 
 						// Unlike the T776 case, this check is not an else. A T5013 choice also
@@ -375,9 +375,9 @@ namespace ZenleRex
 					{
 						if (b30Forms.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 						if (b30Forms.SelectedForm.Equals("None") == false)
 						{
@@ -391,9 +391,9 @@ namespace ZenleRex
 					{
 						if (bc30Forms.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 						if (bc30Forms.SelectedForm.Equals("None") == false)
 						{
@@ -407,9 +407,9 @@ namespace ZenleRex
 					{
 						if (t32Forms.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 						if (t32Forms.SelectedForm.Equals("None") == false)
 						{
@@ -423,9 +423,9 @@ namespace ZenleRex
 					{
 						if (t21Forms.SelectedForm.Equals("T5013") == true)
 						{
-							p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-							nm.Checked = false;
-							ShowFormGroupsControl(qtZcS9KYkX.Controls[14], null);
+							mainTabs.SelectedTab = tslipsTabPage;
+							quebecSlipCheck.Checked = false;
+							ShowFormGroupsControl(tslipsContainer.Controls[14], null);
 						}
 						if (t21Forms.SelectedForm.Equals("None") == false)
 						{
@@ -778,11 +778,11 @@ namespace ZenleRex
 			// The form tree is rebuilt only when a lookup reports a change through the ref flag.
 			if (o0PwlE3tJi.GoToForms(e, out changed))
 			{
-				S3NwNkEsRs.Selected = true;
+				fedScheduleTabPage.Selected = true;
 			}
 			else if (HriwTu59BY.GoToForms(e, out changed))
 			{
-				nl.Selected = true;
+				provFormTabPage.Selected = true;
 			}
 
 			if (changed == true)

@@ -359,13 +359,13 @@ namespace ZenleRex
 
 			try
 			{	
-				B4kwgVMb48.FileName = this.GetDefaultFilename();
+				saveReturnDialog.FileName = this.GetDefaultFilename();
 
-				DialogResult dr = B4kwgVMb48.ShowDialog();
+				DialogResult dr = saveReturnDialog.ShowDialog();
 
 				if (dr == DialogResult.OK)
 				{
-					string strTaxFilename = B4kwgVMb48.FileName;
+					string strTaxFilename = saveReturnDialog.FileName;
 					if (strTaxFilename != null && strTaxFilename.Length > 0)
 					{
 						// This assumes a name of at least four characters. A shorter name would
@@ -617,7 +617,7 @@ namespace ZenleRex
 		/// <param name="e"></param>
 		protected void HandleHelp (Object sender, EventArgs e)
 		{
-			p0CwxZxFIW.SelectedTab = Ka0cc3UBvX;
+			mainTabs.SelectedTab = helpTabPage;
 		}
 
 
@@ -676,9 +676,9 @@ namespace ZenleRex
 		{
 			if( disposing )
 			{
-				if(kjQcAi87Z4 != null)
+				if(components != null)
 				{
-					kjQcAi87Z4.Dispose();
+					components.Dispose();
 				}
 
 				nd.Dispose();

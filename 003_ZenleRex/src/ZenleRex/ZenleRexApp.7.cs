@@ -34,214 +34,214 @@ namespace ZenleRex
 		{
             if (Shared.CheckFlag(1196))
             {
-                this.kjQcAi87Z4 = new System.ComponentModel.Container();
+                this.components = new System.ComponentModel.Container();
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ZenleRexApp));
-                this.wNIwDiLEul = new System.Windows.Forms.MenuStrip();
-                this.wNIwDiLEul.BackColor = Color.White;
-                this.wNIwDiLEul.BackgroundImage = CpTwnoFXOW.MenuImgList.Images[12];
-                this.wNIwDiLEul.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-                this.ALwwhyXiRE = new System.Windows.Forms.StatusBar();
-                this.p0CwxZxFIW = new Crownwood.Magic.Controls.TabControl();
-                this.CyNwuMelwy = new System.Windows.Forms.ImageList(this.kjQcAi87Z4);
-                this.yh9waKc9iR = new Crownwood.Magic.Controls.TabPage();
-                this.h6fwyMyUwd = new Crownwood.Magic.Controls.TabbedGroups();
-                this.S3NwNkEsRs = new Crownwood.Magic.Controls.TabPage();
-                this.ww9wMDijZS = new Crownwood.Magic.Controls.TabbedGroups();
-                this.nl = new Crownwood.Magic.Controls.TabPage();
-                this.QdkwddItDe = new Crownwood.Magic.Controls.TabbedGroups();
-                this.bTtwjoTMi4 = new Crownwood.Magic.Controls.TabPage();
-                this.rmpctiAFuZ = new System.Windows.Forms.GroupBox();
-                this.eWQcwA80kQ = new Crownwood.Magic.Controls.TabPage();
-                this.Ka0cc3UBvX = new Crownwood.Magic.Controls.TabPage();
-                this.AAHcKSna5Z = new Crownwood.Magic.Controls.TabPage();
-                this.MTOwkduWdT = new System.Windows.Forms.MainMenu();
-                this.B4kwgVMb48 = new System.Windows.Forms.SaveFileDialog();
-                this.kt1wpaADmm = new System.Windows.Forms.OpenFileDialog();
-                this.brxw8Jfo3O = new System.Windows.Forms.Timer(this.kjQcAi87Z4);
-                this.AlrwzeT5d1 = new GlassPanel();
-                this.nm = new System.Windows.Forms.CheckBox();
-                this.qtZcS9KYkX = new System.Windows.Forms.GroupBox();
-                this.p0CwxZxFIW.SuspendLayout();
-                this.yh9waKc9iR.SuspendLayout();
-                ((System.ComponentModel.ISupportInitialize)(this.h6fwyMyUwd)).BeginInit();
-                this.S3NwNkEsRs.SuspendLayout();
-                ((System.ComponentModel.ISupportInitialize)(this.ww9wMDijZS)).BeginInit();
-                this.nl.SuspendLayout();
-                ((System.ComponentModel.ISupportInitialize)(this.QdkwddItDe)).BeginInit();
-                this.bTtwjoTMi4.SuspendLayout();
+                this.menuStrip = new System.Windows.Forms.MenuStrip();
+                this.menuStrip.BackColor = Color.White;
+                this.menuStrip.BackgroundImage = CpTwnoFXOW.MenuImgList.Images[12];
+                this.menuStrip.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+                this.mainStatusBar = new System.Windows.Forms.StatusBar();
+                this.mainTabs = new Crownwood.Magic.Controls.TabControl();
+                this.imageList = new System.Windows.Forms.ImageList(this.components);
+                this.t1FedTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.t1FedTabbedGroups = new Crownwood.Magic.Controls.TabbedGroups();
+                this.fedScheduleTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.fedScheduleTabbedGroups = new Crownwood.Magic.Controls.TabbedGroups();
+                this.provFormTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.provFormTabbedGroups = new Crownwood.Magic.Controls.TabbedGroups();
+                this.tslipsTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.tslipsGroupBox = new System.Windows.Forms.GroupBox();
+                this.startTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.helpTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.controlTabPage = new Crownwood.Magic.Controls.TabPage();
+                this.mainMenu = new System.Windows.Forms.MainMenu();
+                this.saveReturnDialog = new System.Windows.Forms.SaveFileDialog();
+                this.openReturnDialog = new System.Windows.Forms.OpenFileDialog();
+                this.timer = new System.Windows.Forms.Timer(this.components);
+                this.toolGroup = new GlassPanel();
+                this.quebecSlipCheck = new System.Windows.Forms.CheckBox();
+                this.tslipsContainer = new System.Windows.Forms.GroupBox();
+                this.mainTabs.SuspendLayout();
+                this.t1FedTabPage.SuspendLayout();
+                ((System.ComponentModel.ISupportInitialize)(this.t1FedTabbedGroups)).BeginInit();
+                this.fedScheduleTabPage.SuspendLayout();
+                ((System.ComponentModel.ISupportInitialize)(this.fedScheduleTabbedGroups)).BeginInit();
+                this.provFormTabPage.SuspendLayout();
+                ((System.ComponentModel.ISupportInitialize)(this.provFormTabbedGroups)).BeginInit();
+                this.tslipsTabPage.SuspendLayout();
                 this.SuspendLayout();
 
                 // 
                 // menuControl1
                 // 
-                this.wNIwDiLEul.Cursor = System.Windows.Forms.Cursors.Arrow;
+                this.menuStrip.Cursor = System.Windows.Forms.Cursors.Arrow;
 
                 //set font to 11 to make it a bit bigger
-                this.wNIwDiLEul.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.World);
-                this.wNIwDiLEul.Location = new System.Drawing.Point(0, 0);
-                this.wNIwDiLEul.Name = "menuControl1";
-                this.wNIwDiLEul.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 25);
-                this.wNIwDiLEul.TabIndex = 0;
-                this.wNIwDiLEul.TabStop = false;
-                this.wNIwDiLEul.Text = "menuControl1";
+                this.menuStrip.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.World);
+                this.menuStrip.Location = new System.Drawing.Point(0, 0);
+                this.menuStrip.Name = "menuControl1";
+                this.menuStrip.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 25);
+                this.menuStrip.TabIndex = 0;
+                this.menuStrip.TabStop = false;
+                this.menuStrip.Text = "menuControl1";
 
                 // 
                 // statusBar1
                 // 
-                this.ALwwhyXiRE.Location = new System.Drawing.Point(0, 903);
-                this.ALwwhyXiRE.Name = "statusBar1";
-                this.ALwwhyXiRE.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 22);
-                this.ALwwhyXiRE.TabIndex = 1;
-                this.ALwwhyXiRE.Text = " ";
+                this.mainStatusBar.Location = new System.Drawing.Point(0, 903);
+                this.mainStatusBar.Name = "statusBar1";
+                this.mainStatusBar.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 22);
+                this.mainStatusBar.TabIndex = 1;
+                this.mainStatusBar.Text = " ";
                 // 
                 // tabControl1
                 // 
-                this.p0CwxZxFIW.BackColor = System.Drawing.SystemColors.Window;
-                this.p0CwxZxFIW.AutoScroll = true;
-                this.p0CwxZxFIW.Dock = DockStyle.Fill;
-                this.p0CwxZxFIW.IDEPixelArea = true;
-                this.p0CwxZxFIW.ImageList = this.CyNwuMelwy;
-                this.p0CwxZxFIW.Location = new System.Drawing.Point(0, 64);
-                this.p0CwxZxFIW.Name = "tabControl1";
-                this.p0CwxZxFIW.SelectedIndex = 0;
-                this.p0CwxZxFIW.SelectedTab = this.yh9waKc9iR;
-                this.p0CwxZxFIW.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 839);
-                this.p0CwxZxFIW.TabIndex = 2;
-                this.p0CwxZxFIW.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] { this.yh9waKc9iR, this.S3NwNkEsRs, this.nl, this.bTtwjoTMi4, this.eWQcwA80kQ, this.Ka0cc3UBvX });
+                this.mainTabs.BackColor = System.Drawing.SystemColors.Window;
+                this.mainTabs.AutoScroll = true;
+                this.mainTabs.Dock = DockStyle.Fill;
+                this.mainTabs.IDEPixelArea = true;
+                this.mainTabs.ImageList = this.imageList;
+                this.mainTabs.Location = new System.Drawing.Point(0, 64);
+                this.mainTabs.Name = "tabControl1";
+                this.mainTabs.SelectedIndex = 0;
+                this.mainTabs.SelectedTab = this.t1FedTabPage;
+                this.mainTabs.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 839);
+                this.mainTabs.TabIndex = 2;
+                this.mainTabs.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] { this.t1FedTabPage, this.fedScheduleTabPage, this.provFormTabPage, this.tslipsTabPage, this.startTabPage, this.helpTabPage });
                 // 
                 // imageList1
                 // 
-                this.CyNwuMelwy.ImageSize = new System.Drawing.Size(16, 16);
-                this.CyNwuMelwy.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-                this.CyNwuMelwy.TransparentColor = System.Drawing.Color.Transparent;
+                this.imageList.ImageSize = new System.Drawing.Size(16, 16);
+                this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+                this.imageList.TransparentColor = System.Drawing.Color.Transparent;
                 // 
                 // tabT1FedPage
                 // 
-                this.yh9waKc9iR.AutoScroll = true;
-                this.yh9waKc9iR.Controls.Add(this.h6fwyMyUwd);
-                this.yh9waKc9iR.ImageIndex = 4;
-                this.yh9waKc9iR.Location = new System.Drawing.Point(0, 0);
-                this.yh9waKc9iR.Name = "tabT1FedPage";
-                this.yh9waKc9iR.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.yh9waKc9iR.TabIndex = 0;
-                this.yh9waKc9iR.Title = "T1 General";
+                this.t1FedTabPage.AutoScroll = true;
+                this.t1FedTabPage.Controls.Add(this.t1FedTabbedGroups);
+                this.t1FedTabPage.ImageIndex = 4;
+                this.t1FedTabPage.Location = new System.Drawing.Point(0, 0);
+                this.t1FedTabPage.Name = "tabT1FedPage";
+                this.t1FedTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.t1FedTabPage.TabIndex = 0;
+                this.t1FedTabPage.Title = "T1 General";
                 // 
                 // tabbedT1FedGroup
                 // 
-                this.h6fwyMyUwd.AllowDrop = true;
-                this.h6fwyMyUwd.AtLeastOneLeaf = true;
-                this.h6fwyMyUwd.Dock = System.Windows.Forms.DockStyle.Fill;
-                this.h6fwyMyUwd.Location = new System.Drawing.Point(0, 0);
-                this.h6fwyMyUwd.Name = "tabbedT1FedGroup";
-                this.h6fwyMyUwd.ProminentLeaf = null;
-                this.h6fwyMyUwd.ResizeBarColor = System.Drawing.SystemColors.Control;
-                this.h6fwyMyUwd.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.h6fwyMyUwd.TabIndex = 0;
+                this.t1FedTabbedGroups.AllowDrop = true;
+                this.t1FedTabbedGroups.AtLeastOneLeaf = true;
+                this.t1FedTabbedGroups.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.t1FedTabbedGroups.Location = new System.Drawing.Point(0, 0);
+                this.t1FedTabbedGroups.Name = "tabbedT1FedGroup";
+                this.t1FedTabbedGroups.ProminentLeaf = null;
+                this.t1FedTabbedGroups.ResizeBarColor = System.Drawing.SystemColors.Control;
+                this.t1FedTabbedGroups.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.t1FedTabbedGroups.TabIndex = 0;
                 // 
                 // tabFedSchedulePage
                 // 
-                this.S3NwNkEsRs.AutoScroll = true;
-                this.S3NwNkEsRs.Controls.Add(this.ww9wMDijZS);
-                this.S3NwNkEsRs.ImageIndex = 4;
-                this.S3NwNkEsRs.Location = new System.Drawing.Point(0, 0);
-                this.S3NwNkEsRs.Name = "tabFedSchedulePage";
-                this.S3NwNkEsRs.Selected = false;
-                this.S3NwNkEsRs.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.S3NwNkEsRs.TabIndex = 1;
-                this.S3NwNkEsRs.Title = "Federal Forms";
+                this.fedScheduleTabPage.AutoScroll = true;
+                this.fedScheduleTabPage.Controls.Add(this.fedScheduleTabbedGroups);
+                this.fedScheduleTabPage.ImageIndex = 4;
+                this.fedScheduleTabPage.Location = new System.Drawing.Point(0, 0);
+                this.fedScheduleTabPage.Name = "tabFedSchedulePage";
+                this.fedScheduleTabPage.Selected = false;
+                this.fedScheduleTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.fedScheduleTabPage.TabIndex = 1;
+                this.fedScheduleTabPage.Title = "Federal Forms";
                 // 
                 // tabbedFedScheduleGroup
                 // 
-                this.ww9wMDijZS.AllowDrop = true;
-                this.ww9wMDijZS.AtLeastOneLeaf = true;
-                this.ww9wMDijZS.Dock = System.Windows.Forms.DockStyle.Fill;
-                this.ww9wMDijZS.Location = new System.Drawing.Point(0, 0);
-                this.ww9wMDijZS.Name = "tabbedFedScheduleGroup";
-                this.ww9wMDijZS.ProminentLeaf = null;
-                this.ww9wMDijZS.ResizeBarColor = System.Drawing.SystemColors.Control;
-                this.ww9wMDijZS.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.ww9wMDijZS.TabIndex = 0;
+                this.fedScheduleTabbedGroups.AllowDrop = true;
+                this.fedScheduleTabbedGroups.AtLeastOneLeaf = true;
+                this.fedScheduleTabbedGroups.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.fedScheduleTabbedGroups.Location = new System.Drawing.Point(0, 0);
+                this.fedScheduleTabbedGroups.Name = "tabbedFedScheduleGroup";
+                this.fedScheduleTabbedGroups.ProminentLeaf = null;
+                this.fedScheduleTabbedGroups.ResizeBarColor = System.Drawing.SystemColors.Control;
+                this.fedScheduleTabbedGroups.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.fedScheduleTabbedGroups.TabIndex = 0;
                 
                 // 
                 // tabProvincialFormPage
                 // 
-                this.nl.AutoScroll = true;
-                this.nl.Controls.Add(this.QdkwddItDe);
-                this.nl.ImageIndex = 5;
-                this.nl.Location = new System.Drawing.Point(0, 0);
-                this.nl.Name = "tabProvincialFormPage";
-                this.nl.Selected = false;
-                this.nl.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.nl.TabIndex = 2;
-                this.nl.Title = "Provincial Forms";
+                this.provFormTabPage.AutoScroll = true;
+                this.provFormTabPage.Controls.Add(this.provFormTabbedGroups);
+                this.provFormTabPage.ImageIndex = 5;
+                this.provFormTabPage.Location = new System.Drawing.Point(0, 0);
+                this.provFormTabPage.Name = "tabProvincialFormPage";
+                this.provFormTabPage.Selected = false;
+                this.provFormTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.provFormTabPage.TabIndex = 2;
+                this.provFormTabPage.Title = "Provincial Forms";
                 // 
                 // tabbebProvincialFormGroup
                 // 
-                this.QdkwddItDe.AllowDrop = true;
-                this.QdkwddItDe.AtLeastOneLeaf = true;
-                this.QdkwddItDe.Dock = System.Windows.Forms.DockStyle.Fill;
-                this.QdkwddItDe.Location = new System.Drawing.Point(0, 0);
-                this.QdkwddItDe.Name = "tabbebProvincialFormGroup";
-                this.QdkwddItDe.ProminentLeaf = null;
-                this.QdkwddItDe.ResizeBarColor = System.Drawing.SystemColors.Control;
-                this.QdkwddItDe.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.QdkwddItDe.TabIndex = 0;
+                this.provFormTabbedGroups.AllowDrop = true;
+                this.provFormTabbedGroups.AtLeastOneLeaf = true;
+                this.provFormTabbedGroups.Dock = System.Windows.Forms.DockStyle.Fill;
+                this.provFormTabbedGroups.Location = new System.Drawing.Point(0, 0);
+                this.provFormTabbedGroups.Name = "tabbebProvincialFormGroup";
+                this.provFormTabbedGroups.ProminentLeaf = null;
+                this.provFormTabbedGroups.ResizeBarColor = System.Drawing.SystemColors.Control;
+                this.provFormTabbedGroups.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.provFormTabbedGroups.TabIndex = 0;
              
                 // 
                 // tabTSlipsPage
                 // 
-                this.bTtwjoTMi4.BackColor = System.Drawing.SystemColors.Window;
-                this.bTtwjoTMi4.Controls.Add(this.rmpctiAFuZ);
-                this.bTtwjoTMi4.Icon = ((System.Drawing.Icon)(resources.GetObject("tabTSlipsPage.Icon")));
-                this.bTtwjoTMi4.Location = new System.Drawing.Point(0, 0);
-                this.bTtwjoTMi4.Name = "tabTSlipsPage";
-                this.bTtwjoTMi4.Selected = false;
-                this.bTtwjoTMi4.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.bTtwjoTMi4.TabIndex = 3;
-                this.bTtwjoTMi4.Title = "T Slips";
+                this.tslipsTabPage.BackColor = System.Drawing.SystemColors.Window;
+                this.tslipsTabPage.Controls.Add(this.tslipsGroupBox);
+                this.tslipsTabPage.Icon = ((System.Drawing.Icon)(resources.GetObject("tabTSlipsPage.Icon")));
+                this.tslipsTabPage.Location = new System.Drawing.Point(0, 0);
+                this.tslipsTabPage.Name = "tabTSlipsPage";
+                this.tslipsTabPage.Selected = false;
+                this.tslipsTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.tslipsTabPage.TabIndex = 3;
+                this.tslipsTabPage.Title = "T Slips";
                 // 
                 // tslipsGroupBox
                 // 
-                this.rmpctiAFuZ.Controls.Add(this.qtZcS9KYkX);
-                this.rmpctiAFuZ.Controls.Add(this.nm);
-                this.rmpctiAFuZ.Dock = System.Windows.Forms.DockStyle.Left;
-                this.rmpctiAFuZ.Location = new System.Drawing.Point(0, 0);
-                this.rmpctiAFuZ.Name = "tslipsGroupBox";
-                this.rmpctiAFuZ.Size = new System.Drawing.Size(112, 814);
-                this.rmpctiAFuZ.TabIndex = 0;
-                this.rmpctiAFuZ.TabStop = false;
-                this.rmpctiAFuZ.Paint += new System.Windows.Forms.PaintEventHandler(this.tslipsGroupBox_Paint);
+                this.tslipsGroupBox.Controls.Add(this.tslipsContainer);
+                this.tslipsGroupBox.Controls.Add(this.quebecSlipCheck);
+                this.tslipsGroupBox.Dock = System.Windows.Forms.DockStyle.Left;
+                this.tslipsGroupBox.Location = new System.Drawing.Point(0, 0);
+                this.tslipsGroupBox.Name = "tslipsGroupBox";
+                this.tslipsGroupBox.Size = new System.Drawing.Size(112, 814);
+                this.tslipsGroupBox.TabIndex = 0;
+                this.tslipsGroupBox.TabStop = false;
+                this.tslipsGroupBox.Paint += new System.Windows.Forms.PaintEventHandler(this.tslipsGroupBox_Paint);
                 // 
                 // startPage
                 // 
-                this.eWQcwA80kQ.BackColor = Color.WhiteSmoke;
-                this.eWQcwA80kQ.Location = new System.Drawing.Point(0, 0);
-                this.eWQcwA80kQ.Name = "startPage";
-                this.eWQcwA80kQ.Selected = false;
-                this.eWQcwA80kQ.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.eWQcwA80kQ.TabIndex = 4;
-                this.eWQcwA80kQ.Title = "Start Page";
+                this.startTabPage.BackColor = Color.WhiteSmoke;
+                this.startTabPage.Location = new System.Drawing.Point(0, 0);
+                this.startTabPage.Name = "startPage";
+                this.startTabPage.Selected = false;
+                this.startTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.startTabPage.TabIndex = 4;
+                this.startTabPage.Title = "Start Page";
                 // 
                 // helpPAge
                 // 
-                this.Ka0cc3UBvX.Location = new System.Drawing.Point(0, 0);
-                this.Ka0cc3UBvX.Name = "helpPAge";
-                this.Ka0cc3UBvX.Selected = false;
-                this.Ka0cc3UBvX.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.Ka0cc3UBvX.TabIndex = 5;
-                this.Ka0cc3UBvX.Title = "Help";
+                this.helpTabPage.Location = new System.Drawing.Point(0, 0);
+                this.helpTabPage.Name = "helpPAge";
+                this.helpTabPage.Selected = false;
+                this.helpTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.helpTabPage.TabIndex = 5;
+                this.helpTabPage.Title = "Help";
                 // 
                 // controlPage
                 // 
-                this.AAHcKSna5Z.Location = new System.Drawing.Point(0, 0);
-                this.AAHcKSna5Z.Name = "controlPage";
-                this.AAHcKSna5Z.BackColor = SystemColors.Control;
-                this.AAHcKSna5Z.AutoScroll = true;
-                this.AAHcKSna5Z.Selected = false;
-                this.AAHcKSna5Z.Dock = DockStyle.Fill;
-                this.AAHcKSna5Z.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-                this.AAHcKSna5Z.TabIndex = 6;
-                this.AAHcKSna5Z.Title = "Control Panel";
+                this.controlTabPage.Location = new System.Drawing.Point(0, 0);
+                this.controlTabPage.Name = "controlPage";
+                this.controlTabPage.BackColor = SystemColors.Control;
+                this.controlTabPage.AutoScroll = true;
+                this.controlTabPage.Selected = false;
+                this.controlTabPage.Dock = DockStyle.Fill;
+                this.controlTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+                this.controlTabPage.TabIndex = 6;
+                this.controlTabPage.Title = "Control Panel";
 
                 // 
                 // ToolGroup
@@ -253,60 +253,60 @@ namespace ZenleRex
                 System.IO.Stream file = thisExe.GetManifestResourceStream(asmName + ".tollbar_bkgr.gif");
 
 
-                this.AlrwzeT5d1.Dock = System.Windows.Forms.DockStyle.Top;
-                this.AlrwzeT5d1.Location = new System.Drawing.Point(0, 25);
-                this.AlrwzeT5d1.Name = "ToolGroup";
-                this.AlrwzeT5d1.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 66);
-                this.AlrwzeT5d1.TabIndex = 5;
-                this.AlrwzeT5d1.TabStop = false;
-                this.AlrwzeT5d1.CornerRadius = 1;
-                this.AlrwzeT5d1.BackColor = Color.RoyalBlue;
-                this.AlrwzeT5d1.ShineColor = Color.White;
+                this.toolGroup.Dock = System.Windows.Forms.DockStyle.Top;
+                this.toolGroup.Location = new System.Drawing.Point(0, 25);
+                this.toolGroup.Name = "ToolGroup";
+                this.toolGroup.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 66);
+                this.toolGroup.TabIndex = 5;
+                this.toolGroup.TabStop = false;
+                this.toolGroup.CornerRadius = 1;
+                this.toolGroup.BackColor = Color.RoyalBlue;
+                this.toolGroup.ShineColor = Color.White;
 
-                this.AlrwzeT5d1.BackgroundImage = (Image)(Bitmap)Image.FromStream(file);
-                this.AlrwzeT5d1.BackgroundImageLayout = ImageLayout.Stretch;
-                this.AlrwzeT5d1.BorderStyle = BorderStyle.None;
+                this.toolGroup.BackgroundImage = (Image)(Bitmap)Image.FromStream(file);
+                this.toolGroup.BackgroundImageLayout = ImageLayout.Stretch;
+                this.toolGroup.BorderStyle = BorderStyle.None;
                 // 
                 // QuebecSlip
                 // 
-                this.nm.Location = new System.Drawing.Point(8, 16);
-                this.nm.Name = "QuebecSlip";
-                this.nm.Size = new System.Drawing.Size(88, 40);
-                this.nm.TabIndex = 0;
-                this.nm.Text = "Québec RL slips";
-                this.nm.BackColor = Color.Transparent;
-                this.nm.CheckedChanged += new System.EventHandler(this.Quebec_Checked);
+                this.quebecSlipCheck.Location = new System.Drawing.Point(8, 16);
+                this.quebecSlipCheck.Name = "QuebecSlip";
+                this.quebecSlipCheck.Size = new System.Drawing.Size(88, 40);
+                this.quebecSlipCheck.TabIndex = 0;
+                this.quebecSlipCheck.Text = "Québec RL slips";
+                this.quebecSlipCheck.BackColor = Color.Transparent;
+                this.quebecSlipCheck.CheckedChanged += new System.EventHandler(this.Quebec_Checked);
                 // 
                 // tslipsContainer
                 // 
-                this.qtZcS9KYkX.Location = new System.Drawing.Point(0, 55);
-                this.qtZcS9KYkX.Name = "tslipsContainer";
-                this.qtZcS9KYkX.Size = new System.Drawing.Size(112, 575);
-                this.qtZcS9KYkX.TabIndex = 1;
-                this.qtZcS9KYkX.TabStop = false;
-                this.qtZcS9KYkX.Paint += new System.Windows.Forms.PaintEventHandler(this.tcontainer_Paint);
+                this.tslipsContainer.Location = new System.Drawing.Point(0, 55);
+                this.tslipsContainer.Name = "tslipsContainer";
+                this.tslipsContainer.Size = new System.Drawing.Size(112, 575);
+                this.tslipsContainer.TabIndex = 1;
+                this.tslipsContainer.TabStop = false;
+                this.tslipsContainer.Paint += new System.Windows.Forms.PaintEventHandler(this.tcontainer_Paint);
                 // 
                 // ZenleRex
                 // 
                 this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
                 this.ClientSize = new System.Drawing.Size(StartPageCtrl.clientWidth, 925);
-                this.Controls.Add(this.p0CwxZxFIW);
-                this.Controls.Add(this.ALwwhyXiRE);
-                this.Controls.Add(this.AlrwzeT5d1);
-                this.Controls.Add(this.wNIwDiLEul);
+                this.Controls.Add(this.mainTabs);
+                this.Controls.Add(this.mainStatusBar);
+                this.Controls.Add(this.toolGroup);
+                this.Controls.Add(this.menuStrip);
                 this.BackColor = Color.White;
-                this.Menu = this.MTOwkduWdT;
+                this.Menu = this.mainMenu;
                 this.Name = "ZenleRex";
                 this.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST;
                 this.Load += new System.EventHandler(this.ZenleRex_Load);
-                this.p0CwxZxFIW.ResumeLayout(false);
-                this.yh9waKc9iR.ResumeLayout(false);
-                ((System.ComponentModel.ISupportInitialize)(this.h6fwyMyUwd)).EndInit();
-                this.S3NwNkEsRs.ResumeLayout(false);
-                ((System.ComponentModel.ISupportInitialize)(this.ww9wMDijZS)).EndInit();
-                this.nl.ResumeLayout(false);
-                ((System.ComponentModel.ISupportInitialize)(this.QdkwddItDe)).EndInit();
-                this.bTtwjoTMi4.ResumeLayout(false);
+                this.mainTabs.ResumeLayout(false);
+                this.t1FedTabPage.ResumeLayout(false);
+                ((System.ComponentModel.ISupportInitialize)(this.t1FedTabbedGroups)).EndInit();
+                this.fedScheduleTabPage.ResumeLayout(false);
+                ((System.ComponentModel.ISupportInitialize)(this.fedScheduleTabbedGroups)).EndInit();
+                this.provFormTabPage.ResumeLayout(false);
+                ((System.ComponentModel.ISupportInitialize)(this.provFormTabbedGroups)).EndInit();
+                this.tslipsTabPage.ResumeLayout(false);
                 this.ResumeLayout(false);
             }
 		}
@@ -317,7 +317,7 @@ namespace ZenleRex
 		System.Drawing.Graphics graphics = e.Graphics;
 		// The gradient spans the whole group box, blending from the tab control theme colour on
 		// the left to white on the right.
-		Rectangle rect = new Rectangle(0, 0, rmpctiAFuZ.Size.Width, rmpctiAFuZ.Size.Height);
+		Rectangle rect = new Rectangle(0, 0, tslipsGroupBox.Size.Width, tslipsGroupBox.Size.Height);
 
 		Brush backBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Crownwood.Magic.Controls.TabControl.ThemeColor, 
 			Color.White, // Gradient End Color
@@ -330,7 +330,7 @@ namespace ZenleRex
         {
             System.Drawing.Graphics graphics = e.Graphics;
             // Same horizontal gradient as the outer slips box, sized to the inner container.
-            Rectangle rect = new Rectangle(0, 0, qtZcS9KYkX.Size.Width, qtZcS9KYkX.Size.Height);
+            Rectangle rect = new Rectangle(0, 0, tslipsContainer.Size.Width, tslipsContainer.Size.Height);
 
             Brush backBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Crownwood.Magic.Controls.TabControl.ThemeColor,
                 Color.White, // Gradient End Color

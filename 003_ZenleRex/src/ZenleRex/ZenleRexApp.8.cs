@@ -193,7 +193,7 @@ namespace ZenleRex
 					F4cwmStqQJ.Checked = false;
 					AdjwU8GhDa.Text = "English";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
-					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					foreach(ToolStripItem item in menuStrip.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
 						
@@ -272,7 +272,7 @@ namespace ZenleRex
 					AdjwU8GhDa.Text = "Français";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
 
-					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					foreach(ToolStripItem item in menuStrip.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
 						
@@ -340,13 +340,13 @@ namespace ZenleRex
 				
 				// Panel titles are set after both branches so they follow the language in either
 				// case.
-				S3NwNkEsRs.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
-				nl.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
-				bTtwjoTMi4.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
-				eWQcwA80kQ.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
-				Ka0cc3UBvX.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
-				AAHcKSna5Z.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
-				yh9waKc9iR.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
+				fedScheduleTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
+				provFormTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
+				tslipsTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
+				startTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
+				helpTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
+				controlTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
+				t1FedTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
 		
 				if(o0PwlE3tJi != null)
 				{
@@ -360,9 +360,9 @@ namespace ZenleRex
 							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
-				if(Ka0cc3UBvX.Controls.Count >= 1)
+				if(helpTabPage.Controls.Count >= 1)
 				{
-					HelpControl helpControl = Ka0cc3UBvX.Controls[0] as HelpControl;
+					HelpControl helpControl = helpTabPage.Controls[0] as HelpControl;
 					
 					if(helpControl != null && global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 					{
@@ -430,9 +430,9 @@ namespace ZenleRex
 				Language = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
 				this.RebuildTreeAndTaxExplorer();
 
-				for(int index = 0; index < eWQcwA80kQ.Controls.Count; index++)
+				for(int index = 0; index < startTabPage.Controls.Count; index++)
 				{
-					StartPageCtrl startPage = eWQcwA80kQ.Controls[index] as StartPageCtrl;
+					StartPageCtrl startPage = startTabPage.Controls[index] as StartPageCtrl;
 					
 					if(startPage != null)
 					{
@@ -467,7 +467,7 @@ namespace ZenleRex
 
 				nj = button;
 				
-				button.ImageList = CyNwuMelwy;
+				button.ImageList = imageList;
 				button.ImageIndex = 9;
 				button.ImageAlign = ContentAlignment.TopLeft;
 				button.BackColor = Color.Black;
@@ -711,7 +711,7 @@ namespace ZenleRex
 							amount = amount.Substring(0, dotIndex + 2);
 						}
 
-						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Balance due: " + amount;
+						mainStatusBar.Text = "Return counter: " + OhbwPJ4TPC + " || Balance due: " + amount;
 					}
 					else
 					{
@@ -730,14 +730,14 @@ namespace ZenleRex
 							amount = "0.0";
 						}
 
-						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Refund: " + amount;
+						mainStatusBar.Text = "Return counter: " + OhbwPJ4TPC + " || Refund: " + amount;
 					}
 				}
 				catch (Exception)
 				{
 				}
 				// Updates the bar even when reading the result threw, so it keeps its last text.
-				ALwwhyXiRE.Update();
+				mainStatusBar.Update();
 				// The summary under the returns shows the same computation.
 				((global::ZenleRex.Graphics.TaxFormPage)oODwfhDtjW.summerTxtPanel.Controls[0]).Reload();
 			}
@@ -810,7 +810,7 @@ namespace ZenleRex
 		{
 			WiEwv0s16k.Clear();
 
-			if(nm.Checked)
+			if(quebecSlipCheck.Checked)
 			{
 				CreateQCTSlipButtons();
 				return;

@@ -21,29 +21,29 @@ namespace ZenleRex
 	{
 		#region Fields
 		// Designer fields (InitializeComponent).
-		private System.ComponentModel.IContainer kjQcAi87Z4;               // components
-		private System.Windows.Forms.MenuStrip wNIwDiLEul;                 // menuControl1
-		private System.Windows.Forms.StatusBar ALwwhyXiRE;                 // statusBar1
-		private Crownwood.Magic.Controls.TabControl p0CwxZxFIW;            // tabControl1
-		private System.Windows.Forms.ImageList CyNwuMelwy;                 // imageList1
-		private Crownwood.Magic.Controls.TabPage yh9waKc9iR;               // tabT1FedPage
-		private Crownwood.Magic.Controls.TabbedGroups h6fwyMyUwd;          // tabbedT1FedGroup
-		private Crownwood.Magic.Controls.TabPage S3NwNkEsRs;               // tabFedSchedulePage
-		private Crownwood.Magic.Controls.TabbedGroups ww9wMDijZS;          // tabbedFedScheduleGroup
-		private Crownwood.Magic.Controls.TabPage nl;                       // tabProvincialFormPage
-		private Crownwood.Magic.Controls.TabbedGroups QdkwddItDe;          // tabbebProvincialFormGroup
-		private Crownwood.Magic.Controls.TabPage bTtwjoTMi4;               // tabTSlipsPage
-		private System.Windows.Forms.GroupBox rmpctiAFuZ;                  // tslipsGroupBox
-		private Crownwood.Magic.Controls.TabPage eWQcwA80kQ;               // startPage
-		private Crownwood.Magic.Controls.TabPage Ka0cc3UBvX;               // helpPAge
-		private Crownwood.Magic.Controls.TabPage AAHcKSna5Z;               // controlPage
-		private System.Windows.Forms.MainMenu MTOwkduWdT;                  // mainMenu1
-		private System.Windows.Forms.SaveFileDialog B4kwgVMb48;            // saveFileDialog1
-		private System.Windows.Forms.OpenFileDialog kt1wpaADmm;            // openFileDialog1
-		private System.Windows.Forms.Timer brxw8Jfo3O;                     // timer1
-		private GlassPanel AlrwzeT5d1;                                     // ToolGroup
-		private System.Windows.Forms.CheckBox nm;                          // QuebecSlip
-		private System.Windows.Forms.GroupBox qtZcS9KYkX;                  // tslipsContainer
+		private System.ComponentModel.IContainer components;               // components
+		private System.Windows.Forms.MenuStrip menuStrip;                 // menuControl1
+		private System.Windows.Forms.StatusBar mainStatusBar;                 // statusBar1
+		private Crownwood.Magic.Controls.TabControl mainTabs;            // tabControl1
+		private System.Windows.Forms.ImageList imageList;                 // imageList1
+		private Crownwood.Magic.Controls.TabPage t1FedTabPage;               // tabT1FedPage
+		private Crownwood.Magic.Controls.TabbedGroups t1FedTabbedGroups;          // tabbedT1FedGroup
+		private Crownwood.Magic.Controls.TabPage fedScheduleTabPage;               // tabFedSchedulePage
+		private Crownwood.Magic.Controls.TabbedGroups fedScheduleTabbedGroups;          // tabbedFedScheduleGroup
+		private Crownwood.Magic.Controls.TabPage provFormTabPage;                       // tabProvincialFormPage
+		private Crownwood.Magic.Controls.TabbedGroups provFormTabbedGroups;          // tabbebProvincialFormGroup
+		private Crownwood.Magic.Controls.TabPage tslipsTabPage;               // tabTSlipsPage
+		private System.Windows.Forms.GroupBox tslipsGroupBox;                  // tslipsGroupBox
+		private Crownwood.Magic.Controls.TabPage startTabPage;               // startPage
+		private Crownwood.Magic.Controls.TabPage helpTabPage;               // helpPAge
+		private Crownwood.Magic.Controls.TabPage controlTabPage;               // controlPage
+		private System.Windows.Forms.MainMenu mainMenu;                  // mainMenu1
+		private System.Windows.Forms.SaveFileDialog saveReturnDialog;            // saveFileDialog1
+		private System.Windows.Forms.OpenFileDialog openReturnDialog;            // openFileDialog1
+		private System.Windows.Forms.Timer timer;                     // timer1
+		private GlassPanel toolGroup;                                     // ToolGroup
+		private System.Windows.Forms.CheckBox quebecSlipCheck;                          // QuebecSlip
+		private System.Windows.Forms.GroupBox tslipsContainer;                  // tslipsContainer
 
 		// Return and forms state.
 		private ZenleRexFedForms o0PwlE3tJi;                               // federal forms
@@ -133,7 +133,7 @@ namespace ZenleRex
 			YFcw4E7Dj2 = ApplicationStorage.GetBomb(serialsManager);
 
 			// Menus.
-			MenuStrip menu = wNIwDiLEul;
+			MenuStrip menu = menuStrip;
 			menu.Items.AddRange(new ToolStripItem[] { FileMenu(), EditMenu(), ToolsMenu(), WindowMenu(), HelpMenu() });
 			this.MainMenuStrip = menu;
 
@@ -149,18 +149,18 @@ namespace ZenleRex
 			startPage.OpenRequested += new StartPageCtrl.StartPageHandler(OnOpenRequested);
 			startPage.OpenFileRequested += new StartPageCtrl.OpenFileHandler(OnOpenFileRequested);
 			startPage.CheckForUpdateRequested += new StartPageCtrl.StartPageHandler(OnCheckForUpdate);
-			eWQcwA80kQ.Controls.Add(startPage);
+			startTabPage.Controls.Add(startPage);
 
 			string helpFile = (ApplicationStorage.InstallDir + "Support\\Help\\Overview.htm").Replace('\\', Path.DirectorySeparatorChar);
 			HelpControl helpControl = new HelpControl(helpFile);
 			helpControl.Dock = DockStyle.Fill;
-			Ka0cc3UBvX.Controls.Add(helpControl);
+			helpTabPage.Controls.Add(helpControl);
 
-			p0CwxZxFIW.TabPages.Add(AAHcKSna5Z);
-			WiEwv0s16k = new TSlipManager(GetCurrentTaxReturn(), bTtwjoTMi4);
+			mainTabs.TabPages.Add(controlTabPage);
+			WiEwv0s16k = new TSlipManager(GetCurrentTaxReturn(), tslipsTabPage);
 			CreateFedTSlipButtons();
 
-			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
+			mainStatusBar.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
 
 			// The engine reports through the application: its messages, the form it asks to
 			// show, the end of a calculation (the status bar's result) and linked-return refreshes.
@@ -169,7 +169,7 @@ namespace ZenleRex
 			TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
 			TaxApplication.RefreshLinkedReturns += new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 			this.Disposed += new EventHandler(OnMainDisposed);
-			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
+			mainTabs.SelectedTab = startTabPage;
 			RebuildTreeAndTaxExplorer();
 
 			// Given a return file, open it once the window loads: the window scales what it already
@@ -245,7 +245,7 @@ namespace ZenleRex
 				recentItem.DropDownItems.Add(item);
 			}
 			recentItem.Enabled = recentItem.DropDownItems.Count != 0;
-			foreach (Control c in eWQcwA80kQ.Controls)
+			foreach (Control c in startTabPage.Controls)
 				if (c is StartPageCtrl)
 					((StartPageCtrl)c).FillRecent();
 		}
@@ -376,9 +376,9 @@ namespace ZenleRex
 		/// <summary>Shows a slip of the Québec (RL) set: the RL buttons follow the federal ones.</summary>
 		private void ClickRLButton(int index)
 		{
-			p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-			nm.Checked = true;
-			OnSlipButton_Click(qtZcS9KYkX.Controls[index], null);
+			mainTabs.SelectedTab = tslipsTabPage;
+			quebecSlipCheck.Checked = true;
+			OnSlipButton_Click(tslipsContainer.Controls[index], null);
 		}
 
 		/// <summary>
@@ -388,7 +388,7 @@ namespace ZenleRex
 		{
 			if (nf[2] == null)
 			{
-				AlrwzeT5d1.Controls.Clear();
+				toolGroup.Controls.Clear();
 				CreateToolBar(false);
 			}
 			CreateDockingWindows();
@@ -400,7 +400,7 @@ namespace ZenleRex
 			no(state);
 			if (state)
 			{
-				p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+				mainTabs.SelectedTab = t1FedTabPage;
 				UpdateStatusBarResult(this);
 			}
 		}
@@ -430,13 +430,13 @@ namespace ZenleRex
 		private void YfgA4nB7W()
 		{
 			ClearPages();
-			AlrwzeT5d1.Controls.Clear();
+			toolGroup.Controls.Clear();
 			CreateToolBar(true);
 			no(false);
 			if (Rn9wqrBngT != null)
 				Rn9wqrBngT.HideAllContents();
-			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
-			ALwwhyXiRE.Text = " ";
+			mainTabs.SelectedTab = startTabPage;
+			mainStatusBar.Text = " ";
 		}
 
 		/// <summary>Whether a connection to the Internet can be made.</summary>

@@ -200,8 +200,8 @@ namespace ZenleRex
 				this.Rn9wqrBngT = new DockingManager(this, VisualStyle.IDE);		
 				// InnerControl and OuterControl set the bounds the docking manager docks between,
 				// so they must be assigned before any content is added.
-				this.Rn9wqrBngT.InnerControl = this.p0CwxZxFIW;
-				this.Rn9wqrBngT.OuterControl = this.AlrwzeT5d1;
+				this.Rn9wqrBngT.InnerControl = this.mainTabs;
+				this.Rn9wqrBngT.OuterControl = this.toolGroup;
 				//Change visual Style
 				this.Rn9wqrBngT.CaptionFont = new Font("Arial", 12.5f, FontStyle.Bold, GraphicsUnit.Point, 0);
 				this.Rn9wqrBngT.ActiveTextColor = Color.White;
