@@ -463,12 +463,12 @@ namespace ZenleRex.Tests
             ZenleRexApp app = ToolsTests.Window(engine);
             try
             {
-                Explorer explorer = Get<Explorer>(app, "oODwfhDtjW");
+                Explorer explorer = Get<Explorer>(app, "explorer");
                 ClaimRrsp(app);
                 FormsTests.Choose(explorer, "T1P3");
                 Assert.Equal("46000", FormsTests.Box(FormsTests.T1Page(app, 2), "Line260").Text);
                 FormsTests.Choose(explorer, "PF428");
-                Assert.Equal("46000", FormsTests.Box(Get<ZenleRex.Forms.ZenleRexProvForms>(app, "HriwTu59BY").FindForm("PF428").tps[0], "Line1").Text);
+                Assert.Equal("46000", FormsTests.Box(Get<ZenleRex.Forms.ZenleRexProvForms>(app, "provForms").FindForm("PF428").tps[0], "Line1").Text);
             }
             finally
             {
@@ -563,7 +563,7 @@ namespace ZenleRex.Tests
                     Get<ComboBox>(dependants, "relationList").SelectedItem = "Son";
                 });
                 Assert.Equal(2038.0, TaxApplication.CurrentEngineManager.GetValue("UserFederalTax", "Line367"), 2);
-                Control summary = Get<Explorer>(app, "oODwfhDtjW").summerTxtPanel.Controls[0];
+                Control summary = Get<Explorer>(app, "explorer").summerTxtPanel.Controls[0];
                 Assert.Equal("6449.75", FormsTests.Box((ZenleRex.Graphics.TaxFormPage)summary, "Line420").Text);
             }
             finally
@@ -587,7 +587,7 @@ namespace ZenleRex.Tests
                     Get<TextBox>(d, "provincialAmnt").Text = "4000";
                 });
                 Assert.Equal(5000.0, engine.GetValue("UserFederalTax", "Line324"), 2);
-                Assert.Equal(4000.0, Get<TaxProcessor>(app, "ne").Line5860, 2);
+                Assert.Equal(4000.0, Get<TaxProcessor>(app, "currentProcessor").Line5860, 2);
             }
             finally
             {

@@ -190,10 +190,10 @@ namespace ZenleRex.Tests
             ZenleRexApp window = ToolsTests.Window(engine);
             try
             {
-                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                Explorer explorer = Members.Get<Explorer>(window, "explorer");
                 Func<TaxFormPage> summary = () => (TaxFormPage)explorer.summerTxtPanel.Controls[0];
                 Func<TaxFormPage, string, double> shown = (page, column) => double.Parse(Box(page, column).Text);
-                ZenleRexProvForms on = Members.Get<ZenleRexProvForms>(window, "HriwTu59BY");
+                ZenleRexProvForms on = Members.Get<ZenleRexProvForms>(window, "provForms");
                 double taxBefore = shown(summary(), "Line428");
                 Assert.Equal(40000.0, shown(summary(), "Line150"));
 
@@ -265,9 +265,9 @@ namespace ZenleRex.Tests
             try
             {
                 ToolsTests.UseFormsDialog(window, "FedAvailFormsList", "FedAvailFormAddBnt", "T2124(1)");
-                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                Explorer explorer = Members.Get<Explorer>(window, "explorer");
                 Choose(explorer, "FT2124_1");
-                TaxFormPage[] pages = Members.Get<ZenleRexForms>(window, "o0PwlE3tJi").FindForm("FT2124_1").tps;
+                TaxFormPage[] pages = Members.Get<ZenleRexForms>(window, "fedForms").FindForm("FT2124_1").tps;
                 TaxFormPage statement = pages[0];
                 // its first page runs on below its sheet, and the second starts below it
                 Assert.True(pages[1].Top >= statement.Bottom);
@@ -306,7 +306,7 @@ namespace ZenleRex.Tests
             ZenleRexApp window = ToolsTests.Window(engine);
             try
             {
-                Explorer explorer = Members.Get<Explorer>(window, "oODwfhDtjW");
+                Explorer explorer = Members.Get<Explorer>(window, "explorer");
                 Assert.True(Box(T1Page(window, 3), "Line420").ReadOnly);
                 Choose(explorer, "T1P2");
                 TextBox line126 = Box(T1Page(window, 1), "Line126");
@@ -329,7 +329,7 @@ namespace ZenleRex.Tests
             ZenleRexApp window = ToolsTests.Window(ToolsTests.NewReturn("Ontario", "MARIE"));
             try
             {
-                Choose(Members.Get<Explorer>(window, "oODwfhDtjW"), "T1P3");
+                Choose(Members.Get<Explorer>(window, "explorer"), "T1P3");
                 Crownwood.Magic.Controls.TabControl tabs = Members.Get<Crownwood.Magic.Controls.TabControl>(window, "mainTabs");
                 Assert.Equal("T1 General", tabs.SelectedTab.Title);
                 Crownwood.Magic.Controls.TabbedGroups t1 = Members.Get<Crownwood.Magic.Controls.TabbedGroups>(window, "t1FedTabbedGroups");

@@ -292,15 +292,15 @@ namespace ZenleRex.Tests
                 Assert.True(window.Enabled);
 
                 // Finish: the province's processor and the federal and provincial form sets.
-                Assert.IsType(processor, Field(window, "ne"));
-                Assert.Equal("ZenleRexFedForms", Field(window, "o0PwlE3tJi").GetType().Name);
-                Assert.Equal(provForms, Field(window, "HriwTu59BY").GetType().Name);
+                Assert.IsType(processor, Field(window, "currentProcessor"));
+                Assert.Equal("ZenleRexFedForms", Field(window, "fedForms").GetType().Name);
+                Assert.Equal(provForms, Field(window, "provForms").GetType().Name);
                 Assert.Equal(symbol, Current.ProvSymbol);
 
                 Click(window, answers, "&File", "&Save");
                 Assert.True(System.IO.File.Exists(answers.File));
                 Click(window, answers, "&File", "&Close");
-                Assert.Equal(0, ((Explorer)Field(window, "oODwfhDtjW")).ReturnsCount);
+                Assert.Equal(0, ((Explorer)Field(window, "explorer")).ReturnsCount);
 
                 // Reopened through File > Open.
                 Click(window, answers, "&File", "&Open...");
@@ -309,7 +309,7 @@ namespace ZenleRex.Tests
                 Assert.Equal("Tremblay", Current.GetString("UserInfo", "LastName"));
                 Assert.Equal(province, Current.GetString("UserInfo", "ResDec31"));
                 Assert.Equal("19700315", Current.GetString("UserInfo", "DateOfBirth"));
-                Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
+                Assert.Equal(answers.File, Field(window, "currentReturnFile"));
             }
             finally
             {
@@ -507,7 +507,7 @@ namespace ZenleRex.Tests
                 Assert.Equal(8955.45, Current.GetValue("UserTaxResult", "Line420"), 2);
                 Assert.EndsWith("Balance due: 13403.4", (string)window.Invoke(new Func<string>(() => Get<Control>(window, "mainStatusBar").Text)));
                 // and the Summary pane under the returns shows the computed tax
-                ZenleRex.Graphics.TaxFormPage summary = (ZenleRex.Graphics.TaxFormPage)Get<Explorer>(window, "oODwfhDtjW").summerTxtPanel.Controls[0];
+                ZenleRex.Graphics.TaxFormPage summary = (ZenleRex.Graphics.TaxFormPage)Get<Explorer>(window, "explorer").summerTxtPanel.Controls[0];
                 Assert.Equal("8955.45", (string)window.Invoke(new Func<string>(() => FormsTests.Box(summary, "Line420").Text)));
             }
             finally
@@ -525,7 +525,7 @@ namespace ZenleRex.Tests
             try
             {
                 Answers answers = SavedReturn(window, "175006691", "Ontario", null);
-                Assert.Equal(answers.File, Field(window, "QmAwiVxKhS"));
+                Assert.Equal(answers.File, Field(window, "currentReturnFile"));
 
                 window.Invoke(new Action(() => Current.SetData("UserInfo", "FirstName", "Anne")));
                 answers.Messages.Clear();
@@ -633,7 +633,7 @@ namespace ZenleRex.Tests
                 Click(window, first, "&File", "&New...");
                 Answers second = new Answers { First = "Paul", Sin = "550047120", Province = "Ontario", SpouseSin = "242995371" };
                 Click(window, second, "&File", "&New...");
-                Explorer explorer = (Explorer)Field(window, "oODwfhDtjW");
+                Explorer explorer = (Explorer)Field(window, "explorer");
                 Assert.Equal(2, explorer.ReturnsCount);
 
                 Click(window, second, "&Tools", "&Link returns");

@@ -125,7 +125,7 @@ namespace ZenleRex.Tests
             ZenleRexApp app = Window(engine);
             try
             {
-                ZenleRexForms fed = Get<ZenleRexForms>(app, "o0PwlE3tJi");
+                ZenleRexForms fed = Get<ZenleRexForms>(app, "fedForms");
                 TabPageColInterface tabs = Get<TabPageColInterface>(fed, "pageCol");
                 int tabsBefore = tabs.Count;
 
@@ -145,7 +145,7 @@ namespace ZenleRex.Tests
                 Assert.Equal(tabsBefore, tabs.Count);
 
                 // the provincial list the same way
-                ZenleRexForms prov = Get<ZenleRexForms>(app, "HriwTu59BY");
+                ZenleRexForms prov = Get<ZenleRexForms>(app, "provForms");
                 TabPageColInterface provTabs = Get<TabPageColInterface>(prov, "pageCol");
                 string provName = UseFormsDialog(app, "ProvAvailFormsList", "ProvAvailFormAddBnt", null);
                 foreach (ZenleRexForm f in prov.AllForms)

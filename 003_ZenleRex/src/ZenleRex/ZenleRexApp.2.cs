@@ -753,7 +753,7 @@ namespace ZenleRex
     {
       // The flag is set before any group is cleared, so it is already true while the pages are
       // being removed.
-      JVmwY1RDb8 = true;
+      clearingPages = true;
 
       // Each group is cleared through the first leaf of its own root sequence. Pages in any other
       // leaf are left as they are.
@@ -810,20 +810,20 @@ namespace ZenleRex
       t1FedTabbedGroups.BackColor = System.Drawing.SystemColors.Window;
 
       // All four T1 pages share the same path, sizes and flags. They differ only in the page
-      // constant appended to VZnwHZNYbK.
+      // constant appended to formLayoutDir.
       global::ZenleRex.Graphics.TaxFormPage T1P1 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P1,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P1,true);
       
       global::ZenleRex.Graphics.TaxFormPage T1P2 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P2,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P2,true);
       global::ZenleRex.Graphics.TaxFormPage T1P3 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P3,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P3,true);
       global::ZenleRex.Graphics.TaxFormPage T1P4 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P4,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P4,true);
 
       TaxFormTabPage tabPageT1P1 =
                  new TaxFormTabPage("T1 Page 1",T1P1);
@@ -843,16 +843,16 @@ namespace ZenleRex
 
       // AllForms slots 0 to 3 hold T1 pages 1 to 4; the form number is always the slot plus one.
       // Each form has an English and a French title, both ending with the tax year.
-      o0PwlE3tJi.AllForms[0] = new global::ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, HriwTu59BY.T1P1,
+      fedForms.AllForms[0] = new global::ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, provForms.T1P1,
                 "T1 Page1: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                 "T1 Page1: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[1] = new global::ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, HriwTu59BY.T1P2,
+      fedForms.AllForms[1] = new global::ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, provForms.T1P2,
                "T1 Page2: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page2: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[2] = new global::ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, HriwTu59BY.T1P3,
+      fedForms.AllForms[2] = new global::ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, provForms.T1P3,
                "T1 Page3: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page3: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[3] = new global::ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, HriwTu59BY.T1P4, 
+      fedForms.AllForms[3] = new global::ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, provForms.T1P4, 
                "T1 Page4: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page4: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
 
@@ -862,9 +862,9 @@ namespace ZenleRex
       global::ZenleRex.Graphics.TaxFormPage[] t1Pages = { T1P1, T1P2, T1P3, T1P4 };
       for (int i = 0; i < 4; i++)
       {
-        o0PwlE3tJi.AllForms[i].tps[0] = t1Pages[i];
-        t1Tabs[i].Tag = o0PwlE3tJi.AllForms[i];
-        t1Tabs[i].InitCallBack(o0PwlE3tJi);
+        fedForms.AllForms[i].tps[0] = t1Pages[i];
+        t1Tabs[i].Tag = fedForms.AllForms[i];
+        t1Tabs[i].InitCallBack(fedForms);
       }
 
       // The pages are added in order so that the tabs read Page 1 to Page 4 from left to right.
@@ -874,10 +874,10 @@ namespace ZenleRex
       leaf.TabPages.Add(tabPageT1P4.Control as Crownwood.Magic.Controls.TabPage);
 
       // The forms are marked loaded only after their tab pages are on the leaf.
-      o0PwlE3tJi.AllForms[0].loaded = true;
-      o0PwlE3tJi.AllForms[1].loaded = true;
-      o0PwlE3tJi.AllForms[2].loaded = true;
-      o0PwlE3tJi.AllForms[3].loaded = true;
+      fedForms.AllForms[0].loaded = true;
+      fedForms.AllForms[1].loaded = true;
+      fedForms.AllForms[2].loaded = true;
+      fedForms.AllForms[3].loaded = true;
     }
   };
 }

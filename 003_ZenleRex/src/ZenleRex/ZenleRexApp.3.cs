@@ -23,30 +23,30 @@ namespace ZenleRex
             fedScheduleTabbedGroups.LayoutLock = true;
 
             // Create all the fed form objects
-            o0PwlE3tJi = new ZenleRexFedForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+            fedForms = new ZenleRexFedForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
 
             // Init the forms controls
-            o0PwlE3tJi.InitForms();
+            fedForms.InitForms();
 
             // Only the first four entries of AllForms are marked loaded; the rest keep their
             // loaded flag as set by InitForms.
             for (int i = 0; i < 4; i++)
             {
-                if (o0PwlE3tJi.AllForms[i] != null)
+                if (fedForms.AllForms[i] != null)
                 {
-                    o0PwlE3tJi.AllForms[i].loaded = true;
+                    fedForms.AllForms[i].loaded = true;
                 }
             }
 
             // Add forms controls to tabs
-            o0PwlE3tJi.AddForms();
+            fedForms.AddForms();
 
             // When provincial forms already exist they are pointed at the newly created federal
             // forms, so the provincial set must be built before this call for the link to happen.
-            if (HriwTu59BY != null)
+            if (provForms != null)
             {
                 // Replace member m_fedForms to point to something that will update the two TaxFormGraphics objects
-                HriwTu59BY.ReplaceFedForms(o0PwlE3tJi);
+                provForms.ReplaceFedForms(fedForms);
             }
         }
 
@@ -68,75 +68,75 @@ namespace ZenleRex
             {
                 case "Ontario":
                     // Create all the enabled prov form objects
-                    HriwTu59BY = new ZenleRexOnForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexOnForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 5;
                     break;
                 case "Alberta":
-                    HriwTu59BY = new ZenleRexABForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexABForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 13;
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
-                    HriwTu59BY = new ZenleRexBCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexBCForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 14;
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
-                    HriwTu59BY = new ZenleRexNLForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexNLForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 17;
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
-                    HriwTu59BY = new ZenleRexPEIForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexPEIForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 21;
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
-                    HriwTu59BY = new ZenleRexNSForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexNSForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 18;
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
-                    HriwTu59BY = new ZenleRexNBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexNBForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 16;
                     break;
                 case "Québec":
-                    HriwTu59BY = new ZenleRexQCForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexQCForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 22;
                     break;
                 case "Manitoba":
-                    HriwTu59BY = new ZenleRexMBForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexMBForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 15;
                     break;
                 case "Saskatchewan":
-                    HriwTu59BY = new ZenleRexSKForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexSKForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 23;
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
-                    HriwTu59BY = new ZenleRexNWTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexNWTForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 19;
                     break;
                 case "Yukon":
-                    HriwTu59BY = new ZenleRexYTForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexYTForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 24;
                     break;
                 case "Nunavut":
-                    HriwTu59BY = new ZenleRexNUForms(GetCurrentTaxReturn(), tabPageCol, ng, nh);
+                    provForms = new ZenleRexNUForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
                     provFormTabPage.ImageIndex = 20;
                     break;
                 default:
-                    // On an unknown province HriwTu59BY keeps its old value, so the forms
+                    // On an unknown province provForms keeps its old value, so the forms
                     // initialised below may belong to the previous province.
                     ShowMessage(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
                     break;
             }
 
             // With no form set built, the provincial tab group is left empty.
-            if (HriwTu59BY != null)
+            if (provForms != null)
             {
-                HriwTu59BY.InitForms();
-                HriwTu59BY.AddForms();
+                provForms.InitForms();
+                provForms.AddForms();
             }
         }
 
@@ -158,11 +158,11 @@ namespace ZenleRex
             float dpiScaleFactor = ScaleFactor / 100f;
 
             // Check if the DPI settings have really changed
-            if (nk != dpiScaleFactor)
+            if (pageScale != dpiScaleFactor)
             {
-                w = (int)(ng * dpiScaleFactor);
-                h = (int)(nh * dpiScaleFactor);
-                nk = dpiScaleFactor;
+                w = (int)(pageWidth * dpiScaleFactor);
+                h = (int)(pageHeight * dpiScaleFactor);
+                pageScale = dpiScaleFactor;
 
                 // Get the list of registered controls
                 foreach (Control control in panel.Controls)
@@ -238,10 +238,10 @@ namespace ZenleRex
         private void CreateEngine(bool skipCalc, bool skipClear)
         {
             // Get the provincial calculation object
-            ne = CreateTaxCalculationEngine(skipCalc, ni, skipClear);
+            currentProcessor = CreateTaxCalculationEngine(skipCalc, currentReturnId, skipClear);
 
             // Update the printing mapping table
-            GetCurrentTaxReturn().PrintMappingTable = ne.GetProvNetFileTable();
+            GetCurrentTaxReturn().PrintMappingTable = currentProcessor.GetProvNetFileTable();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -367,12 +367,12 @@ namespace ZenleRex
             int taxPayerSIN = 0;
             if (GetCurrentTaxReturn().NumberOfReturns() != 0)
             {
-                prevIndex = ni;
+                prevIndex = currentReturnId;
                 taxPayerSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
             }
 
             // Change the data repository
-            ni = TaxApplication.NewReturn(true).ID;
+            currentReturnId = TaxApplication.NewReturn(true).ID;
 
             // Create the wizard
             TaxWizard wizard = new TaxWizard(true);
@@ -390,20 +390,20 @@ namespace ZenleRex
             if (importFailed || wizard.CancelPressed)
             {
                 // Clear the new return
-                TaxApplication.RemoveReturnById(ni);
+                TaxApplication.RemoveReturnById(currentReturnId);
 
-                // Restore only when a return existed before this call; otherwise ni keeps the
+                // Restore only when a return existed before this call; otherwise currentReturnId keeps the
                 // removed ID.
                 if ((taxPayerSIN != 0) && (prevIndex != -1))
                 {
                     GetCurrentTaxReturn().Activate(taxPayerSIN);
 
-                    ni = prevIndex;
+                    currentReturnId = prevIndex;
 
                     // Display the previous year on cancelling wizard
-                    if ((GetCurrentTaxReturn().NumberOfReturns() != 0) && (oODwfhDtjW != null) && (oODwfhDtjW.ReturnsCount > 0))
+                    if ((GetCurrentTaxReturn().NumberOfReturns() != 0) && (explorer != null) && (explorer.ReturnsCount > 0))
                     {
-                        oODwfhDtjW.Select(0);
+                        explorer.Select(0);
                     }
                 }
 
@@ -452,15 +452,15 @@ namespace ZenleRex
                         if (sinSPouce == 0)
                             GetCurrentTaxReturn().SetData("UserInfo", "SpouseSIN", newSIN);
 
-                        oODwfhDtjW.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
+                        explorer.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
 
                         // Read while the spouse is the active return, so this is the spouse's net
                         // income, later copied into the new return.
                         spouceNetIncome = GetCurrentTaxReturn().GetValue("UserNetIncome", "Line236");
 
-                        // This runs on ne, which at this point is still the engine from before
+                        // This runs on currentProcessor, which at this point is still the engine from before
                         // CreateEngine below replaces it.
-                        ne.ClaimCredits(true);
+                        currentProcessor.ClaimCredits(true);
                     }
 
                     // Activate the new ID
@@ -491,17 +491,17 @@ namespace ZenleRex
                     {
                         // This can only happen on a new return
                         GetCurrentTaxReturn().SpouseEngineMgr.RemoveFileFromHistory();
-                        oODwfhDtjW.LinkReturn(GetCurrentTaxReturn().ReturnName, taxPayerName, newSIN, ne);
+                        explorer.LinkReturn(GetCurrentTaxReturn().ReturnName, taxPayerName, newSIN, currentProcessor);
                     }
                     else
                     {
-                        oODwfhDtjW.AddReturn(taxPayerName, newSIN, ne);
+                        explorer.AddReturn(taxPayerName, newSIN, currentProcessor);
                     }
 
                     // Claim the provincial credits when not married
-                    if (!ne.IsMaried)
+                    if (!currentProcessor.IsMaried)
                     {
-                        ne.ClaimProvincialCredits(true);
+                        currentProcessor.ClaimProvincialCredits(true);
                     }
 
                     toolGroup.Enabled = true;
@@ -509,7 +509,7 @@ namespace ZenleRex
                     nUvsvFpvI(true);
 
                     // Clear the file name
-                    QmAwiVxKhS = null;
+                    currentReturnFile = null;
 
                     // Check if married to a linked spouse
                     if (GetCurrentTaxReturn().IsLinkedReturns)
@@ -525,7 +525,7 @@ namespace ZenleRex
                         // Compare income to the spouse's
                         if (spouceNetIncome2 > spouceNetIncome)
                         {
-                            ne.ClaimCredits(true);
+                            currentProcessor.ClaimCredits(true);
                         }
                     }
 
@@ -570,7 +570,7 @@ namespace ZenleRex
                 {
                     // With a known file name the return is saved in place; without one the user is
                     // asked for a name.
-                    if (QmAwiVxKhS != null && QmAwiVxKhS.Length != 0)
+                    if (currentReturnFile != null && currentReturnFile.Length != 0)
                     {
                         OnTaxFileSave(null, null);
                     }
@@ -609,7 +609,7 @@ namespace ZenleRex
                 {
                     // In the Enterprise mode the return is saved directly even without a file
                     // name.
-                    if ((QmAwiVxKhS != null && QmAwiVxKhS.Length != 0) || StartPageCtrl.bn())
+                    if ((currentReturnFile != null && currentReturnFile.Length != 0) || StartPageCtrl.bn())
                     {
                         OnTaxFileSave(null, null);
                     }

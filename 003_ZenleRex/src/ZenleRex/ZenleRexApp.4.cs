@@ -29,10 +29,10 @@ namespace ZenleRex
                 ShowMessage(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
                 return;
             }
-            if (UqPcsLA0sc == null)
-                UqPcsLA0sc = new StringCollection();
+            if (openReturnFiles == null)
+                openReturnFiles = new StringCollection();
 
-            foreach (string file in UqPcsLA0sc)
+            foreach (string file in openReturnFiles)
             {
                 if (file.Equals(fileName))
                     return;
@@ -142,14 +142,14 @@ namespace ZenleRex
                             }
                             List<UserId> userIds = dbDriver.ListUsers(null);
 
-                            if (oODwfhDtjW != null && oODwfhDtjW.SinExists(userIds[0].SIN))
+                            if (explorer != null && explorer.SinExists(userIds[0].SIN))
                             {
                                 this.Cursor = Cursors.Default;
                                 GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
                                 dbDriver.Close();
                                 return;
                             }
-                            ni = TaxApplication.Load(dbDriver, userIds[0]);
+                            currentReturnId = TaxApplication.Load(dbDriver, userIds[0]);
                             TaxApplication.Activate(userIds[0].SIN);
                             GetCurrentTaxReturn().Password = password;
 
@@ -193,13 +193,13 @@ namespace ZenleRex
                         {
                             sinSpouse = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                         }
-                        if (oODwfhDtjW != null)
+                        if (explorer != null)
                         {
-                            if (oODwfhDtjW.SinExists(sin1) || (sinSpouse != -1 && oODwfhDtjW.SinExists(sinSpouse)))
+                            if (explorer.SinExists(sin1) || (sinSpouse != -1 && explorer.SinExists(sinSpouse)))
                             {
                                 this.Cursor = Cursors.Default;
                                 GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
-                                ActivateReturn(this, sin1, ne);
+                                ActivateReturn(this, sin1, currentProcessor);
                                 if (!StartPageCtrl.bn())
                                     GetCurrentTaxReturn().CloseDb();
                                 GetCurrentTaxReturn().Close();
@@ -240,18 +240,18 @@ namespace ZenleRex
             {
                 this.Cursor = Cursors.Default;
             }
-            QmAwiVxKhS = fileName;
+            currentReturnFile = fileName;
             kr8SWDjis();
 
             ZenleRexApp zzzz = this;
 
             string userName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData("UserInfo", "LastName");
 
-            zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + QmAwiVxKhS;
+            zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + currentReturnFile;
 
             // Add to File History
             
-            GetCurrentTaxReturn().AddFileToHistory(QmAwiVxKhS);
+            GetCurrentTaxReturn().AddFileToHistory(currentReturnFile);
             FillRecentReturns();
 
             // Add new content  to the tab
@@ -263,7 +263,7 @@ namespace ZenleRex
                 string spouseName = Convert.ToString(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "FirstName"))
                                     + " " + GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "LastName");
                 int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "SIN"));
-                ni = GetCurrentTaxReturn().Activate(iSpouseSIN);
+                currentReturnId = GetCurrentTaxReturn().Activate(iSpouseSIN);
 
                 int currentSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 if (currentSpouseSIN != nSIN)
@@ -272,28 +272,28 @@ namespace ZenleRex
                 // make sure sin. numbers match
 
                 CreateEngine(false, false);
-                oODwfhDtjW.AddReturn(spouseName, iSpouseSIN, ne);
+                explorer.AddReturn(spouseName, iSpouseSIN, currentProcessor);
             }
-            ni = GetCurrentTaxReturn().Activate(nSIN);
+            currentReturnId = GetCurrentTaxReturn().Activate(nSIN);
             CreateEngine(false, false);
             if (GetCurrentTaxReturn().IsLinkedReturns)
             {
                 nSIN = GetCurrentTaxReturn().SIN;
-                oODwfhDtjW.LinkReturn(GetCurrentTaxReturn().ReturnName, userName, nSIN, ne);
+                explorer.LinkReturn(GetCurrentTaxReturn().ReturnName, userName, nSIN, currentProcessor);
 
                 int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 TaxApplication.Activate(iSpouseSIN);
                 TaxApplication.Activate(nSIN);
             }
             else
-                oODwfhDtjW.AddReturn(userName, nSIN, ne);
+                explorer.AddReturn(userName, nSIN, currentProcessor);
 
 
             toolGroup.Enabled = true;
             nUvsvFpvI(true);
             BackupTaxFile(false); // NO save but backup
 
-            UqPcsLA0sc.Add(fileName);
+            openReturnFiles.Add(fileName);
 
             if (is2008Return == true && !wbEwLXlCsV)
             {
@@ -308,7 +308,7 @@ namespace ZenleRex
         {
             if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1164)) return;
 
-            if (QmAwiVxKhS == null || QmAwiVxKhS.Length == 0)
+            if (currentReturnFile == null || currentReturnFile.Length == 0)
                 return;
             // force a commit
 
@@ -318,9 +318,9 @@ namespace ZenleRex
                 {
                     SQLiteDbDriver dbDriver;
                     if (GetCurrentTaxReturn().Password != null && GetCurrentTaxReturn().Password.Length > 0)
-                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS, GetCurrentTaxReturn().Password);
+                        dbDriver = new SQLiteDbDriver(currentReturnFile, GetCurrentTaxReturn().Password);
                     else
-                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS); ;
+                        dbDriver = new SQLiteDbDriver(currentReturnFile); ;
                     dbDriver.Open();
                     dbDriver.Close();
                     dbDriver = null;
@@ -328,13 +328,13 @@ namespace ZenleRex
                 }
 
                 // delete the previous backup file
-                string backup = QmAwiVxKhS + ".backup";
+                string backup = currentReturnFile + ".backup";
 
                 if (File.Exists(backup))
                     File.Delete(backup);
 
                 // now try to backup the file being closed
-                File.Copy(QmAwiVxKhS, backup);    // try to make a back up
+                File.Copy(currentReturnFile, backup);    // try to make a back up
             }
             catch (Exception)
             {
@@ -382,25 +382,25 @@ namespace ZenleRex
                 if (!StartPageCtrl.bn())
                     GetCurrentTaxReturn().CloseDb();
                 GetCurrentTaxReturn().Close();
-                oODwfhDtjW.RemoveReturn();
-                if (UqPcsLA0sc != null)
+                explorer.RemoveReturn();
+                if (openReturnFiles != null)
                 {
-                    if (UqPcsLA0sc.Contains(QmAwiVxKhS))
-                        UqPcsLA0sc.Remove(QmAwiVxKhS);
+                    if (openReturnFiles.Contains(currentReturnFile))
+                        openReturnFiles.Remove(currentReturnFile);
                 }
-                if (GetCurrentTaxReturn().NumberOfReturns() == 0 || oODwfhDtjW.ReturnsCount == 0)
+                if (GetCurrentTaxReturn().NumberOfReturns() == 0 || explorer.ReturnsCount == 0)
                 {
                     Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
                     // remove all tabs
                     YfgA4nB7W();
 
                     this.Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST;
-                    QmAwiVxKhS = "";
-                    o0PwlE3tJi = null;
-                    HriwTu59BY = null;
+                    currentReturnFile = "";
+                    fedForms = null;
+                    provForms = null;
                 }
                 else
-                    oODwfhDtjW.Select(0);
+                    explorer.Select(0);
             }
             finally
             {

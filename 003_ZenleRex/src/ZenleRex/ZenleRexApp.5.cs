@@ -621,8 +621,8 @@ namespace ZenleRex
 				case "LogInc":
 					// Logging income input is offered only for BC and QC. For other provinces the
 					// menu choice does nothing.
-					if ((ne.ProvSymbol.Equals("BC") == false)
-						&& (ne.ProvSymbol.Equals("QC") == false))
+					if ((currentProcessor.ProvSymbol.Equals("BC") == false)
+						&& (currentProcessor.ProvSymbol.Equals("QC") == false))
 					{
 						break;	// this should be unchecked form
 					}
@@ -702,14 +702,14 @@ namespace ZenleRex
 				case "TUIT":
 					TuitionTranfser transfer = new TuitionTranfser(
 						GetFedProcessor().GetValue("UserFederalTax", "Line324"),
-						ne.Line5860, 
-						ne.Line5860Max);
+						currentProcessor.Line5860, 
+						currentProcessor.Line5860Max);
 					if (transfer.ShowDialog() == DialogResult.OK)
 					{
 						// The federal amount goes to Line324 in the return, while the provincial
-						// amount is kept on ne.Line5860.
+						// amount is kept on currentProcessor.Line5860.
 						GetFedProcessor().SetData("UserFederalTax", "Line324", transfer.FederalAmount);
-						ne.Line5860 = transfer.ProvincialAmount;
+						currentProcessor.Line5860 = transfer.ProvincialAmount;
 					}
 					break;
 				case "MBL6130":
@@ -776,18 +776,18 @@ namespace ZenleRex
 
 			// The first collection is tried before the second, and at most one tab is selected.
 			// The form tree is rebuilt only when a lookup reports a change through the ref flag.
-			if (o0PwlE3tJi.GoToForms(e, out changed))
+			if (fedForms.GoToForms(e, out changed))
 			{
 				fedScheduleTabPage.Selected = true;
 			}
-			else if (HriwTu59BY.GoToForms(e, out changed))
+			else if (provForms.GoToForms(e, out changed))
 			{
 				provFormTabPage.Selected = true;
 			}
 
 			if (changed == true)
 			{
-				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+				explorer.BuildFormTree(fedForms, provForms);
 			}
 		}
 		private int StatGetTaxYear()

@@ -31,42 +31,42 @@ namespace ZenleRex
 		protected void OnFormsClick(Object sender, EventArgs e)
 		{
 			bool bFormStatusChanged = false;
-			TaxFormList formList = new TaxFormList(o0PwlE3tJi, HriwTu59BY);
+			TaxFormList formList = new TaxFormList(fedForms, provForms);
 			DialogResult retVal = formList.ShowDialog();
 			if (retVal == DialogResult.OK)
 			{
 				// Each form flagged as changed is toggled: loaded forms are removed and unloaded
 				// ones are added. The flag is then cleared so the next dialog starts clean.
-				for (int i = 0; i < o0PwlE3tJi.AllForms.Length; ++i)
+				for (int i = 0; i < fedForms.AllForms.Length; ++i)
 				{
-					if (o0PwlE3tJi.AllForms[i].changed == true)
+					if (fedForms.AllForms[i].changed == true)
 					{
-						if (o0PwlE3tJi.AllForms[i].loaded == false)
+						if (fedForms.AllForms[i].loaded == false)
 						{
-							o0PwlE3tJi.AddForm(o0PwlE3tJi.AllForms[i].name);
+							fedForms.AddForm(fedForms.AllForms[i].name);
 						}
 						else
 						{
-							o0PwlE3tJi.RemoveForm(o0PwlE3tJi.AllForms[i].name);
+							fedForms.RemoveForm(fedForms.AllForms[i].name);
 						}
-						o0PwlE3tJi.AllForms[i].changed = false;
+						fedForms.AllForms[i].changed = false;
 						bFormStatusChanged = true;
 					}
 				}
 
-				for (int i = 0; i < HriwTu59BY.AllForms.Length; ++i)
+				for (int i = 0; i < provForms.AllForms.Length; ++i)
 				{
-					if (HriwTu59BY.AllForms[i].changed == true)
+					if (provForms.AllForms[i].changed == true)
 					{
-						if (HriwTu59BY.AllForms[i].loaded == false)
+						if (provForms.AllForms[i].loaded == false)
 						{
-							HriwTu59BY.AddForm(HriwTu59BY.AllForms[i].name);
+							provForms.AddForm(provForms.AllForms[i].name);
 						}
 						else
 						{
-							HriwTu59BY.RemoveForm(HriwTu59BY.AllForms[i].name);
+							provForms.RemoveForm(provForms.AllForms[i].name);
 						}
-						HriwTu59BY.AllForms[i].changed = false;
+						provForms.AllForms[i].changed = false;
 						bFormStatusChanged = true;
 					}
 				}
@@ -76,7 +76,7 @@ namespace ZenleRex
 			// The form tree is rebuilt once, and only if a form actually changed in either list.
 			if (bFormStatusChanged)
 			{
-				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+				explorer.BuildFormTree(fedForms, provForms);
 			}
 		}
 
@@ -126,13 +126,13 @@ namespace ZenleRex
 			{
 				// With no current file name there is nothing to save to yet, so the call falls
 				// through to Save As.
-				if (QmAwiVxKhS != null && QmAwiVxKhS.Length > 0)
+				if (currentReturnFile != null && currentReturnFile.Length > 0)
 				{
 					bool bReturnUsed = false;
 
 					// Only a return whose SIN changed counts against the limit, so a plain re-save
 					// of an already counted return is never blocked here.
-					if (ne.SinChanged == true)
+					if (currentProcessor.SinChanged == true)
 					{
 						int max = MaxSavedReturnsCounter ();
 						// The save is refused when the counter has reached the licensed maximum,
@@ -161,7 +161,7 @@ namespace ZenleRex
 					TaxEngine().Save();
 					TaxEngine().CloseDriverDb();
 
-					if (ne.SinChanged == true)
+					if (currentProcessor.SinChanged == true)
 					{
 						// The counter goes up only after Save and CloseDriverDb succeed, so a save
 						// that throws is not counted.
@@ -170,7 +170,7 @@ namespace ZenleRex
 						if (YFcw4E7Dj2 != null)
 							YFcw4E7Dj2.Increase();
 
-						ne.SinChanged = false;
+						currentProcessor.SinChanged = false;
 						// xtowWEL6lE marks the counter as changed so ConfirmExitingApp writes it
 						// back to ApplicationStorage.
 						xtowWEL6lE = true;
@@ -235,12 +235,12 @@ namespace ZenleRex
 		/// <param name="e"></param>
 		protected void OnReturnsUnlink (Object sender, EventArgs e)
 		{
-			oODwfhDtjW.UnlinkReturns ();
+			explorer.UnlinkReturns ();
 			TaxEngine().UnlinkReturns ();
 			TaxEngine().RefreshTable ("UserIncome");
 			// Clearing the file name forces the next save through Save As, because after the
 			// change the file no longer matches the return's linked state.
-			QmAwiVxKhS = "";
+			currentReturnFile = "";
 		}
 
 		/// <summary>
@@ -279,12 +279,12 @@ namespace ZenleRex
 
                 TaxEngine().IsLinkedReturns = true;
 				Engine.IsLinkedReturns = true;
-				oODwfhDtjW.LinkReturn (Engine.ReturnName, SpouseSIN);
+				explorer.LinkReturn (Engine.ReturnName, SpouseSIN);
 				Engine.RefreshTable ("UserIncome");
 				TaxEngine().RefreshTable ("UserIncome");
 				// The file name is cleared here for the same reason, so the linked pair is written
 				// to a new file through Save As.
-				QmAwiVxKhS = "";
+				currentReturnFile = "";
 
 				int nDependantCount1 = Engine.RowCount("Dependant");
 				int nDependantCount2 = TaxEngine().RowCount("Dependant");
@@ -394,10 +394,10 @@ namespace ZenleRex
 
 						bool bReturnUsed = false;
 					
-						// The limit applies only to a return never saved before (QmAwiVxKhS is
+						// The limit applies only to a return never saved before (currentReturnFile is
 						// null) or one whose SIN changed since it was last counted. Re-saving an
 						// already counted return under a new name uses no extra count.
-						if (QmAwiVxKhS == null || ne.SinChanged == true)
+						if (currentReturnFile == null || currentProcessor.SinChanged == true)
 						{
 							int max = MaxSavedReturnsCounter ();
 							if ( OhbwPJ4TPC >= max || (YFcw4E7Dj2 != null 
@@ -432,7 +432,7 @@ namespace ZenleRex
 						// close the return
 						TaxEngine().CloseDriverDb();
 
-						if (QmAwiVxKhS == null || ne.SinChanged == true)
+						if (currentReturnFile == null || currentProcessor.SinChanged == true)
 						{
 							if (YFcw4E7Dj2 != null)
 								YFcw4E7Dj2.Increase();
@@ -447,12 +447,12 @@ namespace ZenleRex
 								YFcw4E7Dj2.Increase();
 							}
 
-							ne.SinChanged = false;
+							currentProcessor.SinChanged = false;
 							xtowWEL6lE = true;
 							bReturnUsed = true;
 						}
 
-						QmAwiVxKhS = strTaxFilename;
+						currentReturnFile = strTaxFilename;
 
 						// save both returns in case of linked returns
 						if (TaxEngine().IsLinkedReturns)
@@ -468,21 +468,21 @@ namespace ZenleRex
 							}
 						}
 
-						if (UqPcsLA0sc == null)
+						if (openReturnFiles == null)
 						{
-							UqPcsLA0sc = new StringCollection();
+							openReturnFiles = new StringCollection();
 						}
 
-						UqPcsLA0sc.Add (QmAwiVxKhS);
+						openReturnFiles.Add (currentReturnFile);
 						// The folder part of the path is remembered so the next Save As dialog
 						// opens there. The path is expected to contain a directory separator.
-						ApplicationStorage.TaxFileSaveDir = QmAwiVxKhS.Substring (0, QmAwiVxKhS.LastIndexOf (Path.DirectorySeparatorChar));
+						ApplicationStorage.TaxFileSaveDir = currentReturnFile.Substring (0, currentReturnFile.LastIndexOf (Path.DirectorySeparatorChar));
 
 						string strFirstname = ((object)TaxEngine().GetData ("UserInfo", "FirstName")).ToString ();
 						string strLastname = ((object)TaxEngine().GetData ("UserInfo","LastName")).ToString ();
-						this.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + strFirstname + " " + strLastname + " - " + QmAwiVxKhS;
+						this.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + strFirstname + " " + strLastname + " - " + currentReturnFile;
 
-						TaxEngine().AddFileToHistory (QmAwiVxKhS);
+						TaxEngine().AddFileToHistory (currentReturnFile);
 						FillRecentReturns();
 
 						if (bReturnUsed)
@@ -544,7 +544,7 @@ namespace ZenleRex
 
 			// The loop repeats until every open return is saved or closed. Cancelling any save
 			// stops the exit.
-			while (oODwfhDtjW != null && oODwfhDtjW.ReturnsCount > 0)
+			while (explorer != null && explorer.ReturnsCount > 0)
 			{
 				if (SaveCurrentFile() == false)
 				{

@@ -38,7 +38,7 @@ namespace ZenleRex
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ZenleRexApp));
                 this.menuStrip = new System.Windows.Forms.MenuStrip();
                 this.menuStrip.BackColor = Color.White;
-                this.menuStrip.BackgroundImage = CpTwnoFXOW.MenuImgList.Images[12];
+                this.menuStrip.BackgroundImage = menuImages.MenuImgList.Images[12];
                 this.menuStrip.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
                 this.mainStatusBar = new System.Windows.Forms.StatusBar();
                 this.mainTabs = new Crownwood.Magic.Controls.TabControl();
@@ -417,9 +417,9 @@ namespace ZenleRex
             if (GetCurrentTaxReturn().DataSaved == false)
                 return;
 
-            global::A.D fixedForms = new global::A.D(o0PwlE3tJi);
-            global::A.KI printWizard = new global::A.KI(new global::A.ZS(GetCurrentTaxReturn()), new global::A.NR(ne), fixedForms,
-                new global::A.E(HriwTu59BY, fixedForms), oBSw0kgAso, primaryOption);
+            global::A.D fixedForms = new global::A.D(fedForms);
+            global::A.KI printWizard = new global::A.KI(new global::A.ZS(GetCurrentTaxReturn()), new global::A.NR(currentProcessor), fixedForms,
+                new global::A.E(provForms, fixedForms), oBSw0kgAso, primaryOption);
             printWizard.ShowDialog();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -430,7 +430,7 @@ namespace ZenleRex
             // The checks run in a fixed order and stop at the first non-empty list: eligibility,
             // then validation errors, then warnings. The submitted message is only shown when all
             // three lists are empty.
-            System.Collections.Specialized.StringCollection eligibleError = ne.EligibleForNetfile();
+            System.Collections.Specialized.StringCollection eligibleError = currentProcessor.EligibleForNetfile();
             if (eligibleError.Count != 0)
             {
                 NetFileErrors frm = new NetFileErrors(eligibleError, NetFileErrors.ErrorType.NotEligible);
@@ -438,14 +438,14 @@ namespace ZenleRex
                 return;
             }
 
-            System.Collections.Specialized.StringCollection netfileError = ne.ValidateForNetfile();
+            System.Collections.Specialized.StringCollection netfileError = currentProcessor.ValidateForNetfile();
             if (netfileError.Count != 0)
             {
                 NetFileErrors frm = new NetFileErrors(netfileError, NetFileErrors.ErrorType.Errors);
                 frm.Show();
                 return;
             }
-            StringCollection netfileWarning = ne.GetNetfileWarnings();
+            StringCollection netfileWarning = currentProcessor.GetNetfileWarnings();
             if (netfileWarning.Count != 0)
             {
                 NetFileErrors frm = new NetFileErrors(netfileWarning, NetFileErrors.ErrorType.Warnings);
@@ -486,7 +486,7 @@ namespace ZenleRex
             }
             
 
-            global::A.MR.B(ne);
+            global::A.MR.B(currentProcessor);
             global::A.PH wizard = new global::A.PH();
             DialogResult diagResult = wizard.ShowDialog();
             // Cancel and Yes both return early, so the wizard is disposed only on the remaining
@@ -562,8 +562,8 @@ namespace ZenleRex
                 // stays keyed under its new number.
                 if (sin != newSin)
                 {
-                    ne.SinChanged = true;
-                    oODwfhDtjW.UpdateCurrentReturnSin(newSin);
+                    currentProcessor.SinChanged = true;
+                    explorer.UpdateCurrentReturnSin(newSin);
                 }
 
                 // Going from married to not married clears the spouse amounts and identity so
@@ -595,10 +595,10 @@ namespace ZenleRex
                     {
                         MessageBox.Show(this, TaxEngineNLS.ErrorMessage(MSGID.ReloadProgram), "ZenleRex " + TaxEngineManager.TAX_YEARST,
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        ne.Deactivate();
+                        currentProcessor.Deactivate();
                         // The old processor is dropped here; the linked spouse return is
                         // reactivated below so its processor is rebuilt in the new language.
-                        ne = null;
+                        currentProcessor = null;
                         if (GetCurrentTaxReturn().IsLinkedReturns)
                         {
                             int spouseRetId = GetCurrentTaxReturn().SpouseReturnId;
@@ -607,20 +607,20 @@ namespace ZenleRex
                             // The spouse return must be active while its processor is created and
                             // its forms are adjusted.
                             GetCurrentTaxReturn().Activate(spouseSin);
-                            ne = CreateTaxFormProcessor(true, spouseRetId, true);
+                            currentProcessor = CreateTaxFormProcessor(true, spouseRetId, true);
                             // Notifications are paused while forms are removed so the removal does
                             // not set off recalculation partway through.
                             GetCurrentTaxReturn().DisableNotification = true;
-                            string provSymbol = ne.ProvSymbol;
+                            string provSymbol = currentProcessor.ProvSymbol;
                             // FT1163 is kept only for the provinces ON, AB and PE; it is removed
                             // for every other province.
                             if (!provSymbol.Equals("ON") && !provSymbol.Equals("AB") && !provSymbol.Equals("PE"))
                             {
-                                o0PwlE3tJi.RemoveForm("FT1163");
+                                fedForms.RemoveForm("FT1163");
                             }
                             GetCurrentTaxReturn().DisableNotification = false;
-                            oODwfhDtjW.UpdateReturn(spouseSin, ne);
-                            Explorer_ReturnChanged(this, spouseSin, ne);
+                            explorer.UpdateReturn(spouseSin, currentProcessor);
+                            Explorer_ReturnChanged(this, spouseSin, currentProcessor);
 
                             // Line236 is read while the spouse return is active, then written into
                             // the user's return after reactivating newSin, so the spouse net

@@ -50,14 +50,14 @@ namespace ZenleRex
 				// not react to a half-rebuilt state.
 				GetCurrentTaxReturn().DisableNotification = true;
 
-				TaxFormProcessor processor = ne as TaxFormProcessor;
+				TaxFormProcessor processor = currentProcessor as TaxFormProcessor;
 				string provSymbol = processor.ProvSymbol;
 				
 				// Form FT1163 is kept in the Tax Explorer only for ON, AB and PE.
 				if(!provSymbol.Equals("ON") && !provSymbol.Equals("AB") && !provSymbol.Equals("PE")) 
 				{
 					//Remove from the Tax Explorer
-					o0PwlE3tJi.RemoveForm("FT1163");
+					fedForms.RemoveForm("FT1163");
 				}
 				
 				GetCurrentTaxReturn().ReInitIODbFromMemory();
@@ -67,9 +67,9 @@ namespace ZenleRex
 				int returnId = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
 
 				//Update the ProcessorsManager
-				oODwfhDtjW.UpdateCurrentReturn(returnId, ne);
+				explorer.UpdateCurrentReturn(returnId, currentProcessor);
 				// Activation must follow the manager update so it sees the current processor.
-				this.ActivateReturn(this, returnId, ne);
+				this.ActivateReturn(this, returnId, currentProcessor);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace ZenleRex
 
 			// The backup name is the return's file name plus ".bak", for example "a.tax" becomes
 			// "a.tax.bak".
-			string autoBackup = QmAwiVxKhS + ".bak";
+			string autoBackup = currentReturnFile + ".bak";
 			bool fileDeleted = false;
 			//Backup file only if it exists
 			try
@@ -109,8 +109,8 @@ namespace ZenleRex
 
 				// A return that has never been saved to disk only gets its in-memory password
 				// changed.
-				if(passwordChanged && QmAwiVxKhS != null &&
-					QmAwiVxKhS.Length != 0 && File.Exists(QmAwiVxKhS))
+				if(passwordChanged && currentReturnFile != null &&
+					currentReturnFile.Length != 0 && File.Exists(currentReturnFile))
 				{
 					//First save the current file
 					GetCurrentTaxReturn().Save();
@@ -120,16 +120,16 @@ namespace ZenleRex
 					// The database is closed before this copy so the file can be copied and then
 					// deleted; the .bak lets the catch block restore the return if rewriting it
 					// fails.
-					File.Copy(QmAwiVxKhS, autoBackup, true);
+					File.Copy(currentReturnFile, autoBackup, true);
 					
 					//Delete the file since Save As will not use the password
 					//updated.
-					File.Delete(QmAwiVxKhS);
+					File.Delete(currentReturnFile);
 					fileDeleted = true;
 
 					// The return is rewritten into a fresh database opened with the new password,
 					// rather than saved over the old file, so the new password takes effect.
-					SQLiteDbDriver asNew = new SQLiteDbDriver(QmAwiVxKhS, GetCurrentTaxReturn().Password);
+					SQLiteDbDriver asNew = new SQLiteDbDriver(currentReturnFile, GetCurrentTaxReturn().Password);
 					asNew.CreateNewDb();
 					GetCurrentTaxReturn().SaveAsToDb(asNew);
 					
@@ -160,7 +160,7 @@ namespace ZenleRex
 				//Restore the old file if we have an error
 				if(fileDeleted && File.Exists(autoBackup)) 
 				{
-					File.Copy(autoBackup, QmAwiVxKhS, true);
+					File.Copy(autoBackup, currentReturnFile, true);
 				}
 			}
 			finally
@@ -177,16 +177,16 @@ namespace ZenleRex
 		{
 			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1224))
 			{
-				if(oODwfhDtjW != null && o0PwlE3tJi != null && HriwTu59BY != null)
+				if(explorer != null && fedForms != null && provForms != null)
 				{
-					oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+					explorer.BuildFormTree(fedForms, provForms);
 				}
 
 				if(global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 				{
-					if(Rn9wqrBngT != null)
+					if(dockingManager != null)
 					{
-						Rn9wqrBngT.Contents[0].FullTitle = "Explorateur d'impôts";
+						dockingManager.Contents[0].FullTitle = "Explorateur d'impôts";
 					}
 				
 					ia5wCf3WcH.Checked = true;
@@ -262,9 +262,9 @@ namespace ZenleRex
 				}
 				else
 				{
-					if(Rn9wqrBngT != null)
+					if(dockingManager != null)
 					{
-						Rn9wqrBngT.Contents[0].FullTitle = "Tax Explorer";
+						dockingManager.Contents[0].FullTitle = "Tax Explorer";
 					}
 
 					ia5wCf3WcH.Checked = false;
@@ -348,15 +348,15 @@ namespace ZenleRex
 				controlTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
 				t1FedTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
 		
-				if(o0PwlE3tJi != null)
+				if(fedForms != null)
 				{
-					o0PwlE3tJi.UpdateLanguage(
+					fedForms.UpdateLanguage(
 						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
-				if(HriwTu59BY != null)
+				if(provForms != null)
 				{
-					((ZenleRexForms)HriwTu59BY).UpdateLanguage(
+					((ZenleRexForms)provForms).UpdateLanguage(
 							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
@@ -424,7 +424,7 @@ namespace ZenleRex
 								TaxFormLanguage.English : TaxFormLanguage.French;
 				}
 
-				WiEwv0s16k.IsFrench = 
+				tslipManager.IsFrench = 
 					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
 				// Storing the language in ApplicationStorage keeps it for the next start.
 				Language = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
@@ -477,57 +477,57 @@ namespace ZenleRex
 				switch(button.Text)
 				{
 					case "T4":
-						WiEwv0s16k.Show_T4(true);
+						tslipManager.Show_T4(true);
 						break;
 					case "T4A":
-						WiEwv0s16k.Show_T4A(true);
+						tslipManager.Show_T4A(true);
 						break;
 					case "T4E":
-						WiEwv0s16k.Show_T4E(true);
+						tslipManager.Show_T4E(true);
 						break;
 					case "T4F":
-						WiEwv0s16k.Show_T4F(true);
+						tslipManager.Show_T4F(true);
 						break;
 					case "T4RSP":
-						WiEwv0s16k.Show_T4RSP(true);
+						tslipManager.Show_T4RSP(true);
 						break;
 					case "T4RIF":
-						WiEwv0s16k.Show_T4RIF(true);
+						tslipManager.Show_T4RIF(true);
 						break;
 					case "T4PS":
-						WiEwv0s16k.Show_T4PS(true);
+						tslipManager.Show_T4PS(true);
 						break;
 					case "T4A(OAS)":
-						WiEwv0s16k.Show_T4AOAS(true);
+						tslipManager.Show_T4AOAS(true);
 						break;
 					case "T4A(P)":
-						WiEwv0s16k.Show_T4AP(true);
+						tslipManager.Show_T4AP(true);
 						break;
 					case "T5":
-						WiEwv0s16k.Show_T5(true);
+						tslipManager.Show_T5(true);
 						break;
 					case "T5007":
-						WiEwv0s16k.Show_T5007(true);
+						tslipManager.Show_T5007(true);
 						break;
 					case "T5008":
-						WiEwv0s16k.Show_T5008(true);
+						tslipManager.Show_T5008(true);
 						break;
 					case "T3":
-						WiEwv0s16k.Show_T3(true);
+						tslipManager.Show_T3(true);
 						break;
 					case "RC62":
-						WiEwv0s16k.Show_RC62(true);
+						tslipManager.Show_RC62(true);
 						break;
 					case "T5013":
-						WiEwv0s16k.Show_T5013(true);
+						tslipManager.Show_T5013(true);
 						break;
 					case "T10":
-						WiEwv0s16k.Show_T10(true);
+						tslipManager.Show_T10(true);
 						break;
 					default:
 						// Any slip name not listed here is treated as an RL slip, whose type is
 						// passed by its text.
-						WiEwv0s16k.Show_RL(true, button.Text);
+						tslipManager.Show_RL(true, button.Text);
 						break;
 				}
 			}
@@ -543,8 +543,8 @@ namespace ZenleRex
 				// Pages of the previous return are cleared before switching processors so none
 				// point at stale data.
 				ClearPages();
-				ne = processor;
-				ni = GetCurrentTaxReturn().Activate(returnId);
+				currentProcessor = processor;
+				currentReturnId = GetCurrentTaxReturn().Activate(returnId);
 
 				//Check if we have client to active spouse menu
 				if(!GetCurrentTaxReturn().IsMaried)
@@ -563,8 +563,8 @@ namespace ZenleRex
 			
 				CreateInitialPages();
 				// The summary page reads the return just made current.
-				oODwfhDtjW.summerTxtPanel.Controls[0].Dispose();
-				oODwfhDtjW.summerTxtPanel.Controls.Add(GetReturnsCollection());
+				explorer.summerTxtPanel.Controls[0].Dispose();
+				explorer.summerTxtPanel.Controls.Add(GetReturnsCollection());
 				
 				//Refresh for the SIN switches
 				GetCurrentTaxReturn().RefreshTable("UserInfo");
@@ -579,14 +579,14 @@ namespace ZenleRex
 				}
 				else
 				{
-					QmAwiVxKhS = GetCurrentTaxReturn().FileName(returnName);
-					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + QmAwiVxKhS;
+					currentReturnFile = GetCurrentTaxReturn().FileName(returnName);
+					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + currentReturnFile;
 				}
 
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 			
 				//Rebuild the tree here
-				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+				explorer.BuildFormTree(fedForms, provForms);
 			
 				nUvsvFpvI(true);
 				int themeColor = GetCurrentTaxReturn().GetNumber("UserInfo", "ThemeCL");
@@ -640,27 +640,27 @@ namespace ZenleRex
 
             // The main processor is saved so it can be reactivated after the spouse's income is
             // refreshed; it ends as the current return.
-            TaxProcessor mainProcessor = ne;
+            TaxProcessor mainProcessor = currentProcessor;
 
 			int mainId = GetCurrentTaxReturn().GetNumber("UserInfo", "SIN");
 			int spouseId = GetCurrentTaxReturn().GetNumber("UserInfo", "SpouseSIN");
 
-			TaxProcessor spouseProcessor = oODwfhDtjW.GetProcessor(spouseId);
+			TaxProcessor spouseProcessor = explorer.GetProcessor(spouseId);
 			if(spouseProcessor != null)
 			{
-				ne = spouseProcessor;
+				currentProcessor = spouseProcessor;
 
 				//Now change the current manager
-				ni = GetCurrentTaxReturn().Activate(spouseId);
+				currentReturnId = GetCurrentTaxReturn().Activate(spouseId);
 				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 
 			//Now the main one
 			if(mainProcessor != null)
 			{
-				ne = mainProcessor;
+				currentProcessor = mainProcessor;
 			
-				ni = GetCurrentTaxReturn().Activate(mainId);
+				currentReturnId = GetCurrentTaxReturn().Activate(mainId);
 				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 		}
@@ -739,7 +739,7 @@ namespace ZenleRex
 				// Updates the bar even when reading the result threw, so it keeps its last text.
 				mainStatusBar.Update();
 				// The summary under the returns shows the same computation.
-				((global::ZenleRex.Graphics.TaxFormPage)oODwfhDtjW.summerTxtPanel.Controls[0]).Reload();
+				((global::ZenleRex.Graphics.TaxFormPage)explorer.summerTxtPanel.Controls[0]).Reload();
 			}
 		}
 
@@ -808,7 +808,7 @@ namespace ZenleRex
 
 		private void OnSlipTypeChanged(object sender, System.EventArgs e)
 		{
-			WiEwv0s16k.Clear();
+			tslipManager.Clear();
 
 			if(quebecSlipCheck.Checked)
 			{

@@ -46,21 +46,21 @@ namespace ZenleRex
 		private System.Windows.Forms.GroupBox tslipsContainer;                  // tslipsContainer
 
 		// Return and forms state.
-		private ZenleRexFedForms o0PwlE3tJi;                               // federal forms
-		private ZenleRexProvForms HriwTu59BY;                              // provincial forms
-		private TaxProcessor ne;                                           // current processor
-		private int ni;                                                    // current return index
-		private string QmAwiVxKhS;                                         // current return file
-		private StringCollection UqPcsLA0sc;                               // open return files
-		private Explorer oODwfhDtjW;                                       // returns explorer
-		private DockingManager Rn9wqrBngT;
-		private TSlipManager WiEwv0s16k;
-		private UtilityCtrl CpTwnoFXOW;                                    // menu images
-		private string VZnwHZNYbK;                                         // .tfd repository
-		private int ng;                                                    // page width (pixels)
-		private int nh;                                                    // page height (pixels)
-		private float nk = 1f;                                             // page scale in use
-		private bool JVmwY1RDb8;                                           // pages being cleared
+		private ZenleRexFedForms fedForms;                               // federal forms
+		private ZenleRexProvForms provForms;                              // provincial forms
+		private TaxProcessor currentProcessor;                                           // current processor
+		private int currentReturnId;                                                    // current return index
+		private string currentReturnFile;                                         // current return file
+		private StringCollection openReturnFiles;                               // open return files
+		private Explorer explorer;                                       // returns explorer
+		private DockingManager dockingManager;
+		private TSlipManager tslipManager;
+		private UtilityCtrl menuImages;                                    // menu images
+		private string formLayoutDir;                                         // .tfd repository
+		private int pageWidth;                                                    // page width (pixels)
+		private int pageHeight;                                                    // page height (pixels)
+		private float pageScale = 1f;                                             // page scale in use
+		private bool clearingPages;                                           // pages being cleared
 
 		// Toolbar and menus.
 		private GlassButton[] nf = new GlassButton[12];
@@ -95,7 +95,7 @@ namespace ZenleRex
 		public ZenleRexApp(string[] args)
 		{
 			// InitializeComponent takes the menu bar's background from the menu images.
-			CpTwnoFXOW = new UtilityCtrl();
+			menuImages = new UtilityCtrl();
 			InitializeComponent();
 
 			hVPwbVkrCy[0] = new SolidBrush(Color.Blue);
@@ -114,10 +114,10 @@ namespace ZenleRex
 			// Pages are laid out on US letter at the screen's resolution.
 			using (System.Drawing.Graphics graphics = this.CreateGraphics())
 			{
-				ng = (int)(8.5 * graphics.DpiX);
-				nh = (int)(11.0 * graphics.DpiY);
+				pageWidth = (int)(8.5 * graphics.DpiX);
+				pageHeight = (int)(11.0 * graphics.DpiY);
 			}
-			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
+			formLayoutDir = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
 			// The updater program: the Updater setting, else the updater beside this program.
 			vTSwXSmKQ0 = ApplicationStorage.GetProperty("Updater");
 			if (vTSwXSmKQ0 == null || vTSwXSmKQ0.Length == 0)
@@ -157,7 +157,7 @@ namespace ZenleRex
 			helpTabPage.Controls.Add(helpControl);
 
 			mainTabs.TabPages.Add(controlTabPage);
-			WiEwv0s16k = new TSlipManager(GetCurrentTaxReturn(), tslipsTabPage);
+			tslipManager = new TSlipManager(GetCurrentTaxReturn(), tslipsTabPage);
 			CreateFedTSlipButtons();
 
 			mainStatusBar.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
@@ -368,7 +368,7 @@ namespace ZenleRex
 		private Control GetReturnsCollection()
 		{
 			TaxEngineManager engine = GetCurrentTaxReturn().ID == -1 ? null : GetCurrentTaxReturn();
-			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, ng / 3, (int)(nh / 1.8), 0, VZnwHZNYbK + @"Federal\Summary.tfd", false);
+			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, pageWidth / 3, (int)(pageHeight / 1.8), 0, formLayoutDir + @"Federal\Summary.tfd", false);
 			page.Dock = DockStyle.Fill;
 			return page;
 		}
@@ -433,8 +433,8 @@ namespace ZenleRex
 			toolGroup.Controls.Clear();
 			CreateToolBar(true);
 			no(false);
-			if (Rn9wqrBngT != null)
-				Rn9wqrBngT.HideAllContents();
+			if (dockingManager != null)
+				dockingManager.HideAllContents();
 			mainTabs.SelectedTab = startTabPage;
 			mainStatusBar.Text = " ";
 		}

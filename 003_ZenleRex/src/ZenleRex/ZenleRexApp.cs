@@ -60,13 +60,13 @@ namespace ZenleRex
 		protected ToolStripMenuItem ToolsMenu() 
 		{
 				ToolStripMenuItem toolsMenu = new ToolStripMenuItem("&Tools");
-				ToolStripMenuItem conciergeItem = new ToolStripMenuItem("&Wizard...", this.CpTwnoFXOW.MenuImgList.Images[3], new EventHandler(conciergeItem_Click));
-				ToolStripMenuItem validateItem = new ToolStripMenuItem("&Validate", this.CpTwnoFXOW.MenuImgList.Images[10], new EventHandler(this.OnValidateClick));
+				ToolStripMenuItem conciergeItem = new ToolStripMenuItem("&Wizard...", this.menuImages.MenuImgList.Images[3], new EventHandler(conciergeItem_Click));
+				ToolStripMenuItem validateItem = new ToolStripMenuItem("&Validate", this.menuImages.MenuImgList.Images[10], new EventHandler(this.OnValidateClick));
 				// These two items are kept in fields rather than locals, so they remain reachable
 				// after the menu is built.
 				kDTwemnOGD = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(this.OnReturnsUnlink));
 				YmWwrpoxjW = new ToolStripMenuItem("&Link returns", null, new EventHandler(this.OnReturnsLink));
-				ToolStripMenuItem printosaurus = new ToolStripMenuItem("&Set password...", this.CpTwnoFXOW.MenuImgList.Images[9], new EventHandler(this.printosaurus_Click));
+				ToolStripMenuItem printosaurus = new ToolStripMenuItem("&Set password...", this.menuImages.MenuImgList.Images[9], new EventHandler(this.printosaurus_Click));
 				ToolStripMenuItem updateOptionsItem = new ToolStripMenuItem("&Update Options...", null, new EventHandler(this.UpdateTaxForms));
 
 				toolsMenu.Tag = new MenuText("&Tools", "&Outils");
@@ -119,7 +119,7 @@ namespace ZenleRex
 		protected ToolStripMenuItem WindowMenu() 
 		{
 			ToolStripMenuItem windowMenu = new ToolStripMenuItem("Window");
-			ToolStripMenuItem viewItem = new ToolStripMenuItem("Zoom", this.CpTwnoFXOW.MenuImgList.Images[2]);
+			ToolStripMenuItem viewItem = new ToolStripMenuItem("Zoom", this.menuImages.MenuImgList.Images[2]);
 			ToolStripMenuItem languageItem = new ToolStripMenuItem("Language", null);
 			ToolStripMenuItem zoom75Item = new ToolStripMenuItem("75%", null, new EventHandler(this.OnZoom));
 			// The 100% item is kept in a field, and it starts checked to match the default zoom.
@@ -157,7 +157,7 @@ namespace ZenleRex
 
 			// The tax year is built into both the caption and its French Tag, so the two stay
 			// consistent.
-			ToolStripMenuItem aboutItem = new ToolStripMenuItem("&About ZenleRex " + TaxEngineManager.TAX_YEARST + "...", this.CpTwnoFXOW.MenuImgList.Images[8], new EventHandler(this.HandleHelpAboutBox));
+			ToolStripMenuItem aboutItem = new ToolStripMenuItem("&About ZenleRex " + TaxEngineManager.TAX_YEARST + "...", this.menuImages.MenuImgList.Images[8], new EventHandler(this.HandleHelpAboutBox));
 			ToolStripMenuItem helpItem = new ToolStripMenuItem("&ZenleRex " + TaxEngineManager.TAX_YEARST + " Help...", null, new EventHandler(this.HandleHelp));
 			ToolStripMenuItem payItem = new ToolStripMenuItem("&Payment...", null, new EventHandler(this.HandleRegisterBox));
 			ToolStripMenuItem checkItem = new ToolStripMenuItem("&Check for updates", null, new EventHandler(this.HandleCheckForUpdate));
@@ -187,34 +187,34 @@ namespace ZenleRex
 		{
 			// On later calls the manager already exists, so the explorer and its handlers are
 			// created only once. Here the existing contents are just shown again.
-			if (this.Rn9wqrBngT!= null)
+			if (this.dockingManager!= null)
 			{
-				this.Rn9wqrBngT.ShowAllContents();
+				this.dockingManager.ShowAllContents();
 			}
 			else
 			{
-				this.oODwfhDtjW =  new Explorer(this.GetReturnsCollection());
-				this.oODwfhDtjW.ProcessReturnSelected += new Explorer.ReturnSelectedHandler(this.OnTaxReturnSelected);
-				this.oODwfhDtjW.ProcessFormSelected += new Explorer.FormSelectedHandler(this.OnProcessFormSelected);
+				this.explorer =  new Explorer(this.GetReturnsCollection());
+				this.explorer.ProcessReturnSelected += new Explorer.ReturnSelectedHandler(this.OnTaxReturnSelected);
+				this.explorer.ProcessFormSelected += new Explorer.FormSelectedHandler(this.OnProcessFormSelected);
 				//Init docking manager
-				this.Rn9wqrBngT = new DockingManager(this, VisualStyle.IDE);		
+				this.dockingManager = new DockingManager(this, VisualStyle.IDE);		
 				// InnerControl and OuterControl set the bounds the docking manager docks between,
 				// so they must be assigned before any content is added.
-				this.Rn9wqrBngT.InnerControl = this.mainTabs;
-				this.Rn9wqrBngT.OuterControl = this.toolGroup;
+				this.dockingManager.InnerControl = this.mainTabs;
+				this.dockingManager.OuterControl = this.toolGroup;
 				//Change visual Style
-				this.Rn9wqrBngT.CaptionFont = new Font("Arial", 12.5f, FontStyle.Bold, GraphicsUnit.Point, 0);
-				this.Rn9wqrBngT.ActiveTextColor = Color.White;
-				this.Rn9wqrBngT.InactiveTextColor = Color.Black;
+				this.dockingManager.CaptionFont = new Font("Arial", 12.5f, FontStyle.Bold, GraphicsUnit.Point, 0);
+				this.dockingManager.ActiveTextColor = Color.White;
+				this.dockingManager.InactiveTextColor = Color.Black;
 				//Add explorer
-				Content cont = this.Rn9wqrBngT.Contents.Add(this.oODwfhDtjW, "Tax Explorer");
+				Content cont = this.dockingManager.Contents.Add(this.explorer, "Tax Explorer");
 				cont.DisplaySize = new Size(250, 400);
 				cont.DisplayLocation = new Point(150, 150);
 				cont.AutoHideSize = new Size(250, 400);
 				// With no close button and no redocking, the explorer stays docked on the left.
 				cont.CloseButton = false;
 				//Display content
-				WindowContent wc = this.Rn9wqrBngT.AddContentWithState(cont, State.DockLeft);
+				WindowContent wc = this.dockingManager.AddContentWithState(cont, State.DockLeft);
 				wc.RedockAllowed = false;
 			}
 		}
