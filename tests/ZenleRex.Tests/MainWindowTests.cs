@@ -63,8 +63,8 @@ namespace ZenleRex.Tests
             Func<string[]> texts = () => new[] { TabTitles(window)[0], TabTitles(window)[5], MenuTexts(window) };
 
             string[] before = (string[])window.Invoke(texts);
-            string[] french = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "ia5wCf3WcH").PerformClick(); return texts(); }));
-            string[] back = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "F4cwmStqQJ").PerformClick(); return texts(); }));
+            string[] french = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "frenchItem").PerformClick(); return texts(); }));
+            string[] back = (string[])window.Invoke(new Func<string[]>(() => { Get<ToolStripMenuItem>(window, "englishItem").PerformClick(); return texts(); }));
             window.Invoke(new Action(window.Dispose));
             ui.Join(20000);
 
@@ -84,7 +84,7 @@ namespace ZenleRex.Tests
             Thread ui;
             Form window = StartWindow(out ui);
             bool[] enabled = (bool[])window.Invoke(new Func<bool[]>(() => new[] { Get<ToolStripMenuItem>(window, "wizardItem").Enabled,
-                Get<ToolStripMenuItem>(window, "YmWwrpoxjW").Enabled, Get<ToolStripMenuItem>(window, "kDTwemnOGD").Enabled }));
+                Get<ToolStripMenuItem>(window, "linkReturnsItem").Enabled, Get<ToolStripMenuItem>(window, "unlinkReturnsItem").Enabled }));
             window.Invoke(new Action(window.Dispose));
             ui.Join(20000);
 

@@ -476,7 +476,7 @@ namespace ZenleRex.Tests
             try
             {
                 Answers answers = new Answers { File = System.IO.Path.ChangeExtension(NewFile(), "pdf"), Message = DialogResult.Yes };
-                Run(window, Get<Button[]>(window, "nf")[3].PerformClick, answers.To);
+                Run(window, Get<Button[]>(window, "toolButtons")[3].PerformClick, answers.To);
 
                 Assert.True(window.Enabled);
                 Assert.Contains("(8955.45)", PrintTests.PageText(answers.File));

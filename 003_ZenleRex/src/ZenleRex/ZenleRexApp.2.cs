@@ -82,10 +82,10 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnTaxFileNew);
 
       toolGroup.Controls.Add(button);
-      // nf is indexed by slot, not by position on screen. New is 0, Open 1, Save 2, Print 3,
+      // toolButtons is indexed by slot, not by position on screen. New is 0, Open 1, Save 2, Print 3,
       // Wizard 4, Validate 5, Forms 6, the filing button 7, Dependants 8, RRSP 9, Help 10 and
       // Optimizer 11.
-      nf[0] = button;
+      toolButtons[0] = button;
 			
       // Open File Button
         
@@ -119,11 +119,11 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnTaxFileOpen);
 
       toolGroup.Controls.Add(button);
-      nf[1] = button;
+      toolButtons[1] = button;
 
-      // Save is cleared first so that nf[2] is null when minimum is true. When minimum is true,
+      // Save is cleared first so that toolButtons[2] is null when minimum is true. When minimum is true,
       // slots 3 to 9 and 11 are not touched here and keep whatever they held before.
-      nf[2] = null; //save
+      toolButtons[2] = null; //save
 
       // With minimum set, only New, Open, Language and Help are built, at x = 0, 72, 144 and 216.
       if(!minimum)
@@ -162,7 +162,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnTaxFileSave);
 
       toolGroup.Controls.Add(button);
-      nf[2] = button;
+      toolButtons[2] = button;
       
       // Print return Button
 
@@ -198,7 +198,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnPrintClick);
 
       toolGroup.Controls.Add(button);
-      nf[3] = button;
+      toolButtons[3] = button;
 
       // Quick Start button
 
@@ -232,7 +232,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnWizardClick);
       
       toolGroup.Controls.Add(button);
-      nf[4] = button;
+      toolButtons[4] = button;
 
       // Dependants button
 
@@ -270,7 +270,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnDependantsClick);
 
       toolGroup.Controls.Add(button);
-      nf[8] = button;
+      toolButtons[8] = button;
 
       // RRSP button
 
@@ -310,7 +310,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnRrspClick);
 
       toolGroup.Controls.Add(button);
-      nf[9] = button;
+      toolButtons[9] = button;
 
       // Optimizer button
 
@@ -344,7 +344,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnOptimizerClick);
 
       toolGroup.Controls.Add(button);
-      nf[11] = button;
+      toolButtons[11] = button;
 
       // Validate Button
 	
@@ -380,7 +380,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnValidateClick);
 
       toolGroup.Controls.Add(button);
-      nf[5] = button;
+      toolButtons[5] = button;
       
       // Forms File Button
 
@@ -415,7 +415,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnFormsClick);
 
       toolGroup.Controls.Add(button);
-      nf[6] = button;
+      toolButtons[6] = button;
 
       // File File Button
 
@@ -460,7 +460,7 @@ namespace ZenleRex
       button.Click += new System.EventHandler(OnNetfileClick);
 
       toolGroup.Controls.Add(button);
-      nf[7] = button;
+      toolButtons[7] = button;
 
       // T183 Button
 
@@ -503,8 +503,8 @@ namespace ZenleRex
       // Language File Button
 
       button = new GlassButton();
-      // The language button is also kept in AdjwU8GhDa, apart from the toolbar's control list.
-      AdjwU8GhDa = button;
+      // The language button is also kept in languageButton, apart from the toolbar's control list.
+      languageButton = button;
 
       button.Location = new Point(bw, bh);
 
@@ -568,8 +568,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(HandleHelp);
 
-      // Help fills nf slot 10 in both the minimum and the full layout.
-      nf[10] = button;
+      // Help fills toolButtons slot 10 in both the minimum and the full layout.
+      toolButtons[10] = button;
       toolGroup.Controls.Add(button);
 
       // Repaint once after all buttons are added, so the toolbar shows the new set.

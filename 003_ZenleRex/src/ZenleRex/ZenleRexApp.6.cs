@@ -633,8 +633,8 @@ namespace ZenleRex
 			{
 				// The previously checked zoom item is unchecked before the new one takes its
 				// place, so only one item stays checked.
-				DPwwIuJc7q.Checked = false;
-				DPwwIuJc7q = item;
+				checkedZoomItem.Checked = false;
+				checkedZoomItem = item;
 				item.Checked = true;
 
 				// A Tag that matches none of these cases leaves ScaleFactor unchanged, but the
@@ -681,14 +681,14 @@ namespace ZenleRex
 					components.Dispose();
 				}
 
-				nd.Dispose();
-				qVMw3rBi0E.Dispose ();
+				statusBorderPen.Dispose();
+				statusTextBrush.Dispose ();
 				
-				// Each element of hVPwbVkrCy is disposed, so none of them may be null when the
+				// Each element of statusPanelBrushes is disposed, so none of them may be null when the
 				// form is disposed.
-				for (int i = 0; i < hVPwbVkrCy.Length; i++)
+				for (int i = 0; i < statusPanelBrushes.Length; i++)
 				{
-					hVPwbVkrCy[i].Dispose ();
+					statusPanelBrushes[i].Dispose ();
 				}
 			}
 			

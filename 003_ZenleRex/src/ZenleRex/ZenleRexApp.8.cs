@@ -189,9 +189,9 @@ namespace ZenleRex
 						dockingManager.Contents[0].FullTitle = "Explorateur d'impôts";
 					}
 				
-					ia5wCf3WcH.Checked = true;
-					F4cwmStqQJ.Checked = false;
-					AdjwU8GhDa.Text = "English";
+					frenchItem.Checked = true;
+					englishItem.Checked = false;
+					languageButton.Text = "English";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
 					foreach(ToolStripItem item in menuStrip.Items)
 					{
@@ -220,44 +220,44 @@ namespace ZenleRex
 						}
 					}
 
-					nf[0].Text = "Nouveau";
-					nf[0].ToolTipText = "Créez une nouvelle déclaraction";
-					nf[1].Text = "Ouvrir";
-					nf[1].ToolTipText = "Ouvrez une déclaraction existante";
+					toolButtons[0].Text = "Nouveau";
+					toolButtons[0].ToolTipText = "Créez une nouvelle déclaraction";
+					toolButtons[1].Text = "Ouvrir";
+					toolButtons[1].ToolTipText = "Ouvrez une déclaraction existante";
 
-					// nf[2] and later exist only when the full toolbar is built; New and Open are
+					// toolButtons[2] and later exist only when the full toolbar is built; New and Open are
 					// always present.
-					if(nf[2] != null)
+					if(toolButtons[2] != null)
 					{
-						nf[2].Text = "Enregistrer";
-						nf[2].ToolTipText = "Enregistrer votre déclaraction";
-						nf[3].Text = "Imprimer";
-						nf[3].ToolTipText = "Imprimer votre déclaraction";
-						nf[4].Text = "Assistant";
-						nf[4].ToolTipText = "Appelez l'assistant de démarage rapide";
-						nf[5].Text = "Valider";
-						nf[5].ToolTipText = "Vérifiez s'il ya des erreurs ou des \navertissements dans votre déclaraction";
-						nf[6].Text = "Formulaires";
-						nf[6].ToolTipText = "Ajoutez ou enlevez des formulaires \nde votre déclaraction";
+						toolButtons[2].Text = "Enregistrer";
+						toolButtons[2].ToolTipText = "Enregistrer votre déclaraction";
+						toolButtons[3].Text = "Imprimer";
+						toolButtons[3].ToolTipText = "Imprimer votre déclaraction";
+						toolButtons[4].Text = "Assistant";
+						toolButtons[4].ToolTipText = "Appelez l'assistant de démarage rapide";
+						toolButtons[5].Text = "Valider";
+						toolButtons[5].ToolTipText = "Vérifiez s'il ya des erreurs ou des \navertissements dans votre déclaraction";
+						toolButtons[6].Text = "Formulaires";
+						toolButtons[6].ToolTipText = "Ajoutez ou enlevez des formulaires \nde votre déclaraction";
 						if(StartPageCtrl.bn())
 						{
-							nf[7].Text = "TED";
-							nf[7].ToolTipText = "Appelez l'assistant de TED";
+							toolButtons[7].Text = "TED";
+							toolButtons[7].ToolTipText = "Appelez l'assistant de TED";
 						}
 						else 
 						{
-							nf[7].Text = "IMPÔTNET";
-							nf[7].ToolTipText = "Appelez l'assistant de l'IMPÔTNET";
+							toolButtons[7].Text = "IMPÔTNET";
+							toolButtons[7].ToolTipText = "Appelez l'assistant de l'IMPÔTNET";
 						}
-						nf[8].Text = "Pers. à charge";
-						nf[8].ToolTipText = "Écrivez ou modifiez les informations \nde personnes à charge";
-						nf[9].Text = "REER/RAP/REEP";
-						nf[9].ToolTipText = "Écrivez ou modifiez vos montants de REER/RAP/REEP";
-						nf[10].ToolTipText = "Allez à la page d'aide";
-						AdjwU8GhDa.ToolTipText = "Change the language to English";	
+						toolButtons[8].Text = "Pers. à charge";
+						toolButtons[8].ToolTipText = "Écrivez ou modifiez les informations \nde personnes à charge";
+						toolButtons[9].Text = "REER/RAP/REEP";
+						toolButtons[9].ToolTipText = "Écrivez ou modifiez vos montants de REER/RAP/REEP";
+						toolButtons[10].ToolTipText = "Allez à la page d'aide";
+						languageButton.ToolTipText = "Change the language to English";	
 
-						nf[11].Text = "Optimiseur";
-						nf[11].ToolTipText = "Laissez ZenleRex optimiser votre déclaration";
+						toolButtons[11].Text = "Optimiseur";
+						toolButtons[11].ToolTipText = "Laissez ZenleRex optimiser votre déclaration";
 					}
 				}
 				else
@@ -267,9 +267,9 @@ namespace ZenleRex
 						dockingManager.Contents[0].FullTitle = "Tax Explorer";
 					}
 
-					ia5wCf3WcH.Checked = false;
-					F4cwmStqQJ.Checked = true;
-					AdjwU8GhDa.Text = "Français";
+					frenchItem.Checked = false;
+					englishItem.Checked = true;
+					languageButton.Text = "Français";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
 
 					foreach(ToolStripItem item in menuStrip.Items)
@@ -297,43 +297,43 @@ namespace ZenleRex
 						}
 					}
 
-					nf[0].Text = "New";
-					nf[1].Text = "Open";
-					nf[0].ToolTipText = "Create a new return";
-					nf[1].ToolTipText = "Open an existing return";
+					toolButtons[0].Text = "New";
+					toolButtons[1].Text = "Open";
+					toolButtons[0].ToolTipText = "Create a new return";
+					toolButtons[1].ToolTipText = "Open an existing return";
 
-					AdjwU8GhDa.ToolTipText = "Changez la langue en Englais";
+					languageButton.ToolTipText = "Changez la langue en Englais";
 
-					if(nf[2] != null)
+					if(toolButtons[2] != null)
 					{
-						nf[2].Text = "Save";
-						nf[3].Text = "Print";
-						nf[4].Text = "Wizard";
-						nf[5].Text = "Validate";
-						nf[6].Text = "Forms";
-						nf[11].Text = "Optimizer";
+						toolButtons[2].Text = "Save";
+						toolButtons[3].Text = "Print";
+						toolButtons[4].Text = "Wizard";
+						toolButtons[5].Text = "Validate";
+						toolButtons[6].Text = "Forms";
+						toolButtons[11].Text = "Optimizer";
 						if(StartPageCtrl.bn())
 						{
-							nf[7].Text = "EFILE";
-							nf[7].ToolTipText = "Invoke the EFILE wizard";
+							toolButtons[7].Text = "EFILE";
+							toolButtons[7].ToolTipText = "Invoke the EFILE wizard";
 						}
 						else 
 						{
-							nf[7].Text = "NETFILE";
-							nf[7].ToolTipText = "Invoke the NETFILE wizard";
+							toolButtons[7].Text = "NETFILE";
+							toolButtons[7].ToolTipText = "Invoke the NETFILE wizard";
 						}
-						nf[8].Text = "Dependants";
-						nf[9].Text = "RRSP/HBP/LLP";
-						nf[10].Text = "Help";
-						nf[2].ToolTipText = "Save your return";
-						nf[3].ToolTipText = "Print your return";
-						nf[4].ToolTipText = "Invoke the quick start wizard";
-						nf[5].ToolTipText = "Check for errors or warning in your return";
-						nf[6].ToolTipText = "Add or remove form from your return";
-						nf[8].ToolTipText = "Enter or modify your dependants info";
-						nf[9].ToolTipText = "Enter or modify your RRSP/HBL/LLP amounts";
-						nf[10].ToolTipText = "Go to the help page";	
-						nf[11].ToolTipText = "Let ZenleRex optimize your return";	
+						toolButtons[8].Text = "Dependants";
+						toolButtons[9].Text = "RRSP/HBP/LLP";
+						toolButtons[10].Text = "Help";
+						toolButtons[2].ToolTipText = "Save your return";
+						toolButtons[3].ToolTipText = "Print your return";
+						toolButtons[4].ToolTipText = "Invoke the quick start wizard";
+						toolButtons[5].ToolTipText = "Check for errors or warning in your return";
+						toolButtons[6].ToolTipText = "Add or remove form from your return";
+						toolButtons[8].ToolTipText = "Enter or modify your dependants info";
+						toolButtons[9].ToolTipText = "Enter or modify your RRSP/HBL/LLP amounts";
+						toolButtons[10].ToolTipText = "Go to the help page";	
+						toolButtons[11].ToolTipText = "Let ZenleRex optimize your return";	
 					}	
 				
 				}
@@ -408,7 +408,7 @@ namespace ZenleRex
 
 				if(menuItem != null)
 				{
-					if(menuItem == ia5wCf3WcH)
+					if(menuItem == frenchItem)
 					{
 						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
 					}
@@ -455,17 +455,17 @@ namespace ZenleRex
 				}
 			
 				//Restore the current selected item if it exists
-				if(nj != null)
+				if(selectedSlipButton != null)
 				{
 					// The previously selected slip button is returned to its normal look before
 					// the new one is highlighted.
-					nj.ImageList = null;
-					nj.BackColor = Color.DarkBlue;
-					nj.OuterBorderColor = Color.Transparent;
-					nj.InnerBorderColor = Color.Transparent;
+					selectedSlipButton.ImageList = null;
+					selectedSlipButton.BackColor = Color.DarkBlue;
+					selectedSlipButton.OuterBorderColor = Color.Transparent;
+					selectedSlipButton.InnerBorderColor = Color.Transparent;
 				}
 
-				nj = button;
+				selectedSlipButton = button;
 				
 				button.ImageList = imageList;
 				button.ImageIndex = 9;
@@ -549,16 +549,16 @@ namespace ZenleRex
 				//Check if we have client to active spouse menu
 				if(!GetCurrentTaxReturn().IsMaried)
 				{
-					YmWwrpoxjW.Enabled = false;
-					kDTwemnOGD.Enabled = false;
+					linkReturnsItem.Enabled = false;
+					unlinkReturnsItem.Enabled = false;
 				}
 				else
 				{
 					bool isLinked = GetCurrentTaxReturn().IsLinkedReturns;
-					if(kDTwemnOGD != null)	
-						kDTwemnOGD.Enabled = isLinked;
-					if(YmWwrpoxjW != null)
-						YmWwrpoxjW.Enabled = !isLinked;
+					if(unlinkReturnsItem != null)	
+						unlinkReturnsItem.Enabled = isLinked;
+					if(linkReturnsItem != null)
+						linkReturnsItem.Enabled = !isLinked;
 				}
 			
 				CreateInitialPages();
@@ -604,9 +604,9 @@ namespace ZenleRex
 				}
 
 				// Re-showing the selected slip type loads the slips of the newly activated return.
-				if(nj != null)
+				if(selectedSlipButton != null)
 				{
-					OnSlipButton_Click(nj, null);
+					OnSlipButton_Click(selectedSlipButton, null);
 				}
 			}
 		}
@@ -687,9 +687,9 @@ namespace ZenleRex
 					e.Bounds.X, e.Bounds.Y,
 					e.Bounds.Width, e.Bounds.Height);
 				
-				graphics.DrawRectangle(nd, e.Bounds);
-				e.Graphics.FillRectangle((Brush)hVPwbVkrCy[e.Index], e.Bounds);
-				graphics.DrawString(statusBar.Text, statusBar.Font, (Brush)qVMw3rBi0E,
+				graphics.DrawRectangle(statusBorderPen, e.Bounds);
+				e.Graphics.FillRectangle((Brush)statusPanelBrushes[e.Index], e.Bounds);
+				graphics.DrawString(statusBar.Text, statusBar.Font, (Brush)statusTextBrush,
 					textBounds);
 			}
 		}

@@ -63,22 +63,22 @@ namespace ZenleRex
 		private bool clearingPages;                                           // pages being cleared
 
 		// Toolbar and menus.
-		private GlassButton[] nf = new GlassButton[12];
-		private GlassButton nj;                                            // selected slip button
-		private GlassButton AdjwU8GhDa;                                    // language button
-		private ToolStripMenuItem DPwwIuJc7q;                              // checked zoom item
-		private ToolStripMenuItem ia5wCf3WcH;                              // Français
-		private ToolStripMenuItem F4cwmStqQJ;                              // English
-		private ToolStripMenuItem kDTwemnOGD;                              // Unlink returns
-		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
+		private GlassButton[] toolButtons = new GlassButton[12];
+		private GlassButton selectedSlipButton;                                            // selected slip button
+		private GlassButton languageButton;                                    // language button
+		private ToolStripMenuItem checkedZoomItem;                              // checked zoom item
+		private ToolStripMenuItem frenchItem;                              // Français
+		private ToolStripMenuItem englishItem;                              // English
+		private ToolStripMenuItem unlinkReturnsItem;                              // Unlink returns
+		private ToolStripMenuItem linkReturnsItem;                              // Link returns
 		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
 		private ToolStripMenuItem[] returnItems;                           // File items needing a return
 		private ToolStripMenuItem recentItem;                              // File > Recent returns
 
 		// Status bar painting.
-		private Pen nd = new Pen(Color.Yellow);
-		private SolidBrush qVMw3rBi0E = new SolidBrush(Color.Black);
-		private SolidBrush[] hVPwbVkrCy = new SolidBrush[3];
+		private Pen statusBorderPen = new Pen(Color.Yellow);
+		private SolidBrush statusTextBrush = new SolidBrush(Color.Black);
+		private SolidBrush[] statusPanelBrushes = new SolidBrush[3];
 
 		// Licence and trial.
 		private SerialsManager serialsManager;
@@ -98,9 +98,9 @@ namespace ZenleRex
 			menuImages = new UtilityCtrl();
 			InitializeComponent();
 
-			hVPwbVkrCy[0] = new SolidBrush(Color.Blue);
-			hVPwbVkrCy[1] = new SolidBrush(Color.Green);
-			hVPwbVkrCy[2] = new SolidBrush(Color.Pink);
+			statusPanelBrushes[0] = new SolidBrush(Color.Blue);
+			statusPanelBrushes[1] = new SolidBrush(Color.Green);
+			statusPanelBrushes[2] = new SolidBrush(Color.Pink);
 
 			// Fit the window into the screen's working area.
 			Rectangle workingArea = Screen.FromControl(this).WorkingArea;
@@ -386,7 +386,7 @@ namespace ZenleRex
 		/// </summary>
 		private void kr8SWDjis()
 		{
-			if (nf[2] == null)
+			if (toolButtons[2] == null)
 			{
 				toolGroup.Controls.Clear();
 				CreateToolBar(false);
@@ -414,15 +414,15 @@ namespace ZenleRex
 					item.Enabled = state;
 			}
 			// Linking needs a return (ActivateReturn enables the one that applies).
-			if (!state && kDTwemnOGD != null)
-				kDTwemnOGD.Enabled = YmWwrpoxjW.Enabled = false;
+			if (!state && unlinkReturnsItem != null)
+				unlinkReturnsItem.Enabled = linkReturnsItem.Enabled = false;
 			// The wizard edits the open return, as the toolbar's Wizard button that comes with one.
 			if (wizardItem != null)
 				wizardItem.Enabled = state;
-			for (int i = 2; i < nf.Length; i++)
+			for (int i = 2; i < toolButtons.Length; i++)
 			{
-				if (nf[i] != null && i != 10)
-					nf[i].Enabled = state;
+				if (toolButtons[i] != null && i != 10)
+					toolButtons[i].Enabled = state;
 			}
 		}
 

@@ -64,16 +64,16 @@ namespace ZenleRex
 				ToolStripMenuItem validateItem = new ToolStripMenuItem("&Validate", this.menuImages.MenuImgList.Images[10], new EventHandler(this.OnValidateClick));
 				// These two items are kept in fields rather than locals, so they remain reachable
 				// after the menu is built.
-				kDTwemnOGD = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(this.OnReturnsUnlink));
-				YmWwrpoxjW = new ToolStripMenuItem("&Link returns", null, new EventHandler(this.OnReturnsLink));
+				unlinkReturnsItem = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(this.OnReturnsUnlink));
+				linkReturnsItem = new ToolStripMenuItem("&Link returns", null, new EventHandler(this.OnReturnsLink));
 				ToolStripMenuItem printosaurus = new ToolStripMenuItem("&Set password...", this.menuImages.MenuImgList.Images[9], new EventHandler(this.printosaurus_Click));
 				ToolStripMenuItem updateOptionsItem = new ToolStripMenuItem("&Update Options...", null, new EventHandler(this.UpdateTaxForms));
 
 				toolsMenu.Tag = new MenuText("&Tools", "&Outils");
 				conciergeItem.Tag = new MenuText("&Wizard...", "&Assistant...");
 				validateItem.Tag = new MenuText("&Validate", "&Valider");
-				kDTwemnOGD.Tag = new MenuText("&Unlink returns", "&Détacher les déclarations");
-				YmWwrpoxjW.Tag = new MenuText("&Link returns", "&Liez une déclaration");
+				unlinkReturnsItem.Tag = new MenuText("&Unlink returns", "&Détacher les déclarations");
+				linkReturnsItem.Tag = new MenuText("&Link returns", "&Liez une déclaration");
 				updateOptionsItem.Tag = new MenuText("U&pdate Options...", "&Options de mise à jour...");
 				printosaurus.Tag = new MenuText("&Set password...", "Dé&finir un mot de passe...");
 
@@ -88,8 +88,8 @@ namespace ZenleRex
 						new ToolStripSeparator(),
 						validateItem,
 						new ToolStripSeparator(),
-						YmWwrpoxjW,
-						kDTwemnOGD, 
+						linkReturnsItem,
+						unlinkReturnsItem, 
 						new ToolStripSeparator(),
 						updateOptionsItem
 					});
@@ -103,8 +103,8 @@ namespace ZenleRex
 						new ToolStripSeparator(),
 						validateItem,
 						new ToolStripSeparator(),
-						YmWwrpoxjW,
-						kDTwemnOGD, 
+						linkReturnsItem,
+						unlinkReturnsItem, 
 						new ToolStripSeparator(),
 						printosaurus,
 						new ToolStripSeparator(),
@@ -123,7 +123,7 @@ namespace ZenleRex
 			ToolStripMenuItem languageItem = new ToolStripMenuItem("Language", null);
 			ToolStripMenuItem zoom75Item = new ToolStripMenuItem("75%", null, new EventHandler(this.OnZoom));
 			// The 100% item is kept in a field, and it starts checked to match the default zoom.
-			DPwwIuJc7q = new ToolStripMenuItem("100%", null, new EventHandler(this.OnZoom));
+			checkedZoomItem = new ToolStripMenuItem("100%", null, new EventHandler(this.OnZoom));
 			ToolStripMenuItem zoom125Item = new ToolStripMenuItem("125%", null, new EventHandler(this.OnZoom));
 			ToolStripMenuItem zoom150Item = new ToolStripMenuItem("150%", null, new EventHandler(this.OnZoom));
 			ToolStripMenuItem zoom175Item = new ToolStripMenuItem("175%", null, new EventHandler(this.OnZoom));
@@ -131,21 +131,21 @@ namespace ZenleRex
 
 			// All six zoom items share OnZoom, so each one carries its percentage as a Tag string.
 			zoom75Item.Tag = "75";
-			DPwwIuJc7q.Checked = true;//default
-			DPwwIuJc7q.Tag = "100";
+			checkedZoomItem.Checked = true;//default
+			checkedZoomItem.Tag = "100";
 			zoom125Item.Tag = "125";
 			zoom150Item.Tag = "150";
 			zoom175Item.Tag = "175";
 			zoom200Item.Tag = "200";
 
 			// Both language items share OnLanguage. English starts checked as the default.
-			ia5wCf3WcH = new ToolStripMenuItem("Français", null, new EventHandler(this.OnLanguage));
-			F4cwmStqQJ = new ToolStripMenuItem("English", null, new EventHandler(this.OnLanguage));
-			F4cwmStqQJ.Checked = true; //default
+			frenchItem = new ToolStripMenuItem("Français", null, new EventHandler(this.OnLanguage));
+			englishItem = new ToolStripMenuItem("English", null, new EventHandler(this.OnLanguage));
+			englishItem.Checked = true; //default
 
 			// English is listed before Français, whatever the current language is.
-			languageItem.DropDownItems.AddRange(new ToolStripMenuItem[] {F4cwmStqQJ, ia5wCf3WcH});
-			viewItem.DropDownItems.AddRange(new ToolStripMenuItem[] {zoom75Item, DPwwIuJc7q, zoom125Item, zoom150Item, zoom175Item, zoom200Item});
+			languageItem.DropDownItems.AddRange(new ToolStripMenuItem[] {englishItem, frenchItem});
+			viewItem.DropDownItems.AddRange(new ToolStripMenuItem[] {zoom75Item, checkedZoomItem, zoom125Item, zoom150Item, zoom175Item, zoom200Item});
 			windowMenu.DropDownItems.AddRange(new ToolStripMenuItem[] {viewItem,  languageItem});
 
 			return windowMenu;
