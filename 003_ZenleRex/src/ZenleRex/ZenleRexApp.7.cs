@@ -470,7 +470,7 @@ namespace ZenleRex
 
             // When this flag is set, Netfile is closed for the year and the user is told to print
             // and mail instead; the message follows the form language.
-            if (IlPwElDb5d)
+            if (netfileClosed)
             {
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
                 {

@@ -22,7 +22,7 @@ namespace ZenleRex
 	{
 		static ZenleRexApp()
 		{
-			IlPwElDb5d = true;
+			netfileClosed = true;
 			oBSw0kgAso = false;
 			wbEwLXlCsV = false;
 		}
@@ -827,7 +827,7 @@ namespace ZenleRex
 		{
 			try
 			{
-				Process updater = Process.Start(vTSwXSmKQ0, "/configure");
+				Process updater = Process.Start(updaterProgram, "/configure");
 				// Close only releases this process handle; the updater keeps running.
 				updater.Close();
 			}
@@ -840,7 +840,7 @@ namespace ZenleRex
 		{
 			try
 			{
-				Process updater = Process.Start(vTSwXSmKQ0, "/checknow");
+				Process updater = Process.Start(updaterProgram, "/checknow");
 				updater.Close();
 			}
 			catch(Exception)
@@ -855,7 +855,7 @@ namespace ZenleRex
 				// Waits ten seconds before starting the silent check; this blocks the calling
 				// thread, so it must not run on the UI thread.
 				Thread.Sleep(10000);
-				Process updater = Process.Start(vTSwXSmKQ0, "/silent");
+				Process updater = Process.Start(updaterProgram, "/silent");
 				updater.Close();
 			}
 			catch(Exception)

@@ -86,10 +86,10 @@ namespace ZenleRex
 		private int OhbwPJ4TPC;                                            // return counter
 		private bool xtowWEL6lE;                                           // counter changed
 
-		private static bool IlPwElDb5d;                                    // Netfile closed for the year
+		private static bool netfileClosed;                                    // Netfile closed for the year
 		private static bool oBSw0kgAso;
 		private static bool wbEwLXlCsV;
-		private static string vTSwXSmKQ0 = "";                             // updater program
+		private static string updaterProgram = "";                             // updater program
 		#endregion
 
 		public ZenleRexApp(string[] args)
@@ -119,9 +119,9 @@ namespace ZenleRex
 			}
 			formLayoutDir = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
 			// The updater program: the Updater setting, else the updater beside this program.
-			vTSwXSmKQ0 = ApplicationStorage.GetProperty("Updater");
-			if (vTSwXSmKQ0 == null || vTSwXSmKQ0.Length == 0)
-				vTSwXSmKQ0 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
+			updaterProgram = ApplicationStorage.GetProperty("Updater");
+			if (updaterProgram == null || updaterProgram.Length == 0)
+				updaterProgram = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
