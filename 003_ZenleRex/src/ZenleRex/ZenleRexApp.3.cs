@@ -429,7 +429,7 @@ namespace ZenleRex
                 {
                     this.Cursor = Cursors.WaitCursor;
 
-                    kr8SWDjis();
+                    PrepareWindowForReturn();
 
                     double spouceNetIncome = 0;
 
@@ -506,7 +506,7 @@ namespace ZenleRex
 
                     toolGroup.Enabled = true;
 
-                    nUvsvFpvI(true);
+                    SetReturnOpen(true);
 
                     // Clear the file name
                     currentReturnFile = null;

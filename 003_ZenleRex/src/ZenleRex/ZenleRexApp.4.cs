@@ -241,7 +241,7 @@ namespace ZenleRex
                 this.Cursor = Cursors.Default;
             }
             currentReturnFile = fileName;
-            kr8SWDjis();
+            PrepareWindowForReturn();
 
             ZenleRexApp zzzz = this;
 
@@ -290,7 +290,7 @@ namespace ZenleRex
 
 
             toolGroup.Enabled = true;
-            nUvsvFpvI(true);
+            SetReturnOpen(true);
             BackupTaxFile(false); // NO save but backup
 
             openReturnFiles.Add(fileName);
@@ -392,7 +392,7 @@ namespace ZenleRex
                 {
                     Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
                     // remove all tabs
-                    YfgA4nB7W();
+                    ResetToStartState();
 
                     this.Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST;
                     currentReturnFile = "";

@@ -588,7 +588,7 @@ namespace ZenleRex
 				//Rebuild the tree here
 				explorer.BuildFormTree(fedForms, provForms);
 			
-				nUvsvFpvI(true);
+				SetReturnOpen(true);
 				int themeColor = GetCurrentTaxReturn().GetNumber("UserInfo", "ThemeCL");
 				
 				// Zero means no theme saved with the return, so the default colour is used.
@@ -618,7 +618,7 @@ namespace ZenleRex
 
 		private void OnStateChanged(object sender, bool state)
 		{
-			no(state);
+			EnableReturnItems(state);
 		}
 
 		private void OnOpenFileRequested(object sender, string fileName)
@@ -750,7 +750,7 @@ namespace ZenleRex
 
 		private void OnConnecting(object sender, CancelEventArgs e)
 		{
-			if(!hMmC20X4p())
+			if(!IsInternetAvailable())
 			{
 				e.Cancel = true;
 			}

@@ -139,7 +139,7 @@ namespace ZenleRex
 
 			// Toolbar: only New, Open, Language and Help until a return is open.
 			CreateToolBar(true);
-			no(false);
+			EnableReturnItems(false);
 			// The returns explorer, docked on the left.
 			CreateDockingWindows();
 
@@ -384,7 +384,7 @@ namespace ZenleRex
 		/// <summary>
 		/// Makes the window ready for a return: the full toolbar and the returns explorer.
 		/// </summary>
-		private void kr8SWDjis()
+		private void PrepareWindowForReturn()
 		{
 			if (toolButtons[2] == null)
 			{
@@ -395,9 +395,9 @@ namespace ZenleRex
 		}
 
 		/// <summary>Enables or disables what needs an open return, and shows the T1.</summary>
-		private void nUvsvFpvI(bool state)
+		private void SetReturnOpen(bool state)
 		{
-			no(state);
+			EnableReturnItems(state);
 			if (state)
 			{
 				mainTabs.SelectedTab = t1FedTabPage;
@@ -406,7 +406,7 @@ namespace ZenleRex
 		}
 
 		/// <summary>Enables or disables the File, Wizard and link items and the toolbar buttons that need a return.</summary>
-		private void no(bool state)
+		private void EnableReturnItems(bool state)
 		{
 			if (returnItems != null)
 			{
@@ -427,12 +427,12 @@ namespace ZenleRex
 		}
 
 		/// <summary>Back to the start state once the last return is closed.</summary>
-		private void YfgA4nB7W()
+		private void ResetToStartState()
 		{
 			ClearPages();
 			toolGroup.Controls.Clear();
 			CreateToolBar(true);
-			no(false);
+			EnableReturnItems(false);
 			if (dockingManager != null)
 				dockingManager.HideAllContents();
 			mainTabs.SelectedTab = startTabPage;
@@ -440,7 +440,7 @@ namespace ZenleRex
 		}
 
 		/// <summary>Whether a connection to the Internet can be made.</summary>
-		private bool hMmC20X4p()
+		private bool IsInternetAvailable()
 		{
 			return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
 		}
