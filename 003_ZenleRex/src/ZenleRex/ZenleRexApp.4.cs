@@ -184,8 +184,8 @@ namespace ZenleRex
                                 }
                             }
 
-                            string s5 = dbDriver.ProductType;
-                            is2008Return = (s5.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
+                            string productType = dbDriver.ProductType;
+                            is2008Return = (productType.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
                         }
                         int sin1 = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
                         int sinSpouse = -1;
