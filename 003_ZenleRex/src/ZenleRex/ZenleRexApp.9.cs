@@ -21,59 +21,59 @@ namespace ZenleRex
 	{
 		#region Fields
 		// Designer fields (InitializeComponent).
-		private System.ComponentModel.IContainer components;               // components
-		private System.Windows.Forms.MenuStrip menuStrip;                 // menuControl1
-		private System.Windows.Forms.StatusBar mainStatusBar;                 // statusBar1
-		private Crownwood.Magic.Controls.TabControl mainTabs;            // tabControl1
-		private System.Windows.Forms.ImageList imageList;                 // imageList1
-		private Crownwood.Magic.Controls.TabPage t1FedTabPage;               // tabT1FedPage
-		private Crownwood.Magic.Controls.TabbedGroups t1FedTabbedGroups;          // tabbedT1FedGroup
-		private Crownwood.Magic.Controls.TabPage fedScheduleTabPage;               // tabFedSchedulePage
-		private Crownwood.Magic.Controls.TabbedGroups fedScheduleTabbedGroups;          // tabbedFedScheduleGroup
-		private Crownwood.Magic.Controls.TabPage provFormTabPage;                       // tabProvincialFormPage
-		private Crownwood.Magic.Controls.TabbedGroups provFormTabbedGroups;          // tabbebProvincialFormGroup
-		private Crownwood.Magic.Controls.TabPage tslipsTabPage;               // tabTSlipsPage
-		private System.Windows.Forms.GroupBox tslipsGroupBox;                  // tslipsGroupBox
-		private Crownwood.Magic.Controls.TabPage startTabPage;               // startPage
-		private Crownwood.Magic.Controls.TabPage helpTabPage;               // helpPAge
-		private Crownwood.Magic.Controls.TabPage controlTabPage;               // controlPage
-		private System.Windows.Forms.MainMenu mainMenu;                  // mainMenu1
-		private System.Windows.Forms.SaveFileDialog saveReturnDialog;            // saveFileDialog1
-		private System.Windows.Forms.OpenFileDialog openReturnDialog;            // openFileDialog1
-		private System.Windows.Forms.Timer timer;                     // timer1
-		private GlassPanel toolGroup;                                     // ToolGroup
-		private System.Windows.Forms.CheckBox quebecSlipCheck;                          // QuebecSlip
+		private System.ComponentModel.IContainer components;                    // components
+		private System.Windows.Forms.MenuStrip menuStrip;                       // menuControl1
+		private System.Windows.Forms.StatusBar mainStatusBar;                   // statusBar1
+		private Crownwood.Magic.Controls.TabControl mainTabs;                   // tabControl1
+		private System.Windows.Forms.ImageList imageList;                       // imageList1
+		private Crownwood.Magic.Controls.TabPage t1FedTabPage;                  // tabT1FedPage
+		private Crownwood.Magic.Controls.TabbedGroups t1FedTabbedGroups;        // tabbedT1FedGroup
+		private Crownwood.Magic.Controls.TabPage fedScheduleTabPage;            // tabFedSchedulePage
+		private Crownwood.Magic.Controls.TabbedGroups fedScheduleTabbedGroups;  // tabbedFedScheduleGroup
+		private Crownwood.Magic.Controls.TabPage provFormTabPage;               // tabProvincialFormPage
+		private Crownwood.Magic.Controls.TabbedGroups provFormTabbedGroups;     // tabbebProvincialFormGroup
+		private Crownwood.Magic.Controls.TabPage tslipsTabPage;                 // tabTSlipsPage
+		private System.Windows.Forms.GroupBox tslipsGroupBox;                   // tslipsGroupBox
+		private Crownwood.Magic.Controls.TabPage startTabPage;                  // startPage
+		private Crownwood.Magic.Controls.TabPage helpTabPage;                   // helpPAge
+		private Crownwood.Magic.Controls.TabPage controlTabPage;                // controlPage
+		private System.Windows.Forms.MainMenu mainMenu;                         // mainMenu1
+		private System.Windows.Forms.SaveFileDialog saveReturnDialog;           // saveFileDialog1
+		private System.Windows.Forms.OpenFileDialog openReturnDialog;           // openFileDialog1
+		private System.Windows.Forms.Timer timer;                               // timer1
+		private GlassPanel toolGroup;                                           // ToolGroup
+		private System.Windows.Forms.CheckBox quebecSlipCheck;                  // QuebecSlip
 		private System.Windows.Forms.GroupBox tslipsContainer;                  // tslipsContainer
 
 		// Return and forms state.
-		private ZenleRexFedForms fedForms;                               // federal forms
-		private ZenleRexProvForms provForms;                              // provincial forms
-		private TaxProcessor currentProcessor;                                           // current processor
-		private int currentReturnId;                                                    // current return index
-		private string currentReturnFile;                                         // current return file
+		private ZenleRexFedForms fedForms;                                      // federal forms
+		private ZenleRexProvForms provForms;                                    // provincial forms
+		private TaxProcessor currentProcessor;                                  // current processor
+		private int currentReturnId;                                            // current return index
+		private string currentReturnFile;                                       // current return file
 		private StringCollection openReturnFiles;                               // open return files
-		private Explorer explorer;                                       // returns explorer
+		private Explorer explorer;                                              // returns explorer
 		private DockingManager dockingManager;
 		private TSlipManager tslipManager;
-		private UtilityCtrl menuImages;                                    // menu images
-		private string formLayoutDir;                                         // .tfd repository
-		private int pageWidth;                                                    // page width (pixels)
-		private int pageHeight;                                                    // page height (pixels)
-		private float pageScale = 1f;                                             // page scale in use
-		private bool clearingPages;                                           // pages being cleared
+		private UtilityCtrl menuImages;                                         // menu images
+		private string formLayoutDir;                                           // .tfd repository
+		private int pageWidth;                                                  // page width (pixels)
+		private int pageHeight;                                                 // page height (pixels)
+		private float pageScale = 1f;                                           // page scale in use
+		private bool clearingPages;                                             // pages being cleared
 
 		// Toolbar and menus.
 		private GlassButton[] toolButtons = new GlassButton[12];
-		private GlassButton selectedSlipButton;                                            // selected slip button
-		private GlassButton languageButton;                                    // language button
+		private GlassButton selectedSlipButton;                                 // selected slip button
+		private GlassButton languageButton;                                     // language button
 		private ToolStripMenuItem checkedZoomItem;                              // checked zoom item
-		private ToolStripMenuItem frenchItem;                              // Français
-		private ToolStripMenuItem englishItem;                              // English
-		private ToolStripMenuItem unlinkReturnsItem;                              // Unlink returns
+		private ToolStripMenuItem frenchItem;                                   // Français
+		private ToolStripMenuItem englishItem;                                  // English
+		private ToolStripMenuItem unlinkReturnsItem;                            // Unlink returns
 		private ToolStripMenuItem linkReturnsItem;                              // Link returns
-		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
-		private ToolStripMenuItem[] returnItems;                           // File items needing a return
-		private ToolStripMenuItem recentItem;                              // File > Recent returns
+		private ToolStripMenuItem wizardItem;                                   // Tools > Wizard
+		private ToolStripMenuItem[] returnItems;                                // File items needing a return
+		private ToolStripMenuItem recentItem;                                   // File > Recent returns
 
 		// Status bar painting.
 		private Pen statusBorderPen = new Pen(Color.Yellow);
@@ -82,14 +82,14 @@ namespace ZenleRex
 
 		// Licence and trial.
 		private SerialsManager serialsManager;
-		private UsageBomb YFcw4E7Dj2;                                      // trial run counter
-		private int OhbwPJ4TPC;                                            // return counter
-		private bool xtowWEL6lE;                                           // counter changed
+		private UsageBomb YFcw4E7Dj2;                                           // trial run counter
+		private int OhbwPJ4TPC;                                                 // return counter
+		private bool xtowWEL6lE;                                                // counter changed
 
-		private static bool netfileClosed;                                    // Netfile closed for the year
+		private static bool netfileClosed;                                      // Netfile closed for the year
 		private static bool oBSw0kgAso;
 		private static bool wbEwLXlCsV;
-		private static string updaterProgram = "";                             // updater program
+		private static string updaterProgram = "";                              // updater program
 		#endregion
 
 		public ZenleRexApp(string[] args)
