@@ -16,8 +16,8 @@ namespace ZenleRex
 		private static readonly HashSet<int> runBranch = new HashSet<int>(new int[]
 		{
 			1040,                                                 // TaxAnalyser
-			1196, 1212,                                           // ZenleRexApp.7
-			1216, 1224, 1228, 1232, 1236, 1244, 1248,             // ZenleRexApp.8
+			1196, 1212,                                           // ZenleRexApp.Main
+			1216, 1224, 1228, 1232, 1236, 1244, 1248,             // ZenleRexApp.Events
 			1568, 1572, 1580                                      // TaxWizard.2
 		});
 
