@@ -62,7 +62,7 @@ namespace ZenleRex.Tests
         // A button of the window's toolbar, by its name.
         internal static Button ToolButton(ZenleRexApp app, string name)
         {
-            return (Button)Get<Control>(app, "AlrwzeT5d1").Controls[name];
+            return (Button)Get<Control>(app, "toolGroup").Controls[name];
         }
 
         static Form Opened(Type type)
@@ -125,7 +125,7 @@ namespace ZenleRex.Tests
             ZenleRexApp app = Window(engine);
             try
             {
-                ZenleRexForms fed = Get<ZenleRexForms>(app, "o0PwlE3tJi");
+                ZenleRexForms fed = Get<ZenleRexForms>(app, "fedForms");
                 TabPageColInterface tabs = Get<TabPageColInterface>(fed, "pageCol");
                 int tabsBefore = tabs.Count;
 
@@ -145,7 +145,7 @@ namespace ZenleRex.Tests
                 Assert.Equal(tabsBefore, tabs.Count);
 
                 // the provincial list the same way
-                ZenleRexForms prov = Get<ZenleRexForms>(app, "HriwTu59BY");
+                ZenleRexForms prov = Get<ZenleRexForms>(app, "provForms");
                 TabPageColInterface provTabs = Get<TabPageColInterface>(prov, "pageCol");
                 string provName = UseFormsDialog(app, "ProvAvailFormsList", "ProvAvailFormAddBnt", null);
                 foreach (ZenleRexForm f in prov.AllForms)

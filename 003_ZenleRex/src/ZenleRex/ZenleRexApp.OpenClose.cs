@@ -26,13 +26,13 @@ namespace ZenleRex
             if (!File.Exists(fileName))
             {
                 this.Cursor = Cursors.Default;
-                EVwDZshxV(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
+                ShowMessage(this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.ERROR_SEVERITY);
                 return;
             }
-            if (UqPcsLA0sc == null)
-                UqPcsLA0sc = new StringCollection();
+            if (openReturnFiles == null)
+                openReturnFiles = new StringCollection();
 
-            foreach (string file in UqPcsLA0sc)
+            foreach (string file in openReturnFiles)
             {
                 if (file.Equals(fileName))
                     return;
@@ -47,7 +47,7 @@ namespace ZenleRex
                 {
                     try
                     {
-                        int sin = nn().SIN;  // to force the load of the application storage data
+                        int sin = GetCurrentTaxReturn().SIN;  // to force the load of the application storage data
 
                         if (true)
                         {
@@ -66,7 +66,7 @@ namespace ZenleRex
                                 if (fileName.ToLower().EndsWith(".08t"))
                                 {
                                     this.Cursor = Cursors.Default;
-                                    EVwDZshxV(this, "You cannot open a " + (TaxEngineManager.TAX_YEAR - 1) + " file using the " + TaxEngineManager.TAX_YEARST + " version. "
+                                    ShowMessage(this, "You cannot open a " + (TaxEngineManager.TAX_YEAR - 1) + " file using the " + TaxEngineManager.TAX_YEARST + " version. "
                                                      + "You can import the " + (TaxEngineManager.TAX_YEAR - 1) + " file to " + TaxEngineManager.TAX_YEARST + " when you create a new return.",
                                                  "Vous ne pouvez pas ouvrir un dossier " + (TaxEngineManager.TAX_YEAR - 1) + " avec la version " + TaxEngineManager.TAX_YEARST + ". "
                                                      + "Vous pouvez importer le dossier " + (TaxEngineManager.TAX_YEAR - 1) + " quand vous créez une nouvelle déclaration"
@@ -75,7 +75,7 @@ namespace ZenleRex
                                 }
                                 else if (fileName.ToLower().EndsWith(".tax"))
                                 {
-                                    EVwDZshxV(this,
+                                    ShowMessage(this,
                                         "It appears that you are trying to open a Netfile .TAX file.\n" +
                                         "You can only open a ZenleRex .09t file.\n" +
                                         "Visit www.tax-help.example/en/docs.htm to learn more about the difference between .TAX and .09t file types"
@@ -142,24 +142,24 @@ namespace ZenleRex
                             }
                             List<UserId> userIds = dbDriver.ListUsers(null);
 
-                            if (oODwfhDtjW != null && oODwfhDtjW.SinExists(userIds[0].SIN))
+                            if (explorer != null && explorer.SinExists(userIds[0].SIN))
                             {
                                 this.Cursor = Cursors.Default;
-                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
                                 dbDriver.Close();
                                 return;
                             }
-                            ni = TaxApplication.Load(dbDriver, userIds[0]);
+                            currentReturnId = TaxApplication.Load(dbDriver, userIds[0]);
                             TaxApplication.Activate(userIds[0].SIN);
-                            nn().Password = password;
+                            GetCurrentTaxReturn().Password = password;
 
-                            string linkedReturn = nn().GetString("UserInfo", "LinkedReturn");
+                            string linkedReturn = GetCurrentTaxReturn().GetString("UserInfo", "LinkedReturn");
                             if (linkedReturn.Equals("Yes"))
-                                nn().IsLinkedReturns = true;
+                                GetCurrentTaxReturn().IsLinkedReturns = true;
 
-                            if (nn().IsLinkedReturns)
+                            if (GetCurrentTaxReturn().IsLinkedReturns)
                             {
-                                int iSin = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                                int iSin = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                                 UserId userIdSpouse = null;
                                 foreach (UserId user in userIds)
                                 {
@@ -178,31 +178,31 @@ namespace ZenleRex
                                 }
                                 else
                                 {
-                                    nn().SetData("UserInfo", "LinkedReturn", "No");
-                                    nn().IsLinkedReturns = false;
-                                    EVwDZshxV(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
+                                    GetCurrentTaxReturn().SetData("UserInfo", "LinkedReturn", "No");
+                                    GetCurrentTaxReturn().IsLinkedReturns = false;
+                                    ShowMessage(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.tax-help.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.ERROR_SEVERITY);
                                 }
                             }
 
-                            string s5 = dbDriver.ProductType;
-                            is2008Return = (s5.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
+                            string productType = dbDriver.ProductType;
+                            is2008Return = (productType.Equals("5.0.0.0(P=)0")) ;   // is a 2008 return
                         }
-                        int sin1 = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+                        int sin1 = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
                         int sinSpouse = -1;
-                        if (nn().IsLinkedReturns)
+                        if (GetCurrentTaxReturn().IsLinkedReturns)
                         {
-                            sinSpouse = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                            sinSpouse = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                         }
-                        if (oODwfhDtjW != null)
+                        if (explorer != null)
                         {
-                            if (oODwfhDtjW.SinExists(sin1) || (sinSpouse != -1 && oODwfhDtjW.SinExists(sinSpouse)))
+                            if (explorer.SinExists(sin1) || (sinSpouse != -1 && explorer.SinExists(sinSpouse)))
                             {
                                 this.Cursor = Cursors.Default;
-                                nn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
-                                a2DxsY5sE(this, sin1, ne);
+                                GetCurrentTaxReturn().ReportError(TaxEngineSeverity.ERROR_SEVERITY, MSGID.ERROR_EX094); // This return is already open in the current window.
+                                ActivateReturn(this, sin1, currentProcessor);
                                 if (!StartPageCtrl.bn())
-                                    nn().CloseDb();
-                                nn().Close();
+                                    GetCurrentTaxReturn().CloseDb();
+                                GetCurrentTaxReturn().Close();
 
                                 if (sinSpouse != -1)
                                 {
@@ -220,7 +220,7 @@ namespace ZenleRex
                         string extent = fileName.Substring((fileName.Length - 4)).ToUpper();
                         if (extent.Equals(".TAX"))
                         {
-                            EVwDZshxV(this,
+                            ShowMessage(this,
                                 "It appears that you are trying to open a Netfile .TAX file.\n" +
                                 "You can only open a ZenleRex .09t file.\n" +
                                 "Visit www.tax-help.example/en/faq.htm to learn more about the difference between .TAX and .09t file types"
@@ -231,7 +231,7 @@ namespace ZenleRex
                                 , TaxEngineSeverity.ERROR_SEVERITY);
                         }
                         else
-                            EVwDZshxV(this, "Failed to open " + fileName + "; error details: " + ex.Message + "\nFramework version: " + Environment.Version.ToString(), "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.ERROR_SEVERITY);
+                            ShowMessage(this, "Failed to open " + fileName + "; error details: " + ex.Message + "\nFramework version: " + Environment.Version.ToString(), "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.ERROR_SEVERITY);
                         return;
                     }
                 }
@@ -240,64 +240,64 @@ namespace ZenleRex
             {
                 this.Cursor = Cursors.Default;
             }
-            QmAwiVxKhS = fileName;
-            kr8SWDjis();
+            currentReturnFile = fileName;
+            PrepareWindowForReturn();
 
             ZenleRexApp zzzz = this;
 
-            string userName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+            string userName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData("UserInfo", "LastName");
 
-            zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + QmAwiVxKhS;
+            zzzz.Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + currentReturnFile;
 
             // Add to File History
             
-            nn().AddFileToHistory(QmAwiVxKhS);
+            GetCurrentTaxReturn().AddFileToHistory(currentReturnFile);
             FillRecentReturns();
 
             // Add new content  to the tab
 
-            int nSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
-            if (nn().IsLinkedReturns)
+            int nSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
+            if (GetCurrentTaxReturn().IsLinkedReturns)
             {
-                int iSpouse =  nn().SpouseReturnId;
-                string spouseName = Convert.ToString(nn().GetData(iSpouse, "UserInfo", "FirstName"))
-                                    + " " + nn().GetData(iSpouse, "UserInfo", "LastName");
-                int iSpouseSIN = Convert.ToInt32(nn().GetData(iSpouse, "UserInfo", "SIN"));
-                ni = nn().Activate(iSpouseSIN);
+                int iSpouse =  GetCurrentTaxReturn().SpouseReturnId;
+                string spouseName = Convert.ToString(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "FirstName"))
+                                    + " " + GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "LastName");
+                int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData(iSpouse, "UserInfo", "SIN"));
+                currentReturnId = GetCurrentTaxReturn().Activate(iSpouseSIN);
 
-                int currentSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                int currentSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 if (currentSpouseSIN != nSIN)
-                    nn().SetData("UserInfo", "SpouseSIN", nSIN);
+                    GetCurrentTaxReturn().SetData("UserInfo", "SpouseSIN", nSIN);
 
                 // make sure sin. numbers match
 
-                ADyXRd49n(false, false);
-                oODwfhDtjW.AddReturn(spouseName, iSpouseSIN, ne);
+                CreateEngine(false, false);
+                explorer.AddReturn(spouseName, iSpouseSIN, currentProcessor);
             }
-            ni = nn().Activate(nSIN);
-            ADyXRd49n(false, false);
-            if (nn().IsLinkedReturns)
+            currentReturnId = GetCurrentTaxReturn().Activate(nSIN);
+            CreateEngine(false, false);
+            if (GetCurrentTaxReturn().IsLinkedReturns)
             {
-                nSIN = nn().SIN;
-                oODwfhDtjW.LinkReturn(nn().ReturnName, userName, nSIN, ne);
+                nSIN = GetCurrentTaxReturn().SIN;
+                explorer.LinkReturn(GetCurrentTaxReturn().ReturnName, userName, nSIN, currentProcessor);
 
-                int iSpouseSIN = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                int iSpouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
                 TaxApplication.Activate(iSpouseSIN);
                 TaxApplication.Activate(nSIN);
             }
             else
-                oODwfhDtjW.AddReturn(userName, nSIN, ne);
+                explorer.AddReturn(userName, nSIN, currentProcessor);
 
 
-            AlrwzeT5d1.Enabled = true;
-            nUvsvFpvI(true);
+            toolGroup.Enabled = true;
+            SetReturnOpen(true);
             BackupTaxFile(false); // NO save but backup
 
-            UqPcsLA0sc.Add(fileName);
+            openReturnFiles.Add(fileName);
 
             if (is2008Return == true && !wbEwLXlCsV)
             {
-                EVwDZshxV(this,
+                ShowMessage(this,
                  "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported(the summary page will not contain the 2008 amounts). If this is the case, then re-create your return by importing your 2008 return again. Otherwise you can use Save As menu to create a new file and suppress this message.",
                  "If you created this return by importing a 2008 return, then not all the 2008 amounts may have been imported. If this is the case, then re-create your return by importing your 2008 return again. Otherwise use Save As menu to create a new file and suppress this message.",
                  TaxEngineSeverity.STATUS_SEVERITY);
@@ -308,7 +308,7 @@ namespace ZenleRex
         {
             if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1164)) return;
 
-            if (QmAwiVxKhS == null || QmAwiVxKhS.Length == 0)
+            if (currentReturnFile == null || currentReturnFile.Length == 0)
                 return;
             // force a commit
 
@@ -317,10 +317,10 @@ namespace ZenleRex
                 if (bForce)
                 {
                     SQLiteDbDriver dbDriver;
-                    if (nn().Password != null && nn().Password.Length > 0)
-                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+                    if (GetCurrentTaxReturn().Password != null && GetCurrentTaxReturn().Password.Length > 0)
+                        dbDriver = new SQLiteDbDriver(currentReturnFile, GetCurrentTaxReturn().Password);
                     else
-                        dbDriver = new SQLiteDbDriver(QmAwiVxKhS); ;
+                        dbDriver = new SQLiteDbDriver(currentReturnFile); ;
                     dbDriver.Open();
                     dbDriver.Close();
                     dbDriver = null;
@@ -328,13 +328,13 @@ namespace ZenleRex
                 }
 
                 // delete the previous backup file
-                string backup = QmAwiVxKhS + ".backup";
+                string backup = currentReturnFile + ".backup";
 
                 if (File.Exists(backup))
                     File.Delete(backup);
 
                 // now try to backup the file being closed
-                File.Copy(QmAwiVxKhS, backup);    // try to make a back up
+                File.Copy(currentReturnFile, backup);    // try to make a back up
             }
             catch (Exception)
             {
@@ -349,13 +349,13 @@ namespace ZenleRex
                 return;
             }
 
-			kt1wpaADmm.Filter = "(*.09t)|*.09t" ;
-			kt1wpaADmm.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
-			DialogResult result = kt1wpaADmm.ShowDialog();
+			openReturnDialog.Filter = "(*.09t)|*.09t" ;
+			openReturnDialog.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
+			DialogResult result = openReturnDialog.ShowDialog();
 
 			if(result == DialogResult.OK)
 			{
-                OpenTaxFile(kt1wpaADmm.FileName);
+                OpenTaxFile(openReturnDialog.FileName);
 			}
         }
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -367,7 +367,7 @@ namespace ZenleRex
         private bool CloseTaxFile()
         {
             // Query user if there is unvalidated data and exit unless user cancel
-            DialogResult ret = UwHbtp40A();
+            DialogResult ret = CheckSaveReturn();
             if (ret == DialogResult.Cancel) return false;
 
             if (xtowWEL6lE)
@@ -380,27 +380,27 @@ namespace ZenleRex
                 this.Cursor = Cursors.WaitCursor;
 
                 if (!StartPageCtrl.bn())
-                    nn().CloseDb();
-                nn().Close();
-                oODwfhDtjW.RemoveReturn();
-                if (UqPcsLA0sc != null)
+                    GetCurrentTaxReturn().CloseDb();
+                GetCurrentTaxReturn().Close();
+                explorer.RemoveReturn();
+                if (openReturnFiles != null)
                 {
-                    if (UqPcsLA0sc.Contains(QmAwiVxKhS))
-                        UqPcsLA0sc.Remove(QmAwiVxKhS);
+                    if (openReturnFiles.Contains(currentReturnFile))
+                        openReturnFiles.Remove(currentReturnFile);
                 }
-                if (nn().NumberOfReturns() == 0 || oODwfhDtjW.ReturnsCount == 0)
+                if (GetCurrentTaxReturn().NumberOfReturns() == 0 || explorer.ReturnsCount == 0)
                 {
                     Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
                     // remove all tabs
-                    YfgA4nB7W();
+                    ResetToStartState();
 
                     this.Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST;
-                    QmAwiVxKhS = "";
-                    o0PwlE3tJi = null;
-                    HriwTu59BY = null;
+                    currentReturnFile = "";
+                    fedForms = null;
+                    provForms = null;
                 }
                 else
-                    oODwfhDtjW.Select(0);
+                    explorer.Select(0);
             }
             finally
             {
@@ -411,7 +411,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool ConfirmLinkedReturn(string returnName)
         {
-            if (nn().IsLinkedReturns == false) return false;
+            if (GetCurrentTaxReturn().IsLinkedReturns == false) return false;
 
             DialogResult result = MessageBox.Show(this, TaxEngineNLS.ErrorMessage1(MSGID.ERROR_EX133, returnName), "ZenleRex " + TaxEngineManager.TAX_YEARST,
                                                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
@@ -422,13 +422,13 @@ namespace ZenleRex
         {
             // switch to contents tab
 
-            p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
+            mainTabs.SelectedTab = tslipsTabPage;
 
             // check the corresponding nav button
-            nm.Checked = true;
+            quebecSlipCheck.Checked = true;
 
             // open the contents area
-            n0uh5uueL( qtZcS9KYkX.Controls[n], null);
+            OnSlipButton_Click( tslipsContainer.Controls[n], null);
         }
 	}
 }

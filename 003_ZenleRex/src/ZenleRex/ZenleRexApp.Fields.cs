@@ -21,86 +21,86 @@ namespace ZenleRex
 	{
 		#region Fields
 		// Designer fields (InitializeComponent).
-		private System.ComponentModel.IContainer kjQcAi87Z4;               // components
-		private System.Windows.Forms.MenuStrip wNIwDiLEul;                 // menuControl1
-		private System.Windows.Forms.StatusBar ALwwhyXiRE;                 // statusBar1
-		private Crownwood.Magic.Controls.TabControl p0CwxZxFIW;            // tabControl1
-		private System.Windows.Forms.ImageList CyNwuMelwy;                 // imageList1
-		private Crownwood.Magic.Controls.TabPage yh9waKc9iR;               // tabT1FedPage
-		private Crownwood.Magic.Controls.TabbedGroups h6fwyMyUwd;          // tabbedT1FedGroup
-		private Crownwood.Magic.Controls.TabPage S3NwNkEsRs;               // tabFedSchedulePage
-		private Crownwood.Magic.Controls.TabbedGroups ww9wMDijZS;          // tabbedFedScheduleGroup
-		private Crownwood.Magic.Controls.TabPage nl;                       // tabProvincialFormPage
-		private Crownwood.Magic.Controls.TabbedGroups QdkwddItDe;          // tabbebProvincialFormGroup
-		private Crownwood.Magic.Controls.TabPage bTtwjoTMi4;               // tabTSlipsPage
-		private System.Windows.Forms.GroupBox rmpctiAFuZ;                  // tslipsGroupBox
-		private Crownwood.Magic.Controls.TabPage eWQcwA80kQ;               // startPage
-		private Crownwood.Magic.Controls.TabPage Ka0cc3UBvX;               // helpPAge
-		private Crownwood.Magic.Controls.TabPage AAHcKSna5Z;               // controlPage
-		private System.Windows.Forms.MainMenu MTOwkduWdT;                  // mainMenu1
-		private System.Windows.Forms.SaveFileDialog B4kwgVMb48;            // saveFileDialog1
-		private System.Windows.Forms.OpenFileDialog kt1wpaADmm;            // openFileDialog1
-		private System.Windows.Forms.Timer brxw8Jfo3O;                     // timer1
-		private GlassPanel AlrwzeT5d1;                                     // ToolGroup
-		private System.Windows.Forms.CheckBox nm;                          // QuebecSlip
-		private System.Windows.Forms.GroupBox qtZcS9KYkX;                  // tslipsContainer
+		private System.ComponentModel.IContainer components;                    // components
+		private System.Windows.Forms.MenuStrip menuStrip;                       // menuControl1
+		private System.Windows.Forms.StatusBar mainStatusBar;                   // statusBar1
+		private Crownwood.Magic.Controls.TabControl mainTabs;                   // tabControl1
+		private System.Windows.Forms.ImageList imageList;                       // imageList1
+		private Crownwood.Magic.Controls.TabPage t1FedTabPage;                  // tabT1FedPage
+		private Crownwood.Magic.Controls.TabbedGroups t1FedTabbedGroups;        // tabbedT1FedGroup
+		private Crownwood.Magic.Controls.TabPage fedScheduleTabPage;            // tabFedSchedulePage
+		private Crownwood.Magic.Controls.TabbedGroups fedScheduleTabbedGroups;  // tabbedFedScheduleGroup
+		private Crownwood.Magic.Controls.TabPage provFormTabPage;               // tabProvincialFormPage
+		private Crownwood.Magic.Controls.TabbedGroups provFormTabbedGroups;     // tabbebProvincialFormGroup
+		private Crownwood.Magic.Controls.TabPage tslipsTabPage;                 // tabTSlipsPage
+		private System.Windows.Forms.GroupBox tslipsGroupBox;                   // tslipsGroupBox
+		private Crownwood.Magic.Controls.TabPage startTabPage;                  // startPage
+		private Crownwood.Magic.Controls.TabPage helpTabPage;                   // helpPAge
+		private Crownwood.Magic.Controls.TabPage controlTabPage;                // controlPage
+		private System.Windows.Forms.MainMenu mainMenu;                         // mainMenu1
+		private System.Windows.Forms.SaveFileDialog saveReturnDialog;           // saveFileDialog1
+		private System.Windows.Forms.OpenFileDialog openReturnDialog;           // openFileDialog1
+		private System.Windows.Forms.Timer timer;                               // timer1
+		private GlassPanel toolGroup;                                           // ToolGroup
+		private System.Windows.Forms.CheckBox quebecSlipCheck;                  // QuebecSlip
+		private System.Windows.Forms.GroupBox tslipsContainer;                  // tslipsContainer
 
 		// Return and forms state.
-		private ZenleRexFedForms o0PwlE3tJi;                               // federal forms
-		private ZenleRexProvForms HriwTu59BY;                              // provincial forms
-		private TaxProcessor ne;                                           // current processor
-		private int ni;                                                    // current return index
-		private string QmAwiVxKhS;                                         // current return file
-		private StringCollection UqPcsLA0sc;                               // open return files
-		private Explorer oODwfhDtjW;                                       // returns explorer
-		private DockingManager Rn9wqrBngT;
-		private TSlipManager WiEwv0s16k;
-		private UtilityCtrl CpTwnoFXOW;                                    // menu images
-		private string VZnwHZNYbK;                                         // .tfd repository
-		private int ng;                                                    // page width (pixels)
-		private int nh;                                                    // page height (pixels)
-		private float nk = 1f;                                             // page scale in use
-		private bool JVmwY1RDb8;                                           // pages being cleared
+		private ZenleRexFedForms fedForms;                                      // federal forms
+		private ZenleRexProvForms provForms;                                    // provincial forms
+		private TaxProcessor currentProcessor;                                  // current processor
+		private int currentReturnId;                                            // current return index
+		private string currentReturnFile;                                       // current return file
+		private StringCollection openReturnFiles;                               // open return files
+		private Explorer explorer;                                              // returns explorer
+		private DockingManager dockingManager;
+		private TSlipManager tslipManager;
+		private UtilityCtrl menuImages;                                         // menu images
+		private string formLayoutDir;                                           // .tfd repository
+		private int pageWidth;                                                  // page width (pixels)
+		private int pageHeight;                                                 // page height (pixels)
+		private float pageScale = 1f;                                           // page scale in use
+		private bool clearingPages;                                             // pages being cleared
 
 		// Toolbar and menus.
-		private GlassButton[] nf = new GlassButton[12];
-		private GlassButton nj;                                            // selected slip button
-		private GlassButton AdjwU8GhDa;                                    // language button
-		private ToolStripMenuItem DPwwIuJc7q;                              // checked zoom item
-		private ToolStripMenuItem ia5wCf3WcH;                              // Français
-		private ToolStripMenuItem F4cwmStqQJ;                              // English
-		private ToolStripMenuItem kDTwemnOGD;                              // Unlink returns
-		private ToolStripMenuItem YmWwrpoxjW;                              // Link returns
-		private ToolStripMenuItem wizardItem;                              // Tools > Wizard
-		private ToolStripMenuItem[] returnItems;                           // File items needing a return
-		private ToolStripMenuItem recentItem;                              // File > Recent returns
+		private GlassButton[] toolButtons = new GlassButton[12];
+		private GlassButton selectedSlipButton;                                 // selected slip button
+		private GlassButton languageButton;                                     // language button
+		private ToolStripMenuItem checkedZoomItem;                              // checked zoom item
+		private ToolStripMenuItem frenchItem;                                   // Français
+		private ToolStripMenuItem englishItem;                                  // English
+		private ToolStripMenuItem unlinkReturnsItem;                            // Unlink returns
+		private ToolStripMenuItem linkReturnsItem;                              // Link returns
+		private ToolStripMenuItem wizardItem;                                   // Tools > Wizard
+		private ToolStripMenuItem[] returnItems;                                // File items needing a return
+		private ToolStripMenuItem recentItem;                                   // File > Recent returns
 
 		// Status bar painting.
-		private Pen nd = new Pen(Color.Yellow);
-		private SolidBrush qVMw3rBi0E = new SolidBrush(Color.Black);
-		private SolidBrush[] hVPwbVkrCy = new SolidBrush[3];
+		private Pen statusBorderPen = new Pen(Color.Yellow);
+		private SolidBrush statusTextBrush = new SolidBrush(Color.Black);
+		private SolidBrush[] statusPanelBrushes = new SolidBrush[3];
 
 		// Licence and trial.
 		private SerialsManager serialsManager;
-		private UsageBomb YFcw4E7Dj2;                                      // trial run counter
-		private int OhbwPJ4TPC;                                            // return counter
-		private bool xtowWEL6lE;                                           // counter changed
+		private UsageBomb YFcw4E7Dj2;                                           // trial run counter
+		private int OhbwPJ4TPC;                                                 // return counter
+		private bool xtowWEL6lE;                                                // counter changed
 
-		private static bool IlPwElDb5d;                                    // Netfile closed for the year
+		private static bool netfileClosed;                                      // Netfile closed for the year
 		private static bool oBSw0kgAso;
 		private static bool wbEwLXlCsV;
-		private static string vTSwXSmKQ0 = "";                             // updater program
+		private static string updaterProgram = "";                              // updater program
 		#endregion
 
 		public ZenleRexApp(string[] args)
 		{
 			// InitializeComponent takes the menu bar's background from the menu images.
-			CpTwnoFXOW = new UtilityCtrl();
+			menuImages = new UtilityCtrl();
 			InitializeComponent();
 
-			hVPwbVkrCy[0] = new SolidBrush(Color.Blue);
-			hVPwbVkrCy[1] = new SolidBrush(Color.Green);
-			hVPwbVkrCy[2] = new SolidBrush(Color.Pink);
+			statusPanelBrushes[0] = new SolidBrush(Color.Blue);
+			statusPanelBrushes[1] = new SolidBrush(Color.Green);
+			statusPanelBrushes[2] = new SolidBrush(Color.Pink);
 
 			// Fit the window into the screen's working area.
 			Rectangle workingArea = Screen.FromControl(this).WorkingArea;
@@ -114,14 +114,14 @@ namespace ZenleRex
 			// Pages are laid out on US letter at the screen's resolution.
 			using (System.Drawing.Graphics graphics = this.CreateGraphics())
 			{
-				ng = (int)(8.5 * graphics.DpiX);
-				nh = (int)(11.0 * graphics.DpiY);
+				pageWidth = (int)(8.5 * graphics.DpiX);
+				pageHeight = (int)(11.0 * graphics.DpiY);
 			}
-			VZnwHZNYbK = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
+			formLayoutDir = ApplicationStorage.InstallDir + @"Support\Forms\";   // as ZenleRexForms reads them
 			// The updater program: the Updater setting, else the updater beside this program.
-			vTSwXSmKQ0 = ApplicationStorage.GetProperty("Updater");
-			if (vTSwXSmKQ0 == null || vTSwXSmKQ0.Length == 0)
-				vTSwXSmKQ0 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
+			updaterProgram = ApplicationStorage.GetProperty("Updater");
+			if (updaterProgram == null || updaterProgram.Length == 0)
+				updaterProgram = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Updater.exe");
 
 			TaxApplication.taxFormLanguage = Language;
 			OhbwPJ4TPC = ApplicationStorage.ReturnCounter;
@@ -133,13 +133,13 @@ namespace ZenleRex
 			YFcw4E7Dj2 = ApplicationStorage.GetBomb(serialsManager);
 
 			// Menus.
-			MenuStrip menu = wNIwDiLEul;
+			MenuStrip menu = menuStrip;
 			menu.Items.AddRange(new ToolStripItem[] { FileMenu(), EditMenu(), ToolsMenu(), WindowMenu(), HelpMenu() });
 			this.MainMenuStrip = menu;
 
 			// Toolbar: only New, Open, Language and Help until a return is open.
 			CreateToolBar(true);
-			no(false);
+			EnableReturnItems(false);
 			// The returns explorer, docked on the left.
 			CreateDockingWindows();
 
@@ -149,18 +149,18 @@ namespace ZenleRex
 			startPage.OpenRequested += new StartPageCtrl.StartPageHandler(OnOpenRequested);
 			startPage.OpenFileRequested += new StartPageCtrl.OpenFileHandler(OnOpenFileRequested);
 			startPage.CheckForUpdateRequested += new StartPageCtrl.StartPageHandler(OnCheckForUpdate);
-			eWQcwA80kQ.Controls.Add(startPage);
+			startTabPage.Controls.Add(startPage);
 
 			string helpFile = (ApplicationStorage.InstallDir + "Support\\Help\\Overview.htm").Replace('\\', Path.DirectorySeparatorChar);
 			HelpControl helpControl = new HelpControl(helpFile);
 			helpControl.Dock = DockStyle.Fill;
-			Ka0cc3UBvX.Controls.Add(helpControl);
+			helpTabPage.Controls.Add(helpControl);
 
-			p0CwxZxFIW.TabPages.Add(AAHcKSna5Z);
-			WiEwv0s16k = new TSlipManager(nn(), bTtwjoTMi4);
+			mainTabs.TabPages.Add(controlTabPage);
+			tslipManager = new TSlipManager(GetCurrentTaxReturn(), tslipsTabPage);
 			CreateFedTSlipButtons();
 
-			ALwwhyXiRE.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
+			mainStatusBar.DrawItem += new StatusBarDrawItemEventHandler(OnStatusBarDrawItem);
 
 			// The engine reports through the application: its messages, the form it asks to
 			// show, the end of a calculation (the status bar's result) and linked-return refreshes.
@@ -169,14 +169,14 @@ namespace ZenleRex
 			TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(UpdateStatusBarResult);
 			TaxApplication.RefreshLinkedReturns += new TaxApplication.ProcessRefreshLinkedReturnsHandler(OnLinkedReturnsChanged);
 			this.Disposed += new EventHandler(OnMainDisposed);
-			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
+			mainTabs.SelectedTab = startTabPage;
 			RebuildTreeAndTaxExplorer();
 
 			// Given a return file, open it once the window loads: the window scales what it already
 			// holds to its font as it loads, and pages built before would be widened with their boxes.
 			if (args != null && args.Length > 0 && args[0].Length > 0)
 			{
-				this.Load += delegate { FMD7qUnJp(args[0]); };
+				this.Load += delegate { OpenTaxFile(args[0]); };
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace ZenleRex
 				recentItem.DropDownItems.Add(item);
 			}
 			recentItem.Enabled = recentItem.DropDownItems.Count != 0;
-			foreach (Control c in eWQcwA80kQ.Controls)
+			foreach (Control c in startTabPage.Controls)
 				if (c is StartPageCtrl)
 					((StartPageCtrl)c).FillRecent();
 		}
@@ -282,24 +282,17 @@ namespace ZenleRex
 			return TaxApplication.CurrentEngineManager;
 		}
 
-		private TaxEngineManager nn() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager TaxEngine() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager GetFedProcessor() { return GetCurrentTaxReturn(); }
 		private TaxEngineManager ReportLabPropertyTaxPath() { return GetCurrentTaxReturn(); }
 
-		private void EVwDZshxV(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
 		private void ReportError1K(object sender, string sEng, string sFr, TaxEngineSeverity severity) { ShowMessage(sender, sEng, sFr, severity); }
-		private void FMD7qUnJp(string fileName) { OpenTaxFile(fileName); }
-		private DialogResult UwHbtp40A() { return CheckSaveReturn(); }
 		private DialogResult SaveJobDataFile() { return CheckSaveReturn(); }
-		private void a2DxsY5sE(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void Explorer_ReturnChanged(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnTaxReturnSelected(object sender, int returnId, TaxProcessor processor) { ActivateReturn(sender, returnId, processor); }
 		private void OnProcessFormSelected(object sender, string form) { GotoForm(sender, form); }
-		private void n0uh5uueL(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void ShowFormGroupsControl(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
 		private void OnSlipButtonClick(object sender, EventArgs e) { OnSlipButton_Click(sender, e); }
-		private void ADyXRd49n(bool skipCalc, bool skipClear) { CreateEngine(skipCalc, skipClear); }
 		private TaxProcessor CreateTaxFormProcessor(bool skipCalc, int engineIdx, bool skipClear) { return CreateTaxCalculationEngine(skipCalc, engineIdx, skipClear); }
 		private void TaxApplication_LanguageChanged() { ReloadReturnFromMemory(); }
 		private void OnLanguage(object sender, EventArgs e) { OnLanguage_Click(sender, e); }
@@ -340,10 +333,10 @@ namespace ZenleRex
 			CheckForUpdate check = new CheckForUpdate();
 			if (!check.LoadConfig())
 			{
-				EVwDZshxV(this, "The update server could not be reached.", "Le serveur de mises à jour n'a pas pu être joint.", TaxEngineSeverity.Warning);
+				ShowMessage(this, "The update server could not be reached.", "Le serveur de mises à jour n'a pas pu être joint.", TaxEngineSeverity.Warning);
 				return;
 			}
-			EVwDZshxV(this, "Latest version: " + check.CurrentVersion + " (released " + check.ReleaseDate + ")\n" + check.Description + "\nInstall it from: " + check.InstallUrl,
+			ShowMessage(this, "Latest version: " + check.CurrentVersion + " (released " + check.ReleaseDate + ")\n" + check.Description + "\nInstall it from: " + check.InstallUrl,
 				"Dernière version : " + check.CurrentVersion + " (parue le " + check.ReleaseDate + ")\n" + check.Description + "\nInstallez-la à partir de : " + check.InstallUrl,
 				TaxEngineSeverity.Informational);
 		}
@@ -354,7 +347,7 @@ namespace ZenleRex
 		/// </summary>
 		private bool AlertForRelevantTaxpayer(string formName)
 		{
-			if (!nn().IsLinkedReturns)
+			if (!GetCurrentTaxReturn().IsLinkedReturns)
 			{
 				ShowMessage(this, "Your return is not linked to your spouse's return.",
 					"Votre déclaration n'est pas liée à celle de votre conjoint.", TaxEngineSeverity.Warning);
@@ -374,8 +367,8 @@ namespace ZenleRex
 		/// </summary>
 		private Control GetReturnsCollection()
 		{
-			TaxEngineManager engine = nn().ID == -1 ? null : nn();
-			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, ng / 3, (int)(nh / 1.8), 0, VZnwHZNYbK + @"Federal\Summary.tfd", false);
+			TaxEngineManager engine = GetCurrentTaxReturn().ID == -1 ? null : GetCurrentTaxReturn();
+			Control page = new global::ZenleRex.Graphics.TaxFormPage(engine, -1, pageWidth / 3, (int)(pageHeight / 1.8), 0, formLayoutDir + @"Federal\Summary.tfd", false);
 			page.Dock = DockStyle.Fill;
 			return page;
 		}
@@ -383,37 +376,37 @@ namespace ZenleRex
 		/// <summary>Shows a slip of the Québec (RL) set: the RL buttons follow the federal ones.</summary>
 		private void ClickRLButton(int index)
 		{
-			p0CwxZxFIW.SelectedTab = bTtwjoTMi4;
-			nm.Checked = true;
-			OnSlipButton_Click(qtZcS9KYkX.Controls[index], null);
+			mainTabs.SelectedTab = tslipsTabPage;
+			quebecSlipCheck.Checked = true;
+			OnSlipButton_Click(tslipsContainer.Controls[index], null);
 		}
 
 		/// <summary>
 		/// Makes the window ready for a return: the full toolbar and the returns explorer.
 		/// </summary>
-		private void kr8SWDjis()
+		private void PrepareWindowForReturn()
 		{
-			if (nf[2] == null)
+			if (toolButtons[2] == null)
 			{
-				AlrwzeT5d1.Controls.Clear();
+				toolGroup.Controls.Clear();
 				CreateToolBar(false);
 			}
 			CreateDockingWindows();
 		}
 
 		/// <summary>Enables or disables what needs an open return, and shows the T1.</summary>
-		private void nUvsvFpvI(bool state)
+		private void SetReturnOpen(bool state)
 		{
-			no(state);
+			EnableReturnItems(state);
 			if (state)
 			{
-				p0CwxZxFIW.SelectedTab = yh9waKc9iR;
+				mainTabs.SelectedTab = t1FedTabPage;
 				UpdateStatusBarResult(this);
 			}
 		}
 
 		/// <summary>Enables or disables the File, Wizard and link items and the toolbar buttons that need a return.</summary>
-		private void no(bool state)
+		private void EnableReturnItems(bool state)
 		{
 			if (returnItems != null)
 			{
@@ -421,33 +414,33 @@ namespace ZenleRex
 					item.Enabled = state;
 			}
 			// Linking needs a return (ActivateReturn enables the one that applies).
-			if (!state && kDTwemnOGD != null)
-				kDTwemnOGD.Enabled = YmWwrpoxjW.Enabled = false;
+			if (!state && unlinkReturnsItem != null)
+				unlinkReturnsItem.Enabled = linkReturnsItem.Enabled = false;
 			// The wizard edits the open return, as the toolbar's Wizard button that comes with one.
 			if (wizardItem != null)
 				wizardItem.Enabled = state;
-			for (int i = 2; i < nf.Length; i++)
+			for (int i = 2; i < toolButtons.Length; i++)
 			{
-				if (nf[i] != null && i != 10)
-					nf[i].Enabled = state;
+				if (toolButtons[i] != null && i != 10)
+					toolButtons[i].Enabled = state;
 			}
 		}
 
 		/// <summary>Back to the start state once the last return is closed.</summary>
-		private void YfgA4nB7W()
+		private void ResetToStartState()
 		{
 			ClearPages();
-			AlrwzeT5d1.Controls.Clear();
+			toolGroup.Controls.Clear();
 			CreateToolBar(true);
-			no(false);
-			if (Rn9wqrBngT != null)
-				Rn9wqrBngT.HideAllContents();
-			p0CwxZxFIW.SelectedTab = eWQcwA80kQ;
-			ALwwhyXiRE.Text = " ";
+			EnableReturnItems(false);
+			if (dockingManager != null)
+				dockingManager.HideAllContents();
+			mainTabs.SelectedTab = startTabPage;
+			mainStatusBar.Text = " ";
 		}
 
 		/// <summary>Whether a connection to the Internet can be made.</summary>
-		private bool hMmC20X4p()
+		private bool IsInternetAvailable()
 		{
 			return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
 		}

@@ -34,8 +34,8 @@ namespace ZenleRex
 
       string exeAssemblyName = exeAssembly.GetName().Name;
 
-      // Buttons take the toolbar's own height, so they fill AlrwzeT5d1 from top to bottom.
-      bh = AlrwzeT5d1.Height;
+      // Buttons take the toolbar's own height, so they fill toolGroup from top to bottom.
+      bh = toolGroup.Height;
 
       // =====================
       // Create png buttons
@@ -81,11 +81,11 @@ namespace ZenleRex
       
       button.Click += new System.EventHandler(OnTaxFileNew);
 
-      AlrwzeT5d1.Controls.Add(button);
-      // nf is indexed by slot, not by position on screen. New is 0, Open 1, Save 2, Print 3,
+      toolGroup.Controls.Add(button);
+      // toolButtons is indexed by slot, not by position on screen. New is 0, Open 1, Save 2, Print 3,
       // Wizard 4, Validate 5, Forms 6, the filing button 7, Dependants 8, RRSP 9, Help 10 and
       // Optimizer 11.
-      nf[0] = button;
+      toolButtons[0] = button;
 			
       // Open File Button
         
@@ -118,12 +118,12 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnTaxFileOpen);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[1] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[1] = button;
 
-      // Save is cleared first so that nf[2] is null when minimum is true. When minimum is true,
+      // Save is cleared first so that toolButtons[2] is null when minimum is true. When minimum is true,
       // slots 3 to 9 and 11 are not touched here and keep whatever they held before.
-      nf[2] = null; //save
+      toolButtons[2] = null; //save
 
       // With minimum set, only New, Open, Language and Help are built, at x = 0, 72, 144 and 216.
       if(!minimum)
@@ -161,8 +161,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnTaxFileSave);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[2] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[2] = button;
       
       // Print return Button
 
@@ -197,8 +197,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnPrintClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[3] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[3] = button;
 
       // Quick Start button
 
@@ -231,8 +231,8 @@ namespace ZenleRex
       
       button.Click += new System.EventHandler(OnWizardClick);
       
-      AlrwzeT5d1.Controls.Add(button);
-      nf[4] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[4] = button;
 
       // Dependants button
 
@@ -269,8 +269,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnDependantsClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[8] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[8] = button;
 
       // RRSP button
 
@@ -309,8 +309,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnRrspClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[9] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[9] = button;
 
       // Optimizer button
 
@@ -343,8 +343,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnOptimizerClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[11] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[11] = button;
 
       // Validate Button
 	
@@ -379,8 +379,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnValidateClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[5] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[5] = button;
       
       // Forms File Button
 
@@ -414,8 +414,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnFormsClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[6] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[6] = button;
 
       // File File Button
 
@@ -459,8 +459,8 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnNetfileClick);
 
-      AlrwzeT5d1.Controls.Add(button);
-      nf[7] = button;
+      toolGroup.Controls.Add(button);
+      toolButtons[7] = button;
 
       // T183 Button
 
@@ -495,7 +495,7 @@ namespace ZenleRex
 
         button.Click += new System.EventHandler(OnT183Click);
 
-        AlrwzeT5d1.Controls.Add(button);
+        toolGroup.Controls.Add(button);
       }
 
       }//minimum
@@ -503,8 +503,8 @@ namespace ZenleRex
       // Language File Button
 
       button = new GlassButton();
-      // The language button is also kept in AdjwU8GhDa, apart from the toolbar's control list.
-      AdjwU8GhDa = button;
+      // The language button is also kept in languageButton, apart from the toolbar's control list.
+      languageButton = button;
 
       button.Location = new Point(bw, bh);
 
@@ -534,7 +534,7 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(OnLanguageClick);
 
-      AlrwzeT5d1.Controls.Add(button);
+      toolGroup.Controls.Add(button);
 
       // Help button
       
@@ -568,12 +568,12 @@ namespace ZenleRex
 
       button.Click += new System.EventHandler(HandleHelp);
 
-      // Help fills nf slot 10 in both the minimum and the full layout.
-      nf[10] = button;
-      AlrwzeT5d1.Controls.Add(button);
+      // Help fills toolButtons slot 10 in both the minimum and the full layout.
+      toolButtons[10] = button;
+      toolGroup.Controls.Add(button);
 
       // Repaint once after all buttons are added, so the toolbar shows the new set.
-      AlrwzeT5d1.Refresh();
+      toolGroup.Refresh();
     }
     
     //======================================================================
@@ -615,7 +615,7 @@ namespace ZenleRex
       button.ForeColor = Color.Black;
       button.Click += new System.EventHandler(OnSlipButtonClick);
 
-      qtZcS9KYkX.Controls.Add(button);
+      tslipsContainer.Controls.Add(button);
     }
 
     //===========================================================
@@ -630,7 +630,7 @@ namespace ZenleRex
       // The panel is emptied first so that switching between the federal and Quebec lists never
       // stacks one set on top of the other. Controls.Clear removes the old buttons without
       // disposing them.
-      qtZcS9KYkX.Controls.Clear();
+      tslipsContainer.Controls.Clear();
       
       // Buttons run down one column from y = 10 in steps of 35. The sixteenth slip, T10, sits at y
       // = 535 and ends at 565.
@@ -692,7 +692,7 @@ namespace ZenleRex
       int gapY = 35;
 
       // The panel is cleared before adding, as with the federal list.
-      qtZcS9KYkX.Controls.Clear();
+      tslipsContainer.Controls.Clear();
 
       // Nine slips from y = 10, so the last one, RL25, sits at y = 290.
       AddSlipButton("RL1", new Point(x,y));
@@ -730,7 +730,7 @@ namespace ZenleRex
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
 
       // Only the first leaf of the federal group's root sequence is checked.
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
 
       // Add tax pages
       if(leaf.TabPages.Count > 1)
@@ -753,7 +753,7 @@ namespace ZenleRex
     {
       // The flag is set before any group is cleared, so it is already true while the pages are
       // being removed.
-      JVmwY1RDb8 = true;
+      clearingPages = true;
 
       // Each group is cleared through the first leaf of its own root sequence. Pages in any other
       // leaf are left as they are.
@@ -768,7 +768,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
 
       leaf.TabPages.Clear();
 
@@ -780,7 +780,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)ww9wMDijZS.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)fedScheduleTabbedGroups.RootSequence[0];
 
       leaf.TabPages.Clear();
 	  
@@ -792,7 +792,7 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)QdkwddItDe.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)provFormTabbedGroups.RootSequence[0];
       
       leaf.TabPages.Clear();
     }
@@ -803,27 +803,27 @@ namespace ZenleRex
     {
       Crownwood.Magic.Controls.TabGroupLeaf leaf;
       
-      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)h6fwyMyUwd.RootSequence[0];
+      leaf = (Crownwood.Magic.Controls.TabGroupLeaf)t1FedTabbedGroups.RootSequence[0];
       // Both controls get the system window colour so the area behind the form pages matches the
       // pages.
-      p0CwxZxFIW.BackColor = System.Drawing.SystemColors.Window;
-      h6fwyMyUwd.BackColor = System.Drawing.SystemColors.Window;
+      mainTabs.BackColor = System.Drawing.SystemColors.Window;
+      t1FedTabbedGroups.BackColor = System.Drawing.SystemColors.Window;
 
       // All four T1 pages share the same path, sizes and flags. They differ only in the page
-      // constant appended to VZnwHZNYbK.
+      // constant appended to formLayoutDir.
       global::ZenleRex.Graphics.TaxFormPage T1P1 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P1,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P1,true);
       
       global::ZenleRex.Graphics.TaxFormPage T1P2 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P2,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P2,true);
       global::ZenleRex.Graphics.TaxFormPage T1P3 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P3,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P3,true);
       global::ZenleRex.Graphics.TaxFormPage T1P4 = new global::ZenleRex.Graphics.TaxFormPage(
           ReportLabPropertyTaxPath(),
-          -1,ng,nh,0,VZnwHZNYbK + HriwTu59BY.T1P4,true);
+          -1,pageWidth,pageHeight,0,formLayoutDir + provForms.T1P4,true);
 
       TaxFormTabPage tabPageT1P1 =
                  new TaxFormTabPage("T1 Page 1",T1P1);
@@ -843,16 +843,16 @@ namespace ZenleRex
 
       // AllForms slots 0 to 3 hold T1 pages 1 to 4; the form number is always the slot plus one.
       // Each form has an English and a French title, both ending with the tax year.
-      o0PwlE3tJi.AllForms[0] = new global::ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, HriwTu59BY.T1P1,
+      fedForms.AllForms[0] = new global::ZenleRex.Forms.ZenleRexForm(1, tabPageT1P1.Name, provForms.T1P1,
                 "T1 Page1: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                 "T1 Page1: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[1] = new global::ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, HriwTu59BY.T1P2,
+      fedForms.AllForms[1] = new global::ZenleRex.Forms.ZenleRexForm(2, tabPageT1P2.Name, provForms.T1P2,
                "T1 Page2: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page2: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[2] = new global::ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, HriwTu59BY.T1P3,
+      fedForms.AllForms[2] = new global::ZenleRex.Forms.ZenleRexForm(3, tabPageT1P3.Name, provForms.T1P3,
                "T1 Page3: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page3: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-      o0PwlE3tJi.AllForms[3] = new global::ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, HriwTu59BY.T1P4, 
+      fedForms.AllForms[3] = new global::ZenleRex.Forms.ZenleRexForm(4, tabPageT1P4.Name, provForms.T1P4, 
                "T1 Page4: T1 GENERAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,
                "T1 Page4: T1 GÉNÉRAL " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
 
@@ -862,9 +862,9 @@ namespace ZenleRex
       global::ZenleRex.Graphics.TaxFormPage[] t1Pages = { T1P1, T1P2, T1P3, T1P4 };
       for (int i = 0; i < 4; i++)
       {
-        o0PwlE3tJi.AllForms[i].tps[0] = t1Pages[i];
-        t1Tabs[i].Tag = o0PwlE3tJi.AllForms[i];
-        t1Tabs[i].InitCallBack(o0PwlE3tJi);
+        fedForms.AllForms[i].tps[0] = t1Pages[i];
+        t1Tabs[i].Tag = fedForms.AllForms[i];
+        t1Tabs[i].InitCallBack(fedForms);
       }
 
       // The pages are added in order so that the tabs read Page 1 to Page 4 from left to right.
@@ -874,10 +874,10 @@ namespace ZenleRex
       leaf.TabPages.Add(tabPageT1P4.Control as Crownwood.Magic.Controls.TabPage);
 
       // The forms are marked loaded only after their tab pages are on the leaf.
-      o0PwlE3tJi.AllForms[0].loaded = true;
-      o0PwlE3tJi.AllForms[1].loaded = true;
-      o0PwlE3tJi.AllForms[2].loaded = true;
-      o0PwlE3tJi.AllForms[3].loaded = true;
+      fedForms.AllForms[0].loaded = true;
+      fedForms.AllForms[1].loaded = true;
+      fedForms.AllForms[2].loaded = true;
+      fedForms.AllForms[3].loaded = true;
     }
   };
 }

@@ -17,36 +17,36 @@ namespace ZenleRex
         protected void CreateFedSchedulesTabGroup()
         {
             // add fed forms controls
-            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(ww9wMDijZS.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(fedScheduleTabbedGroups.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
-            ww9wMDijZS.LayoutLock = true;
+            fedScheduleTabbedGroups.LayoutLock = true;
 
             // Create all the fed form objects
-            o0PwlE3tJi = new ZenleRexFedForms(nn(), tabPageCol, ng, nh);
+            fedForms = new ZenleRexFedForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
 
             // Init the forms controls
-            o0PwlE3tJi.InitForms();
+            fedForms.InitForms();
 
             // Only the first four entries of AllForms are marked loaded; the rest keep their
             // loaded flag as set by InitForms.
             for (int i = 0; i < 4; i++)
             {
-                if (o0PwlE3tJi.AllForms[i] != null)
+                if (fedForms.AllForms[i] != null)
                 {
-                    o0PwlE3tJi.AllForms[i].loaded = true;
+                    fedForms.AllForms[i].loaded = true;
                 }
             }
 
             // Add forms controls to tabs
-            o0PwlE3tJi.AddForms();
+            fedForms.AddForms();
 
             // When provincial forms already exist they are pointed at the newly created federal
             // forms, so the provincial set must be built before this call for the link to happen.
-            if (HriwTu59BY != null)
+            if (provForms != null)
             {
                 // Replace member m_fedForms to point to something that will update the two TaxFormGraphics objects
-                HriwTu59BY.ReplaceFedForms(o0PwlE3tJi);
+                provForms.ReplaceFedForms(fedForms);
             }
         }
 
@@ -56,87 +56,87 @@ namespace ZenleRex
             // The resident province is read from the active return and decides which provincial
             // form set is built; both English and French names are accepted for provinces with two
             // spellings.
-            string taxResProv = nn().GetData("UserInfo", "ResDec31").ToString();
+            string taxResProv = GetCurrentTaxReturn().GetData("UserInfo", "ResDec31").ToString();
 
             // add prov forms controls
-            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(QdkwddItDe.RootSequence[0] as TabGroupLeaf);
+            global::ZenleRex.Forms.TabCollections.TabPageCollection tabPageCol = new global::ZenleRex.Forms.TabCollections.TabPageCollection(provFormTabbedGroups.RootSequence[0] as TabGroupLeaf);
 
             // Lock tab group for performance
-            QdkwddItDe.LayoutLock = true;
+            provFormTabbedGroups.LayoutLock = true;
 
             switch (taxResProv)
             {
                 case "Ontario":
                     // Create all the enabled prov form objects
-                    HriwTu59BY = new ZenleRexOnForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 5;
+                    provForms = new ZenleRexOnForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 5;
                     break;
                 case "Alberta":
-                    HriwTu59BY = new ZenleRexABForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 13;
+                    provForms = new ZenleRexABForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 13;
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
-                    HriwTu59BY = new ZenleRexBCForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 14;
+                    provForms = new ZenleRexBCForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 14;
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
-                    HriwTu59BY = new ZenleRexNLForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 17;
+                    provForms = new ZenleRexNLForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 17;
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
-                    HriwTu59BY = new ZenleRexPEIForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 21;
+                    provForms = new ZenleRexPEIForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 21;
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
-                    HriwTu59BY = new ZenleRexNSForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 18;
+                    provForms = new ZenleRexNSForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 18;
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
-                    HriwTu59BY = new ZenleRexNBForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 16;
+                    provForms = new ZenleRexNBForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 16;
                     break;
                 case "Québec":
-                    HriwTu59BY = new ZenleRexQCForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 22;
+                    provForms = new ZenleRexQCForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 22;
                     break;
                 case "Manitoba":
-                    HriwTu59BY = new ZenleRexMBForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 15;
+                    provForms = new ZenleRexMBForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 15;
                     break;
                 case "Saskatchewan":
-                    HriwTu59BY = new ZenleRexSKForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 23;
+                    provForms = new ZenleRexSKForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 23;
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
-                    HriwTu59BY = new ZenleRexNWTForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 19;
+                    provForms = new ZenleRexNWTForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 19;
                     break;
                 case "Yukon":
-                    HriwTu59BY = new ZenleRexYTForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 24;
+                    provForms = new ZenleRexYTForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 24;
                     break;
                 case "Nunavut":
-                    HriwTu59BY = new ZenleRexNUForms(nn(), tabPageCol, ng, nh);
-                    nl.ImageIndex = 20;
+                    provForms = new ZenleRexNUForms(GetCurrentTaxReturn(), tabPageCol, pageWidth, pageHeight);
+                    provFormTabPage.ImageIndex = 20;
                     break;
                 default:
-                    // On an unknown province HriwTu59BY keeps its old value, so the forms
+                    // On an unknown province provForms keeps its old value, so the forms
                     // initialised below may belong to the previous province.
-                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    ShowMessage(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
                     break;
             }
 
             // With no form set built, the provincial tab group is left empty.
-            if (HriwTu59BY != null)
+            if (provForms != null)
             {
-                HriwTu59BY.InitForms();
-                HriwTu59BY.AddForms();
+                provForms.InitForms();
+                provForms.AddForms();
             }
         }
 
@@ -158,11 +158,11 @@ namespace ZenleRex
             float dpiScaleFactor = ScaleFactor / 100f;
 
             // Check if the DPI settings have really changed
-            if (nk != dpiScaleFactor)
+            if (pageScale != dpiScaleFactor)
             {
-                w = (int)(ng * dpiScaleFactor);
-                h = (int)(nh * dpiScaleFactor);
-                nk = dpiScaleFactor;
+                w = (int)(pageWidth * dpiScaleFactor);
+                h = (int)(pageHeight * dpiScaleFactor);
+                pageScale = dpiScaleFactor;
 
                 // Get the list of registered controls
                 foreach (Control control in panel.Controls)
@@ -194,20 +194,20 @@ namespace ZenleRex
             TabControl tabCtrl = null;
 
             // Get the current displayed tab control
-            if (p0CwxZxFIW.SelectedIndex == 0)
+            if (mainTabs.SelectedIndex == 0)
             {
-                if (h6fwyMyUwd.ActiveLeaf != null)
-                    tabCtrl = h6fwyMyUwd.ActiveLeaf.GroupControl as TabControl;
+                if (t1FedTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = t1FedTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
-            else if (p0CwxZxFIW.SelectedIndex == 1)
+            else if (mainTabs.SelectedIndex == 1)
             {
-                if (ww9wMDijZS.ActiveLeaf != null)
-                    tabCtrl = ww9wMDijZS.ActiveLeaf.GroupControl as TabControl;
+                if (fedScheduleTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = fedScheduleTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
             else
             {
-                if (QdkwddItDe.ActiveLeaf != null)
-                    tabCtrl = QdkwddItDe.ActiveLeaf.GroupControl as TabControl;
+                if (provFormTabbedGroups.ActiveLeaf != null)
+                    tabCtrl = provFormTabbedGroups.ActiveLeaf.GroupControl as TabControl;
             }
 
             if (tabCtrl != null && tabCtrl.SelectedTab != null)
@@ -231,17 +231,17 @@ namespace ZenleRex
             if (CheckSaveReturn() == DialogResult.Cancel)
                 return;
 
-            FMD7qUnJp(fileName);
+            OpenTaxFile(fileName);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CreateEngine(bool skipCalc, bool skipClear)
         {
             // Get the provincial calculation object
-            ne = CreateTaxCalculationEngine(skipCalc, ni, skipClear);
+            currentProcessor = CreateTaxCalculationEngine(skipCalc, currentReturnId, skipClear);
 
             // Update the printing mapping table
-            nn().PrintMappingTable = ne.GetProvNetFileTable();
+            GetCurrentTaxReturn().PrintMappingTable = currentProcessor.GetProvNetFileTable();
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -251,61 +251,61 @@ namespace ZenleRex
             TaxProcessor taxProcessor = null;
             // engineIdx lets the engine be built for a return other than the active one, as is
             // done for a linked spouse.
-            string taxResProv = nn().GetData(engineIdx, "UserInfo", "ResDec31").ToString();
+            string taxResProv = GetCurrentTaxReturn().GetData(engineIdx, "UserInfo", "ResDec31").ToString();
 
             // Loading stays true while the engine is built and tables are refreshed, and is reset
             // before returning; an exception thrown in between leaves it set.
-            nn().Loading = true;
+            GetCurrentTaxReturn().Loading = true;
 
             switch (taxResProv)
             {
                 case "Québec":
-                    taxProcessor = new QuebecTaxProcessor(nn(), engineIdx, skipCalc);
+                    taxProcessor = new QuebecTaxProcessor(GetCurrentTaxReturn(), engineIdx, skipCalc);
                     break;
                 case "Manitoba":
-                    taxProcessor = new ManitobaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new ManitobaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Saskatchewan":
-                    taxProcessor = new SaskatchewanTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new SaskatchewanTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
-                    taxProcessor = new NWTTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NWTTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Yukon":
-                    taxProcessor = new YukonTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new YukonTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Nunavut":
-                    taxProcessor = new NunavutTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NunavutTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Ontario":
-                    taxProcessor = new OntarioTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new OntarioTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Alberta":
-                    taxProcessor = new AlbertaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new AlbertaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "British Columbia":
                 case "Colombie-Britannique":
-                    taxProcessor = new BCTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new BCTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
-                    taxProcessor = new NewfoundlandTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NewfoundlandTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Prince Edward Island":
                 case "Île-du-Prince-Édouard":
-                    taxProcessor = new PEITaxProcessor(nn(), engineIdx);
+                    taxProcessor = new PEITaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "Nova Scotia":
                 case "Nouvelle-Écosse":
-                    taxProcessor = new NovascotiaTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NovascotiaTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;
                 case "New Brunswick":
                 case "Nouveau-Brunswick":
-                    taxProcessor = new NewBrunswickTaxProcessor(nn(), engineIdx);
+                    taxProcessor = new NewBrunswickTaxProcessor(GetCurrentTaxReturn(), engineIdx);
                     break;          
                 default:
-                    EVwDZshxV(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
+                    ShowMessage(this, "Province or territory " + taxResProv + " not supported yet", "Province ou territoire " + taxResProv + " non traiter", TaxEngineSeverity.STOP);
                     break;
             }
 
@@ -313,11 +313,11 @@ namespace ZenleRex
             if (skipClear)
                 taxProcessor.ClearInputFields();
 
-            nn().RefreshTable("UserIncome");
-            nn().RefreshReturn();
-            nn().RefreshTable("NETFILE");
+            GetCurrentTaxReturn().RefreshTable("UserIncome");
+            GetCurrentTaxReturn().RefreshReturn();
+            GetCurrentTaxReturn().RefreshTable("NETFILE");
 
-            nn().Loading = false;
+            GetCurrentTaxReturn().Loading = false;
 
             return taxProcessor;
         }
@@ -352,7 +352,7 @@ namespace ZenleRex
             if (OhbwPJ4TPC >= nbr_return_max)
             {
                 sform_max_return = Convert.ToString(nbr_return_max);
-                EVwDZshxV(this, "The maximum number of returns(" + sform_max_return + ") is reached", "Le nombre maximum des déclarations(" + sform_max_return + ") est atteint", TaxEngineSeverity.STOP);
+                ShowMessage(this, "The maximum number of returns(" + sform_max_return + ") is reached", "Le nombre maximum des déclarations(" + sform_max_return + ") est atteint", TaxEngineSeverity.STOP);
                 return;
             }
 
@@ -365,14 +365,14 @@ namespace ZenleRex
             // SIN 0 marks "no previous return"; together with prevIndex -1 it tells the cancel
             // path below whether there is anything to reactivate.
             int taxPayerSIN = 0;
-            if (nn().NumberOfReturns() != 0)
+            if (GetCurrentTaxReturn().NumberOfReturns() != 0)
             {
-                prevIndex = ni;
-                taxPayerSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+                prevIndex = currentReturnId;
+                taxPayerSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
             }
 
             // Change the data repository
-            ni = TaxApplication.NewReturn(true).ID;
+            currentReturnId = TaxApplication.NewReturn(true).ID;
 
             // Create the wizard
             TaxWizard wizard = new TaxWizard(true);
@@ -390,20 +390,20 @@ namespace ZenleRex
             if (importFailed || wizard.CancelPressed)
             {
                 // Clear the new return
-                TaxApplication.RemoveReturnById(ni);
+                TaxApplication.RemoveReturnById(currentReturnId);
 
-                // Restore only when a return existed before this call; otherwise ni keeps the
+                // Restore only when a return existed before this call; otherwise currentReturnId keeps the
                 // removed ID.
                 if ((taxPayerSIN != 0) && (prevIndex != -1))
                 {
-                    nn().Activate(taxPayerSIN);
+                    GetCurrentTaxReturn().Activate(taxPayerSIN);
 
-                    ni = prevIndex;
+                    currentReturnId = prevIndex;
 
                     // Display the previous year on cancelling wizard
-                    if ((nn().NumberOfReturns() != 0) && (oODwfhDtjW != null) && (oODwfhDtjW.ReturnsCount > 0))
+                    if ((GetCurrentTaxReturn().NumberOfReturns() != 0) && (explorer != null) && (explorer.ReturnsCount > 0))
                     {
-                        oODwfhDtjW.Select(0);
+                        explorer.Select(0);
                     }
                 }
 
@@ -416,9 +416,9 @@ namespace ZenleRex
             wizard.Dispose();
             GC.Collect();
 
-            int newSIN = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
-            string newFname = nn().GetData("UserInfo", "FirstName").ToString();
-            string newLname = nn().GetData("UserInfo", "LastName").ToString();
+            int newSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
+            string newFname = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+            string newLname = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
             // A return is only registered when the wizard produced a first name, a last name and a
             // non-zero SIN; otherwise the new repository stays without being added to the return
@@ -429,48 +429,48 @@ namespace ZenleRex
                 {
                     this.Cursor = Cursors.WaitCursor;
 
-                    kr8SWDjis();
+                    PrepareWindowForReturn();
 
                     double spouceNetIncome = 0;
 
                     // Check if the spouse return as been linked
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // The spouse must be activated first so that its own engine is built, its
                         // SpouseSIN is filled in and its Line236 net income is read before the new
                         // return becomes active again.
-                        int spouseDataPos = nn().SpouseReturnId;
-                        string spouceName = nn().GetData(spouseDataPos, "UserInfo", "FirstName") + " " + nn().GetData(spouseDataPos, "UserInfo", "LastName");
+                        int spouseDataPos = GetCurrentTaxReturn().SpouseReturnId;
+                        string spouceName = GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "LastName");
 
-                        int spouseSIN = Convert.ToInt32(nn().GetData(spouseDataPos, "UserInfo", "SIN"));
-                        nn().Activate(spouseSIN);
+                        int spouseSIN = Convert.ToInt32(GetCurrentTaxReturn().GetData(spouseDataPos, "UserInfo", "SIN"));
+                        GetCurrentTaxReturn().Activate(spouseSIN);
 
-                        int sinSPouce = Convert.ToInt32(nn().GetData("UserInfo", "SpouseSIN"));
+                        int sinSPouce = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SpouseSIN"));
 
                         // Only fill SpouseSIN when it is still 0, so an existing link on the
                         // spouse's return is not overwritten.
                         if (sinSPouce == 0)
-                            nn().SetData("UserInfo", "SpouseSIN", newSIN);
+                            GetCurrentTaxReturn().SetData("UserInfo", "SpouseSIN", newSIN);
 
-                        oODwfhDtjW.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
+                        explorer.AddReturn(spouceName, spouseSIN, CreateTaxCalculationEngine(true, spouseDataPos, false));
 
                         // Read while the spouse is the active return, so this is the spouse's net
                         // income, later copied into the new return.
-                        spouceNetIncome = nn().GetValue("UserNetIncome", "Line236");
+                        spouceNetIncome = GetCurrentTaxReturn().GetValue("UserNetIncome", "Line236");
 
-                        // This runs on ne, which at this point is still the engine from before
+                        // This runs on currentProcessor, which at this point is still the engine from before
                         // CreateEngine below replaces it.
-                        ne.ClaimCredits(true);
+                        currentProcessor.ClaimCredits(true);
                     }
 
                     // Activate the new ID
-                    nn().Activate(newSIN);
+                    GetCurrentTaxReturn().Activate(newSIN);
 
                     // Copy the spouce net income in case of a married return
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // Stored on the new return so its credits can use the spouse's net income.
-                        nn().SetData("UserInfo", "SpouceNetIncome", spouceNetIncome);
+                        GetCurrentTaxReturn().SetData("UserInfo", "SpouceNetIncome", spouceNetIncome);
                     }
 
                     // skipCalc is true and skipClear is false, so the new engine does not clear
@@ -478,61 +478,61 @@ namespace ZenleRex
                     CreateEngine(true, false);
 
                     // Update the text control
-                    string taxPayerName = nn().GetData("UserInfo", "FirstName") + " " + nn().GetData("UserInfo", "LastName");
+                    string taxPayerName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName") + " " + GetCurrentTaxReturn().GetData("UserInfo", "LastName");
                     // In the Enterprise mode the title carries no taxpayer name.
                     Text = StartPageCtrl.bn() ? "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + taxPayerName;
 
                     // Add the file without caption, may be an import
-                    nn().RemoveFileFromHistory();
+                    GetCurrentTaxReturn().RemoveFileFromHistory();
 
                     // A linked return is attached to the spouse's entry in the list instead of
                     // being added as a separate return.
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // This can only happen on a new return
-                        nn().SpouseEngineMgr.RemoveFileFromHistory();
-                        oODwfhDtjW.LinkReturn(nn().ReturnName, taxPayerName, newSIN, ne);
+                        GetCurrentTaxReturn().SpouseEngineMgr.RemoveFileFromHistory();
+                        explorer.LinkReturn(GetCurrentTaxReturn().ReturnName, taxPayerName, newSIN, currentProcessor);
                     }
                     else
                     {
-                        oODwfhDtjW.AddReturn(taxPayerName, newSIN, ne);
+                        explorer.AddReturn(taxPayerName, newSIN, currentProcessor);
                     }
 
                     // Claim the provincial credits when not married
-                    if (!ne.IsMaried)
+                    if (!currentProcessor.IsMaried)
                     {
-                        ne.ClaimProvincialCredits(true);
+                        currentProcessor.ClaimProvincialCredits(true);
                     }
 
-                    AlrwzeT5d1.Enabled = true;
+                    toolGroup.Enabled = true;
 
-                    nUvsvFpvI(true);
+                    SetReturnOpen(true);
 
                     // Clear the file name
-                    QmAwiVxKhS = null;
+                    currentReturnFile = null;
 
                     // Check if married to a linked spouse
-                    if (nn().IsLinkedReturns)
+                    if (GetCurrentTaxReturn().IsLinkedReturns)
                     {
                         // This is the new return's own Line236, now computed by the engine created
                         // above, compared with the spouse's value read earlier.
-                        double spouceNetIncome2 = nn().GetValue("UserNetIncome", "Line236");
+                        double spouceNetIncome2 = GetCurrentTaxReturn().GetValue("UserNetIncome", "Line236");
 
                         // The new return's income is written to the spouse's return under
                         // SpouseReturnId.
-                        nn().SetData(nn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome2);
+                        GetCurrentTaxReturn().SetData(GetCurrentTaxReturn().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouceNetIncome2);
 
                         // Compare income to the spouse's
                         if (spouceNetIncome2 > spouceNetIncome)
                         {
-                            ne.ClaimCredits(true);
+                            currentProcessor.ClaimCredits(true);
                         }
                     }
 
                     // Refresh the T4A table when it holds an amount
-                    if (nn().GetValue("UserT4A", "Line20") > 0)
+                    if (GetCurrentTaxReturn().GetValue("UserT4A", "Line20") > 0)
                     {
-                        nn().RefreshTable("UserT4A");
+                        GetCurrentTaxReturn().RefreshTable("UserT4A");
                     }
                 }
                 finally
@@ -550,11 +550,11 @@ namespace ZenleRex
         {
             // Nothing is asked when the data is saved, or when the name fields hold "0", which the
             // code treats as a return without a valid name.
-            if (!nn().DataSaved)
+            if (!GetCurrentTaxReturn().DataSaved)
             {
                 // Check if the return is valid
-                string fName = nn().GetData("UserInfo", "FirstName").ToString();
-                string lName = nn().GetData("UserInfo", "LastName").ToString();
+                string fName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+                string lName = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
                 if (fName.Equals("0") || lName.Equals("0"))
                     return;
@@ -570,7 +570,7 @@ namespace ZenleRex
                 {
                     // With a known file name the return is saved in place; without one the user is
                     // asked for a name.
-                    if (QmAwiVxKhS != null && QmAwiVxKhS.Length != 0)
+                    if (currentReturnFile != null && currentReturnFile.Length != 0)
                     {
                         OnTaxFileSave(null, null);
                     }
@@ -589,11 +589,11 @@ namespace ZenleRex
             DialogResult result = DialogResult.Yes;
 
             // The result defaults to Yes, so callers go on when there is nothing to save.
-            if (nn().DataSaved == false)
+            if (GetCurrentTaxReturn().DataSaved == false)
             {
                 // Check if the return is valid
-                string fName = nn().GetData("UserInfo", "FirstName").ToString();
-                string lName = nn().GetData("UserInfo", "LastName").ToString();
+                string fName = GetCurrentTaxReturn().GetData("UserInfo", "FirstName").ToString();
+                string lName = GetCurrentTaxReturn().GetData("UserInfo", "LastName").ToString();
 
                 if (fName.Equals("0") || lName.Equals("0"))
                     return result;
@@ -609,7 +609,7 @@ namespace ZenleRex
                 {
                     // In the Enterprise mode the return is saved directly even without a file
                     // name.
-                    if ((QmAwiVxKhS != null && QmAwiVxKhS.Length != 0) || StartPageCtrl.bn())
+                    if ((currentReturnFile != null && currentReturnFile.Length != 0) || StartPageCtrl.bn())
                     {
                         OnTaxFileSave(null, null);
                     }

@@ -22,7 +22,7 @@ namespace ZenleRex
 	{
 		static ZenleRexApp()
 		{
-			IlPwElDb5d = true;
+			netfileClosed = true;
 			oBSw0kgAso = false;
 			wbEwLXlCsV = false;
 		}
@@ -44,32 +44,32 @@ namespace ZenleRex
 			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1216))
 			{
 				//Reinit the data from the memory
-				this.ADyXRd49n(true, true);
+				this.CreateEngine(true, true);
 
 				// Notifications stay off while the data is reloaded from memory, so listeners do
 				// not react to a half-rebuilt state.
-				nn().DisableNotification = true;
+				GetCurrentTaxReturn().DisableNotification = true;
 
-				TaxFormProcessor processor = ne as TaxFormProcessor;
+				TaxFormProcessor processor = currentProcessor as TaxFormProcessor;
 				string provSymbol = processor.ProvSymbol;
 				
 				// Form FT1163 is kept in the Tax Explorer only for ON, AB and PE.
 				if(!provSymbol.Equals("ON") && !provSymbol.Equals("AB") && !provSymbol.Equals("PE")) 
 				{
 					//Remove from the Tax Explorer
-					o0PwlE3tJi.RemoveForm("FT1163");
+					fedForms.RemoveForm("FT1163");
 				}
 				
-				nn().ReInitIODbFromMemory();
+				GetCurrentTaxReturn().ReInitIODbFromMemory();
 
-				nn().DisableNotification = false;
+				GetCurrentTaxReturn().DisableNotification = false;
 				// The SIN is the return id used by the processors manager and ActivateReturn.
-				int returnId = Convert.ToInt32(nn().GetData("UserInfo", "SIN"));
+				int returnId = Convert.ToInt32(GetCurrentTaxReturn().GetData("UserInfo", "SIN"));
 
 				//Update the ProcessorsManager
-				oODwfhDtjW.UpdateCurrentReturn(returnId, ne);
+				explorer.UpdateCurrentReturn(returnId, currentProcessor);
 				// Activation must follow the manager update so it sees the current processor.
-				this.ActivateReturn(this, returnId, ne);
+				this.ActivateReturn(this, returnId, currentProcessor);
 			}
 		}
 
@@ -82,12 +82,12 @@ namespace ZenleRex
 
 			// The backup name is the return's file name plus ".bak", for example "a.tax" becomes
 			// "a.tax.bak".
-			string autoBackup = QmAwiVxKhS + ".bak";
+			string autoBackup = currentReturnFile + ".bak";
 			bool fileDeleted = false;
 			//Backup file only if it exists
 			try
 			{
-				string oldPassword = nn().Password;
+				string oldPassword = GetCurrentTaxReturn().Password;
 				GetNewPassword passwordDialog = new GetNewPassword();
 				
 				passwordDialog.ShowDialog(this);
@@ -98,48 +98,48 @@ namespace ZenleRex
 				if(passwordDialog.ClearPassword && oldPassword.Length != 0)
 				{
 					//Remove 
-					nn().Password="";
+					GetCurrentTaxReturn().Password="";
 					passwordChanged = true;
 				}
 				else if(passwordDialog.Password.Length != 0 && !passwordDialog.Password.Equals(oldPassword))
 				{	//Update
-					nn().Password = passwordDialog.Password;
+					GetCurrentTaxReturn().Password = passwordDialog.Password;
 					passwordChanged = true;
 				}
 
 				// A return that has never been saved to disk only gets its in-memory password
 				// changed.
-				if(passwordChanged && QmAwiVxKhS != null &&
-					QmAwiVxKhS.Length != 0 && File.Exists(QmAwiVxKhS))
+				if(passwordChanged && currentReturnFile != null &&
+					currentReturnFile.Length != 0 && File.Exists(currentReturnFile))
 				{
 					//First save the current file
-					nn().Save();
+					GetCurrentTaxReturn().Save();
 					
 					//Copy to the backup to restore it in case of failure
-					nn().CloseDb();
+					GetCurrentTaxReturn().CloseDb();
 					// The database is closed before this copy so the file can be copied and then
 					// deleted; the .bak lets the catch block restore the return if rewriting it
 					// fails.
-					File.Copy(QmAwiVxKhS, autoBackup, true);
+					File.Copy(currentReturnFile, autoBackup, true);
 					
 					//Delete the file since Save As will not use the password
 					//updated.
-					File.Delete(QmAwiVxKhS);
+					File.Delete(currentReturnFile);
 					fileDeleted = true;
 
 					// The return is rewritten into a fresh database opened with the new password,
 					// rather than saved over the old file, so the new password takes effect.
-					SQLiteDbDriver asNew = new SQLiteDbDriver(QmAwiVxKhS, nn().Password);
+					SQLiteDbDriver asNew = new SQLiteDbDriver(currentReturnFile, GetCurrentTaxReturn().Password);
 					asNew.CreateNewDb();
-					nn().SaveAsToDb(asNew);
+					GetCurrentTaxReturn().SaveAsToDb(asNew);
 					
 					//Close after saving
-					nn().CloseDriverDb();
+					GetCurrentTaxReturn().CloseDriverDb();
 
 					//Also save the Spouse if in linked returns
-					if(nn().IsLinkedReturns)
+					if(GetCurrentTaxReturn().IsLinkedReturns)
 					{
-						int spouseReturnId = nn().SpouseReturnId;
+						int spouseReturnId = GetCurrentTaxReturn().SpouseReturnId;
 
 						// -1 marks a linked return with no spouse engine to save.
 						if(spouseReturnId != -1)
@@ -160,7 +160,7 @@ namespace ZenleRex
 				//Restore the old file if we have an error
 				if(fileDeleted && File.Exists(autoBackup)) 
 				{
-					File.Copy(autoBackup, QmAwiVxKhS, true);
+					File.Copy(autoBackup, currentReturnFile, true);
 				}
 			}
 			finally
@@ -177,23 +177,23 @@ namespace ZenleRex
 		{
 			if(Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1224))
 			{
-				if(oODwfhDtjW != null && o0PwlE3tJi != null && HriwTu59BY != null)
+				if(explorer != null && fedForms != null && provForms != null)
 				{
-					oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+					explorer.BuildFormTree(fedForms, provForms);
 				}
 
 				if(global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 				{
-					if(Rn9wqrBngT != null)
+					if(dockingManager != null)
 					{
-						Rn9wqrBngT.Contents[0].FullTitle = "Explorateur d'impôts";
+						dockingManager.Contents[0].FullTitle = "Explorateur d'impôts";
 					}
 				
-					ia5wCf3WcH.Checked = true;
-					F4cwmStqQJ.Checked = false;
-					AdjwU8GhDa.Text = "English";
+					frenchItem.Checked = true;
+					englishItem.Checked = false;
+					languageButton.Text = "English";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = true;
-					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					foreach(ToolStripItem item in menuStrip.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
 						
@@ -220,59 +220,59 @@ namespace ZenleRex
 						}
 					}
 
-					nf[0].Text = "Nouveau";
-					nf[0].ToolTipText = "Créez une nouvelle déclaraction";
-					nf[1].Text = "Ouvrir";
-					nf[1].ToolTipText = "Ouvrez une déclaraction existante";
+					toolButtons[0].Text = "Nouveau";
+					toolButtons[0].ToolTipText = "Créez une nouvelle déclaraction";
+					toolButtons[1].Text = "Ouvrir";
+					toolButtons[1].ToolTipText = "Ouvrez une déclaraction existante";
 
-					// nf[2] and later exist only when the full toolbar is built; New and Open are
+					// toolButtons[2] and later exist only when the full toolbar is built; New and Open are
 					// always present.
-					if(nf[2] != null)
+					if(toolButtons[2] != null)
 					{
-						nf[2].Text = "Enregistrer";
-						nf[2].ToolTipText = "Enregistrer votre déclaraction";
-						nf[3].Text = "Imprimer";
-						nf[3].ToolTipText = "Imprimer votre déclaraction";
-						nf[4].Text = "Assistant";
-						nf[4].ToolTipText = "Appelez l'assistant de démarage rapide";
-						nf[5].Text = "Valider";
-						nf[5].ToolTipText = "Vérifiez s'il ya des erreurs ou des \navertissements dans votre déclaraction";
-						nf[6].Text = "Formulaires";
-						nf[6].ToolTipText = "Ajoutez ou enlevez des formulaires \nde votre déclaraction";
+						toolButtons[2].Text = "Enregistrer";
+						toolButtons[2].ToolTipText = "Enregistrer votre déclaraction";
+						toolButtons[3].Text = "Imprimer";
+						toolButtons[3].ToolTipText = "Imprimer votre déclaraction";
+						toolButtons[4].Text = "Assistant";
+						toolButtons[4].ToolTipText = "Appelez l'assistant de démarage rapide";
+						toolButtons[5].Text = "Valider";
+						toolButtons[5].ToolTipText = "Vérifiez s'il ya des erreurs ou des \navertissements dans votre déclaraction";
+						toolButtons[6].Text = "Formulaires";
+						toolButtons[6].ToolTipText = "Ajoutez ou enlevez des formulaires \nde votre déclaraction";
 						if(StartPageCtrl.bn())
 						{
-							nf[7].Text = "TED";
-							nf[7].ToolTipText = "Appelez l'assistant de TED";
+							toolButtons[7].Text = "TED";
+							toolButtons[7].ToolTipText = "Appelez l'assistant de TED";
 						}
 						else 
 						{
-							nf[7].Text = "IMPÔTNET";
-							nf[7].ToolTipText = "Appelez l'assistant de l'IMPÔTNET";
+							toolButtons[7].Text = "IMPÔTNET";
+							toolButtons[7].ToolTipText = "Appelez l'assistant de l'IMPÔTNET";
 						}
-						nf[8].Text = "Pers. à charge";
-						nf[8].ToolTipText = "Écrivez ou modifiez les informations \nde personnes à charge";
-						nf[9].Text = "REER/RAP/REEP";
-						nf[9].ToolTipText = "Écrivez ou modifiez vos montants de REER/RAP/REEP";
-						nf[10].ToolTipText = "Allez à la page d'aide";
-						AdjwU8GhDa.ToolTipText = "Change the language to English";	
+						toolButtons[8].Text = "Pers. à charge";
+						toolButtons[8].ToolTipText = "Écrivez ou modifiez les informations \nde personnes à charge";
+						toolButtons[9].Text = "REER/RAP/REEP";
+						toolButtons[9].ToolTipText = "Écrivez ou modifiez vos montants de REER/RAP/REEP";
+						toolButtons[10].ToolTipText = "Allez à la page d'aide";
+						languageButton.ToolTipText = "Change the language to English";	
 
-						nf[11].Text = "Optimiseur";
-						nf[11].ToolTipText = "Laissez ZenleRex optimiser votre déclaration";
+						toolButtons[11].Text = "Optimiseur";
+						toolButtons[11].ToolTipText = "Laissez ZenleRex optimiser votre déclaration";
 					}
 				}
 				else
 				{
-					if(Rn9wqrBngT != null)
+					if(dockingManager != null)
 					{
-						Rn9wqrBngT.Contents[0].FullTitle = "Tax Explorer";
+						dockingManager.Contents[0].FullTitle = "Tax Explorer";
 					}
 
-					ia5wCf3WcH.Checked = false;
-					F4cwmStqQJ.Checked = true;
-					AdjwU8GhDa.Text = "Français";
+					frenchItem.Checked = false;
+					englishItem.Checked = true;
+					languageButton.Text = "Français";
 					global::ZenleRex.TaxEngine.TaxEngineNLS.IsFrensh = false;
 
-					foreach(ToolStripItem item in wNIwDiLEul.Items)
+					foreach(ToolStripItem item in menuStrip.Items)
 					{
 						ToolStripMenuItem menuItem = item as ToolStripMenuItem;
 						
@@ -297,72 +297,72 @@ namespace ZenleRex
 						}
 					}
 
-					nf[0].Text = "New";
-					nf[1].Text = "Open";
-					nf[0].ToolTipText = "Create a new return";
-					nf[1].ToolTipText = "Open an existing return";
+					toolButtons[0].Text = "New";
+					toolButtons[1].Text = "Open";
+					toolButtons[0].ToolTipText = "Create a new return";
+					toolButtons[1].ToolTipText = "Open an existing return";
 
-					AdjwU8GhDa.ToolTipText = "Changez la langue en Englais";
+					languageButton.ToolTipText = "Changez la langue en Englais";
 
-					if(nf[2] != null)
+					if(toolButtons[2] != null)
 					{
-						nf[2].Text = "Save";
-						nf[3].Text = "Print";
-						nf[4].Text = "Wizard";
-						nf[5].Text = "Validate";
-						nf[6].Text = "Forms";
-						nf[11].Text = "Optimizer";
+						toolButtons[2].Text = "Save";
+						toolButtons[3].Text = "Print";
+						toolButtons[4].Text = "Wizard";
+						toolButtons[5].Text = "Validate";
+						toolButtons[6].Text = "Forms";
+						toolButtons[11].Text = "Optimizer";
 						if(StartPageCtrl.bn())
 						{
-							nf[7].Text = "EFILE";
-							nf[7].ToolTipText = "Invoke the EFILE wizard";
+							toolButtons[7].Text = "EFILE";
+							toolButtons[7].ToolTipText = "Invoke the EFILE wizard";
 						}
 						else 
 						{
-							nf[7].Text = "NETFILE";
-							nf[7].ToolTipText = "Invoke the NETFILE wizard";
+							toolButtons[7].Text = "NETFILE";
+							toolButtons[7].ToolTipText = "Invoke the NETFILE wizard";
 						}
-						nf[8].Text = "Dependants";
-						nf[9].Text = "RRSP/HBP/LLP";
-						nf[10].Text = "Help";
-						nf[2].ToolTipText = "Save your return";
-						nf[3].ToolTipText = "Print your return";
-						nf[4].ToolTipText = "Invoke the quick start wizard";
-						nf[5].ToolTipText = "Check for errors or warning in your return";
-						nf[6].ToolTipText = "Add or remove form from your return";
-						nf[8].ToolTipText = "Enter or modify your dependants info";
-						nf[9].ToolTipText = "Enter or modify your RRSP/HBL/LLP amounts";
-						nf[10].ToolTipText = "Go to the help page";	
-						nf[11].ToolTipText = "Let ZenleRex optimize your return";	
+						toolButtons[8].Text = "Dependants";
+						toolButtons[9].Text = "RRSP/HBP/LLP";
+						toolButtons[10].Text = "Help";
+						toolButtons[2].ToolTipText = "Save your return";
+						toolButtons[3].ToolTipText = "Print your return";
+						toolButtons[4].ToolTipText = "Invoke the quick start wizard";
+						toolButtons[5].ToolTipText = "Check for errors or warning in your return";
+						toolButtons[6].ToolTipText = "Add or remove form from your return";
+						toolButtons[8].ToolTipText = "Enter or modify your dependants info";
+						toolButtons[9].ToolTipText = "Enter or modify your RRSP/HBL/LLP amounts";
+						toolButtons[10].ToolTipText = "Go to the help page";	
+						toolButtons[11].ToolTipText = "Let ZenleRex optimize your return";	
 					}	
 				
 				}
 				
 				// Panel titles are set after both branches so they follow the language in either
 				// case.
-				S3NwNkEsRs.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
-				nl.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
-				bTtwjoTMi4.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
-				eWQcwA80kQ.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
-				Ka0cc3UBvX.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
-				AAHcKSna5Z.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
-				yh9waKc9iR.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
+				fedScheduleTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires fédéraux" : "Federal Forms";
+				provFormTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Formulaires provinciaux" : "Provincial Forms";
+				tslipsTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Feuillets" : "T Slips";
+				startTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Page du Début" : "Start Page";
+				helpTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Aide" : "Help";
+				controlTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "Panneau de commande" : "Control Panel";
+				t1FedTabPage.Title = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? "T1 Générale" : "T1 General";
 		
-				if(o0PwlE3tJi != null)
+				if(fedForms != null)
 				{
-					o0PwlE3tJi.UpdateLanguage(
+					fedForms.UpdateLanguage(
 						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
-				if(HriwTu59BY != null)
+				if(provForms != null)
 				{
-					((ZenleRexForms)HriwTu59BY).UpdateLanguage(
+					((ZenleRexForms)provForms).UpdateLanguage(
 							global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French ? true : false);
 				}
 
-				if(Ka0cc3UBvX.Controls.Count >= 1)
+				if(helpTabPage.Controls.Count >= 1)
 				{
-					HelpControl helpControl = Ka0cc3UBvX.Controls[0] as HelpControl;
+					HelpControl helpControl = helpTabPage.Controls[0] as HelpControl;
 					
 					if(helpControl != null && global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French)
 					{
@@ -408,7 +408,7 @@ namespace ZenleRex
 
 				if(menuItem != null)
 				{
-					if(menuItem == ia5wCf3WcH)
+					if(menuItem == frenchItem)
 					{
 						global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage = TaxFormLanguage.French;
 					}
@@ -424,15 +424,15 @@ namespace ZenleRex
 								TaxFormLanguage.English : TaxFormLanguage.French;
 				}
 
-				WiEwv0s16k.IsFrench = 
+				tslipManager.IsFrench = 
 					global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French;
 				// Storing the language in ApplicationStorage keeps it for the next start.
 				Language = global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage;
 				this.RebuildTreeAndTaxExplorer();
 
-				for(int index = 0; index < eWQcwA80kQ.Controls.Count; index++)
+				for(int index = 0; index < startTabPage.Controls.Count; index++)
 				{
-					StartPageCtrl startPage = eWQcwA80kQ.Controls[index] as StartPageCtrl;
+					StartPageCtrl startPage = startTabPage.Controls[index] as StartPageCtrl;
 					
 					if(startPage != null)
 					{
@@ -455,19 +455,19 @@ namespace ZenleRex
 				}
 			
 				//Restore the current selected item if it exists
-				if(nj != null)
+				if(selectedSlipButton != null)
 				{
 					// The previously selected slip button is returned to its normal look before
 					// the new one is highlighted.
-					nj.ImageList = null;
-					nj.BackColor = Color.DarkBlue;
-					nj.OuterBorderColor = Color.Transparent;
-					nj.InnerBorderColor = Color.Transparent;
+					selectedSlipButton.ImageList = null;
+					selectedSlipButton.BackColor = Color.DarkBlue;
+					selectedSlipButton.OuterBorderColor = Color.Transparent;
+					selectedSlipButton.InnerBorderColor = Color.Transparent;
 				}
 
-				nj = button;
+				selectedSlipButton = button;
 				
-				button.ImageList = CyNwuMelwy;
+				button.ImageList = imageList;
 				button.ImageIndex = 9;
 				button.ImageAlign = ContentAlignment.TopLeft;
 				button.BackColor = Color.Black;
@@ -477,57 +477,57 @@ namespace ZenleRex
 				switch(button.Text)
 				{
 					case "T4":
-						WiEwv0s16k.Show_T4(true);
+						tslipManager.Show_T4(true);
 						break;
 					case "T4A":
-						WiEwv0s16k.Show_T4A(true);
+						tslipManager.Show_T4A(true);
 						break;
 					case "T4E":
-						WiEwv0s16k.Show_T4E(true);
+						tslipManager.Show_T4E(true);
 						break;
 					case "T4F":
-						WiEwv0s16k.Show_T4F(true);
+						tslipManager.Show_T4F(true);
 						break;
 					case "T4RSP":
-						WiEwv0s16k.Show_T4RSP(true);
+						tslipManager.Show_T4RSP(true);
 						break;
 					case "T4RIF":
-						WiEwv0s16k.Show_T4RIF(true);
+						tslipManager.Show_T4RIF(true);
 						break;
 					case "T4PS":
-						WiEwv0s16k.Show_T4PS(true);
+						tslipManager.Show_T4PS(true);
 						break;
 					case "T4A(OAS)":
-						WiEwv0s16k.Show_T4AOAS(true);
+						tslipManager.Show_T4AOAS(true);
 						break;
 					case "T4A(P)":
-						WiEwv0s16k.Show_T4AP(true);
+						tslipManager.Show_T4AP(true);
 						break;
 					case "T5":
-						WiEwv0s16k.Show_T5(true);
+						tslipManager.Show_T5(true);
 						break;
 					case "T5007":
-						WiEwv0s16k.Show_T5007(true);
+						tslipManager.Show_T5007(true);
 						break;
 					case "T5008":
-						WiEwv0s16k.Show_T5008(true);
+						tslipManager.Show_T5008(true);
 						break;
 					case "T3":
-						WiEwv0s16k.Show_T3(true);
+						tslipManager.Show_T3(true);
 						break;
 					case "RC62":
-						WiEwv0s16k.Show_RC62(true);
+						tslipManager.Show_RC62(true);
 						break;
 					case "T5013":
-						WiEwv0s16k.Show_T5013(true);
+						tslipManager.Show_T5013(true);
 						break;
 					case "T10":
-						WiEwv0s16k.Show_T10(true);
+						tslipManager.Show_T10(true);
 						break;
 					default:
 						// Any slip name not listed here is treated as an RL slip, whose type is
 						// passed by its text.
-						WiEwv0s16k.Show_RL(true, button.Text);
+						tslipManager.Show_RL(true, button.Text);
 						break;
 				}
 			}
@@ -543,35 +543,35 @@ namespace ZenleRex
 				// Pages of the previous return are cleared before switching processors so none
 				// point at stale data.
 				ClearPages();
-				ne = processor;
-				ni = nn().Activate(returnId);
+				currentProcessor = processor;
+				currentReturnId = GetCurrentTaxReturn().Activate(returnId);
 
 				//Check if we have client to active spouse menu
-				if(!nn().IsMaried)
+				if(!GetCurrentTaxReturn().IsMaried)
 				{
-					YmWwrpoxjW.Enabled = false;
-					kDTwemnOGD.Enabled = false;
+					linkReturnsItem.Enabled = false;
+					unlinkReturnsItem.Enabled = false;
 				}
 				else
 				{
-					bool isLinked = nn().IsLinkedReturns;
-					if(kDTwemnOGD != null)	
-						kDTwemnOGD.Enabled = isLinked;
-					if(YmWwrpoxjW != null)
-						YmWwrpoxjW.Enabled = !isLinked;
+					bool isLinked = GetCurrentTaxReturn().IsLinkedReturns;
+					if(unlinkReturnsItem != null)	
+						unlinkReturnsItem.Enabled = isLinked;
+					if(linkReturnsItem != null)
+						linkReturnsItem.Enabled = !isLinked;
 				}
 			
 				CreateInitialPages();
 				// The summary page reads the return just made current.
-				oODwfhDtjW.summerTxtPanel.Controls[0].Dispose();
-				oODwfhDtjW.summerTxtPanel.Controls.Add(GetReturnsCollection());
+				explorer.summerTxtPanel.Controls[0].Dispose();
+				explorer.summerTxtPanel.Controls.Add(GetReturnsCollection());
 				
 				//Refresh for the SIN switches
-				nn().RefreshTable("UserInfo");
+				GetCurrentTaxReturn().RefreshTable("UserInfo");
 
-				string firstName = ((object)nn().GetData("UserInfo", "FirstName")).ToString();
-				string lastName = ((object)nn().GetData("UserInfo", "LastName")).ToString();
-				string returnName = nn().ReturnName;
+				string firstName = ((object)GetCurrentTaxReturn().GetData("UserInfo", "FirstName")).ToString();
+				string lastName = ((object)GetCurrentTaxReturn().GetData("UserInfo", "LastName")).ToString();
+				string returnName = GetCurrentTaxReturn().ReturnName;
 			
 				if (StartPageCtrl.bn())
 				{
@@ -579,17 +579,17 @@ namespace ZenleRex
 				}
 				else
 				{
-					QmAwiVxKhS = nn().FileName(returnName);
-					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + QmAwiVxKhS;
+					currentReturnFile = GetCurrentTaxReturn().FileName(returnName);
+					Text = "ZenleRex " + TaxEngineManager.TAX_YEARST + " - " + firstName + " " + lastName + " - " + currentReturnFile;
 				}
 
 				this.Cursor = System.Windows.Forms.Cursors.Default;
 			
 				//Rebuild the tree here
-				oODwfhDtjW.BuildFormTree(o0PwlE3tJi, HriwTu59BY);
+				explorer.BuildFormTree(fedForms, provForms);
 			
-				nUvsvFpvI(true);
-				int themeColor = nn().GetNumber("UserInfo", "ThemeCL");
+				SetReturnOpen(true);
+				int themeColor = GetCurrentTaxReturn().GetNumber("UserInfo", "ThemeCL");
 				
 				// Zero means no theme saved with the return, so the default colour is used.
 				if(themeColor != 0)
@@ -604,9 +604,9 @@ namespace ZenleRex
 				}
 
 				// Re-showing the selected slip type loads the slips of the newly activated return.
-				if(nj != null)
+				if(selectedSlipButton != null)
 				{
-					OnSlipButton_Click(nj, null);
+					OnSlipButton_Click(selectedSlipButton, null);
 				}
 			}
 		}
@@ -618,17 +618,17 @@ namespace ZenleRex
 
 		private void OnStateChanged(object sender, bool state)
 		{
-			no(state);
+			EnableReturnItems(state);
 		}
 
 		private void OnOpenFileRequested(object sender, string fileName)
 		{
-			if(UwHbtp40A() == DialogResult.Cancel)
+			if(CheckSaveReturn() == DialogResult.Cancel)
 			{
 				return;
 			}
 
-			FMD7qUnJp(fileName);
+			OpenTaxFile(fileName);
 		}
 
 		private void RefreshLinkedReturns()
@@ -640,28 +640,28 @@ namespace ZenleRex
 
             // The main processor is saved so it can be reactivated after the spouse's income is
             // refreshed; it ends as the current return.
-            TaxProcessor mainProcessor = ne;
+            TaxProcessor mainProcessor = currentProcessor;
 
-			int mainId = nn().GetNumber("UserInfo", "SIN");
-			int spouseId = nn().GetNumber("UserInfo", "SpouseSIN");
+			int mainId = GetCurrentTaxReturn().GetNumber("UserInfo", "SIN");
+			int spouseId = GetCurrentTaxReturn().GetNumber("UserInfo", "SpouseSIN");
 
-			TaxProcessor spouseProcessor = oODwfhDtjW.GetProcessor(spouseId);
+			TaxProcessor spouseProcessor = explorer.GetProcessor(spouseId);
 			if(spouseProcessor != null)
 			{
-				ne = spouseProcessor;
+				currentProcessor = spouseProcessor;
 
 				//Now change the current manager
-				ni = nn().Activate(spouseId);
-				nn().RefreshTable("UserIncome");
+				currentReturnId = GetCurrentTaxReturn().Activate(spouseId);
+				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 
 			//Now the main one
 			if(mainProcessor != null)
 			{
-				ne = mainProcessor;
+				currentProcessor = mainProcessor;
 			
-				ni = nn().Activate(mainId);
-				nn().RefreshTable("UserIncome");
+				currentReturnId = GetCurrentTaxReturn().Activate(mainId);
+				GetCurrentTaxReturn().RefreshTable("UserIncome");
 			}
 		}
 
@@ -687,9 +687,9 @@ namespace ZenleRex
 					e.Bounds.X, e.Bounds.Y,
 					e.Bounds.Width, e.Bounds.Height);
 				
-				graphics.DrawRectangle(nd, e.Bounds);
-				e.Graphics.FillRectangle((Brush)hVPwbVkrCy[e.Index], e.Bounds);
-				graphics.DrawString(statusBar.Text, statusBar.Font, (Brush)qVMw3rBi0E,
+				graphics.DrawRectangle(statusBorderPen, e.Bounds);
+				e.Graphics.FillRectangle((Brush)statusPanelBrushes[e.Index], e.Bounds);
+				graphics.DrawString(statusBar.Text, statusBar.Font, (Brush)statusTextBrush,
 					textBounds);
 			}
 		}
@@ -700,7 +700,7 @@ namespace ZenleRex
 			{
 				try
 				{
-					string amount = ((object)nn().GetData("UserTaxResult", "Line485")).ToString();
+					string amount = ((object)GetCurrentTaxReturn().GetData("UserTaxResult", "Line485")).ToString();
 					if (amount.Length != 0)
 					{
 						int dotIndex = amount.IndexOf(".");
@@ -711,11 +711,11 @@ namespace ZenleRex
 							amount = amount.Substring(0, dotIndex + 2);
 						}
 
-						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Balance due: " + amount;
+						mainStatusBar.Text = "Return counter: " + OhbwPJ4TPC + " || Balance due: " + amount;
 					}
 					else
 					{
-						amount = ((object)nn().GetData("UserTaxResult", "Line484")).ToString();
+						amount = ((object)GetCurrentTaxReturn().GetData("UserTaxResult", "Line484")).ToString();
 						if (amount.Length != 0)
 						{
 							int refundDotIndex = amount.IndexOf(".");
@@ -730,16 +730,16 @@ namespace ZenleRex
 							amount = "0.0";
 						}
 
-						ALwwhyXiRE.Text = "Return counter: " + OhbwPJ4TPC + " || Refund: " + amount;
+						mainStatusBar.Text = "Return counter: " + OhbwPJ4TPC + " || Refund: " + amount;
 					}
 				}
 				catch (Exception)
 				{
 				}
 				// Updates the bar even when reading the result threw, so it keeps its last text.
-				ALwwhyXiRE.Update();
+				mainStatusBar.Update();
 				// The summary under the returns shows the same computation.
-				((global::ZenleRex.Graphics.TaxFormPage)oODwfhDtjW.summerTxtPanel.Controls[0]).Reload();
+				((global::ZenleRex.Graphics.TaxFormPage)explorer.summerTxtPanel.Controls[0]).Reload();
 			}
 		}
 
@@ -750,7 +750,7 @@ namespace ZenleRex
 
 		private void OnConnecting(object sender, CancelEventArgs e)
 		{
-			if(!hMmC20X4p())
+			if(!IsInternetAvailable())
 			{
 				e.Cancel = true;
 			}
@@ -808,9 +808,9 @@ namespace ZenleRex
 
 		private void OnSlipTypeChanged(object sender, System.EventArgs e)
 		{
-			WiEwv0s16k.Clear();
+			tslipManager.Clear();
 
-			if(nm.Checked)
+			if(quebecSlipCheck.Checked)
 			{
 				CreateQCTSlipButtons();
 				return;
@@ -827,7 +827,7 @@ namespace ZenleRex
 		{
 			try
 			{
-				Process updater = Process.Start(vTSwXSmKQ0, "/configure");
+				Process updater = Process.Start(updaterProgram, "/configure");
 				// Close only releases this process handle; the updater keeps running.
 				updater.Close();
 			}
@@ -840,7 +840,7 @@ namespace ZenleRex
 		{
 			try
 			{
-				Process updater = Process.Start(vTSwXSmKQ0, "/checknow");
+				Process updater = Process.Start(updaterProgram, "/checknow");
 				updater.Close();
 			}
 			catch(Exception)
@@ -855,7 +855,7 @@ namespace ZenleRex
 				// Waits ten seconds before starting the silent check; this blocks the calling
 				// thread, so it must not run on the UI thread.
 				Thread.Sleep(10000);
-				Process updater = Process.Start(vTSwXSmKQ0, "/silent");
+				Process updater = Process.Start(updaterProgram, "/silent");
 				updater.Close();
 			}
 			catch(Exception)
