@@ -12,15 +12,15 @@ namespace ZenleRex
 		private void OptionCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
 			// The dependent control is shown only while the option is checked.
-			this.AKhsuKnI32.Visible = this.ui.Checked;
+			this.linkedReturnPanel.Visible = this.linkedReturnCheckBox.Checked;
 		}
 
 		private void YearTextBox_TextChanged(object sender, System.EventArgs e)
 		{
 			// A complete four-digit year moves focus to the next field.
-			if (this.rsmSHLoADa.Text.Length == 4)
+			if (this.spouseBirthYearTextBox.Text.Length == 4)
 			{
-				this.op7SBQdbDG.Focus();
+				this.spouseBirthMonthComboBox.Focus();
 				this.SbKw4GZ60g();
 			}
 		}
@@ -55,7 +55,7 @@ namespace ZenleRex
 			// Every early return leaves it off.
 			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
 			// One of the three name-changed options must be chosen before the rest is checked.
-			if (!this.LAm8pI9e5U.Checked && !this.FAT8a0c3OY.Checked && !this.JgFssIvjum.Checked)
+			if (!this.nameChangedCheckBox.Checked && !this.nameUnchangedCheckBox.Checked && !this.firstReturnCheckBox.Checked)
 			{
 				return;
 			}
@@ -87,7 +87,7 @@ namespace ZenleRex
 				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
 				this.ZCXKQW8OKk.Focus();
 			}
-			else if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.nYYSTjh9so.SelectedIndex != -1 && this.su.SelectedIndex != -1)
+			else if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
 			{
 				int num3 = Convert.ToInt32(this.Vv2Kwx9Qw6.Text);
 				// Birth year must fall between 1900 and the tax year, inclusive. Any other value
@@ -275,23 +275,23 @@ namespace ZenleRex
 				string a = this.AafcWW1PC7().GetData("UserInfo", "NameChanged").ToString();
 				if (a.Equals("Yes"))
 				{
-					this.LAm8pI9e5U.Checked = true;
+					this.nameChangedCheckBox.Checked = true;
 				}
 				else if (a.Equals("No"))
 				{
-					this.FAT8a0c3OY.Checked = true;
+					this.nameUnchangedCheckBox.Checked = true;
 				}
 				else if (a.Equals("NA"))
 				{
-					this.JgFssIvjum.Checked = true;
+					this.firstReturnCheckBox.Checked = true;
 				}
 				else
 				{
-					this.LAm8pI9e5U.Checked = false;
-					this.FAT8a0c3OY.Checked = false;
-					this.JgFssIvjum.Checked = false;
+					this.nameChangedCheckBox.Checked = false;
+					this.nameUnchangedCheckBox.Checked = false;
+					this.firstReturnCheckBox.Checked = false;
 				}
-				this.yP88VcwYIW.SelectedIndex = this.yP88VcwYIW.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "Title"));
+				this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "Title"));
 				int num = Convert.ToInt32(this.AafcWW1PC7().GetData("UserInfo", "SIN"));
 				string text = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
 				// A stored SIN of 555555555 or 0 is treated as not entered and shown as empty
@@ -325,8 +325,8 @@ namespace ZenleRex
 					this.Vv2Kwx9Qw6.Text = text.Substring(0, 4);
 					int num2 = Convert.ToInt32(text.Substring(4, 2));
 					int num3 = Convert.ToInt32(text.Substring(6, 2));
-					this.nYYSTjh9so.SelectedIndex = num2 - 1;
-					this.su.SelectedIndex = num3 - 1;
+					this.birthMonthComboBox.SelectedIndex = num2 - 1;
+					this.choiceComboBox1.SelectedIndex = num3 - 1;
 				}
 				// Next is enabled on entry only when both names and all three SIN groups hold
 				// something. Their validity is rechecked by ValidatePersonalInfo.
@@ -416,11 +416,11 @@ namespace ZenleRex
 				}
 			}
 			this.AafcWW1PC7().SetData("UserInfo", "Initial", 0, this.to.Text);
-			if (this.LAm8pI9e5U.Checked)
+			if (this.nameChangedCheckBox.Checked)
 			{
 				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "Yes");
 			}
-			else if (this.FAT8a0c3OY.Checked)
+			else if (this.nameUnchangedCheckBox.Checked)
 			{
 				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "No");
 			}
@@ -430,16 +430,16 @@ namespace ZenleRex
 				// values the page reads back on entry.
 				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "NA");
 			}
-			if (this.yP88VcwYIW.SelectedIndex != -1)
+			if (this.titleComboBox.SelectedIndex != -1)
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "Title", 0, this.yP88VcwYIW.SelectedItem);
+				this.AafcWW1PC7().SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
 			}
-			if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.nYYSTjh9so.SelectedIndex != -1 && this.su.SelectedIndex != -1)
+			if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
 			{
 				// Month and day are written as two digits: index 2 becomes "03" and index 11
 				// becomes "12", giving the yyyyMMdd form the page reads back.
-				string text2 = ((this.nYYSTjh9so.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.nYYSTjh9so.SelectedIndex + 1);
-				string text3 = ((this.su.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.su.SelectedIndex + 1);
+				string text2 = ((this.birthMonthComboBox.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.birthMonthComboBox.SelectedIndex + 1);
+				string text3 = ((this.choiceComboBox1.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.choiceComboBox1.SelectedIndex + 1);
 				string text4 = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
 				string text5 = this.Vv2Kwx9Qw6.Text + text2 + text3;
 				// Birth date is written, and copied to the spouse, only when it differs from the
@@ -459,7 +459,7 @@ namespace ZenleRex
 
 		private void SaveAddressInfo(object sender, System.EventArgs e)
 		{
-			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.UQ8K7T55tu && this.PVCKe2VlR0.SelectedItem != null)
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.UQ8K7T55tu && this.residenceProvinceComboBox.SelectedItem != null)
 			{
 				// Clear the address load guard so the next visit reloads from the return.
 				this.us = false;
@@ -469,7 +469,7 @@ namespace ZenleRex
 					// The Tag set here decides whether the Next and Back walks skip this page. It
 					// is shown only for Northwest Territories or Newfoundland and Labrador, with
 					// both the English and French item texts checked.
-					if (!this.PVCKe2VlR0.SelectedItem.Equals("Northwest Territories") && !this.PVCKe2VlR0.SelectedItem.Equals("Newfoundland and Labrador") && !this.PVCKe2VlR0.SelectedItem.Equals("Territoires du Nord-Ouest") && !this.PVCKe2VlR0.SelectedItem.Equals("Terre-Neuve-et-Labrador"))
+					if (!this.residenceProvinceComboBox.SelectedItem.Equals("Northwest Territories") && !this.residenceProvinceComboBox.SelectedItem.Equals("Newfoundland and Labrador") && !this.residenceProvinceComboBox.SelectedItem.Equals("Territoires du Nord-Ouest") && !this.residenceProvinceComboBox.SelectedItem.Equals("Terre-Neuve-et-Labrador"))
 					{
 						this.Jyl8zVF1R6.Tag = "N";
 					}
@@ -482,7 +482,7 @@ namespace ZenleRex
 					this.AafcWW1PC7().SetData("UserInfo", "PoBox", 0, this.syj8fUg602.Text);
 					this.AafcWW1PC7().SetData("UserInfo", "RR", 0, this.T9bFpo37wI.Text);
 					this.AafcWW1PC7().SetData("UserInfo", "CareOf", 0, this.Cu6sEBnbx1.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "ProvTerr", 0, this.HPGKB0dp5S.SelectedItem);
+					this.AafcWW1PC7().SetData("UserInfo", "ProvTerr", 0, this.choiceComboBox2.SelectedItem);
 					// The postal code is kept only when both three-character halves are full.
 					// Otherwise the stored code is blanked.
 					if (this.pMCKyUs57X.Text.Length == 3 && this.tg.Text.Length == 3)
@@ -508,22 +508,22 @@ namespace ZenleRex
 					}
 					// December 31 residence is shared with the linked spouse return. Current and
 					// self residence are not.
-					if (this.PVCKe2VlR0.SelectedIndex != -1 && !this.PVCKe2VlR0.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")))
+					if (this.residenceProvinceComboBox.SelectedIndex != -1 && !this.residenceProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResDec31", 0, this.PVCKe2VlR0.SelectedItem);
+						this.AafcWW1PC7().SetData("UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
 						if (this.AafcWW1PC7().IsLinkedReturns)
 						{
-							this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "ResDec31", 0, this.PVCKe2VlR0.SelectedItem);
+							this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
 						}
 						this.sw = true;
 					}
-					if (this.ta.SelectedIndex != -1 && !this.ta.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResCur")))
+					if (this.currentProvinceComboBox.SelectedIndex != -1 && !this.currentProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResCur")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResCur", 0, this.ta.SelectedItem);
+						this.AafcWW1PC7().SetData("UserInfo", "ResCur", 0, this.currentProvinceComboBox.SelectedItem);
 					}
-					if (this.DjBKXHiqPN.SelectedIndex != -1 && !this.DjBKXHiqPN.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")))
+					if (this.selfEmployedProvinceComboBox.SelectedIndex != -1 && !this.selfEmployedProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResSelf", 0, this.DjBKXHiqPN.SelectedItem);
+						this.AafcWW1PC7().SetData("UserInfo", "ResSelf", 0, this.selfEmployedProvinceComboBox.SelectedItem);
 					}
 					this.Cursor = Cursors.Default;
 				}
@@ -536,7 +536,7 @@ namespace ZenleRex
 
 		private void UpdateAddressNextButton()
 		{
-			if (this.PVCKe2VlR0.SelectedIndex != -1)
+			if (this.residenceProvinceComboBox.SelectedIndex != -1)
 			{
 				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
 			}
@@ -577,10 +577,10 @@ namespace ZenleRex
 			{
 				this.J4yK97Y1dJ.Text = global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultCity;
 			}
-			this.HPGKB0dp5S.SelectedIndex = this.HPGKB0dp5S.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "ProvTerr"));
-			if (this.HPGKB0dp5S.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "ProvTerr"));
+			if (this.choiceComboBox2.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
-				this.HPGKB0dp5S.SelectedIndex = this.HPGKB0dp5S.Items.IndexOf(this.AafcWW1PC7().ProvicialSymbol(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+				this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.AafcWW1PC7().ProvicialSymbol(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
 			}
 			string text = this.AafcWW1PC7().GetData("UserInfo", "PostalCode").ToString();
 			// Postal code and phones are split only when the stored length is exact: 6 characters
@@ -606,34 +606,34 @@ namespace ZenleRex
 			}
 			// Stored residence values pass through vt before matching the list items. An unmatched
 			// value leaves the list unselected and Next disabled.
-			this.PVCKe2VlR0.SelectedIndex = this.PVCKe2VlR0.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")));
-			if (this.PVCKe2VlR0.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")));
+			if (this.residenceProvinceComboBox.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
-				this.PVCKe2VlR0.SelectedIndex = this.PVCKe2VlR0.Items.IndexOf(this.vt(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+				this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.vt(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
 			}
-			this.ta.SelectedIndex = this.ta.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResCur")));
-			this.DjBKXHiqPN.SelectedIndex = this.DjBKXHiqPN.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")));
+			this.currentProvinceComboBox.SelectedIndex = this.currentProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResCur")));
+			this.selfEmployedProvinceComboBox.SelectedIndex = this.selfEmployedProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")));
 			this.UpdateAddressNextButton();
 		}
 
 		private void UpdateStatusNextButton()
 		{
 			// With nothing selected, the Next state is left as it is.
-			if (this.kiBsmngQFq.SelectedIndex == -1)
+			if (this.maritalStatusComboBox.SelectedIndex == -1)
 			{
 				return;
 			}
 			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
 			// Status index 2 or above enables Next at once. Indexes 0 and 1 also need the text box
 			// filled or the checkbox checked.
-			if (this.kiBsmngQFq.SelectedIndex > 1)
+			if (this.maritalStatusComboBox.SelectedIndex > 1)
 			{
 				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
 				return;
 			}
-			if (this.kiBsmngQFq.SelectedIndex != -1)
+			if (this.maritalStatusComboBox.SelectedIndex != -1)
 			{
-				if (this.uQaK2Dh8ue.Text.Length == 0 && !this.qkpS8VlRgG.Checked)
+				if (this.txtSpouseNetIncome.Text.Length == 0 && !this.chkSpouseNoIncome3207.Checked)
 				{
 					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
 					return;

@@ -38,16 +38,16 @@ namespace ZenleRex {
 					return;
 				// Only list indexes 0 and 1 keep spouse details. Every other status hides the
 				// spouse pages.
-				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
+				if (maritalStatusComboBox.SelectedIndex!=0 && maritalStatusComboBox.SelectedIndex!=1){
 					this.wGgcafX88e.Tag="N";
-					this.sr.Tag="N";
+					this.spouseIncomePage.Tag="N";
 					this.McmSVywE5B.Tag="N";
 					this.qeCSRmFRYp.Tag="N";
 				}
 				else{
-					if (ui.Checked){
+					if (linkedReturnCheckBox.Checked){
 						this.wGgcafX88e.Tag="N";
-						this.sr.Tag="N";
+						this.spouseIncomePage.Tag="N";
 						this.McmSVywE5B.Tag="Y";
 						if (!oVNKqB1oFH && WUCKPNdgYF)
 							this.qeCSRmFRYp.Tag="Y";
@@ -58,17 +58,17 @@ namespace ZenleRex {
 					}
 					else{
 						this.wGgcafX88e.Tag="Y";
-						this.sr.Tag="Y";
+						this.spouseIncomePage.Tag="Y";
 						this.qeCSRmFRYp.Tag="N";
 						this.McmSVywE5B.Tag="N";
 					}
 				}
 
-				if (kiBsmngQFq.SelectedIndex!=-1){
+				if (maritalStatusComboBox.SelectedIndex!=-1){
 					string oldMaritalStatus =GetProvFedIn().GetData("UserInfo","MaritalStatus").ToString();
 					// Marital status is stored as the list index plus one, as a string, so index 0
 					// is stored as "1".
-					string newMaritalStatus = Convert.ToString(kiBsmngQFq.SelectedIndex+1);
+					string newMaritalStatus = Convert.ToString(maritalStatusComboBox.SelectedIndex+1);
 					// The flag is set only on a real change, so reselecting the same status does
 					// not mark the return as modified.
 					if (!newMaritalStatus.Equals(oldMaritalStatus)){
@@ -76,14 +76,14 @@ namespace ZenleRex {
 						sw=true;
 					}
 				}
-				if (this.Dfdsh6Ukrn.Checked)
+				if (this.maritalStatusChangedCheckBox.Checked)
 					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"Yes");
 				else
 					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"No");
 				// For statuses without a spouse, all spouse fields are wiped and the return is
 				// unlinked. The early return skips the Netfile answer below, which is cleared here
 				// instead.
-				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
+				if (maritalStatusComboBox.SelectedIndex!=0 && maritalStatusComboBox.SelectedIndex!=1){
 					GetProvFedIn().SetData("UserInfo","SpouseSelfEmployed",0,"nil");
 					GetProvFedIn().SetData("UserInfo","SpouceNetIncome",0,0.0);					
 					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,"");
@@ -95,18 +95,18 @@ namespace ZenleRex {
 					return;
 				}
 				else{
-					if (xvrSIg9ptp.Text.Length!=0 && !IsLetter(xvrSIg9ptp.Text))
-						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,xvrSIg9ptp.Text);
-					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,xvrSIg9ptp.Text);
-					if (KVaS2JEYYS.Text.Length!=0 && !IsLetter(KVaS2JEYYS.Text))
-						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,KVaS2JEYYS.Text);
-					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,KVaS2JEYYS.Text);
+					if (spouseFirstNameTextBox.Text.Length!=0 && !IsLetter(spouseFirstNameTextBox.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,spouseFirstNameTextBox.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,spouseFirstNameTextBox.Text);
+					if (spouseLastNameTextBox.Text.Length!=0 && !IsLetter(spouseLastNameTextBox.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,spouseLastNameTextBox.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,spouseLastNameTextBox.Text);
 					string newDOB="";
-					if (rsmSHLoADa.Text.Length==4 && op7SBQdbDG.SelectedIndex!=-1 && T9MSAikXcn.SelectedIndex!=-1) {
+					if (spouseBirthYearTextBox.Text.Length==4 && spouseBirthMonthComboBox.SelectedIndex!=-1 && spouseBirthDayComboBox.SelectedIndex!=-1) {
 						// The date is built as yyyymmdd from zero-based list indexes, padding
 						// single digits. For example, year "1980" with month index 2 and day index
 						// 8 gives "19800309".
-						newDOB = rsmSHLoADa.Text + ((op7SBQdbDG.SelectedIndex<9) ? "0" : "") + Convert.ToString(op7SBQdbDG.SelectedIndex+1) +  ((T9MSAikXcn.SelectedIndex<9) ? "0" : "") + Convert.ToString(T9MSAikXcn.SelectedIndex+1);
+						newDOB = spouseBirthYearTextBox.Text + ((spouseBirthMonthComboBox.SelectedIndex<9) ? "0" : "") + Convert.ToString(spouseBirthMonthComboBox.SelectedIndex+1) +  ((spouseBirthDayComboBox.SelectedIndex<9) ? "0" : "") + Convert.ToString(spouseBirthDayComboBox.SelectedIndex+1);
 						// The tables are refreshed only when the date actually differs from the
 						// stored value, so an unchanged date does not trigger recalculation.
 						if (!newDOB.Equals(((Object)GetProvFedIn().GetData("UserInfo","SpouseDOB")).ToString()) ){
@@ -118,11 +118,11 @@ namespace ZenleRex {
 						}
 					}
 					
-					if (KYySX51q8t.Text.Length!=0 || YRfSWZum1w.Text.Length!=0 || lgVS6eNkSv.Text.Length!=0){
+					if (spouseSin1TextBox.Text.Length!=0 || spouseSin2TextBox.Text.Length!=0 || spouseSin3TextBox.Text.Length!=0){
 						// The SIN is the three boxes joined together. It is stored only when
 						// exactly 9 digits result. Any other length raises a warning and puts
 						// focus back on the first box.
-						string sp_SIN = KYySX51q8t.Text + YRfSWZum1w.Text + lgVS6eNkSv.Text;
+						string sp_SIN = spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text;
 						int SIN;
 						if (!int.TryParse(sp_SIN, out SIN))
 							sp_SIN = "";
@@ -131,9 +131,9 @@ namespace ZenleRex {
 						
 						if (sp_SIN.Length != 9){
 							GetProvFedIn().ReportError(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SIN);
-							KYySX51q8t.Focus();
+							spouseSin1TextBox.Focus();
 						}
-						else if (ui.Checked){
+						else if (linkedReturnCheckBox.Checked){
 							int pId = GetProvFedIn().SpouseReturnId;
 							// A new spouse return is created only when none exists yet and the
 							// flag allows it. Otherwise the existing spouse return id is reused,
@@ -144,16 +144,16 @@ namespace ZenleRex {
 							else
 								pId = GetProvFedIn().SpouseReturnId;
 							GetProvFedIn().SetData("UserInfo","LinkedReturn",0,"Yes");
-							GetProvFedIn().SetData("UserInfo","ThemeCL",0,Sncsk0Lwys.BackColor.ToArgb());
+							GetProvFedIn().SetData("UserInfo","ThemeCL",0,ownColorPanel.BackColor.ToArgb());
 							// The spouse engine gets the SIN both as data and through its SIN
 							// property.
 							TaxEngineManager eSpouse = TaxApplication.EngineForId(pId);
 							eSpouse.SetData("UserInfo","SIN",0,SIN);
 							eSpouse.SIN = SIN;
-							GetProvFedIn().SetData(pId,"UserInfo","FirstName",0,xvrSIg9ptp.Text);
-							GetProvFedIn().SetData(pId,"UserInfo","LastName",0,KVaS2JEYYS.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","FirstName",0,spouseFirstNameTextBox.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","LastName",0,spouseLastNameTextBox.Text);
 							GetProvFedIn().SetData(pId,"UserInfo","DateOfBirth",0,newDOB);
-							GetProvFedIn().SetData(pId,"UserInfo","ThemeCL",0,gX7sl3NGxb.BackColor.ToArgb());
+							GetProvFedIn().SetData(pId,"UserInfo","ThemeCL",0,spouseColorPanel.BackColor.ToArgb());
 							// After the spouse's own identity is set, this return's details are
 							// copied into the spouse return as its spouse, which makes the link go
 							// both ways.
@@ -168,7 +168,7 @@ namespace ZenleRex {
 						GetProvFedIn().SetData("UserInfo","SpouseSIN",0,0);	
 					}
 				}
-				string value = this.naGS9niGBB.Checked ? "Yes" : "No";
+				string value = this.netfileOptionCheckBox.Checked ? "Yes" : "No";
 				GetProvFedIn().SetData("Netfile","L5527_1",0,value);
 				GetProvFedIn().RefreshTable("NETFILE");
 		}
@@ -216,8 +216,8 @@ namespace ZenleRex {
 				UpdateTextBoxes(GetProvFedIn().GetString("UserInfo","FirstName"),GetProvFedIn().GetString("UserInfo","LastName"));
 				oVNKqB1oFH=true;
 				WUCKPNdgYF=false;
-				kiBsmngQFq.Enabled=false;
-				PVCKe2VlR0.Enabled=false;
+				maritalStatusComboBox.Enabled=false;
+				residenceProvinceComboBox.Enabled=false;
 			}
 		}
 		
@@ -318,7 +318,7 @@ namespace ZenleRex {
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ClearIsSelfEmployedSelection(Object sender, System.EventArgs e){
-			DjBKXHiqPN.SelectedIndex = -1;
+			selfEmployedProvinceComboBox.SelectedIndex = -1;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -474,11 +474,11 @@ namespace ZenleRex {
 				int m = Convert.ToInt32(deceased.ToString().Substring(4,2));
 				int d = Convert.ToInt32(deceased.ToString().Substring(6,2));
 				int y = Convert.ToInt32(deceased.ToString().Substring(0,4));
-				this.UOCFRIx2dd.Checked = true;
+				this.deceasedYesCheckBox.Checked = true;
 				this.ZkkF2afX1h.Value = new System.DateTime(y,m,d);
 			}
 			else{
-				this.UOCFRIx2dd.Checked=false;
+				this.deceasedYesCheckBox.Checked=false;
 				ZkkF2afX1h.Enabled = false;
 			}
 			Object bankrupt = GetProvFedIn().GetData("UserInfo","DateOfBankrupt");
@@ -487,12 +487,12 @@ namespace ZenleRex {
 			if (bankrupt.ToString().Length == 8){
 				int m = Convert.ToInt32(bankrupt.ToString().Substring(4,2));
 				int d = Convert.ToInt32(bankrupt.ToString().Substring(6,2));
-				this.XD8FkmqqsO.Checked = true;
+				this.bankruptcyYesCheckBox.Checked = true;
 				this.X3QFVupvCK.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
 				LRkFi8waVM.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
 			}
 			else{
-				XD8FkmqqsO.Checked=false;
+				bankruptcyYesCheckBox.Checked=false;
 				X3QFVupvCK.Enabled = false;
 				LRkFi8waVM.Text = "";
 			}
@@ -520,14 +520,14 @@ namespace ZenleRex {
 			else
 				GetProvFedIn().SetData("UserInfo","EntryDate",0,"");
 
-			if (UOCFRIx2dd.Checked){
+			if (deceasedYesCheckBox.Checked){
 				moveDate = Convert.ToString(ZkkF2afX1h.Value.Year) + (ZkkF2afX1h.Value.Month<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Month) + (ZkkF2afX1h.Value.Day<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,"");
 
-			if (XD8FkmqqsO.Checked){
+			if (bankruptcyYesCheckBox.Checked){
 				// The bankruptcy year is always written from TAX_YEARST, whatever year the picker
 				// shows.
 				moveDate = TaxEngineManager.TAX_YEARST + (X3QFVupvCK.Value.Month<10?"0":"")+Convert.ToString(X3QFVupvCK.Value.Month) + (X3QFVupvCK.Value.Day<10?"0":"") + Convert.ToString(X3QFVupvCK.Value.Day);
@@ -549,7 +549,7 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfDeathCb_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.UOCFRIx2dd.Checked)
+			if (this.deceasedYesCheckBox.Checked)
 				this.ZkkF2afX1h.Enabled=true;
 			else
 				this.ZkkF2afX1h.Enabled=false;
@@ -557,7 +557,7 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBankruptcyCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.XD8FkmqqsO.Checked){
+			if (this.bankruptcyYesCheckBox.Checked){
 				this.X3QFVupvCK.Enabled=true;
 				this.LRkFi8waVM.Enabled=true;
 			}

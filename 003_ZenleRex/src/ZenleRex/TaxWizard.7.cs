@@ -31,16 +31,16 @@ namespace ZenleRex
 
 			// Every box is cleared first because the loaders below only ever set boxes; an
 			// unrecognised stored code leaves its whole group unchecked.
-			ugfFyYrZZX.Checked = false;
-			PkoFM8QB8M.Checked = false;
-			MNqFZbW7gF.Checked = false;
-			mCUFeCOPIp.Checked = false;
-			VF9scQY4mx.Checked = false;
-			oogswGhkhE.Checked = false;
-			Um5st2aVuE.Checked = false;
-			vpBsF66tS1.Checked = false;
-			ax5sSuRwJ7.Checked = false;
-			esGs8kKblH.Checked = false;
+			businessAddressNoticeRadioButton.Checked = false;
+			businessAddressRefundRadioButton.Checked = false;
+			mailingAddressNoticeRadioButton.Checked = false;
+			mailingAddressRefundRadioButton.Checked = false;
+			preContactFaxRadioButton.Checked = false;
+			preContactMailRadioButton.Checked = false;
+			preContactClientRadioButton.Checked = false;
+			postContactFaxRadioButton.Checked = false;
+			postContactMailRadioButton.Checked = false;
+			postContactClientRadioButton.Checked = false;
 
 			// Two sources use different codes: the shared settings use "1"-"4" and words such as
 			// "FAX", while the return's data uses "01"-"04" and "1"-"3". EfilePage_Leave always
@@ -52,34 +52,34 @@ namespace ZenleRex
 				switch (settings.ContactAutorization)
 				{
 					case "1":
-						ugfFyYrZZX.Checked = true;
+						businessAddressNoticeRadioButton.Checked = true;
 						break;
 
 					case "2":
-						PkoFM8QB8M.Checked = true;
+						businessAddressRefundRadioButton.Checked = true;
 						break;
 
 					case "3":
-						MNqFZbW7gF.Checked = true;
+						mailingAddressNoticeRadioButton.Checked = true;
 						break;
 
 					case "4":
-						mCUFeCOPIp.Checked = true;
+						mailingAddressRefundRadioButton.Checked = true;
 						break;
 				}
 
 				switch (settings.PreAssessment)
 				{
 					case "FAX":
-						VF9scQY4mx.Checked = true;
+						preContactFaxRadioButton.Checked = true;
 						break;
 
 					case "MAIL":
-						oogswGhkhE.Checked = true;
+						preContactMailRadioButton.Checked = true;
 						break;
 
 					case "CLIENT":
-						Um5st2aVuE.Checked = true;
+						preContactClientRadioButton.Checked = true;
 						break;
 				}
 
@@ -87,15 +87,15 @@ namespace ZenleRex
 				switch (settings.PostAssessment)
 				{
 					case "FAX":
-						vpBsF66tS1.Checked = true;
+						postContactFaxRadioButton.Checked = true;
 						break;
 
 					case "MAIL":
-						ax5sSuRwJ7.Checked = true;
+						postContactMailRadioButton.Checked = true;
 						break;
 
 					case "CLIENT":
-						esGs8kKblH.Checked = true;
+						postContactClientRadioButton.Checked = true;
 						break;
 				}
 
@@ -118,34 +118,34 @@ namespace ZenleRex
 
 				if (sAAA.Equals("01"))
 				{
-					ugfFyYrZZX.Checked = true;
+					businessAddressNoticeRadioButton.Checked = true;
 				}
 				else if (sAAA.Equals("02"))
 				{
-					PkoFM8QB8M.Checked = true;
+					businessAddressRefundRadioButton.Checked = true;
 				}
 				else if (sAAA.Equals("03"))
 				{
-					MNqFZbW7gF.Checked = true;
+					mailingAddressNoticeRadioButton.Checked = true;
 				}
 				else if (sAAA.Equals("04"))
 				{
-					mCUFeCOPIp.Checked = true;
+					mailingAddressRefundRadioButton.Checked = true;
 				}
 
 				string sPCM = AafcWW1PC7().GetString("EfileInfo", "PCM");
 
 				if (sPCM.Equals("1"))
 				{
-					VF9scQY4mx.Checked = true;
+					preContactFaxRadioButton.Checked = true;
 				}
 				else if (sPCM.Equals("2"))
 				{
-					oogswGhkhE.Checked = true;
+					preContactMailRadioButton.Checked = true;
 				}
 				else if (sPCM.Equals("3"))
 				{
-					Um5st2aVuE.Checked = true;
+					preContactClientRadioButton.Checked = true;
 				}
 
 				//   Element: T183E
@@ -153,15 +153,15 @@ namespace ZenleRex
 
 				if (sPOM.Equals("1"))
 				{
-					vpBsF66tS1.Checked = true;
+					postContactFaxRadioButton.Checked = true;
 				}
 				else if (sPOM.Equals("2"))
 				{
-					ax5sSuRwJ7.Checked = true;
+					postContactMailRadioButton.Checked = true;
 				}
 				else if (sPOM.Equals("3"))
 				{
-					esGs8kKblH.Checked = true;
+					postContactClientRadioButton.Checked = true;
 				}
 
 				// The date is only read back when T183E was saved as "Yes", which happens only
@@ -196,19 +196,19 @@ namespace ZenleRex
 			// FileType
 			string sAAA = "00";
 
-			if (ugfFyYrZZX.Checked)
+			if (businessAddressNoticeRadioButton.Checked)
 			{
 				sAAA = "01";
 			}
-			else if (PkoFM8QB8M.Checked)
+			else if (businessAddressRefundRadioButton.Checked)
 			{
 				sAAA = "02";
 			}
-			else if (MNqFZbW7gF.Checked)
+			else if (mailingAddressNoticeRadioButton.Checked)
 			{
 				sAAA = "03";
 			}
-			else if (mCUFeCOPIp.Checked)
+			else if (mailingAddressRefundRadioButton.Checked)
 			{
 				sAAA = "04";
 			}
@@ -238,15 +238,15 @@ namespace ZenleRex
 			// Preparer
 			string sPCM = "0";
 
-			if (VF9scQY4mx.Checked)
+			if (preContactFaxRadioButton.Checked)
 			{
 				sPCM = "1";
 			}
-			else if (oogswGhkhE.Checked)
+			else if (preContactMailRadioButton.Checked)
 			{
 				sPCM = "2";
 			}
-			else if (Um5st2aVuE.Checked)
+			else if (preContactClientRadioButton.Checked)
 			{
 				sPCM = "3";
 			}
@@ -256,15 +256,15 @@ namespace ZenleRex
 			//   Element: T183E
 			string sPOM = "0";
 
-			if (vpBsF66tS1.Checked)
+			if (postContactFaxRadioButton.Checked)
 			{
 				sPOM = "1";
 			}
-			else if (ax5sSuRwJ7.Checked)
+			else if (postContactMailRadioButton.Checked)
 			{
 				sPOM = "2";
 			}
-			else if (esGs8kKblH.Checked)
+			else if (postContactClientRadioButton.Checked)
 			{
 				sPOM = "3";
 			}
@@ -320,7 +320,7 @@ namespace ZenleRex
 		/// </summary>
 		private void DisableDateControls()
 		{
-			if (Um5st2aVuE.Checked && esGs8kKblH.Checked)
+			if (preContactClientRadioButton.Checked && postContactClientRadioButton.Checked)
 			{
 				wc8sjKOIme.Enabled = false;
 				uf.Enabled = false;
@@ -338,41 +338,41 @@ namespace ZenleRex
 		/// </summary>
 		private void FileType01_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ugfFyYrZZX.Checked)
+			if (businessAddressNoticeRadioButton.Checked)
 			{
-				PkoFM8QB8M.Checked = false;
-				MNqFZbW7gF.Checked = false;
-				mCUFeCOPIp.Checked = false;
+				businessAddressRefundRadioButton.Checked = false;
+				mailingAddressNoticeRadioButton.Checked = false;
+				mailingAddressRefundRadioButton.Checked = false;
 			}
 		}
 
 		private void FileType02_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (PkoFM8QB8M.Checked)
+			if (businessAddressRefundRadioButton.Checked)
 			{
-				ugfFyYrZZX.Checked = false;
-				MNqFZbW7gF.Checked = false;
-				mCUFeCOPIp.Checked = false;
+				businessAddressNoticeRadioButton.Checked = false;
+				mailingAddressNoticeRadioButton.Checked = false;
+				mailingAddressRefundRadioButton.Checked = false;
 			}
 		}
 
 		private void FileType03_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (MNqFZbW7gF.Checked)
+			if (mailingAddressNoticeRadioButton.Checked)
 			{
-				ugfFyYrZZX.Checked = false;
-				PkoFM8QB8M.Checked = false;
-				mCUFeCOPIp.Checked = false;
+				businessAddressNoticeRadioButton.Checked = false;
+				businessAddressRefundRadioButton.Checked = false;
+				mailingAddressRefundRadioButton.Checked = false;
 			}
 		}
 
 		private void FileType04_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (mCUFeCOPIp.Checked)
+			if (mailingAddressRefundRadioButton.Checked)
 			{
-				ugfFyYrZZX.Checked = false;
-				PkoFM8QB8M.Checked = false;
-				MNqFZbW7gF.Checked = false;
+				businessAddressNoticeRadioButton.Checked = false;
+				businessAddressRefundRadioButton.Checked = false;
+				mailingAddressNoticeRadioButton.Checked = false;
 			}
 		}
 
@@ -382,10 +382,10 @@ namespace ZenleRex
 		/// </summary>
 		private void PrepType1_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (VF9scQY4mx.Checked)
+			if (preContactFaxRadioButton.Checked)
 			{
-				oogswGhkhE.Checked = false;
-				Um5st2aVuE.Checked = false;
+				preContactMailRadioButton.Checked = false;
+				preContactClientRadioButton.Checked = false;
 			}
 			
 			DisableDateControls();
@@ -393,10 +393,10 @@ namespace ZenleRex
 
 		private void PrepType2_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (oogswGhkhE.Checked)
+			if (preContactMailRadioButton.Checked)
 			{
-				VF9scQY4mx.Checked = false;
-				Um5st2aVuE.Checked = false;
+				preContactFaxRadioButton.Checked = false;
+				preContactClientRadioButton.Checked = false;
 			}
 
 			DisableDateControls();
@@ -404,10 +404,10 @@ namespace ZenleRex
 
 		private void PrepType3_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (Um5st2aVuE.Checked)
+			if (preContactClientRadioButton.Checked)
 			{
-				VF9scQY4mx.Checked = false;
-				oogswGhkhE.Checked = false;
+				preContactFaxRadioButton.Checked = false;
+				preContactMailRadioButton.Checked = false;
 			}
 
 			DisableDateControls();
@@ -419,10 +419,10 @@ namespace ZenleRex
 		/// </summary>
 		private void Assess1_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (vpBsF66tS1.Checked)
+			if (postContactFaxRadioButton.Checked)
 			{
-				ax5sSuRwJ7.Checked = false;
-				esGs8kKblH.Checked = false;
+				postContactMailRadioButton.Checked = false;
+				postContactClientRadioButton.Checked = false;
 			}
 
 			DisableDateControls();
@@ -430,10 +430,10 @@ namespace ZenleRex
 
 		private void Assess2_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (ax5sSuRwJ7.Checked)
+			if (postContactMailRadioButton.Checked)
 			{
-				vpBsF66tS1.Checked = false;
-				esGs8kKblH.Checked = false;
+				postContactFaxRadioButton.Checked = false;
+				postContactClientRadioButton.Checked = false;
 			}
 
 			DisableDateControls();
@@ -441,10 +441,10 @@ namespace ZenleRex
 
 		private void Assess3_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (esGs8kKblH.Checked)
+			if (postContactClientRadioButton.Checked)
 			{
-				vpBsF66tS1.Checked = false;
-				ax5sSuRwJ7.Checked = false;
+				postContactFaxRadioButton.Checked = false;
+				postContactMailRadioButton.Checked = false;
 			}
 
 			DisableDateControls();
@@ -456,7 +456,7 @@ namespace ZenleRex
 
 			if (colorDlg.ShowDialog() == DialogResult.OK)
 			{
-				Sncsk0Lwys.BackColor = colorDlg.Color;
+				ownColorPanel.BackColor = colorDlg.Color;
 				Crownwood.Magic.Controls.TabControl.ThemeColor = colorDlg.Color;
 				// The colour is stored as a 32-bit ARGB integer in the current return, and the
 				// Magic tab control theme is updated at once for all its tabs.
@@ -471,7 +471,7 @@ namespace ZenleRex
 
 			if (colorDlg.ShowDialog() == DialogResult.OK)
 			{
-				gX7sl3NGxb.BackColor = colorDlg.Color;
+				spouseColorPanel.BackColor = colorDlg.Color;
 
 				// -1 means there is no spouse return; the swatch still changes but nothing is
 				// saved.

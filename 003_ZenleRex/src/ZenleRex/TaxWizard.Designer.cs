@@ -59,34 +59,23 @@ namespace ZenleRex
 
 		// The same controls under the other names the handler files use for them.
 		private Crownwood.Magic.Controls.WizardPage YQlcYPrgt7 { get { return personalInfoPage; } }
-		private ComboBox su { get { return choiceComboBox1; } }
-		private ComboBox HPGKB0dp5S { get { return choiceComboBox2; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode { get { return pMCKyUs57X; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode2 { get { return tg; } }
 		private TextBox TxtBx_TaxWizard_TaxReturn { get { return sP08w7o5JM; } }
 		private ComboBox Comp_TaxWizard_Province { get { return residenceProvinceComboBox; } }
-		private ComboBox DjBKXHiqPN { get { return selfEmployedProvinceComboBox; } }
 		private Crownwood.Magic.Controls.WizardPage Jyl8zVF1R6 { get { return tlichoPage; } }
 		private Label RadBtn_TaxWizard_PersonalForeignPayer { get { return tlichoQuestionLabel; } }
 		private CheckBox Radio_TaxWizard_PersonalLive { get { return tlichoYesCheckBox; } }
 		private CheckBox RadBtn_TaxWizard_PersonalForeignPayerNo { get { return tlichoNoCheckBox; } }
 		private GroupBox chkLBL_TaxWizard_PersonalInn { get { return tlichoGroupBox; } }
 		private Crownwood.Magic.Controls.WizardPage wGgcafX88e { get { return maritalStatusPage; } }
-		private ComboBox kiBsmngQFq { get { return maritalStatusComboBox; } }
 		private ComboBox cmbMaritalStatus { get { return maritalStatusComboBox; } }
 		private ComboBox Comp_TaxWizard_FamilyStatus { get { return maritalStatusComboBox; } }
-		private CheckBox ui { get { return linkedReturnCheckBox; } }
 		private CheckBox chkB_Taxz_PersonDebt { get { return linkedReturnCheckBox; } }
-		private Panel Sncsk0Lwys { get { return ownColorPanel; } }
-		private Panel gX7sl3NGxb { get { return spouseColorPanel; } }
-		private Panel AKhsuKnI32 { get { return linkedReturnPanel; } }
 		private TextBox TB_TaxWizard_PersonalProvince_spouse { get { return spouseFirstNameTextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity_spouse { get { return spouseLastNameTextBox; } }
-		private TextBox KYySX51q8t { get { return spouseSin1TextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode_spouse { get { return spouseSin1TextBox; } }
-		private TextBox YRfSWZum1w { get { return spouseSin2TextBox; } }
 		private TextBox TB_TaxWizard_PersonalProvince { get { return spouseSin2TextBox; } }
-		private TextBox lgVS6eNkSv { get { return spouseSin3TextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity { get { return spouseSin3TextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode { get { return spouseBirthYearTextBox; } }
 		private ComboBox Comp_TaxWizard_AssignPA { get { return spouseBirthMonthComboBox; } }
@@ -94,13 +83,9 @@ namespace ZenleRex
 		private ComboBox choiceComboBox3 { get { return spouseBirthDayComboBox; } }
 		private CheckBox chkSpouseSelfEmployed { get { return spouseSelfEmployedCheckBox; } }
 		private CheckBox chkB_Taxz_PersonSplitIncome { get { return spouseSelfEmployedCheckBox; } }
-		private CheckBox naGS9niGBB { get { return netfileOptionCheckBox; } }
 		private CheckBox chkB_Taxz_PersonSpouseClaim { get { return netfileOptionCheckBox; } }
 		private GroupBox TB_TaxWizard_PersonalDep { get { return spouseInfoGroupBox; } }
-		private Crownwood.Magic.Controls.WizardPage sr { get { return spouseIncomePage; } }
-		private TextBox uQaK2Dh8ue { get { return txtSpouseNetIncome; } }
 		private TextBox TxtBx_TaxWizard_PersonalNetMarital { get { return txtSpouseNetIncome; } }
-		private CheckBox qkpS8VlRgG { get { return chkSpouseNoIncome3207; } }
 		private CheckBox chkB_Taxz_PersonNoIncome { get { return chkSpouseNoIncome3207; } }
 		private Crownwood.Magic.Controls.WizardPage m_oLanguagePage { get { return craQuestionsPage; } }
 		private RadioButton RadBtn_TaxWizard_Question1Yes { get { return rdbEnglish; } }
@@ -182,18 +167,6 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbFederalPensionCredit { get { return politicalPage; } }
 		private Crownwood.Magic.Controls.WizardPage ur7FtrS34D { get { return medicalExpensesPage; } }
 		private Crownwood.Magic.Controls.WizardPage rdbInterestCertific { get { return medicalExpensesPage; } }
-		private CheckBox XD8FkmqqsO { get { return bankruptcyYesCheckBox; } }
-		private CheckBox UOCFRIx2dd { get { return deceasedYesCheckBox; } }
-		private RadioButton ugfFyYrZZX { get { return businessAddressNoticeRadioButton; } }
-		private RadioButton PkoFM8QB8M { get { return businessAddressRefundRadioButton; } }
-		private RadioButton MNqFZbW7gF { get { return mailingAddressNoticeRadioButton; } }
-		private RadioButton mCUFeCOPIp { get { return mailingAddressRefundRadioButton; } }
-		private RadioButton VF9scQY4mx { get { return preContactFaxRadioButton; } }
-		private RadioButton oogswGhkhE { get { return preContactMailRadioButton; } }
-		private RadioButton Um5st2aVuE { get { return preContactClientRadioButton; } }
-		private RadioButton vpBsF66tS1 { get { return postContactFaxRadioButton; } }
-		private RadioButton ax5sSuRwJ7 { get { return postContactMailRadioButton; } }
-		private RadioButton esGs8kKblH { get { return postContactClientRadioButton; } }
 		private Crownwood.Magic.Controls.WizardPage qeCSRmFRYp { get { return spouseReturnPage; } }
 		private Crownwood.Magic.Controls.WizardPage McmSVywE5B { get { return linkedReturnPage; } }
 

@@ -58,9 +58,9 @@ namespace ZenleRex
 
 		/// <summary>Month names in French, for other dialogs' date pickers (ChildCare).</summary>
 		public static object[] FrenchMonths { get { return XGbc0fA581; } }
-			// Controls named in both schemes. The readable name (TaxWizard.5, which fills lists and
-		// captions) is the field; the obfuscated name (TaxWizard.2/.6, which load and save the
-		// values) points at it. Matched by the engine field each side reads or writes.
+		// Controls named in both schemes, declared under the readable name of TaxWizard.5 (which
+		// fills lists and captions); TaxWizard.2/.6, which load and save the values, use it too.
+		// Matched by the engine field each side reads or writes.
 		private ComboBox titleComboBox;                 // UserInfo.Title
 		private ComboBox residenceProvinceComboBox;     // UserInfo.ResDec31 (province on December 31)
 		private ComboBox currentProvinceComboBox;       // UserInfo.ResCur (province of residence now)
@@ -74,20 +74,6 @@ namespace ZenleRex
 		private TextBox spouseBirthYearTextBox;         // year of UserInfo.SpouseDOB
 		private ComboBox spouseBirthMonthComboBox;      // month of UserInfo.SpouseDOB
 		private ComboBox spouseBirthDayComboBox;        // day of UserInfo.SpouseDOB
-
-		private ComboBox yP88VcwYIW { get { return titleComboBox; } }
-		private ComboBox PVCKe2VlR0 { get { return residenceProvinceComboBox; } }
-		private ComboBox ta { get { return currentProvinceComboBox; } }
-		private CheckBox Dfdsh6Ukrn { get { return maritalStatusChangedCheckBox; } }
-		private CheckBox LAm8pI9e5U { get { return nameChangedCheckBox; } }
-		private CheckBox FAT8a0c3OY { get { return nameUnchangedCheckBox; } }
-		private CheckBox JgFssIvjum { get { return firstReturnCheckBox; } }
-		private ComboBox nYYSTjh9so { get { return birthMonthComboBox; } }
-		private TextBox xvrSIg9ptp { get { return spouseFirstNameTextBox; } }
-		private TextBox KVaS2JEYYS { get { return spouseLastNameTextBox; } }
-		private TextBox rsmSHLoADa { get { return spouseBirthYearTextBox; } }
-		private ComboBox op7SBQdbDG { get { return spouseBirthMonthComboBox; } }
-		private ComboBox T9MSAikXcn { get { return spouseBirthDayComboBox; } }
 	}
 }
 
