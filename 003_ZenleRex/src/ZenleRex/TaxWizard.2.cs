@@ -29,7 +29,7 @@ namespace ZenleRex
 		{
 			// Leaving the personal info page saves it, so moving in either direction keeps the
 			// edits.
-			if (page == this.YQlcYPrgt7)
+			if (page == this.personalInfoPage)
 			{
 				this.SavePersonalInfo(null, null);
 			}
@@ -53,7 +53,7 @@ namespace ZenleRex
 			}
 			// Next starts disabled and is enabled only by the single full-success path below.
 			// Every early return leaves it off.
-			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 			// One of the three name-changed options must be chosen before the rest is checked.
 			if (!this.nameChangedCheckBox.Checked && !this.nameUnchangedCheckBox.Checked && !this.firstReturnCheckBox.Checked)
 			{
@@ -94,7 +94,7 @@ namespace ZenleRex
 				// clears the year field.
 				if (num3 >= 1900 && num3 <= TaxEngineManager.TAX_YEAR)
 				{
-					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+					this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 					return;
 				}
 				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1004);
@@ -157,7 +157,7 @@ namespace ZenleRex
 			}
 			try
 			{
-				int num = this.rXRcVJXEAI.SelectedIndex;
+				int num = this.wizardControl1.SelectedIndex;
 				int num2;
 				// Walk forward past every page whose Tag is "N", stopping at the first untagged
 				// page or the last page. With Next pressed on page 2 of 6 and pages 3 and 4 tagged
@@ -167,17 +167,17 @@ namespace ZenleRex
 					num2 = num;
 					num = num2 + 1;
 				}
-				while (num2 < this.rXRcVJXEAI.WizardPages.Count - 1 && this.rXRcVJXEAI.WizardPages[num].Tag != null && this.rXRcVJXEAI.WizardPages[num].Tag.Equals("N"));
+				while (num2 < this.wizardControl1.WizardPages.Count - 1 && this.wizardControl1.WizardPages[num].Tag != null && this.wizardControl1.WizardPages[num].Tag.Equals("N"));
 				// Next from this page always goes back to page 1 instead of onward.
-				if (this.rXRcVJXEAI.SelectedIndex == this.rXRcVJXEAI.WizardPages.IndexOf(this.qeCSRmFRYp))
+				if (this.wizardControl1.SelectedIndex == this.wizardControl1.WizardPages.IndexOf(this.spouseReturnPage))
 				{
 					e.Cancel = true;
-					this.rXRcVJXEAI.SelectedIndex = 1;
+					this.wizardControl1.SelectedIndex = 1;
 				}
-				else if (num != this.rXRcVJXEAI.SelectedIndex + 1)
+				else if (num != this.wizardControl1.SelectedIndex + 1)
 				{
 					e.Cancel = true;
-					this.rXRcVJXEAI.SelectedIndex = num;
+					this.wizardControl1.SelectedIndex = num;
 				}
 			}
 			catch (Exception)
@@ -189,7 +189,7 @@ namespace ZenleRex
 		{
 			try
 			{
-				int num = this.rXRcVJXEAI.SelectedIndex;
+				int num = this.wizardControl1.SelectedIndex;
 				int num2;
 				// Mirror of the Next walk: step back past pages tagged "N", stopping at page 0.
 				do
@@ -197,12 +197,12 @@ namespace ZenleRex
 					num2 = num;
 					num = num2 - 1;
 				}
-				while (num2 > 0 && this.rXRcVJXEAI.WizardPages[num].Tag != null && this.rXRcVJXEAI.WizardPages[num].Tag.Equals("N"));
+				while (num2 > 0 && this.wizardControl1.WizardPages[num].Tag != null && this.wizardControl1.WizardPages[num].Tag.Equals("N"));
 				// As with Next, the default one-page move is kept unless pages were skipped.
-				if (num != this.rXRcVJXEAI.SelectedIndex - 1)
+				if (num != this.wizardControl1.SelectedIndex - 1)
 				{
 					e.Cancel = true;
-					this.rXRcVJXEAI.SelectedIndex = num;
+					this.wizardControl1.SelectedIndex = num;
 				}
 			}
 			catch (Exception)
@@ -247,16 +247,16 @@ namespace ZenleRex
 				this.cWLQteSHjL = true;
 				if (this.WUCKPNdgYF)
 				{
-					this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.No;
+					this.wizardControl1.EnableFinishButton = WizardControl.Status.No;
 				}
 				else
 				{
-					this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.Yes;
+					this.wizardControl1.EnableFinishButton = WizardControl.Status.Yes;
 				}
-				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+				this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 				if (this.oVNKqB1oFH)
 				{
-					this.rXRcVJXEAI.EnableBackButton = WizardControl.Status.No;
+					this.wizardControl1.EnableBackButton = WizardControl.Status.No;
 				}
 				this.wbEcbfR0y4.Text = this.AafcWW1PC7().GetData("UserInfo", "FirstName").ToString();
 				this.ss.Text = this.AafcWW1PC7().GetData("UserInfo", "LastName").ToString();
@@ -332,11 +332,11 @@ namespace ZenleRex
 				// something. Their validity is rechecked by ValidatePersonalInfo.
 				if (this.wbEcbfR0y4.Text.Length == 0 || this.ss.Text.Length == 0 || this.ZCXKQW8OKk.Text.Length == 0 || this.RFEKjvNh0t.Text.Length == 0 || this.XitKCeT5SI.Text.Length == 0)
 				{
-					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+					this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 				}
 				else
 				{
-					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+					this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 				}
 				// Snapshot of the loaded values. SavePersonalInfo writes names and SIN only when
 				// they differ from it, which also limits spouse updates to real changes.
@@ -355,7 +355,7 @@ namespace ZenleRex
 				{
 					caption = " Quick Start Wizard - ";
 				}
-				this.Text = this.rXRcVJXEAI.Title = "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + caption + firstName + " " + lastName;
+				this.Text = this.wizardControl1.Title = "ZenleRex " + global::ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + caption + firstName + " " + lastName;
 			}
 		}
 
@@ -471,11 +471,11 @@ namespace ZenleRex
 					// both the English and French item texts checked.
 					if (!this.residenceProvinceComboBox.SelectedItem.Equals("Northwest Territories") && !this.residenceProvinceComboBox.SelectedItem.Equals("Newfoundland and Labrador") && !this.residenceProvinceComboBox.SelectedItem.Equals("Territoires du Nord-Ouest") && !this.residenceProvinceComboBox.SelectedItem.Equals("Terre-Neuve-et-Labrador"))
 					{
-						this.Jyl8zVF1R6.Tag = "N";
+						this.tlichoPage.Tag = "N";
 					}
 					else
 					{
-						this.Jyl8zVF1R6.Tag = "Y";
+						this.tlichoPage.Tag = "Y";
 					}
 					this.AafcWW1PC7().SetData("UserInfo", "City", 0, this.J4yK97Y1dJ.Text);
 					this.AafcWW1PC7().SetData("UserInfo", "StreetNo", 0, this.FWGKLQ843u.Text);
@@ -538,11 +538,11 @@ namespace ZenleRex
 		{
 			if (this.residenceProvinceComboBox.SelectedIndex != -1)
 			{
-				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 			}
 			else
 			{
-				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+				this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 			}
 		}
 
@@ -559,13 +559,13 @@ namespace ZenleRex
 			this.us = true;
 			if (this.WUCKPNdgYF)
 			{
-				this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.No;
+				this.wizardControl1.EnableFinishButton = WizardControl.Status.No;
 			}
 			else
 			{
-				this.rXRcVJXEAI.EnableFinishButton = WizardControl.Status.Yes;
+				this.wizardControl1.EnableFinishButton = WizardControl.Status.Yes;
 			}
-			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 			this.FWGKLQ843u.Text = this.AafcWW1PC7().GetData("UserInfo", "StreetNo").ToString();
 			this.syj8fUg602.Text = this.AafcWW1PC7().GetData("UserInfo", "PoBox").ToString();
 			this.Cu6sEBnbx1.Text = this.AafcWW1PC7().GetData("UserInfo", "CareOf").ToString();
@@ -623,22 +623,22 @@ namespace ZenleRex
 			{
 				return;
 			}
-			this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+			this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 			// Status index 2 or above enables Next at once. Indexes 0 and 1 also need the text box
 			// filled or the checkbox checked.
 			if (this.maritalStatusComboBox.SelectedIndex > 1)
 			{
-				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 				return;
 			}
 			if (this.maritalStatusComboBox.SelectedIndex != -1)
 			{
 				if (this.txtSpouseNetIncome.Text.Length == 0 && !this.chkSpouseNoIncome3207.Checked)
 				{
-					this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.No;
+					this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 					return;
 				}
-				this.rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 			}
 		}
 

@@ -39,28 +39,28 @@ namespace ZenleRex {
 				// Only list indexes 0 and 1 keep spouse details. Every other status hides the
 				// spouse pages.
 				if (maritalStatusComboBox.SelectedIndex!=0 && maritalStatusComboBox.SelectedIndex!=1){
-					this.wGgcafX88e.Tag="N";
+					this.maritalStatusPage.Tag="N";
 					this.spouseIncomePage.Tag="N";
-					this.McmSVywE5B.Tag="N";
-					this.qeCSRmFRYp.Tag="N";
+					this.linkedReturnPage.Tag="N";
+					this.spouseReturnPage.Tag="N";
 				}
 				else{
 					if (linkedReturnCheckBox.Checked){
-						this.wGgcafX88e.Tag="N";
+						this.maritalStatusPage.Tag="N";
 						this.spouseIncomePage.Tag="N";
-						this.McmSVywE5B.Tag="Y";
+						this.linkedReturnPage.Tag="Y";
 						if (!oVNKqB1oFH && WUCKPNdgYF)
-							this.qeCSRmFRYp.Tag="Y";
+							this.spouseReturnPage.Tag="Y";
 						else{
-							this.qeCSRmFRYp.Tag="N";
-							rXRcVJXEAI.EnableBackButton=WizardControl.Status.Yes;
+							this.spouseReturnPage.Tag="N";
+							wizardControl1.EnableBackButton=WizardControl.Status.Yes;
 						}
 					}
 					else{
-						this.wGgcafX88e.Tag="Y";
+						this.maritalStatusPage.Tag="Y";
 						this.spouseIncomePage.Tag="Y";
-						this.qeCSRmFRYp.Tag="N";
-						this.McmSVywE5B.Tag="N";
+						this.spouseReturnPage.Tag="N";
+						this.linkedReturnPage.Tag="N";
 					}
 				}
 
@@ -179,7 +179,7 @@ namespace ZenleRex {
 			if (this.QQXQhM71jc)
 				return;
 			QQXQhM71jc=true;
-			this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.No;
+			this.wizardControl1.EnableNextButton=WizardControl.Status.No;
 		}
 		 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -189,7 +189,7 @@ namespace ZenleRex {
 				return;
 			// When the flag is set, leaving this page switches the wizard to the spouse return.
 			if (WUCKPNdgYF){
-				this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.Yes;
+				this.wizardControl1.EnableNextButton=WizardControl.Status.Yes;
 				GetProvFedIn().ActivateSpouseReturn();
 			}
 		}
@@ -199,8 +199,8 @@ namespace ZenleRex {
 			if (dTRQTjP6KE)
 				return;
 			dTRQTjP6KE=true;
-			this.rXRcVJXEAI.EnableBackButton=WizardControl.Status.No;
-			this.rXRcVJXEAI.EnableFinishButton=WizardControl.Status.No;
+			this.wizardControl1.EnableBackButton=WizardControl.Status.No;
+			this.wizardControl1.EnableFinishButton=WizardControl.Status.No;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace ZenleRex {
 				return false;
 			}
 			// On success the wizard moves forward one page.
-			rXRcVJXEAI.SelectedIndex+=1;
+			wizardControl1.SelectedIndex+=1;
 			return true;
 		}
 
@@ -329,9 +329,9 @@ namespace ZenleRex {
 		private void extraInfoPage_Entering(Object sender, System.EventArgs e){
 			// The federal control is rebuilt on every entry, so it always reads the current return
 			// data.
-			this.sYBSMkHTIh.Controls.Clear();
-			this.sYBSMkHTIh.Controls.Add(new FedExtraInfo(GetProvFedIn()));
-			this.wA7Syjocui.Tag="N";
+			this.additionalInfoPage.Controls.Clear();
+			this.additionalInfoPage.Controls.Add(new FedExtraInfo(GetProvFedIn()));
+			this.provincialInfoPage.Tag="N";
 			// The provincial page is tagged "Y" only for the six provinces that
 			// InitializeExtraInfoPage builds a control for. Both lists must stay the same.
 			switch (GetProvFedIn().ProvSymbol){
@@ -341,7 +341,7 @@ namespace ZenleRex {
 				case "NL":
 				case "NS":
 				case "PE":
-					this.wA7Syjocui.Tag="Y";
+					this.provincialInfoPage.Tag="Y";
 					break;
 			}
 		}
@@ -350,25 +350,25 @@ namespace ZenleRex {
 		private void InitializeExtraInfoPage(Object sender, System.EventArgs e){
 			// Clearing first ensures at most one provincial control is shown. Other provinces
 			// leave the page empty.
-			this.wA7Syjocui.Controls.Clear();
+			this.provincialInfoPage.Controls.Clear();
 			switch (GetProvFedIn().ProvSymbol){
 				case "ON":
-					this.wA7Syjocui.Controls.Add(new OnExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new OnExtraInfo(GetProvFedIn()));
 					break;				
 				case "MB":
-					this.wA7Syjocui.Controls.Add(new MBExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new MBExtraInfo(GetProvFedIn()));
 					break;
 				case "NB":
-					this.wA7Syjocui.Controls.Add(new NBExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NBExtraInfo(GetProvFedIn()));
 					break;
 				case "NL":
-					this.wA7Syjocui.Controls.Add(new NLExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NLExtraInfo(GetProvFedIn()));
 					break;
 				case "NS":
-					this.wA7Syjocui.Controls.Add(new NSExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NSExtraInfo(GetProvFedIn()));
 					break;
 				case "PE":
-					this.wA7Syjocui.Controls.Add(new PEExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new PEExtraInfo(GetProvFedIn()));
 					break;
 				default:
 					break;
@@ -382,10 +382,10 @@ namespace ZenleRex {
 				return;
 			uy=true;
 			// A fresh control is created on each entry and replaces the previous one.
-			this.ur7FtrS34D.Controls.Clear();
+			this.medicalExpensesPage.Controls.Clear();
 			this.sx = new MedicalExpensesCtl(GetProvFedIn());
 			this.sx.Location = new Point(0,0);
-			this.ur7FtrS34D.Controls.Add(this.sx);
+			this.medicalExpensesPage.Controls.Add(this.sx);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -493,9 +493,9 @@ namespace ZenleRex
 			{
 				AyNQQHsYrw = true;
 				// Opening any RL slip also enables the wizard's Next button.
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager slip = new TSlipManager(AafcWW1PC7(), gRfFABfBQu);
+				TSlipManager slip = new TSlipManager(AafcWW1PC7(), rl1Page);
 				slip.Show_RL(false, "RL1");
 			}
 		}
@@ -505,9 +505,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), RCKsd6vye6);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl2Page);
 				manager.Show_RL(false, "RL2");
 			}
 		}
@@ -517,9 +517,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), ZF1srNbdJ4);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl3Page);
 				manager.Show_RL(false, "RL3");
 			}
 		}
@@ -529,9 +529,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), on6sNIiHKA);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl5Page);
 				manager.Show_RL(false, "RL5");
 			}
 		}
@@ -541,9 +541,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), BLqsbE1Eep);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl6Page);
 				manager.Show_RL(false, "RL6");
 			}
 		}
@@ -553,9 +553,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), uq);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl16Page);
 				manager.Show_RL(false, "RL16");
 			}
 		}
@@ -565,9 +565,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), aHusZtXcmD);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl18Page);
 				manager.Show_RL(false, "RL18");
 			}
 		}
@@ -577,9 +577,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), ur);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl22Page);
 				manager.Show_RL(false, "RL22");
 			}
 		}
@@ -589,9 +589,9 @@ namespace ZenleRex
 			if (!AyNQQHsYrw)
 			{
 				AyNQQHsYrw = true;
-				rXRcVJXEAI.EnableNextButton = WizardControl.Status.Yes;
+				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), AGHsyWfNjB);
+				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl25Page);
 				manager.Show_RL(false, "RL25");
 			}
 		}

@@ -58,17 +58,14 @@ namespace ZenleRex
 		private TextBox TxtBx_TaxWizard_Sched11Prov, TB_WzrdTaxReturn_PersonalDiscover3, TB_WzrdTaxReturn_PersonalDiscover4, TB_WzrdTaxReturn_PersonalDescr5, TxtBx_TaxWizard_FederalPolitical, TxtBx_TaxWizard_ProvincialPolitical, LRkFi8waVM, XRws7CZ2Pf;
 
 		// The same controls under the other names the handler files use for them.
-		private Crownwood.Magic.Controls.WizardPage YQlcYPrgt7 { get { return personalInfoPage; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode { get { return pMCKyUs57X; } }
 		private TextBox TxtBx_TaxWizard_PersonalPstlCode2 { get { return tg; } }
 		private TextBox TxtBx_TaxWizard_TaxReturn { get { return sP08w7o5JM; } }
 		private ComboBox Comp_TaxWizard_Province { get { return residenceProvinceComboBox; } }
-		private Crownwood.Magic.Controls.WizardPage Jyl8zVF1R6 { get { return tlichoPage; } }
 		private Label RadBtn_TaxWizard_PersonalForeignPayer { get { return tlichoQuestionLabel; } }
 		private CheckBox Radio_TaxWizard_PersonalLive { get { return tlichoYesCheckBox; } }
 		private CheckBox RadBtn_TaxWizard_PersonalForeignPayerNo { get { return tlichoNoCheckBox; } }
 		private GroupBox chkLBL_TaxWizard_PersonalInn { get { return tlichoGroupBox; } }
-		private Crownwood.Magic.Controls.WizardPage wGgcafX88e { get { return maritalStatusPage; } }
 		private ComboBox cmbMaritalStatus { get { return maritalStatusComboBox; } }
 		private ComboBox Comp_TaxWizard_FamilyStatus { get { return maritalStatusComboBox; } }
 		private CheckBox chkB_Taxz_PersonDebt { get { return linkedReturnCheckBox; } }
@@ -102,8 +99,6 @@ namespace ZenleRex
 		private CheckBox ckbFirstNo { get { return citizenNoCheckBox; } }
 		private CheckBox ckbVotedElectionYes { get { return electionsYesCheckBox; } }
 		private CheckBox ckbVotedElectionNo { get { return electionsNoCheckBox; } }
-		private Crownwood.Magic.Controls.WizardPage sYBSMkHTIh { get { return additionalInfoPage; } }
-		private Crownwood.Magic.Controls.WizardPage wA7Syjocui { get { return provincialInfoPage; } }
 		private CheckBox es_FederalPensionCredit { get { return politicalCheckBox; } }
 		private CheckBox es_LumpSum { get { return dependantsCheckBox; } }
 		private CheckBox es_Softwood { get { return rrspCheckBox; } }
@@ -138,24 +133,15 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbForWorkerPersonalProperty { get { return t5008Page; } }
 		private Crownwood.Magic.Controls.WizardPage m_OnelinerT5013 { get { return t5013Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbNotePromisy { get { return t5013Page; } }
-		private Crownwood.Magic.Controls.WizardPage gRfFABfBQu { get { return rl1Page; } }
 		private Crownwood.Magic.Controls.WizardPage m_Oneliner_RL { get { return rl1Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbT1OTHER { get { return rl1Page; } }
-		private Crownwood.Magic.Controls.WizardPage RCKsd6vye6 { get { return rl2Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSpouceRRSP { get { return rl2Page; } }
-		private Crownwood.Magic.Controls.WizardPage ZF1srNbdJ4 { get { return rl3Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbRRIFRRSPIncome { get { return rl3Page; } }
-		private Crownwood.Magic.Controls.WizardPage on6sNIiHKA { get { return rl5Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbAllowanceFelonsOlder { get { return rl5Page; } }
-		private Crownwood.Magic.Controls.WizardPage BLqsbE1Eep { get { return rl6Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbChangeWorkProvince { get { return rl6Page; } }
-		private Crownwood.Magic.Controls.WizardPage uq { get { return rl16Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbHousing { get { return rl16Page; } }
-		private Crownwood.Magic.Controls.WizardPage aHusZtXcmD { get { return rl18Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbMovedToCanada { get { return rl18Page; } }
-		private Crownwood.Magic.Controls.WizardPage ur { get { return rl22Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSellHouse { get { return rl22Page; } }
-		private Crownwood.Magic.Controls.WizardPage AGHsyWfNjB { get { return rl25Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbInterestPension { get { return rl25Page; } }
 		private Crownwood.Magic.Controls.WizardPage Create_TaxWzrd_RRSP { get { return rrspPage; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSoftwood { get { return rrspPage; } }
@@ -165,10 +151,7 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbPatronageCertific { get { return donationsPage; } }
 		private CharitableDonations ctrl_TaxWizard_Deductions { get { return charitableDonations1; } }
 		private Crownwood.Magic.Controls.WizardPage rdbFederalPensionCredit { get { return politicalPage; } }
-		private Crownwood.Magic.Controls.WizardPage ur7FtrS34D { get { return medicalExpensesPage; } }
 		private Crownwood.Magic.Controls.WizardPage rdbInterestCertific { get { return medicalExpensesPage; } }
-		private Crownwood.Magic.Controls.WizardPage qeCSRmFRYp { get { return spouseReturnPage; } }
-		private Crownwood.Magic.Controls.WizardPage McmSVywE5B { get { return linkedReturnPage; } }
 
 		// Load guards of the pages (each set on a page's first Enter and cleared on its Leave).
 		private bool cWLQteSHjL, us, QQXQhM71jc, dTRQTjP6KE, TVPQLM1O3H, uy, XSpQvWGI37, maritalStatusPageLoaded;

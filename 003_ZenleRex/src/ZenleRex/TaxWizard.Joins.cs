@@ -26,9 +26,8 @@ namespace ZenleRex
 			InitializeComponent();
 		}
 
-		// The wizard control under the three names the handler files use.
+		// The wizard control under the other names the handler files use.
 		private WizardControl wizardControl { get { return wizardControl1; } }
-		private WizardControl rXRcVJXEAI { get { return wizardControl1; } }
 		private WizardControl ccnBTN_WizTaxReturn_Next { get { return wizardControl1; } }
 
 		// The current engine manager under the names the handler files use.
