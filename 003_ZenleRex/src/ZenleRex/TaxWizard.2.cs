@@ -21,7 +21,7 @@ namespace ZenleRex
 			if (this.spouseBirthYearTextBox.Text.Length == 4)
 			{
 				this.spouseBirthMonthComboBox.Focus();
-				this.SbKw4GZ60g();
+				this.ValidateSpouseInfo();
 			}
 		}
 
@@ -65,17 +65,17 @@ namespace ZenleRex
 			}
 			// SIN already saved on this return. It is compared with the typed one so an unchanged
 			// SIN never counts as a duplicate of itself.
-			int num = Convert.ToInt32(this.AafcWW1PC7().GetData("UserInfo", "SIN"));
+			int num = Convert.ToInt32(this.GetEngine().GetData("UserInfo", "SIN"));
 			int num2 = Convert.ToInt32(this.ZCXKQW8OKk.Text + this.RFEKjvNh0t.Text + this.XitKCeT5SI.Text);
 			// A SIN held by another return is rejected, except the linked spouse's own SIN. In
 			// that case the method returns with Next still disabled and no error shown.
-			if (num != num2 && this.AafcWW1PC7().SinExists(num2))
+			if (num != num2 && this.GetEngine().SinExists(num2))
 			{
-				if (this.oVNKqB1oFH && Convert.ToInt32(this.AafcWW1PC7().GetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SIN")) == num2)
+				if (this.oVNKqB1oFH && Convert.ToInt32(this.GetEngine().GetData(this.GetEngine().SpouseReturnId, "UserInfo", "SIN")) == num2)
 				{
 					return;
 				}
-				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1055);
+				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1055);
 				// All three SIN groups are cleared together and focus returns to the first, so the
 				// user retypes the whole number.
 				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
@@ -83,7 +83,7 @@ namespace ZenleRex
 			}
 			else if (num2 == 0 || !TaxFormText.CheckMod10(num2))
 			{
-				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
+				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
 				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
 				this.ZCXKQW8OKk.Focus();
 			}
@@ -97,7 +97,7 @@ namespace ZenleRex
 					this.wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 					return;
 				}
-				this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1004);
+				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1004);
 				this.Vv2Kwx9Qw6.Text = "";
 			}
 		}
@@ -221,7 +221,7 @@ namespace ZenleRex
 			{
 				// This flag stops both save methods from writing the cancelled edits as the wizard
 				// hides.
-				this.UQ8K7T55tu = true;
+				this.cancelPressed = true;
 				this.Hide();
 			}
 		}
@@ -245,7 +245,7 @@ namespace ZenleRex
 					return;
 				}
 				this.cWLQteSHjL = true;
-				if (this.WUCKPNdgYF)
+				if (this.isNewReturn)
 				{
 					this.wizardControl1.EnableFinishButton = WizardControl.Status.No;
 				}
@@ -258,8 +258,8 @@ namespace ZenleRex
 				{
 					this.wizardControl1.EnableBackButton = WizardControl.Status.No;
 				}
-				this.wbEcbfR0y4.Text = this.AafcWW1PC7().GetData("UserInfo", "FirstName").ToString();
-				this.ss.Text = this.AafcWW1PC7().GetData("UserInfo", "LastName").ToString();
+				this.wbEcbfR0y4.Text = this.GetEngine().GetData("UserInfo", "FirstName").ToString();
+				this.ss.Text = this.GetEngine().GetData("UserInfo", "LastName").ToString();
 				if (this.wbEcbfR0y4.Text.Length != 0)
 				{
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
@@ -271,8 +271,8 @@ namespace ZenleRex
 						this.Text = "ZenleRex assistant du début - " + this.wbEcbfR0y4.Text + " " + this.ss.Text;
 					}
 				}
-				this.to.Text = this.AafcWW1PC7().GetData("UserInfo", "Initial").ToString();
-				string a = this.AafcWW1PC7().GetData("UserInfo", "NameChanged").ToString();
+				this.to.Text = this.GetEngine().GetData("UserInfo", "Initial").ToString();
+				string a = this.GetEngine().GetData("UserInfo", "NameChanged").ToString();
 				if (a.Equals("Yes"))
 				{
 					this.nameChangedCheckBox.Checked = true;
@@ -291,9 +291,9 @@ namespace ZenleRex
 					this.nameUnchangedCheckBox.Checked = false;
 					this.firstReturnCheckBox.Checked = false;
 				}
-				this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "Title"));
-				int num = Convert.ToInt32(this.AafcWW1PC7().GetData("UserInfo", "SIN"));
-				string text = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
+				this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.GetEngine().GetData("UserInfo", "Title"));
+				int num = Convert.ToInt32(this.GetEngine().GetData("UserInfo", "SIN"));
+				string text = this.GetEngine().GetData("UserInfo", "DateOfBirth").ToString();
 				// A stored SIN of 555555555 or 0 is treated as not entered and shown as empty
 				// fields.
 				if (num == 555555555 || num == 0)
@@ -368,7 +368,7 @@ namespace ZenleRex
 			// Reset the load guard so the next visit to the page reloads from the return.
 			this.cWLQteSHjL = false;
 			// After a confirmed cancel nothing is written to the return.
-			if (this.UQ8K7T55tu)
+			if (this.cancelPressed)
 			{
 				return;
 			}
@@ -381,58 +381,58 @@ namespace ZenleRex
 				int num = Convert.ToInt32(text);
 				if (text.Length != 9 || num == 0 || !TaxFormText.CheckMod10(num))
 				{
-					this.AafcWW1PC7().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
+					this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
 				}
 				else if (this.sv != num)
 				{
 					// Set when the SIN, birth date or December 31 residence changes.
-					this.sw = true;
+					this.requiresRefresh = true;
 					// The SIN is copied to the spouse return's SpouseSIN only when the returns are
 					// linked and a spouse id exists.
-					this.AafcWW1PC7().SIN = num;
-					this.AafcWW1PC7().SetData("UserInfo", "SIN", 0, num);
-					this.AafcWW1PC7().SIN = num;
+					this.GetEngine().SIN = num;
+					this.GetEngine().SetData("UserInfo", "SIN", 0, num);
+					this.GetEngine().SIN = num;
 					this.sv = num;
-					if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+					if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 					{
-						this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseSIN", 0, num);
+						this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseSIN", 0, num);
 					}
 				}
 			}
 			if (!this.SANKELyu0r.Equals(this.wbEcbfR0y4.Text))
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "FirstName", 0, this.wbEcbfR0y4.Text);
-				if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+				this.GetEngine().SetData("UserInfo", "FirstName", 0, this.wbEcbfR0y4.Text);
+				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 				{
-					this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.wbEcbfR0y4.Text);
+					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.wbEcbfR0y4.Text);
 				}
 			}
 			if (!this.Yc4KU4Ucu7.Equals(this.ss.Text))
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "LastName", 0, this.ss.Text);
-				if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+				this.GetEngine().SetData("UserInfo", "LastName", 0, this.ss.Text);
+				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 				{
-					this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseLastName", 0, this.ss.Text);
+					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseLastName", 0, this.ss.Text);
 				}
 			}
-			this.AafcWW1PC7().SetData("UserInfo", "Initial", 0, this.to.Text);
+			this.GetEngine().SetData("UserInfo", "Initial", 0, this.to.Text);
 			if (this.nameChangedCheckBox.Checked)
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "Yes");
+				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "Yes");
 			}
 			else if (this.nameUnchangedCheckBox.Checked)
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "No");
+				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "No");
 			}
 			else
 			{
 				// When neither Yes nor No is checked, "NA" is stored. This matches the three
 				// values the page reads back on entry.
-				this.AafcWW1PC7().SetData("UserInfo", "NameChanged", 0, "NA");
+				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "NA");
 			}
 			if (this.titleComboBox.SelectedIndex != -1)
 			{
-				this.AafcWW1PC7().SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
+				this.GetEngine().SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
 			}
 			if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
 			{
@@ -440,17 +440,17 @@ namespace ZenleRex
 				// becomes "12", giving the yyyyMMdd form the page reads back.
 				string text2 = ((this.birthMonthComboBox.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.birthMonthComboBox.SelectedIndex + 1);
 				string text3 = ((this.choiceComboBox1.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.choiceComboBox1.SelectedIndex + 1);
-				string text4 = this.AafcWW1PC7().GetData("UserInfo", "DateOfBirth").ToString();
+				string text4 = this.GetEngine().GetData("UserInfo", "DateOfBirth").ToString();
 				string text5 = this.Vv2Kwx9Qw6.Text + text2 + text3;
 				// Birth date is written, and copied to the spouse, only when it differs from the
 				// stored value.
 				if (!text5.Equals(text4))
 				{
-					this.AafcWW1PC7().SetData("UserInfo", "DateOfBirth", 0, text5);
-					this.sw = true;
-					if (this.AafcWW1PC7().IsLinkedReturns && this.AafcWW1PC7().SpouseReturnId != -1)
+					this.GetEngine().SetData("UserInfo", "DateOfBirth", 0, text5);
+					this.requiresRefresh = true;
+					if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 					{
-						this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "SpouseDOB", 0, text5);
+						this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseDOB", 0, text5);
 					}
 				}
 			}
@@ -459,7 +459,7 @@ namespace ZenleRex
 
 		private void SaveAddressInfo(object sender, System.EventArgs e)
 		{
-			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.UQ8K7T55tu && this.residenceProvinceComboBox.SelectedItem != null)
+			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.cancelPressed && this.residenceProvinceComboBox.SelectedItem != null)
 			{
 				// Clear the address load guard so the next visit reloads from the return.
 				this.us = false;
@@ -477,53 +477,53 @@ namespace ZenleRex
 					{
 						this.tlichoPage.Tag = "Y";
 					}
-					this.AafcWW1PC7().SetData("UserInfo", "City", 0, this.J4yK97Y1dJ.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "StreetNo", 0, this.FWGKLQ843u.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "PoBox", 0, this.syj8fUg602.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "RR", 0, this.T9bFpo37wI.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "CareOf", 0, this.Cu6sEBnbx1.Text);
-					this.AafcWW1PC7().SetData("UserInfo", "ProvTerr", 0, this.choiceComboBox2.SelectedItem);
+					this.GetEngine().SetData("UserInfo", "City", 0, this.J4yK97Y1dJ.Text);
+					this.GetEngine().SetData("UserInfo", "StreetNo", 0, this.FWGKLQ843u.Text);
+					this.GetEngine().SetData("UserInfo", "PoBox", 0, this.syj8fUg602.Text);
+					this.GetEngine().SetData("UserInfo", "RR", 0, this.T9bFpo37wI.Text);
+					this.GetEngine().SetData("UserInfo", "CareOf", 0, this.Cu6sEBnbx1.Text);
+					this.GetEngine().SetData("UserInfo", "ProvTerr", 0, this.choiceComboBox2.SelectedItem);
 					// The postal code is kept only when both three-character halves are full.
 					// Otherwise the stored code is blanked.
 					if (this.pMCKyUs57X.Text.Length == 3 && this.tg.Text.Length == 3)
 					{
 						string text = this.pMCKyUs57X.Text + this.tg.Text;
-						this.AafcWW1PC7().SetData("UserInfo", "PostalCode", 0, text);
+						this.GetEngine().SetData("UserInfo", "PostalCode", 0, text);
 					}
 					else
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "PostalCode", 0, "");
+						this.GetEngine().SetData("UserInfo", "PostalCode", 0, "");
 					}
 					// A phone is written only when all three parts are complete. Partial input
 					// leaves the stored number unchanged.
 					if (this.sP08w7o5JM.Text.Length == 3 && this.tf.Text.Length == 3 && this.ZHe8c7NfIe.Text.Length == 4)
 					{
 						string text2 = this.sP08w7o5JM.Text + this.tf.Text + this.ZHe8c7NfIe.Text;
-						this.AafcWW1PC7().SetData("UserInfo", "PhoneHome", 0, text2);
+						this.GetEngine().SetData("UserInfo", "PhoneHome", 0, text2);
 					}
 					if (this.ps08tQuNJ6.Text.Length == 3 && this.K32KMuaZdR.Text.Length == 3 && this.bO18KslOds.Text.Length == 4)
 					{
 						string text3 = this.ps08tQuNJ6.Text + this.K32KMuaZdR.Text + this.bO18KslOds.Text;
-						this.AafcWW1PC7().SetData("UserInfo", "PhoneWork", 0, text3);
+						this.GetEngine().SetData("UserInfo", "PhoneWork", 0, text3);
 					}
 					// December 31 residence is shared with the linked spouse return. Current and
 					// self residence are not.
-					if (this.residenceProvinceComboBox.SelectedIndex != -1 && !this.residenceProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")))
+					if (this.residenceProvinceComboBox.SelectedIndex != -1 && !this.residenceProvinceComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResDec31")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
-						if (this.AafcWW1PC7().IsLinkedReturns)
+						this.GetEngine().SetData("UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
+						if (this.GetEngine().IsLinkedReturns)
 						{
-							this.AafcWW1PC7().SetData(this.AafcWW1PC7().SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
+							this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceProvinceComboBox.SelectedItem);
 						}
-						this.sw = true;
+						this.requiresRefresh = true;
 					}
-					if (this.currentProvinceComboBox.SelectedIndex != -1 && !this.currentProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResCur")))
+					if (this.currentProvinceComboBox.SelectedIndex != -1 && !this.currentProvinceComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResCur")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResCur", 0, this.currentProvinceComboBox.SelectedItem);
+						this.GetEngine().SetData("UserInfo", "ResCur", 0, this.currentProvinceComboBox.SelectedItem);
 					}
-					if (this.selfEmployedProvinceComboBox.SelectedIndex != -1 && !this.selfEmployedProvinceComboBox.SelectedItem.Equals(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")))
+					if (this.selfEmployedProvinceComboBox.SelectedIndex != -1 && !this.selfEmployedProvinceComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResSelf")))
 					{
-						this.AafcWW1PC7().SetData("UserInfo", "ResSelf", 0, this.selfEmployedProvinceComboBox.SelectedItem);
+						this.GetEngine().SetData("UserInfo", "ResSelf", 0, this.selfEmployedProvinceComboBox.SelectedItem);
 					}
 					this.Cursor = Cursors.Default;
 				}
@@ -557,7 +557,7 @@ namespace ZenleRex
 				return;
 			}
 			this.us = true;
-			if (this.WUCKPNdgYF)
+			if (this.isNewReturn)
 			{
 				this.wizardControl1.EnableFinishButton = WizardControl.Status.No;
 			}
@@ -566,23 +566,23 @@ namespace ZenleRex
 				this.wizardControl1.EnableFinishButton = WizardControl.Status.Yes;
 			}
 			this.wizardControl1.EnableNextButton = WizardControl.Status.No;
-			this.FWGKLQ843u.Text = this.AafcWW1PC7().GetData("UserInfo", "StreetNo").ToString();
-			this.syj8fUg602.Text = this.AafcWW1PC7().GetData("UserInfo", "PoBox").ToString();
-			this.Cu6sEBnbx1.Text = this.AafcWW1PC7().GetData("UserInfo", "CareOf").ToString();
-			this.T9bFpo37wI.Text = this.AafcWW1PC7().GetData("UserInfo", "RR").ToString();
-			this.J4yK97Y1dJ.Text = this.AafcWW1PC7().GetData("UserInfo", "City").ToString();
+			this.FWGKLQ843u.Text = this.GetEngine().GetData("UserInfo", "StreetNo").ToString();
+			this.syj8fUg602.Text = this.GetEngine().GetData("UserInfo", "PoBox").ToString();
+			this.Cu6sEBnbx1.Text = this.GetEngine().GetData("UserInfo", "CareOf").ToString();
+			this.T9bFpo37wI.Text = this.GetEngine().GetData("UserInfo", "RR").ToString();
+			this.J4yK97Y1dJ.Text = this.GetEngine().GetData("UserInfo", "City").ToString();
 			// An empty city or an unmatched province falls back to the defaults in EfileSettings,
 			// when settings exist.
 			if (this.J4yK97Y1dJ.Text.Length == 0 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
 				this.J4yK97Y1dJ.Text = global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultCity;
 			}
-			this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.AafcWW1PC7().GetData("UserInfo", "ProvTerr"));
+			this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.GetEngine().GetData("UserInfo", "ProvTerr"));
 			if (this.choiceComboBox2.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
-				this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.AafcWW1PC7().ProvicialSymbol(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+				this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.GetEngine().ProvicialSymbol(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
 			}
-			string text = this.AafcWW1PC7().GetData("UserInfo", "PostalCode").ToString();
+			string text = this.GetEngine().GetData("UserInfo", "PostalCode").ToString();
 			// Postal code and phones are split only when the stored length is exact: 6 characters
 			// for the postal code, 10 for a phone. Other values leave the boxes as they were.
 			if (text.Length == 6)
@@ -590,29 +590,29 @@ namespace ZenleRex
 				this.pMCKyUs57X.Text = text.Substring(0, 3);
 				this.tg.Text = text.Substring(3, 3);
 			}
-			text = this.AafcWW1PC7().GetData("UserInfo", "PhoneHome").ToString();
+			text = this.GetEngine().GetData("UserInfo", "PhoneHome").ToString();
 			if (text.Length == 10)
 			{
 				this.sP08w7o5JM.Text = text.Substring(0, 3);
 				this.tf.Text = text.Substring(3, 3);
 				this.ZHe8c7NfIe.Text = text.Substring(6, 4);
 			}
-			text = this.AafcWW1PC7().GetData("UserInfo", "PhoneWork").ToString();
+			text = this.GetEngine().GetData("UserInfo", "PhoneWork").ToString();
 			if (text.Length == 10)
 			{
 				this.ps08tQuNJ6.Text = text.Substring(0, 3);
 				this.K32KMuaZdR.Text = text.Substring(3, 3);
 				this.bO18KslOds.Text = text.Substring(6, 4);
 			}
-			// Stored residence values pass through vt before matching the list items. An unmatched
+			// Stored residence values pass through TranslateProvince before matching the list items. An unmatched
 			// value leaves the list unselected and Next disabled.
-			this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResDec31")));
+			this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.TranslateProvince(this.GetEngine().GetData("UserInfo", "ResDec31")));
 			if (this.residenceProvinceComboBox.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
-				this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.vt(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
+				this.residenceProvinceComboBox.SelectedIndex = this.residenceProvinceComboBox.Items.IndexOf(this.TranslateProvince(global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultProvince));
 			}
-			this.currentProvinceComboBox.SelectedIndex = this.currentProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResCur")));
-			this.selfEmployedProvinceComboBox.SelectedIndex = this.selfEmployedProvinceComboBox.Items.IndexOf(this.vt(this.AafcWW1PC7().GetData("UserInfo", "ResSelf")));
+			this.currentProvinceComboBox.SelectedIndex = this.currentProvinceComboBox.Items.IndexOf(this.TranslateProvince(this.GetEngine().GetData("UserInfo", "ResCur")));
+			this.selfEmployedProvinceComboBox.SelectedIndex = this.selfEmployedProvinceComboBox.Items.IndexOf(this.TranslateProvince(this.GetEngine().GetData("UserInfo", "ResSelf")));
 			this.UpdateAddressNextButton();
 		}
 

@@ -15,7 +15,7 @@ namespace ZenleRex {
 			e.SetData("UserInfo","SpouseLastName",0, GetProvFedIn().GetData("UserInfo","LastName"));
 			e.SetData("UserInfo","SpouseSIN",0, GetProvFedIn().GetData("UserInfo","SIN"));
 			e.SetData("UserInfo","SpouseDOB",0,GetProvFedIn().GetData("UserInfo","DateOfBirth"));
-			if (WUCKPNdgYF){
+			if (isNewReturn){
 				e.SetData("UserInfo","MaritalStatus",0,GetProvFedIn().GetData("UserInfo","MaritalStatus"));
 				e.SetData("UserInfo","LinkedReturn",0,"No");
 				e.SetData("UserInfo","LinkedReturn",0,"Yes");
@@ -33,8 +33,8 @@ namespace ZenleRex {
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void UpdateMaritalStatus(Object sender, System.EventArgs e){
-				f76QPLWeyj=false;
-				if (UQ8K7T55tu)
+				maritalStatusPageLoaded=false;
+				if (cancelPressed)
 					return;
 				// Only list indexes 0 and 1 keep spouse details. Every other status hides the
 				// spouse pages.
@@ -49,7 +49,7 @@ namespace ZenleRex {
 						this.maritalStatusPage.Tag="N";
 						this.spouseIncomePage.Tag="N";
 						this.linkedReturnPage.Tag="Y";
-						if (!oVNKqB1oFH && WUCKPNdgYF)
+						if (!oVNKqB1oFH && isNewReturn)
 							this.spouseReturnPage.Tag="Y";
 						else{
 							this.spouseReturnPage.Tag="N";
@@ -73,7 +73,7 @@ namespace ZenleRex {
 					// not mark the return as modified.
 					if (!newMaritalStatus.Equals(oldMaritalStatus)){
 						GetProvFedIn().SetData("UserInfo","MaritalStatus",0,newMaritalStatus);
-						sw=true;
+						requiresRefresh=true;
 					}
 				}
 				if (this.maritalStatusChangedCheckBox.Checked)
@@ -110,7 +110,7 @@ namespace ZenleRex {
 						// The tables are refreshed only when the date actually differs from the
 						// stored value, so an unchanged date does not trigger recalculation.
 						if (!newDOB.Equals(((Object)GetProvFedIn().GetData("UserInfo","SpouseDOB")).ToString()) ){
-							sw=true;
+							requiresRefresh=true;
 							GetProvFedIn().SetData("UserInfo","SpouseDOB",0,newDOB);
 							//the following two updates have been added to make sure that the same rules as in tax engine are followed
 							GetProvFedIn().RefreshTable("PS2");
@@ -185,10 +185,10 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void MaritalStatus_Leaving(Object sender, System.EventArgs e){
 			QQXQhM71jc=false;
-			if (UQ8K7T55tu)
+			if (cancelPressed)
 				return;
 			// When the flag is set, leaving this page switches the wizard to the spouse return.
-			if (WUCKPNdgYF){
+			if (isNewReturn){
 				this.wizardControl1.EnableNextButton=WizardControl.Status.Yes;
 				GetProvFedIn().ActivateSpouseReturn();
 			}
@@ -206,16 +206,16 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBirth_Leaving(Object sender, System.EventArgs e){
 			dTRQTjP6KE=false;
-			if (UQ8K7T55tu)
+			if (cancelPressed)
 				return;
 			// After switching to the spouse return, the flags are flipped and the marital status
 			// controls are disabled, so the spouse return cannot be created or the status changed
 			// a second time.
-			if (WUCKPNdgYF){
+			if (isNewReturn){
 				GetProvFedIn().ActivateSpouseReturn();
 				UpdateTextBoxes(GetProvFedIn().GetString("UserInfo","FirstName"),GetProvFedIn().GetString("UserInfo","LastName"));
 				oVNKqB1oFH=true;
-				WUCKPNdgYF=false;
+				isNewReturn=false;
 				maritalStatusComboBox.Enabled=false;
 				residenceProvinceComboBox.Enabled=false;
 			}
@@ -237,14 +237,14 @@ namespace ZenleRex {
 				// the dialog.
 				fileParts = first.Split('|');
 				string file = fileParts[1];
-				tw.InitialDirectory = file.Substring(0,file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-				tw.FileName = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
+				openFileDialog1.InitialDirectory = file.Substring(0,file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+				openFileDialog1.FileName = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
 			}
-			DialogResult result = tw.ShowDialog();
+			DialogResult result = openFileDialog1.ShowDialog();
 			if (result!=DialogResult.OK)
 				return false;
 			try{
-				string file = tw.FileName;
+				string file = openFileDialog1.FileName;
 				if (!System.IO.File.Exists(file)){
 					GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_OPEN_LAST_YEAR_FILE,file);
 					return false;
@@ -266,7 +266,7 @@ namespace ZenleRex {
 				string password="";
 				try{
 					this.Cursor = Cursors.WaitCursor;
-					GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+					GetProvFedIn().ImportFromLastYear(openFileDialog1.FileName,password);						
 					this.Cursor = Cursors.Default;
 				}
 				catch(Exception e){
@@ -285,7 +285,7 @@ namespace ZenleRex {
 								throw e;
 							password = getPassword.Password;
 							this.Cursor = Cursors.WaitCursor;
-							GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+							GetProvFedIn().ImportFromLastYear(openFileDialog1.FileName,password);						
 							this.Cursor = Cursors.Default;
 							break;
 						}
@@ -383,20 +383,20 @@ namespace ZenleRex {
 			uy=true;
 			// A fresh control is created on each entry and replaces the previous one.
 			this.medicalExpensesPage.Controls.Clear();
-			this.sx = new MedicalExpensesCtl(GetProvFedIn());
-			this.sx.Location = new Point(0,0);
-			this.medicalExpensesPage.Controls.Add(this.sx);
+			this.medicalExpensesCtl1 = new MedicalExpensesCtl(GetProvFedIn());
+			this.medicalExpensesCtl1.Location = new Point(0,0);
+			this.medicalExpensesPage.Controls.Add(this.medicalExpensesCtl1);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Medical_Leaving(Object sender, System.EventArgs e){
 			uy=false;
-			if (UQ8K7T55tu)
+			if (cancelPressed)
 				return;
 			// Edits are written back to the return only on leaving, and not when the flag checked
 			// above makes the handler return early.
-			if (this.sx!=null)
-				this.sx.commit();
+			if (this.medicalExpensesCtl1!=null)
+				this.medicalExpensesCtl1.commit();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -45,7 +45,7 @@ namespace ZenleRex
 			// Two sources use different codes: the shared settings use "1"-"4" and words such as
 			// "FAX", while the return's data uses "01"-"04" and "1"-"3". EfilePage_Leave always
 			// writes the return's codes.
-			if (WUCKPNdgYF)
+			if (isNewReturn)
 			{
 				var settings = TaxApplication.EfileSettings;
 
@@ -114,7 +114,7 @@ namespace ZenleRex
 			{
 				// The authorization code is two digits, unlike the one-digit delivery codes below;
 				// "00" means none chosen.
-				string sAAA = AafcWW1PC7().GetString("EfileInfo", "AAA");
+				string sAAA = GetEngine().GetString("EfileInfo", "AAA");
 
 				if (sAAA.Equals("01"))
 				{
@@ -133,7 +133,7 @@ namespace ZenleRex
 					mailingAddressRefundRadioButton.Checked = true;
 				}
 
-				string sPCM = AafcWW1PC7().GetString("EfileInfo", "PCM");
+				string sPCM = GetEngine().GetString("EfileInfo", "PCM");
 
 				if (sPCM.Equals("1"))
 				{
@@ -149,7 +149,7 @@ namespace ZenleRex
 				}
 
 				//   Element: T183E
-				string sPOM = AafcWW1PC7().GetString("EfileInfo", "POM");
+				string sPOM = GetEngine().GetString("EfileInfo", "POM");
 
 				if (sPOM.Equals("1"))
 				{
@@ -166,9 +166,9 @@ namespace ZenleRex
 
 				// The date is only read back when T183E was saved as "Yes", which happens only
 				// when a fax or mail method was chosen.
-				if (AafcWW1PC7().GetString("EfileInfo", "T183E").Equals("Yes"))
+				if (GetEngine().GetString("EfileInfo", "T183E").Equals("Yes"))
 				{
-					string sT183E_DT = AafcWW1PC7().GetString("EfileInfo", "T183E_DT");
+					string sT183E_DT = GetEngine().GetString("EfileInfo", "T183E_DT");
 
 					// The stored date is eight digits, yyyyMMdd, as written by EfilePage_Leave;
 					// for example "20240315" becomes year 2024, month 3, day 15. Any other length
@@ -183,7 +183,7 @@ namespace ZenleRex
 					}
 				}
 
-				XRws7CZ2Pf.Text = AafcWW1PC7().GetString("EfileInfo", "Desc");
+				XRws7CZ2Pf.Text = GetEngine().GetString("EfileInfo", "Desc");
 
 				DisableDateControls();
 			}
@@ -213,26 +213,26 @@ namespace ZenleRex
 				sAAA = "04";
 			}
 
-			AafcWW1PC7().SetData("EfileInfo", "AAA", sAAA);
+			GetEngine().SetData("EfileInfo", "AAA", sAAA);
 
 			//   Element: T183D2
 			if (!sAAA.Equals("00"))
 			{
 				if (sAAA.Equals("01") || sAAA.Equals("03"))
 				{
-					AafcWW1PC7().SetData("EfileInfo", "T183D1", "Yes");
-					AafcWW1PC7().SetData("EfileInfo", "T183D2", "No");
+					GetEngine().SetData("EfileInfo", "T183D1", "Yes");
+					GetEngine().SetData("EfileInfo", "T183D2", "No");
 				}
 				else
 				{
-					AafcWW1PC7().SetData("EfileInfo", "T183D1", "No");
-					AafcWW1PC7().SetData("EfileInfo", "T183D2", "Yes");
+					GetEngine().SetData("EfileInfo", "T183D1", "No");
+					GetEngine().SetData("EfileInfo", "T183D2", "Yes");
 				}
 			}
 			else
 			{
-				AafcWW1PC7().SetData("EfileInfo", "T183D1", "No");
-				AafcWW1PC7().SetData("EfileInfo", "T183D2", "No");
+				GetEngine().SetData("EfileInfo", "T183D1", "No");
+				GetEngine().SetData("EfileInfo", "T183D2", "No");
 			}
 
 			// Preparer
@@ -251,7 +251,7 @@ namespace ZenleRex
 				sPCM = "3";
 			}
 
-			AafcWW1PC7().SetData("EfileInfo", "PCM", sPCM);
+			GetEngine().SetData("EfileInfo", "PCM", sPCM);
 
 			//   Element: T183E
 			string sPOM = "0";
@@ -269,7 +269,7 @@ namespace ZenleRex
 				sPOM = "3";
 			}
 
-			AafcWW1PC7().SetData("EfileInfo", "POM", sPOM);
+			GetEngine().SetData("EfileInfo", "POM", sPOM);
 
 			// A date is only stored when either delivery method is fax or mail ("1" or "2"). With
 			// client pickup or no choice on both, T183E is "No" and the date is cleared.
@@ -294,23 +294,23 @@ namespace ZenleRex
 					sDay = "0" + sDay;
 				}
 
-				AafcWW1PC7().SetData("EfileInfo", "T183E_DT", sYear + sMonth + sDay);
-				AafcWW1PC7().SetData("EfileInfo", "T183E", "Yes");
+				GetEngine().SetData("EfileInfo", "T183E_DT", sYear + sMonth + sDay);
+				GetEngine().SetData("EfileInfo", "T183E", "Yes");
 			}
 			else
 			{
-				AafcWW1PC7().SetData("EfileInfo", "T183E", "No");
-				AafcWW1PC7().SetData("EfileInfo", "T183E_DT", "");
+				GetEngine().SetData("EfileInfo", "T183E", "No");
+				GetEngine().SetData("EfileInfo", "T183E_DT", "");
 			}
 
 			// An empty description is saved as "" so a previously saved description is cleared.
 			if (!string.IsNullOrEmpty(XRws7CZ2Pf.Text))
 			{
-				AafcWW1PC7().SetData("EfileInfo", "Desc", XRws7CZ2Pf.Text);
+				GetEngine().SetData("EfileInfo", "Desc", XRws7CZ2Pf.Text);
 			}
 			else
 			{
-				AafcWW1PC7().SetData("EfileInfo", "Desc", "");
+				GetEngine().SetData("EfileInfo", "Desc", "");
 			}
 		}
 
@@ -460,7 +460,7 @@ namespace ZenleRex
 				Crownwood.Magic.Controls.TabControl.ThemeColor = colorDlg.Color;
 				// The colour is stored as a 32-bit ARGB integer in the current return, and the
 				// Magic tab control theme is updated at once for all its tabs.
-				AafcWW1PC7().SetData("UserInfo", "ThemeCL", 0, colorDlg.Color.ToArgb());
+				GetEngine().SetData("UserInfo", "ThemeCL", 0, colorDlg.Color.ToArgb());
 				Refresh();
 			}
 		}
@@ -475,11 +475,11 @@ namespace ZenleRex
 
 				// -1 means there is no spouse return; the swatch still changes but nothing is
 				// saved.
-				int spouseId = AafcWW1PC7().SpouseReturnId;
+				int spouseId = GetEngine().SpouseReturnId;
 
 				if (spouseId != -1)
 				{
-					AafcWW1PC7().SetData(spouseId, "UserInfo", "ThemeCL", 0, colorDlg.Color.ToArgb());
+					GetEngine().SetData(spouseId, "UserInfo", "ThemeCL", 0, colorDlg.Color.ToArgb());
 				}
 			}
 		}
@@ -489,109 +489,109 @@ namespace ZenleRex
 			// Only the first slip button press opens a slip manager; later presses on any RL
 			// button do nothing while the flag stays set. The same pattern repeats in each handler
 			// below.
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				// Opening any RL slip also enables the wizard's Next button.
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager slip = new TSlipManager(AafcWW1PC7(), rl1Page);
+				TSlipManager slip = new TSlipManager(GetEngine(), rl1Page);
 				slip.Show_RL(false, "RL1");
 			}
 		}
 
 		private void ShowRL2_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl2Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl2Page);
 				manager.Show_RL(false, "RL2");
 			}
 		}
 
 		private void ShowRL3_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl3Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl3Page);
 				manager.Show_RL(false, "RL3");
 			}
 		}
 
 		private void ShowRL5_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl5Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl5Page);
 				manager.Show_RL(false, "RL5");
 			}
 		}
 
 		private void ShowRL6_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl6Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl6Page);
 				manager.Show_RL(false, "RL6");
 			}
 		}
 
 		private void ShowRL16_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl16Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl16Page);
 				manager.Show_RL(false, "RL16");
 			}
 		}
 
 		private void ShowRL18_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl18Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl18Page);
 				manager.Show_RL(false, "RL18");
 			}
 		}
 
 		private void ShowRL22_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl22Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl22Page);
 				manager.Show_RL(false, "RL22");
 			}
 		}
 
 		private void ShowRL25_Click(object sender, System.EventArgs e)
 		{
-			if (!AyNQQHsYrw)
+			if (!m_bSlipOpened)
 			{
-				AyNQQHsYrw = true;
+				m_bSlipOpened = true;
 				wizardControl1.EnableNextButton = WizardControl.Status.Yes;
 
-				TSlipManager manager = new TSlipManager(AafcWW1PC7(), rl25Page);
+				TSlipManager manager = new TSlipManager(GetEngine(), rl25Page);
 				manager.Show_RL(false, "RL25");
 			}
 		}

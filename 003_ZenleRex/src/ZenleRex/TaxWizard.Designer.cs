@@ -168,19 +168,12 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage m_oCurrentPage;
 
 		// The same flags under the other names the handler files use.
-		private bool UQ8K7T55tu { get { return cancelPressed; } set { cancelPressed = value; } }
 		private bool m_bIgnoreUiEvents { get { return cancelPressed; } }
 		private bool m_bCloseCancel { get { return cancelPressed; } }
-		private bool sw { get { return requiresRefresh; } set { requiresRefresh = value; } }
 		private bool m_bSpouseIncomeChanged { get { return requiresRefresh; } set { requiresRefresh = value; } }
-		private bool WUCKPNdgYF { get { return isNewReturn; } set { isNewReturn = value; } }
 		private bool m_bDisableFinish { get { return isNewReturn; } }
 		private bool m_bAllowCouple { get { return isNewReturn; } }
 		private bool m_bLockTSlip { get { return m_bSlipOpened; } set { m_bSlipOpened = value; } }
-		private bool AyNQQHsYrw { get { return m_bSlipOpened; } set { m_bSlipOpened = value; } }
-		private bool f76QPLWeyj { get { return maritalStatusPageLoaded; } set { maritalStatusPageLoaded = value; } }
-		private MedicalExpensesCtl sx { get { return medicalExpensesCtl1; } set { medicalExpensesCtl1 = value; } }
-		private OpenFileDialog tw { get { return openFileDialog1; } }
 
 		/// <summary>Items of the title list, which the designer filled.</summary>
 		private static readonly object[] englishTitles = { "Mr.", "Mrs.", "Miss", "Ms." };
@@ -189,14 +182,12 @@ namespace ZenleRex
 		// Helpers that one handler file calls under another name than the file that holds them.
 		private void CheckPersonalInfo() { UpdateAddressNextButton(); }
 		private void CheckSpouseInfo() { ValidateSpouseInfo(); }
-		private void SbKw4GZ60g() { ValidateSpouseInfo(); }
 		private void UpdateSpouseInfo() { ValidateSpouseInfo(); }
 		private void UpdateNetIncome() { UpdateStatusNextButton(); }
 		private void UpdateSpouseIncomeState() { UpdateStatusNextButton(); }
 		private void UpdateSpouseControls() { OptionCheckBox_CheckedChanged(this, EventArgs.Empty); }
 		private void SetTitle(string firstName, string lastName) { SetWizardTitle(firstName, lastName); }
 		private void UpdateTextBoxes(string firstName, string lastName) { SetWizardTitle(firstName, lastName); }
-		private string vt(object province) { return TranslateProvince(province); }
 		private bool IsLetter(string name) { return IsValidName(name); }
 		/// <summary>
 		/// Finish leaves the shown page as Next does (WizardPageLeave saves the personal page when it

@@ -35,7 +35,6 @@ namespace ZenleRex
 		private TaxEngineManager GetTaxReturn() { return EngineManager; }
 		private TaxEngineManager GetProvFedIn() { return EngineManager; }
 		private TaxEngineManager GetTaxData() { return EngineManager; }
-		private TaxEngineManager AafcWW1PC7() { return EngineManager; }
 
 		// Lookup lists filled once by the static constructor (TaxWizard.7).
 		private static object[] sn, Fo9c1xSfQN, so, sp, KqycR3gqIh, XGbc0fA581, sq, XfdcgBYnhf, AoDc43EPCv, Vsvcl0rYDK;
