@@ -30,12 +30,12 @@ namespace ZenleRex.Tests
         internal static void FillPersonalInfo(TaxWizard form, string first, string last, string sin)
         {
             Get<CheckBox>(form, "nameUnchangedCheckBox").Checked = true;
-            Get<TextBox>(form, "wbEcbfR0y4").Text = first;
-            Get<TextBox>(form, "ss").Text = last;
-            Get<TextBox>(form, "ZCXKQW8OKk").Text = sin.Substring(0, 3);
-            Get<TextBox>(form, "RFEKjvNh0t").Text = sin.Substring(3, 3);
-            Get<TextBox>(form, "XitKCeT5SI").Text = sin.Substring(6, 3);
-            Get<TextBox>(form, "Vv2Kwx9Qw6").Text = "1970";
+            Get<TextBox>(form, "firstNameTextBox").Text = first;
+            Get<TextBox>(form, "lastNameTextBox").Text = last;
+            Get<TextBox>(form, "sin1TextBox").Text = sin.Substring(0, 3);
+            Get<TextBox>(form, "sin2TextBox").Text = sin.Substring(3, 3);
+            Get<TextBox>(form, "sin3TextBox").Text = sin.Substring(6, 3);
+            Get<TextBox>(form, "birthYearTextBox").Text = "1970";
             Get<ComboBox>(form, "birthMonthComboBox").SelectedIndex = 2;
             Get<ComboBox>(form, "choiceComboBox1").SelectedIndex = 14;
         }
@@ -95,7 +95,7 @@ namespace ZenleRex.Tests
                 Assert.Equal(WizardControl.Status.No, wizard.EnableNextButton);
                 Assert.False(wizard.NextButton.Enabled);
 
-                Get<TextBox>(form, "ss").Text = "Tremblay";
+                Get<TextBox>(form, "lastNameTextBox").Text = "Tremblay";
                 Assert.True(wizard.NextButton.Enabled);
             }
             finally

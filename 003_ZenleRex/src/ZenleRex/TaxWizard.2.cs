@@ -59,14 +59,14 @@ namespace ZenleRex
 			{
 				return;
 			}
-			if (this.wbEcbfR0y4.Text.Length == 0 || this.ss.Text.Length == 0 || this.ZCXKQW8OKk.Text.Length != 3 || this.RFEKjvNh0t.Text.Length != 3 || this.XitKCeT5SI.Text.Length != 3)
+			if (this.firstNameTextBox.Text.Length == 0 || this.lastNameTextBox.Text.Length == 0 || this.sin1TextBox.Text.Length != 3 || this.sin2TextBox.Text.Length != 3 || this.sin3TextBox.Text.Length != 3)
 			{
 				return;
 			}
 			// SIN already saved on this return. It is compared with the typed one so an unchanged
 			// SIN never counts as a duplicate of itself.
 			int num = Convert.ToInt32(this.GetEngine().GetData("UserInfo", "SIN"));
-			int num2 = Convert.ToInt32(this.ZCXKQW8OKk.Text + this.RFEKjvNh0t.Text + this.XitKCeT5SI.Text);
+			int num2 = Convert.ToInt32(this.sin1TextBox.Text + this.sin2TextBox.Text + this.sin3TextBox.Text);
 			// A SIN held by another return is rejected, except the linked spouse's own SIN. In
 			// that case the method returns with Next still disabled and no error shown.
 			if (num != num2 && this.GetEngine().SinExists(num2))
@@ -78,18 +78,18 @@ namespace ZenleRex
 				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1055);
 				// All three SIN groups are cleared together and focus returns to the first, so the
 				// user retypes the whole number.
-				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
-				this.ZCXKQW8OKk.Focus();
+				this.sin1TextBox.Text = (this.sin2TextBox.Text = (this.sin3TextBox.Text = ""));
+				this.sin1TextBox.Focus();
 			}
 			else if (num2 == 0 || !TaxFormText.CheckMod10(num2))
 			{
 				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
-				this.ZCXKQW8OKk.Text = (this.RFEKjvNh0t.Text = (this.XitKCeT5SI.Text = ""));
-				this.ZCXKQW8OKk.Focus();
+				this.sin1TextBox.Text = (this.sin2TextBox.Text = (this.sin3TextBox.Text = ""));
+				this.sin1TextBox.Focus();
 			}
-			else if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
+			else if (this.birthYearTextBox.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
 			{
-				int num3 = Convert.ToInt32(this.Vv2Kwx9Qw6.Text);
+				int num3 = Convert.ToInt32(this.birthYearTextBox.Text);
 				// Birth year must fall between 1900 and the tax year, inclusive. Any other value
 				// clears the year field.
 				if (num3 >= 1900 && num3 <= TaxEngineManager.TAX_YEAR)
@@ -98,7 +98,7 @@ namespace ZenleRex
 					return;
 				}
 				this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1004);
-				this.Vv2Kwx9Qw6.Text = "";
+				this.birthYearTextBox.Text = "";
 			}
 		}
 
@@ -116,25 +116,25 @@ namespace ZenleRex
 			{
 				e.Handled = true;
 			}
-			if (sender.Equals(this.ZCXKQW8OKk))
+			if (sender.Equals(this.sin1TextBox))
 			{
 				// KeyPress runs before the character reaches the box, so a length of 2 means this
 				// key fills the third digit and focus moves to the next group.
-				if (this.ZCXKQW8OKk.Text.Length == 2)
+				if (this.sin1TextBox.Text.Length == 2)
 				{
-					this.RFEKjvNh0t.Focus();
+					this.sin2TextBox.Focus();
 				}
 			}
-			else if (sender.Equals(this.RFEKjvNh0t))
+			else if (sender.Equals(this.sin2TextBox))
 			{
-				if (this.RFEKjvNh0t.Text.Length == 2)
+				if (this.sin2TextBox.Text.Length == 2)
 				{
-					this.XitKCeT5SI.Focus();
+					this.sin3TextBox.Focus();
 				}
 			}
-			else if (sender.Equals(this.XitKCeT5SI) && this.XitKCeT5SI.Text.Length == 2 && this.Vv2Kwx9Qw6.Text.Length != 4)
+			else if (sender.Equals(this.sin3TextBox) && this.sin3TextBox.Text.Length == 2 && this.birthYearTextBox.Text.Length != 4)
 			{
-				this.Vv2Kwx9Qw6.Focus();
+				this.birthYearTextBox.Focus();
 			}
 			this.ValidatePersonalInfo();
 		}
@@ -258,20 +258,20 @@ namespace ZenleRex
 				{
 					this.wizardControl1.EnableBackButton = WizardControl.Status.No;
 				}
-				this.wbEcbfR0y4.Text = this.GetEngine().GetData("UserInfo", "FirstName").ToString();
-				this.ss.Text = this.GetEngine().GetData("UserInfo", "LastName").ToString();
-				if (this.wbEcbfR0y4.Text.Length != 0)
+				this.firstNameTextBox.Text = this.GetEngine().GetData("UserInfo", "FirstName").ToString();
+				this.lastNameTextBox.Text = this.GetEngine().GetData("UserInfo", "LastName").ToString();
+				if (this.firstNameTextBox.Text.Length != 0)
 				{
 					if (global::ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
 					{
-						this.Text = "ZenleRex Quick Start Wizard - " + this.wbEcbfR0y4.Text + " " + this.ss.Text;
+						this.Text = "ZenleRex Quick Start Wizard - " + this.firstNameTextBox.Text + " " + this.lastNameTextBox.Text;
 					}
 					else
 					{
-						this.Text = "ZenleRex assistant du début - " + this.wbEcbfR0y4.Text + " " + this.ss.Text;
+						this.Text = "ZenleRex assistant du début - " + this.firstNameTextBox.Text + " " + this.lastNameTextBox.Text;
 					}
 				}
-				this.to.Text = this.GetEngine().GetData("UserInfo", "Initial").ToString();
+				this.initialTextBox.Text = this.GetEngine().GetData("UserInfo", "Initial").ToString();
 				string a = this.GetEngine().GetData("UserInfo", "NameChanged").ToString();
 				if (a.Equals("Yes"))
 				{
@@ -298,9 +298,9 @@ namespace ZenleRex
 				// fields.
 				if (num == 555555555 || num == 0)
 				{
-					this.ZCXKQW8OKk.Text = "";
-					this.RFEKjvNh0t.Text = "";
-					this.XitKCeT5SI.Text = "";
+					this.sin1TextBox.Text = "";
+					this.sin2TextBox.Text = "";
+					this.sin3TextBox.Text = "";
 				}
 				else
 				{
@@ -313,16 +313,16 @@ namespace ZenleRex
 					}
 					if (text2.Length == 9)
 					{
-						this.ZCXKQW8OKk.Text = text2.Substring(0, 3);
-						this.RFEKjvNh0t.Text = text2.Substring(3, 3);
-						this.XitKCeT5SI.Text = text2.Substring(6, 3);
+						this.sin1TextBox.Text = text2.Substring(0, 3);
+						this.sin2TextBox.Text = text2.Substring(3, 3);
+						this.sin3TextBox.Text = text2.Substring(6, 3);
 					}
 				}
 				// Date of birth is stored as yyyyMMdd. The month and day lists are zero-based, so
 				// "19800315" selects month index 2 and day index 14.
 				if (text.Length == 8)
 				{
-					this.Vv2Kwx9Qw6.Text = text.Substring(0, 4);
+					this.birthYearTextBox.Text = text.Substring(0, 4);
 					int num2 = Convert.ToInt32(text.Substring(4, 2));
 					int num3 = Convert.ToInt32(text.Substring(6, 2));
 					this.birthMonthComboBox.SelectedIndex = num2 - 1;
@@ -330,7 +330,7 @@ namespace ZenleRex
 				}
 				// Next is enabled on entry only when both names and all three SIN groups hold
 				// something. Their validity is rechecked by ValidatePersonalInfo.
-				if (this.wbEcbfR0y4.Text.Length == 0 || this.ss.Text.Length == 0 || this.ZCXKQW8OKk.Text.Length == 0 || this.RFEKjvNh0t.Text.Length == 0 || this.XitKCeT5SI.Text.Length == 0)
+				if (this.firstNameTextBox.Text.Length == 0 || this.lastNameTextBox.Text.Length == 0 || this.sin1TextBox.Text.Length == 0 || this.sin2TextBox.Text.Length == 0 || this.sin3TextBox.Text.Length == 0)
 				{
 					this.wizardControl1.EnableNextButton = WizardControl.Status.No;
 				}
@@ -340,8 +340,8 @@ namespace ZenleRex
 				}
 				// Snapshot of the loaded values. SavePersonalInfo writes names and SIN only when
 				// they differ from it, which also limits spouse updates to real changes.
-				this.SANKELyu0r = this.wbEcbfR0y4.Text;
-				this.Yc4KU4Ucu7 = this.ss.Text;
+				this.SANKELyu0r = this.firstNameTextBox.Text;
+				this.Yc4KU4Ucu7 = this.lastNameTextBox.Text;
 				this.sv = num;
 			}
 		}
@@ -373,10 +373,10 @@ namespace ZenleRex
 				return;
 			}
 			this.Cursor = Cursors.WaitCursor;
-			this.SetWizardTitle(this.wbEcbfR0y4.Text, this.ss.Text);
-			if (this.ZCXKQW8OKk.Text.Length != 0 || this.RFEKjvNh0t.Text.Length != 0 || this.XitKCeT5SI.Text.Length != 0)
+			this.SetWizardTitle(this.firstNameTextBox.Text, this.lastNameTextBox.Text);
+			if (this.sin1TextBox.Text.Length != 0 || this.sin2TextBox.Text.Length != 0 || this.sin3TextBox.Text.Length != 0)
 			{
-				string text = this.ZCXKQW8OKk.Text + this.RFEKjvNh0t.Text + this.XitKCeT5SI.Text;
+				string text = this.sin1TextBox.Text + this.sin2TextBox.Text + this.sin3TextBox.Text;
 				// Nine digits fit in an int because 999,999,999 is below Int32.MaxValue.
 				int num = Convert.ToInt32(text);
 				if (text.Length != 9 || num == 0 || !TaxFormText.CheckMod10(num))
@@ -399,23 +399,23 @@ namespace ZenleRex
 					}
 				}
 			}
-			if (!this.SANKELyu0r.Equals(this.wbEcbfR0y4.Text))
+			if (!this.SANKELyu0r.Equals(this.firstNameTextBox.Text))
 			{
-				this.GetEngine().SetData("UserInfo", "FirstName", 0, this.wbEcbfR0y4.Text);
+				this.GetEngine().SetData("UserInfo", "FirstName", 0, this.firstNameTextBox.Text);
 				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 				{
-					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.wbEcbfR0y4.Text);
+					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.firstNameTextBox.Text);
 				}
 			}
-			if (!this.Yc4KU4Ucu7.Equals(this.ss.Text))
+			if (!this.Yc4KU4Ucu7.Equals(this.lastNameTextBox.Text))
 			{
-				this.GetEngine().SetData("UserInfo", "LastName", 0, this.ss.Text);
+				this.GetEngine().SetData("UserInfo", "LastName", 0, this.lastNameTextBox.Text);
 				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 				{
-					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseLastName", 0, this.ss.Text);
+					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseLastName", 0, this.lastNameTextBox.Text);
 				}
 			}
-			this.GetEngine().SetData("UserInfo", "Initial", 0, this.to.Text);
+			this.GetEngine().SetData("UserInfo", "Initial", 0, this.initialTextBox.Text);
 			if (this.nameChangedCheckBox.Checked)
 			{
 				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "Yes");
@@ -434,14 +434,14 @@ namespace ZenleRex
 			{
 				this.GetEngine().SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
 			}
-			if (this.Vv2Kwx9Qw6.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
+			if (this.birthYearTextBox.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex != -1 && this.choiceComboBox1.SelectedIndex != -1)
 			{
 				// Month and day are written as two digits: index 2 becomes "03" and index 11
 				// becomes "12", giving the yyyyMMdd form the page reads back.
 				string text2 = ((this.birthMonthComboBox.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.birthMonthComboBox.SelectedIndex + 1);
 				string text3 = ((this.choiceComboBox1.SelectedIndex < 9) ? "0" : "") + Convert.ToString(this.choiceComboBox1.SelectedIndex + 1);
 				string text4 = this.GetEngine().GetData("UserInfo", "DateOfBirth").ToString();
-				string text5 = this.Vv2Kwx9Qw6.Text + text2 + text3;
+				string text5 = this.birthYearTextBox.Text + text2 + text3;
 				// Birth date is written, and copied to the spouse, only when it differs from the
 				// stored value.
 				if (!text5.Equals(text4))
@@ -477,17 +477,17 @@ namespace ZenleRex
 					{
 						this.tlichoPage.Tag = "Y";
 					}
-					this.GetEngine().SetData("UserInfo", "City", 0, this.J4yK97Y1dJ.Text);
-					this.GetEngine().SetData("UserInfo", "StreetNo", 0, this.FWGKLQ843u.Text);
-					this.GetEngine().SetData("UserInfo", "PoBox", 0, this.syj8fUg602.Text);
-					this.GetEngine().SetData("UserInfo", "RR", 0, this.T9bFpo37wI.Text);
-					this.GetEngine().SetData("UserInfo", "CareOf", 0, this.Cu6sEBnbx1.Text);
+					this.GetEngine().SetData("UserInfo", "City", 0, this.cityTextBox.Text);
+					this.GetEngine().SetData("UserInfo", "StreetNo", 0, this.streetTextBox.Text);
+					this.GetEngine().SetData("UserInfo", "PoBox", 0, this.poBoxTextBox.Text);
+					this.GetEngine().SetData("UserInfo", "RR", 0, this.rrTextBox.Text);
+					this.GetEngine().SetData("UserInfo", "CareOf", 0, this.careOfTextBox.Text);
 					this.GetEngine().SetData("UserInfo", "ProvTerr", 0, this.choiceComboBox2.SelectedItem);
 					// The postal code is kept only when both three-character halves are full.
 					// Otherwise the stored code is blanked.
-					if (this.pMCKyUs57X.Text.Length == 3 && this.tg.Text.Length == 3)
+					if (this.postalCode1TextBox.Text.Length == 3 && this.postalCode2TextBox.Text.Length == 3)
 					{
-						string text = this.pMCKyUs57X.Text + this.tg.Text;
+						string text = this.postalCode1TextBox.Text + this.postalCode2TextBox.Text;
 						this.GetEngine().SetData("UserInfo", "PostalCode", 0, text);
 					}
 					else
@@ -496,14 +496,14 @@ namespace ZenleRex
 					}
 					// A phone is written only when all three parts are complete. Partial input
 					// leaves the stored number unchanged.
-					if (this.sP08w7o5JM.Text.Length == 3 && this.tf.Text.Length == 3 && this.ZHe8c7NfIe.Text.Length == 4)
+					if (this.homePhone1TextBox.Text.Length == 3 && this.homePhone2TextBox.Text.Length == 3 && this.homePhone3TextBox.Text.Length == 4)
 					{
-						string text2 = this.sP08w7o5JM.Text + this.tf.Text + this.ZHe8c7NfIe.Text;
+						string text2 = this.homePhone1TextBox.Text + this.homePhone2TextBox.Text + this.homePhone3TextBox.Text;
 						this.GetEngine().SetData("UserInfo", "PhoneHome", 0, text2);
 					}
-					if (this.ps08tQuNJ6.Text.Length == 3 && this.K32KMuaZdR.Text.Length == 3 && this.bO18KslOds.Text.Length == 4)
+					if (this.workPhone1TextBox.Text.Length == 3 && this.workPhone2TextBox.Text.Length == 3 && this.workPhone3TextBox.Text.Length == 4)
 					{
-						string text3 = this.ps08tQuNJ6.Text + this.K32KMuaZdR.Text + this.bO18KslOds.Text;
+						string text3 = this.workPhone1TextBox.Text + this.workPhone2TextBox.Text + this.workPhone3TextBox.Text;
 						this.GetEngine().SetData("UserInfo", "PhoneWork", 0, text3);
 					}
 					// December 31 residence is shared with the linked spouse return. Current and
@@ -566,16 +566,16 @@ namespace ZenleRex
 				this.wizardControl1.EnableFinishButton = WizardControl.Status.Yes;
 			}
 			this.wizardControl1.EnableNextButton = WizardControl.Status.No;
-			this.FWGKLQ843u.Text = this.GetEngine().GetData("UserInfo", "StreetNo").ToString();
-			this.syj8fUg602.Text = this.GetEngine().GetData("UserInfo", "PoBox").ToString();
-			this.Cu6sEBnbx1.Text = this.GetEngine().GetData("UserInfo", "CareOf").ToString();
-			this.T9bFpo37wI.Text = this.GetEngine().GetData("UserInfo", "RR").ToString();
-			this.J4yK97Y1dJ.Text = this.GetEngine().GetData("UserInfo", "City").ToString();
+			this.streetTextBox.Text = this.GetEngine().GetData("UserInfo", "StreetNo").ToString();
+			this.poBoxTextBox.Text = this.GetEngine().GetData("UserInfo", "PoBox").ToString();
+			this.careOfTextBox.Text = this.GetEngine().GetData("UserInfo", "CareOf").ToString();
+			this.rrTextBox.Text = this.GetEngine().GetData("UserInfo", "RR").ToString();
+			this.cityTextBox.Text = this.GetEngine().GetData("UserInfo", "City").ToString();
 			// An empty city or an unmatched province falls back to the defaults in EfileSettings,
 			// when settings exist.
-			if (this.J4yK97Y1dJ.Text.Length == 0 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
+			if (this.cityTextBox.Text.Length == 0 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
 			{
-				this.J4yK97Y1dJ.Text = global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultCity;
+				this.cityTextBox.Text = global::ZenleRex.TaxEngine.TaxApplication.EfileSettings.DefaultCity;
 			}
 			this.choiceComboBox2.SelectedIndex = this.choiceComboBox2.Items.IndexOf(this.GetEngine().GetData("UserInfo", "ProvTerr"));
 			if (this.choiceComboBox2.SelectedIndex == -1 && global::ZenleRex.TaxEngine.TaxApplication.EfileSettings != null)
@@ -587,22 +587,22 @@ namespace ZenleRex
 			// for the postal code, 10 for a phone. Other values leave the boxes as they were.
 			if (text.Length == 6)
 			{
-				this.pMCKyUs57X.Text = text.Substring(0, 3);
-				this.tg.Text = text.Substring(3, 3);
+				this.postalCode1TextBox.Text = text.Substring(0, 3);
+				this.postalCode2TextBox.Text = text.Substring(3, 3);
 			}
 			text = this.GetEngine().GetData("UserInfo", "PhoneHome").ToString();
 			if (text.Length == 10)
 			{
-				this.sP08w7o5JM.Text = text.Substring(0, 3);
-				this.tf.Text = text.Substring(3, 3);
-				this.ZHe8c7NfIe.Text = text.Substring(6, 4);
+				this.homePhone1TextBox.Text = text.Substring(0, 3);
+				this.homePhone2TextBox.Text = text.Substring(3, 3);
+				this.homePhone3TextBox.Text = text.Substring(6, 4);
 			}
 			text = this.GetEngine().GetData("UserInfo", "PhoneWork").ToString();
 			if (text.Length == 10)
 			{
-				this.ps08tQuNJ6.Text = text.Substring(0, 3);
-				this.K32KMuaZdR.Text = text.Substring(3, 3);
-				this.bO18KslOds.Text = text.Substring(6, 4);
+				this.workPhone1TextBox.Text = text.Substring(0, 3);
+				this.workPhone2TextBox.Text = text.Substring(3, 3);
+				this.workPhone3TextBox.Text = text.Substring(6, 4);
 			}
 			// Stored residence values pass through TranslateProvince before matching the list items. An unmatched
 			// value leaves the list unselected and Next disabled.

@@ -449,24 +449,24 @@ namespace ZenleRex {
 			if (depart.ToString().Length == 4){
 				int m = Convert.ToInt32(depart.ToString().Substring(0,2));
 				int d = Convert.ToInt32(depart.ToString().Substring(2,2));
-				this.XjXFgkPiIG.Checked = true;
-				this.P4AFuuZjQj.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				this.departureDateCheckBox.Checked = true;
+				this.departureDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
 			}
 			else{
-				XjXFgkPiIG.Checked=false;
+				departureDateCheckBox.Checked=false;
 				// Without a stored date, the picker is disabled until its check box is ticked.
-				P4AFuuZjQj.Enabled = false;
+				departureDatePicker.Enabled = false;
 			}
 			Object entry = GetProvFedIn().GetData("UserInfo","EntryDate");
 			if (entry.ToString().Length == 4){
 				int m = Convert.ToInt32(entry.ToString().Substring(0,2));
 				int d = Convert.ToInt32(entry.ToString().Substring(2,2));
-				this.RtHF4Athab.Checked = true;
-				this.MyhF0da7d6.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				this.entryDateCheckBox.Checked = true;
+				this.entryDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
 			}
 			else{
-				RtHF4Athab.Checked=false;
-				MyhF0da7d6.Enabled = false;
+				entryDateCheckBox.Checked=false;
+				entryDatePicker.Enabled = false;
 			}
 			Object deceased = GetProvFedIn().GetData("UserInfo","DateOfDeath");
 			// The date of death is stored as yyyymmdd and keeps its own year.
@@ -475,11 +475,11 @@ namespace ZenleRex {
 				int d = Convert.ToInt32(deceased.ToString().Substring(6,2));
 				int y = Convert.ToInt32(deceased.ToString().Substring(0,4));
 				this.deceasedYesCheckBox.Checked = true;
-				this.ZkkF2afX1h.Value = new System.DateTime(y,m,d);
+				this.deathDatePicker.Value = new System.DateTime(y,m,d);
 			}
 			else{
 				this.deceasedYesCheckBox.Checked=false;
-				ZkkF2afX1h.Enabled = false;
+				deathDatePicker.Enabled = false;
 			}
 			Object bankrupt = GetProvFedIn().GetData("UserInfo","DateOfBankrupt");
 			// The bankruptcy date is stored as yyyymmdd, but only month and day are read back. The
@@ -488,13 +488,13 @@ namespace ZenleRex {
 				int m = Convert.ToInt32(bankrupt.ToString().Substring(4,2));
 				int d = Convert.ToInt32(bankrupt.ToString().Substring(6,2));
 				this.bankruptcyYesCheckBox.Checked = true;
-				this.X3QFVupvCK.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
-				LRkFi8waVM.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
+				this.bankruptcyDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				postBankruptcyIncomeTextBox.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
 			}
 			else{
 				bankruptcyYesCheckBox.Checked=false;
-				X3QFVupvCK.Enabled = false;
-				LRkFi8waVM.Text = "";
+				bankruptcyDatePicker.Enabled = false;
+				postBankruptcyIncomeTextBox.Text = "";
 			}
 		}
 		
@@ -503,25 +503,25 @@ namespace ZenleRex {
 			this.TVPQLM1O3H = false;
 			string moveDate;
 			double bankIncome;
-			if (XjXFgkPiIG.Checked){
-				System.DateTime tempDate = P4AFuuZjQj.Value;
+			if (departureDateCheckBox.Checked){
+				System.DateTime tempDate = departureDatePicker.Value;
 				// Month and day are zero-padded to MMDD. For example, March 5 is saved as "0305".
-				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Month) + (P4AFuuZjQj.Value.Day<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Day);
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(departureDatePicker.Value.Month) + (departureDatePicker.Value.Day<10?"0":"") + Convert.ToString(departureDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DepartureDate",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","DepartureDate",0,"");
 
-			if (RtHF4Athab.Checked){
-				System.DateTime tempDate = MyhF0da7d6.Value;
-				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Month) + (MyhF0da7d6.Value.Day<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Day);
+			if (entryDateCheckBox.Checked){
+				System.DateTime tempDate = entryDatePicker.Value;
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(entryDatePicker.Value.Month) + (entryDatePicker.Value.Day<10?"0":"") + Convert.ToString(entryDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","EntryDate",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","EntryDate",0,"");
 
 			if (deceasedYesCheckBox.Checked){
-				moveDate = Convert.ToString(ZkkF2afX1h.Value.Year) + (ZkkF2afX1h.Value.Month<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Month) + (ZkkF2afX1h.Value.Day<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Day);
+				moveDate = Convert.ToString(deathDatePicker.Value.Year) + (deathDatePicker.Value.Month<10?"0":"") + Convert.ToString(deathDatePicker.Value.Month) + (deathDatePicker.Value.Day<10?"0":"") + Convert.ToString(deathDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,moveDate);
 			}
 			else
@@ -530,13 +530,13 @@ namespace ZenleRex {
 			if (bankruptcyYesCheckBox.Checked){
 				// The bankruptcy year is always written from TAX_YEARST, whatever year the picker
 				// shows.
-				moveDate = TaxEngineManager.TAX_YEARST + (X3QFVupvCK.Value.Month<10?"0":"")+Convert.ToString(X3QFVupvCK.Value.Month) + (X3QFVupvCK.Value.Day<10?"0":"") + Convert.ToString(X3QFVupvCK.Value.Day);
+				moveDate = TaxEngineManager.TAX_YEARST + (bankruptcyDatePicker.Value.Month<10?"0":"")+Convert.ToString(bankruptcyDatePicker.Value.Month) + (bankruptcyDatePicker.Value.Day<10?"0":"") + Convert.ToString(bankruptcyDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DateOfBankrupt",0,moveDate);
 				bankIncome = 0.0;
 				// Empty or unparsable income is saved as 0.0. TryParse leaves the value at zero
 				// when it fails.
-				if (LRkFi8waVM.Text.Length!=0)
-					double.TryParse(LRkFi8waVM.Text,out bankIncome);
+				if (postBankruptcyIncomeTextBox.Text.Length!=0)
+					double.TryParse(postBankruptcyIncomeTextBox.Text,out bankIncome);
 				GetProvFedIn().SetData("UserInfo","PostBankruptInc",0,bankIncome);
 			}
 			else{
@@ -550,37 +550,37 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfDeathCb_CheckedChanged(Object sender, System.EventArgs e){
 			if (this.deceasedYesCheckBox.Checked)
-				this.ZkkF2afX1h.Enabled=true;
+				this.deathDatePicker.Enabled=true;
 			else
-				this.ZkkF2afX1h.Enabled=false;
+				this.deathDatePicker.Enabled=false;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBankruptcyCB_CheckedChanged(Object sender, System.EventArgs e){
 			if (this.bankruptcyYesCheckBox.Checked){
-				this.X3QFVupvCK.Enabled=true;
-				this.LRkFi8waVM.Enabled=true;
+				this.bankruptcyDatePicker.Enabled=true;
+				this.postBankruptcyIncomeTextBox.Enabled=true;
 			}
 			else{
-				this.X3QFVupvCK.Enabled=false;
-				this.LRkFi8waVM.Enabled=false;
+				this.bankruptcyDatePicker.Enabled=false;
+				this.postBankruptcyIncomeTextBox.Enabled=false;
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void EntryCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.RtHF4Athab.Checked)
-				this.MyhF0da7d6.Enabled=true;
+			if (this.entryDateCheckBox.Checked)
+				this.entryDatePicker.Enabled=true;
 			else
-				this.MyhF0da7d6.Enabled=false;
+				this.entryDatePicker.Enabled=false;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DepartureCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.XjXFgkPiIG.Checked)
-				this.P4AFuuZjQj.Enabled=true;
+			if (this.departureDateCheckBox.Checked)
+				this.departureDatePicker.Enabled=true;
 			else
-				this.P4AFuuZjQj.Enabled=false;
+				this.departureDatePicker.Enabled=false;
 		}
 	}
 }

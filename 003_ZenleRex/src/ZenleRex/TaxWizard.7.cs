@@ -105,7 +105,7 @@ namespace ZenleRex
 				{
 					// DateTime.Parse follows the current culture and throws on text it cannot
 					// read.
-					uf.Value = DateTime.Parse(expiryDate);
+					t183eDatePicker.Value = DateTime.Parse(expiryDate);
 				}
 
 				DisableDateControls();
@@ -179,11 +179,11 @@ namespace ZenleRex
 						int iMonth = Convert.ToInt32(sT183E_DT.Substring(4, 2));
 						int iDay = Convert.ToInt32(sT183E_DT.Substring(6, 2));
 
-						uf.Value = new DateTime(iYear, iMonth, iDay);
+						t183eDatePicker.Value = new DateTime(iYear, iMonth, iDay);
 					}
 				}
 
-				XRws7CZ2Pf.Text = GetEngine().GetString("EfileInfo", "Desc");
+				descriptionTextBox.Text = GetEngine().GetString("EfileInfo", "Desc");
 
 				DisableDateControls();
 			}
@@ -279,15 +279,15 @@ namespace ZenleRex
 
 				// Month and day are zero-padded so the result is always eight characters, matching
 				// the parser in EfilePage_Enter; for example 2024-03-05 becomes "20240305".
-				sYear = uf.Value.Year.ToString();
-				sMonth = uf.Value.Month.ToString();
+				sYear = t183eDatePicker.Value.Year.ToString();
+				sMonth = t183eDatePicker.Value.Month.ToString();
 
 				if (sMonth.Length == 1)
 				{
 					sMonth = "0" + sMonth;
 				}
 
-				sDay = uf.Value.Day.ToString();
+				sDay = t183eDatePicker.Value.Day.ToString();
 
 				if (sDay.Length == 1)
 				{
@@ -304,9 +304,9 @@ namespace ZenleRex
 			}
 
 			// An empty description is saved as "" so a previously saved description is cleared.
-			if (!string.IsNullOrEmpty(XRws7CZ2Pf.Text))
+			if (!string.IsNullOrEmpty(descriptionTextBox.Text))
 			{
-				GetEngine().SetData("EfileInfo", "Desc", XRws7CZ2Pf.Text);
+				GetEngine().SetData("EfileInfo", "Desc", descriptionTextBox.Text);
 			}
 			else
 			{
@@ -322,13 +322,13 @@ namespace ZenleRex
 		{
 			if (preContactClientRadioButton.Checked && postContactClientRadioButton.Checked)
 			{
-				wc8sjKOIme.Enabled = false;
-				uf.Enabled = false;
+				t183eDateLabel.Enabled = false;
+				t183eDatePicker.Enabled = false;
 			}
 			else
 			{
-				wc8sjKOIme.Enabled = true;
-				uf.Enabled = true;
+				t183eDateLabel.Enabled = true;
+				t183eDatePicker.Enabled = true;
 			}
 		}
 
