@@ -71,7 +71,7 @@ namespace ZenleRex
 			// that case the method returns with Next still disabled and no error shown.
 			if (num != num2 && this.GetEngine().SinExists(num2))
 			{
-				if (this.oVNKqB1oFH && Convert.ToInt32(this.GetEngine().GetData(this.GetEngine().SpouseReturnId, "UserInfo", "SIN")) == num2)
+				if (this.spouseReturnActive && Convert.ToInt32(this.GetEngine().GetData(this.GetEngine().SpouseReturnId, "UserInfo", "SIN")) == num2)
 				{
 					return;
 				}
@@ -240,11 +240,11 @@ namespace ZenleRex
 			{
 				// Guard so repeated Enter events do not reload fields over the user's edits. It is
 				// cleared when the page is saved.
-				if (this.cWLQteSHjL)
+				if (this.personalInfoPageLoaded)
 				{
 					return;
 				}
-				this.cWLQteSHjL = true;
+				this.personalInfoPageLoaded = true;
 				if (this.isNewReturn)
 				{
 					this.wizardControl1.EnableFinishButton = WizardControl.Status.No;
@@ -254,7 +254,7 @@ namespace ZenleRex
 					this.wizardControl1.EnableFinishButton = WizardControl.Status.Yes;
 				}
 				this.wizardControl1.EnableNextButton = WizardControl.Status.No;
-				if (this.oVNKqB1oFH)
+				if (this.spouseReturnActive)
 				{
 					this.wizardControl1.EnableBackButton = WizardControl.Status.No;
 				}
@@ -340,9 +340,9 @@ namespace ZenleRex
 				}
 				// Snapshot of the loaded values. SavePersonalInfo writes names and SIN only when
 				// they differ from it, which also limits spouse updates to real changes.
-				this.SANKELyu0r = this.firstNameTextBox.Text;
-				this.Yc4KU4Ucu7 = this.lastNameTextBox.Text;
-				this.sv = num;
+				this.loadedFirstName = this.firstNameTextBox.Text;
+				this.loadedLastName = this.lastNameTextBox.Text;
+				this.loadedSin = num;
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace ZenleRex
 				return;
 			}
 			// Reset the load guard so the next visit to the page reloads from the return.
-			this.cWLQteSHjL = false;
+			this.personalInfoPageLoaded = false;
 			// After a confirmed cancel nothing is written to the return.
 			if (this.cancelPressed)
 			{
@@ -383,7 +383,7 @@ namespace ZenleRex
 				{
 					this.GetEngine().ReportError(TaxEngineSeverity.Error, MSGID.MSG1001);
 				}
-				else if (this.sv != num)
+				else if (this.loadedSin != num)
 				{
 					// Set when the SIN, birth date or December 31 residence changes.
 					this.requiresRefresh = true;
@@ -392,14 +392,14 @@ namespace ZenleRex
 					this.GetEngine().SIN = num;
 					this.GetEngine().SetData("UserInfo", "SIN", 0, num);
 					this.GetEngine().SIN = num;
-					this.sv = num;
+					this.loadedSin = num;
 					if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
 					{
 						this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseSIN", 0, num);
 					}
 				}
 			}
-			if (!this.SANKELyu0r.Equals(this.firstNameTextBox.Text))
+			if (!this.loadedFirstName.Equals(this.firstNameTextBox.Text))
 			{
 				this.GetEngine().SetData("UserInfo", "FirstName", 0, this.firstNameTextBox.Text);
 				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
@@ -407,7 +407,7 @@ namespace ZenleRex
 					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, this.firstNameTextBox.Text);
 				}
 			}
-			if (!this.Yc4KU4Ucu7.Equals(this.lastNameTextBox.Text))
+			if (!this.loadedLastName.Equals(this.lastNameTextBox.Text))
 			{
 				this.GetEngine().SetData("UserInfo", "LastName", 0, this.lastNameTextBox.Text);
 				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
@@ -462,7 +462,7 @@ namespace ZenleRex
 			if (Zi9JcqBtydt7hrGav0.q.p4AwKhWfO(1580) && !this.cancelPressed && this.residenceProvinceComboBox.SelectedItem != null)
 			{
 				// Clear the address load guard so the next visit reloads from the return.
-				this.us = false;
+				this.addressPageLoaded = false;
 				try
 				{
 					this.Cursor = Cursors.WaitCursor;
@@ -552,11 +552,11 @@ namespace ZenleRex
 			{
 				return;
 			}
-			if (this.us)
+			if (this.addressPageLoaded)
 			{
 				return;
 			}
-			this.us = true;
+			this.addressPageLoaded = true;
 			if (this.isNewReturn)
 			{
 				this.wizardControl1.EnableFinishButton = WizardControl.Status.No;

@@ -49,7 +49,7 @@ namespace ZenleRex {
 						this.maritalStatusPage.Tag="N";
 						this.spouseIncomePage.Tag="N";
 						this.linkedReturnPage.Tag="Y";
-						if (!oVNKqB1oFH && isNewReturn)
+						if (!spouseReturnActive && isNewReturn)
 							this.spouseReturnPage.Tag="Y";
 						else{
 							this.spouseReturnPage.Tag="N";
@@ -138,7 +138,7 @@ namespace ZenleRex {
 							// A new spouse return is created only when none exists yet and the
 							// flag allows it. Otherwise the existing spouse return id is reused,
 							// so repeated visits never create a second spouse return.
-							if (!oVNKqB1oFH && pId==-1){
+							if (!spouseReturnActive && pId==-1){
 								pId = GetProvFedIn().NewSpouseReturn();
 							}
 							else
@@ -176,15 +176,15 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void MaritalStatus_Entering(Object sender, System.EventArgs e){
 			// The guard makes entry run once. It is cleared again in the matching Leaving handler.
-			if (this.QQXQhM71jc)
+			if (this.linkedReturnPageLoaded)
 				return;
-			QQXQhM71jc=true;
+			linkedReturnPageLoaded=true;
 			this.wizardControl1.EnableNextButton=WizardControl.Status.No;
 		}
 		 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void MaritalStatus_Leaving(Object sender, System.EventArgs e){
-			QQXQhM71jc=false;
+			linkedReturnPageLoaded=false;
 			if (cancelPressed)
 				return;
 			// When the flag is set, leaving this page switches the wizard to the spouse return.
@@ -196,16 +196,16 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBirth_Entering(Object sender, System.EventArgs e){
-			if (dTRQTjP6KE)
+			if (spouseReturnPageLoaded)
 				return;
-			dTRQTjP6KE=true;
+			spouseReturnPageLoaded=true;
 			this.wizardControl1.EnableBackButton=WizardControl.Status.No;
 			this.wizardControl1.EnableFinishButton=WizardControl.Status.No;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBirth_Leaving(Object sender, System.EventArgs e){
-			dTRQTjP6KE=false;
+			spouseReturnPageLoaded=false;
 			if (cancelPressed)
 				return;
 			// After switching to the spouse return, the flags are flipped and the marital status
@@ -214,7 +214,7 @@ namespace ZenleRex {
 			if (isNewReturn){
 				GetProvFedIn().ActivateSpouseReturn();
 				UpdateTextBoxes(GetProvFedIn().GetString("UserInfo","FirstName"),GetProvFedIn().GetString("UserInfo","LastName"));
-				oVNKqB1oFH=true;
+				spouseReturnActive=true;
 				isNewReturn=false;
 				maritalStatusComboBox.Enabled=false;
 				residenceProvinceComboBox.Enabled=false;
@@ -378,9 +378,9 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Medical_Entering(Object sender, System.EventArgs e){
 			// The guard keeps the medical control from being rebuilt until Leaving clears it.
-			if (uy)
+			if (medicalExpensesPageLoaded)
 				return;
-			uy=true;
+			medicalExpensesPageLoaded=true;
 			// A fresh control is created on each entry and replaces the previous one.
 			this.medicalExpensesPage.Controls.Clear();
 			this.medicalExpensesCtl1 = new MedicalExpensesCtl(GetProvFedIn());
@@ -390,7 +390,7 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Medical_Leaving(Object sender, System.EventArgs e){
-			uy=false;
+			medicalExpensesPageLoaded=false;
 			if (cancelPressed)
 				return;
 			// Edits are written back to the return only on leaving, and not when the flag checked
@@ -440,9 +440,9 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Rehab_Entering(Object sender, System.EventArgs e){
-			if (this.TVPQLM1O3H)
+			if (this.specialSituationsPageLoaded)
 				return;
-			this.TVPQLM1O3H=true;
+			this.specialSituationsPageLoaded=true;
 			Object depart = GetProvFedIn().GetData("UserInfo","DepartureDate");
 			// Departure and entry dates are stored as four-character MMDD, and the year always
 			// comes from TAX_YEAR. For example, "0715" loads as July 15 of the tax year.
@@ -500,7 +500,7 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Rehab_Leaving(Object sender, System.EventArgs e){
-			this.TVPQLM1O3H = false;
+			this.specialSituationsPageLoaded = false;
 			string moveDate;
 			double bankIncome;
 			if (departureDateCheckBox.Checked){

@@ -23,11 +23,11 @@ namespace ZenleRex
 			// Guards against reloading while the page is already entered, so a repeated Enter
 			// event does not overwrite the user's unsaved choices. The flag is cleared in
 			// EfilePage_Leave.
-			if (XSpQvWGI37)
+			if (taxProfessionalPageLoaded)
 			{
 				return;
 			}
-			XSpQvWGI37 = true;
+			taxProfessionalPageLoaded = true;
 
 			// Every box is cleared first because the loaders below only ever set boxes; an
 			// unrecognised stored code leaves its whole group unchecked.
@@ -191,7 +191,7 @@ namespace ZenleRex
 
 		private void EfilePage_Leave(object sender, System.EventArgs e)
 		{
-			XSpQvWGI37 = false;
+			taxProfessionalPageLoaded = false;
 
 			// FileType
 			string sAAA = "00";
@@ -605,17 +605,17 @@ namespace ZenleRex
 		/// </summary>
 		static TaxWizard()
 		{
-			sn = new object[] { "RC62: Universal child care benefit statement", "T3: Statement of trust income allocations and designations", "T4: Statement of remuneration paid", "T4A: Statement of pension, retirement, annuity, and other income", "T4E: Statement of employment insurance and other benefits", "T4F: Summary of fishing income", "T4RSP: Statement of rrsp income", "T4RIF: Statement of income from aregistered retirement income fund", "T4PS: Statement of employee profit-sharing plan", "T4A(OAS): Statement of old age security pension", "T4A(P): Statement of canada pension plan benefits", "T5: Statement of investment income", "T5007: Statement of benefits", "T5008: Statement of securities transactions", "T5013: Statement of partnership income" };
-			Fo9c1xSfQN = new object[] { "RC62: État de la prestation universelle pour la garde d'enfants", "T3: État des revenus de fiducie (répartitions et attributions)", "T4: État de la rémunération payée", "T4A: État du revenu de pension, de retraite, de rente", "T4E: État des prestations d’assurance-emploi et autres prestations", "T4F: Sommaire des revenus de pêche", "T4RSP: État du revenu provenant d'un reer", "T4RIF: État du revenu provenant d'un fonds enregistré de revenu de retraite", "T4PS: État d'un régime de participation des employés aux bénéfices", "T4A(OAS): Relevé de la sécurité de la vieillesse", "T4A(P): État des prestations du régime de pensions du canada", "T5: État des revenus de placements", "T5007: État des prestations", "T5008: État des opérations sur titres", "T5013: État des revenus d’une société de personnes" };
-			so = new object[] { "RL1: Employment and Other Income", "RL2: Retirement and annuity income", "RL3: Investment income", "RL5: Benefits and indemnities", "RL6: Québec parental insurance plan", "RL16: Trust income", "RL18: Securities transactions", "RL22: Employment income related to multi-employer insurance plans", "RL25: Income from a profit-sharing plan" };
-			sp = new object[] { "RL1: Revenus d'emploi et revenus divers", "RL2: Revenus de retraite et rentes", "RL3: Revenus de placement", "RL5: Prestations et indemnités", "RL6: Régime québécois d’assurance parentale", "RL16: Revenus de fiducie", "RL18: Transactions de titres", "RL22: Revenu d'emploi lié à un régime d'assurance interentreprises", "RL25: Revenus provenant d'un régime d'intéressement" };
-			KqycR3gqIh = new object[] { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
-			XGbc0fA581 = new object[] { "Janvier", "Février", "Mars", "Avril", "Mai", "Juin", "Juillet", "Août", "Septembre", "Octobre", "Novembre", "Décembre" };
-			sq = new object[] { "Alberta", "British Columbia", "Manitoba", "New Brunswick", "Newfoundland and Labrador", "Nova Scotia", "Northwest Territories", "Nunavut", "Ontario", "Prince Edward Island", "Québec", "Saskatchewan", "Yukon" };
-			XfdcgBYnhf = new object[] { "Alberta", "Colombie-Britannique", "Île-du-Prince-Édouard", "Manitoba", "Nouveau-Brunswick", "Nouvelle-Écosse", "Nunavut", "Ontario", "Québec", "Saskatchewan", "Terre-Neuve-et-Labrador", "Territoires du Nord-Ouest", "Yukon" };
-			AoDc43EPCv = new object[] { "Married", "Living common-law", "Widowed", "Divorced", "Separated", "Single" };
-			Vsvcl0rYDK = new object[] { "Marié(e)", "Conjoint de fait", "Veuf (veuve)", "Divorcé(e)", "Séparé(e)", "Célibataire" };
-			aVkckZfTWE = System.Drawing.SystemColors.Window;
+			englishExtraOptions = new object[] { "RC62: Universal child care benefit statement", "T3: Statement of trust income allocations and designations", "T4: Statement of remuneration paid", "T4A: Statement of pension, retirement, annuity, and other income", "T4E: Statement of employment insurance and other benefits", "T4F: Summary of fishing income", "T4RSP: Statement of rrsp income", "T4RIF: Statement of income from aregistered retirement income fund", "T4PS: Statement of employee profit-sharing plan", "T4A(OAS): Statement of old age security pension", "T4A(P): Statement of canada pension plan benefits", "T5: Statement of investment income", "T5007: Statement of benefits", "T5008: Statement of securities transactions", "T5013: Statement of partnership income" };
+			frenchExtraOptions = new object[] { "RC62: État de la prestation universelle pour la garde d'enfants", "T3: État des revenus de fiducie (répartitions et attributions)", "T4: État de la rémunération payée", "T4A: État du revenu de pension, de retraite, de rente", "T4E: État des prestations d’assurance-emploi et autres prestations", "T4F: Sommaire des revenus de pêche", "T4RSP: État du revenu provenant d'un reer", "T4RIF: État du revenu provenant d'un fonds enregistré de revenu de retraite", "T4PS: État d'un régime de participation des employés aux bénéfices", "T4A(OAS): Relevé de la sécurité de la vieillesse", "T4A(P): État des prestations du régime de pensions du canada", "T5: État des revenus de placements", "T5007: État des prestations", "T5008: État des opérations sur titres", "T5013: État des revenus d’une société de personnes" };
+			englishReleves = new object[] { "RL1: Employment and Other Income", "RL2: Retirement and annuity income", "RL3: Investment income", "RL5: Benefits and indemnities", "RL6: Québec parental insurance plan", "RL16: Trust income", "RL18: Securities transactions", "RL22: Employment income related to multi-employer insurance plans", "RL25: Income from a profit-sharing plan" };
+			frenchReleves = new object[] { "RL1: Revenus d'emploi et revenus divers", "RL2: Revenus de retraite et rentes", "RL3: Revenus de placement", "RL5: Prestations et indemnités", "RL6: Régime québécois d’assurance parentale", "RL16: Revenus de fiducie", "RL18: Transactions de titres", "RL22: Revenu d'emploi lié à un régime d'assurance interentreprises", "RL25: Revenus provenant d'un régime d'intéressement" };
+			englishMonths = new object[] { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+			frenchMonths = new object[] { "Janvier", "Février", "Mars", "Avril", "Mai", "Juin", "Juillet", "Août", "Septembre", "Octobre", "Novembre", "Décembre" };
+			englishProvinces = new object[] { "Alberta", "British Columbia", "Manitoba", "New Brunswick", "Newfoundland and Labrador", "Nova Scotia", "Northwest Territories", "Nunavut", "Ontario", "Prince Edward Island", "Québec", "Saskatchewan", "Yukon" };
+			frenchProvinces = new object[] { "Alberta", "Colombie-Britannique", "Île-du-Prince-Édouard", "Manitoba", "Nouveau-Brunswick", "Nouvelle-Écosse", "Nunavut", "Ontario", "Québec", "Saskatchewan", "Terre-Neuve-et-Labrador", "Territoires du Nord-Ouest", "Yukon" };
+			englishMaritalStatuses = new object[] { "Married", "Living common-law", "Widowed", "Divorced", "Separated", "Single" };
+			frenchMaritalStatuses = new object[] { "Marié(e)", "Conjoint de fait", "Veuf (veuve)", "Divorcé(e)", "Séparé(e)", "Célibataire" };
+			sharedColor = System.Drawing.SystemColors.Window;
 		}
 	}
 }

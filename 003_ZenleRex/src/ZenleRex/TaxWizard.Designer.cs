@@ -154,17 +154,17 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbInterestCertific { get { return medicalExpensesPage; } }
 
 		// Load guards of the pages (each set on a page's first Enter and cleared on its Leave).
-		private bool cWLQteSHjL, us, QQXQhM71jc, dTRQTjP6KE, TVPQLM1O3H, uy, XSpQvWGI37, maritalStatusPageLoaded;
+		private bool personalInfoPageLoaded, addressPageLoaded, linkedReturnPageLoaded, spouseReturnPageLoaded, specialSituationsPageLoaded, medicalExpensesPageLoaded, taxProfessionalPageLoaded, maritalStatusPageLoaded;
 		private bool m_bSpNetIncomeLockEvent, m_bLanguageLockEvent, m_bCitizenLockEvent, m_blockSlipsEvents, m_ListTabPaintLockEvent;
 		private bool m_bLockRRSPEnter, m_bLockChildCareEnter, m_bLockInfoEnter, m_bLockPoliticalEnter, m_bLockDeductionsEnter, m_bLockDependant, m_bLockRetAge;
 		/// <summary>Set while a slip screen is open from a slip page; cleared when the page is left.</summary>
 		private bool m_bSlipOpened;
 		private bool m_bQuebecWarningShown;
 		/// <summary>True once the wizard has switched to the linked spouse's return.</summary>
-		private bool oVNKqB1oFH;
+		private bool spouseReturnActive;
 		// Values of the personal page as loaded (first name, last name, SIN), and the WizardInfo copy of the slips page.
-		private string SANKELyu0r = "", Yc4KU4Ucu7 = "";
-		private int sv, m_UI2Control;
+		private string loadedFirstName = "", loadedLastName = "";
+		private int loadedSin, m_UI2Control;
 		private Crownwood.Magic.Controls.WizardPage m_oCurrentPage;
 
 		// The same flags under the other names the handler files use.
@@ -606,9 +606,9 @@ namespace ZenleRex
 			this.provincialInfoPage.SubTitle = "Provincial information"; this.provincialInfoPage.AutoScroll = true;
 			this.checklistPage.SubTitle = "Please check the boxes that apply to you"; this.checklistPage.AutoScroll = true;
 			this.tabPage1.AutoScroll = true; this.tabPage1.Text = "Slips"; this.tabControl1.Controls.Add(this.tabPage1);
-			this.checkedListBox1.Location = new Point(10, 20); this.checkedListBox1.Size = new Size(540, 140); this.checkedListBox1.Items.AddRange(sn); this.checkedListBox1.CheckOnClick = true; this.slipsGroupBox.Controls.Add(this.checkedListBox1);
+			this.checkedListBox1.Location = new Point(10, 20); this.checkedListBox1.Size = new Size(540, 140); this.checkedListBox1.Items.AddRange(englishExtraOptions); this.checkedListBox1.CheckOnClick = true; this.slipsGroupBox.Controls.Add(this.checkedListBox1);
 			this.slipsGroupBox.Location = new Point(8, 8); this.slipsGroupBox.Size = new Size(560, 168); this.slipsGroupBox.Text = "Slips"; this.tabPage1.Controls.Add(this.slipsGroupBox);
-			this.checkedListBox2.Location = new Point(10, 20); this.checkedListBox2.Size = new Size(540, 100); this.checkedListBox2.Items.AddRange(so); this.checkedListBox2.CheckOnClick = true; this.releveGroupBox.Controls.Add(this.checkedListBox2);
+			this.checkedListBox2.Location = new Point(10, 20); this.checkedListBox2.Size = new Size(540, 100); this.checkedListBox2.Items.AddRange(englishReleves); this.checkedListBox2.CheckOnClick = true; this.releveGroupBox.Controls.Add(this.checkedListBox2);
 			this.releveGroupBox.Location = new Point(8, 182); this.releveGroupBox.Size = new Size(560, 128); this.releveGroupBox.Text = "Relevés"; this.tabPage1.Controls.Add(this.releveGroupBox);
 			this.tabPage2.AutoScroll = true; this.tabPage2.Text = "Common tax information"; this.tabControl1.Controls.Add(this.tabPage2);
 			this.politicalCheckBox.Location = new Point(10, 20); this.politicalCheckBox.Size = new Size(540, 22); this.politicalCheckBox.Text = "Political: check if you are claiming political contributions"; this.commonTaxInfoGroupBox.Controls.Add(this.politicalCheckBox);

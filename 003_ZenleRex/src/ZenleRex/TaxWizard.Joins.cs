@@ -1,6 +1,5 @@
 namespace ZenleRex
 {
-	using System.Drawing;
 	using System.Windows.Forms;
 	using Crownwood.Magic.Controls;
 	using global::ZenleRex.TaxEngine;
@@ -9,8 +8,8 @@ namespace ZenleRex
 	/// Joins for TaxWizard, whose partial files come from two decompiles: the handler files name
 	/// the same things under obfuscated names (TaxWizard.2/.6/.7) and readable ones (.3/.4/.5),
 	/// and TaxWizard.cs declares its controls under generic designer names. Here each name the
-	/// handlers use for one thing is pointed at the one object: the wizard control, the engine
-	/// accessor, the shared lookup lists (filled by the static constructor in TaxWizard.7).
+	/// handlers use for one thing is pointed at the one object: the wizard control and the engine
+	/// accessor. The shared lookup lists (filled by the static constructor in TaxWizard.7) are here too.
 	/// The remaining control fields, InitializeComponent (page order, layout, event wiring) and
 	/// the helpers the files call under other names (CheckPersonalInfo, CheckSpouseInfo, ...) are
 	/// in TaxWizard.Designer.cs.
@@ -36,26 +35,15 @@ namespace ZenleRex
 		private TaxEngineManager GetProvFedIn() { return EngineManager; }
 		private TaxEngineManager GetTaxData() { return EngineManager; }
 
-		// Lookup lists filled once by the static constructor (TaxWizard.7).
-		private static object[] sn, Fo9c1xSfQN, so, sp, KqycR3gqIh, XGbc0fA581, sq, XfdcgBYnhf, AoDc43EPCv, Vsvcl0rYDK;
-		// The type-level colour of TaxWizard.cs under the name the static constructor uses.
-		private static Color aVkckZfTWE { get { return sharedColor; } set { sharedColor = value; } }
-
-		// The same lists under the readable names of TaxWizard.5.
-		private static object[] englishExtraOptions { get { return sn; } }
-		private static object[] frenchExtraOptions { get { return Fo9c1xSfQN; } }
-		private static object[] englishMonths { get { return KqycR3gqIh; } }
-		private static object[] frenchMonths { get { return XGbc0fA581; } }
-		private static object[] englishProvinces { get { return sq; } }
-		private static object[] frenchProvinces { get { return XfdcgBYnhf; } }
-		private static object[] englishMaritalStatuses { get { return AoDc43EPCv; } }
-		private static object[] frenchMaritalStatuses { get { return Vsvcl0rYDK; } }
+		// Lookup lists filled once by the static constructor (TaxWizard.7); TaxWizard.5 fills the
+		// combo boxes from them.
+		private static object[] englishExtraOptions, frenchExtraOptions, englishReleves, frenchReleves, englishMonths, frenchMonths, englishProvinces, frenchProvinces, englishMaritalStatuses, frenchMaritalStatuses;
 
 		/// <summary>Month names in English, for other dialogs' date pickers (ChildCare).</summary>
-		public static object[] EnglishMonths { get { return KqycR3gqIh; } }
+		public static object[] EnglishMonths { get { return englishMonths; } }
 
 		/// <summary>Month names in French, for other dialogs' date pickers (ChildCare).</summary>
-		public static object[] FrenchMonths { get { return XGbc0fA581; } }
+		public static object[] FrenchMonths { get { return frenchMonths; } }
 		// Controls named in both schemes, declared under the readable name of TaxWizard.5 (which
 		// fills lists and captions); TaxWizard.2/.6, which load and save the values, use it too.
 		// Matched by the engine field each side reads or writes.
