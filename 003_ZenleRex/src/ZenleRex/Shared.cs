@@ -18,7 +18,7 @@ namespace ZenleRex
 			1040,                                                 // TaxAnalyser
 			1196, 1212,                                           // ZenleRexApp.7
 			1216, 1224, 1228, 1232, 1236, 1244, 1248,             // ZenleRexApp.8
-			1568, 1572, 1580                                      // TaxWizard.2
+			1568, 1572, 1580                                      // TaxWizard.PersonalInfo
 		});
 
 		public static bool CheckFlag(int id)

@@ -9,9 +9,10 @@ namespace ZenleRex
 	/// The designer part of TaxWizard, which the first commit lacks: the controls the handler files
 	/// name, InitializeComponent (pages in the order the handlers imply, plainest layout, the
 	/// handlers wired) and the state the handlers share. The handler files come from decompiles
-	/// that name one control or flag differently (obfuscated in TaxWizard.2/.6/.7, readable in .3/.5,
-	/// TB_/TxtBx_ names in taxWizard.4); each thing is declared once, under the name of the file
-	/// that uses it most, and the other names point at it. Captions are the English counterparts of
+	/// that name one control or flag differently (obfuscated in TaxWizard.PersonalInfo,
+	/// .SpouseAndSpecialSituations and .TaxProfessionalAndReleves, readable in .QuestionPages and
+	/// .LoadAndMaritalStatus, TB_/TxtBx_ names in .SlipsAndDeductions); each thing is declared once,
+	/// under its readable name, and the other names left point at it. Captions are the English counterparts of
 	/// the French texts TaxWizard_Load sets; a caption no file gives is left plain.
 	/// </summary>
 	public partial class TaxWizard

@@ -5,7 +5,7 @@ namespace ZenleRex
 	using System.Windows.Forms;
 	using global::ZenleRex.TaxEngine;
 
-	// The extra-information controls that TaxWizard.6 places on its additional-information pages
+	// The extra-information controls that TaxWizard.SpouseAndSpecialSituations places on its additional-information pages
 	// (federal, and Manitoba and Nova Scotia among the provinces) and that are in no file. Written
 	// from that caller only: each is built on the engine of the return and shown on a wizard page.
 

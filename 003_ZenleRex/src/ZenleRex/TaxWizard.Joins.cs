@@ -6,10 +6,13 @@ namespace ZenleRex
 
 	/// <summary>
 	/// Joins for TaxWizard, whose partial files come from two decompiles: the handler files name
-	/// the same things under obfuscated names (TaxWizard.2/.6/.7) and readable ones (.3/.4/.5),
+	/// the same things under obfuscated names (TaxWizard.PersonalInfo, .SpouseAndSpecialSituations,
+	/// .TaxProfessionalAndReleves) and readable ones (.QuestionPages, .SlipsAndDeductions,
+	/// .LoadAndMaritalStatus),
 	/// and TaxWizard.cs declares its controls under generic designer names. Here each name the
 	/// handlers use for one thing is pointed at the one object: the wizard control and the engine
-	/// accessor. The shared lookup lists (filled by the static constructor in TaxWizard.7) are here too.
+	/// accessor. The shared lookup lists (filled by the static constructor in
+	/// TaxWizard.TaxProfessionalAndReleves) are here too.
 	/// The remaining control fields, InitializeComponent (page order, layout, event wiring) and
 	/// the helpers the files call under other names (CheckPersonalInfo, CheckSpouseInfo, ...) are
 	/// in TaxWizard.Designer.cs.
@@ -35,8 +38,8 @@ namespace ZenleRex
 		private TaxEngineManager GetProvFedIn() { return EngineManager; }
 		private TaxEngineManager GetTaxData() { return EngineManager; }
 
-		// Lookup lists filled once by the static constructor (TaxWizard.7); TaxWizard.5 fills the
-		// combo boxes from them.
+		// Lookup lists filled once by the static constructor (TaxWizard.TaxProfessionalAndReleves);
+		// TaxWizard.LoadAndMaritalStatus fills the combo boxes from them.
 		private static object[] englishExtraOptions, frenchExtraOptions, englishReleves, frenchReleves, englishMonths, frenchMonths, englishProvinces, frenchProvinces, englishMaritalStatuses, frenchMaritalStatuses;
 
 		/// <summary>Month names in English, for other dialogs' date pickers (ChildCare).</summary>
@@ -44,8 +47,9 @@ namespace ZenleRex
 
 		/// <summary>Month names in French, for other dialogs' date pickers (ChildCare).</summary>
 		public static object[] FrenchMonths { get { return frenchMonths; } }
-		// Controls named in both schemes, declared under the readable name of TaxWizard.5 (which
-		// fills lists and captions); TaxWizard.2/.6, which load and save the values, use it too.
+		// Controls named in both schemes, declared under the readable name of
+		// TaxWizard.LoadAndMaritalStatus (which fills lists and captions); TaxWizard.PersonalInfo and
+		// .SpouseAndSpecialSituations, which load and save the values, use it too.
 		// Matched by the engine field each side reads or writes.
 		private ComboBox titleComboBox;                 // UserInfo.Title
 		private ComboBox residenceProvinceComboBox;     // UserInfo.ResDec31 (province on December 31)
@@ -63,7 +67,7 @@ namespace ZenleRex
 	}
 }
 
-// Namespaces that TaxWizard.7 names in using directives but from which it uses nothing
+// Namespaces that TaxWizard.TaxProfessionalAndReleves names in using directives but from which it uses nothing
 // (declared empty, as Namespaces.cs does for the main window's files).
 namespace ZenleRex.TaxFormGraphics { }
 namespace ZenleRex.PrintEngine { }
