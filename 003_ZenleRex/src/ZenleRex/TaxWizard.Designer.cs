@@ -9,9 +9,10 @@ namespace ZenleRex
 	/// The designer part of TaxWizard, which the first commit lacks: the controls the handler files
 	/// name, InitializeComponent (pages in the order the handlers imply, plainest layout, the
 	/// handlers wired) and the state the handlers share. The handler files come from decompiles
-	/// that name one control or flag differently (obfuscated in TaxWizard.2/.6/.7, readable in .3/.5,
-	/// TB_/TxtBx_ names in taxWizard.4); each thing is declared once, under the name of the file
-	/// that uses it most, and the other names point at it. Captions are the English counterparts of
+	/// that name one control or flag differently (obfuscated in TaxWizard.PersonalInfo,
+	/// .SpouseAndSpecialSituations and .TaxProfessionalAndReleves, readable in .QuestionPages and
+	/// .LoadAndMaritalStatus, TB_/TxtBx_ names in .SlipsAndDeductions); each thing is declared once,
+	/// under its readable name, and the other names left point at it. Captions are the English counterparts of
 	/// the French texts TaxWizard_Load sets; a caption no file gives is left plain.
 	/// </summary>
 	public partial class TaxWizard
@@ -20,7 +21,7 @@ namespace ZenleRex
 		private Button clearSelfEmployedButton;
 		private CheckBox tlichoYesCheckBox, tlichoNoCheckBox, linkedReturnCheckBox, spouseSelfEmployedCheckBox;
 		private CheckBox netfileOptionCheckBox, chkSpouseNoIncome3207, citizenYesCheckBox, citizenNoCheckBox, electionsYesCheckBox, electionsNoCheckBox, politicalCheckBox, dependantsCheckBox;
-		private CheckBox rrspCheckBox, tuitionCheckBox, donationsCheckBox, medicalExpensesCheckBox, bankruptcyYesCheckBox, deceasedYesCheckBox, RtHF4Athab, XjXFgkPiIG;
+		private CheckBox rrspCheckBox, tuitionCheckBox, donationsCheckBox, medicalExpensesCheckBox, bankruptcyYesCheckBox, deceasedYesCheckBox, entryDateCheckBox, departureDateCheckBox;
 		private ChildCare childCare;
 		private ComboBox choiceComboBox1, choiceComboBox2, selfEmployedProvinceComboBox, maritalStatusComboBox;
 		private ComboBox extraOptionsComboBox;
@@ -30,7 +31,7 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage t5013Page, rl1Page, rl2Page, rl3Page, rl5Page, rl6Page, rl16Page, rl18Page;
 		private Crownwood.Magic.Controls.WizardPage rl22Page, rl25Page, rrspPage, childCarePage, tuitionPage, donationsPage, politicalPage, medicalExpensesPage;
 		private Crownwood.Magic.Controls.WizardPage specialSituationsPage, taxProfessionalPage, spouseReturnPage, linkedReturnPage, finishPage;
-		private DateTimePicker X3QFVupvCK, ZkkF2afX1h, MyhF0da7d6, P4AFuuZjQj, uf;
+		private DateTimePicker bankruptcyDatePicker, deathDatePicker, entryDatePicker, departureDatePicker, t183eDatePicker;
 		private GroupBox addressGroupBox, tlichoGroupBox, maritalStatusGroupBox, spouseInfoGroupBox, uccbGroupBox, rdspGroupBox, correspondenceLanguageGroupBox, gstCreditGroupBox;
 		private GroupBox foreignPropertyGroupBox, slipsGroupBox, releveGroupBox, commonTaxInfoGroupBox, tuitionGroupBox, politicalGroupBox, alternateAddressGroupBox, preAssessmentContactGroupBox;
 		private GroupBox postAssessmentContactGroupBox;
@@ -43,7 +44,7 @@ namespace ZenleRex
 		private Label gstCreditQuestionLabel, foreignPropertyQuestionLabel, citizenQuestionLabel, citizenNoteLabel, electionsQuestionLabel, electionsNoteLabel, tuitionNoteLabel, unusedTuitionLabel;
 		private Label federalAmountLabel, provincialAmountLabel, tuitionFeesLabel, partTimeMonthsLabel, fullTimeMonthsLabel, donationsNoteLabel, federalPoliticalLabel, provincialPoliticalLabel;
 		private Label bankruptcyQuestionLabel, bankruptcyDateLabel, postBankruptcyIncomeLabel, bankruptcyNoteLabel, deceasedQuestionLabel, deathDateLabel, deceasedNoteLabel, residencyChangeLabel;
-		private Label entryDateLabel, departureDateLabel, residencyNoteLabel, wc8sjKOIme, descriptionLabel, spouseReturnLabel, finishLabel1, finishLabel2;
+		private Label entryDateLabel, departureDateLabel, residencyNoteLabel, t183eDateLabel, descriptionLabel, spouseReturnLabel, finishLabel1, finishLabel2;
 		private Label finishLabel3, finishLabel4, provincialFormsLabel;
 		private Panel P_WzrdTaxReturn_PersonalNtTlicho, ownColorPanel, spouseColorPanel, linkedReturnPanel;
 		private PictureBox englishOnlyControl, frenchOnlyControl;
@@ -51,42 +52,28 @@ namespace ZenleRex
 		private RadioButton rdbEnglish, rdbFrench, gstCreditYesCheckBox, gstCreditNoCheckBox, foreignPropertyYesCheckBox, foreignPropertyNoCheckBox, y95FcS4hQD, UGpSjoVpJ3;
 		private RadioButton LjjSQ1xcAs, businessAddressNoticeRadioButton, businessAddressRefundRadioButton, mailingAddressNoticeRadioButton, mailingAddressRefundRadioButton, preContactFaxRadioButton, preContactMailRadioButton, preContactClientRadioButton;
 		private RadioButton postContactFaxRadioButton, postContactMailRadioButton, postContactClientRadioButton;
-		private TextBox wbEcbfR0y4, ss, to, ZCXKQW8OKk, RFEKjvNh0t, XitKCeT5SI, Vv2Kwx9Qw6, Cu6sEBnbx1;
-		private TextBox FWGKLQ843u, syj8fUg602, T9bFpo37wI, J4yK97Y1dJ, pMCKyUs57X, tg, sP08w7o5JM, tf;
-		private TextBox ZHe8c7NfIe, ps08tQuNJ6, K32KMuaZdR, bO18KslOds, spouseSin1TextBox, spouseSin2TextBox;
+		private TextBox firstNameTextBox, lastNameTextBox, initialTextBox, sin1TextBox, sin2TextBox, sin3TextBox, birthYearTextBox, careOfTextBox;
+		private TextBox streetTextBox, poBoxTextBox, rrTextBox, cityTextBox, postalCode1TextBox, postalCode2TextBox, homePhone1TextBox, homePhone2TextBox;
+		private TextBox homePhone3TextBox, workPhone1TextBox, workPhone2TextBox, workPhone3TextBox, spouseSin1TextBox, spouseSin2TextBox;
 		private TextBox spouseSin3TextBox, txtSpouseNetIncome, txtSpouseUCCB, txtSpouseUCCBRepayment, txtSpouseRDSPIncome, txtSpouseRDSPRepayment, TextBox_TaxWizard_SchedA6;
-		private TextBox TxtBx_TaxWizard_Sched11Prov, TB_WzrdTaxReturn_PersonalDiscover3, TB_WzrdTaxReturn_PersonalDiscover4, TB_WzrdTaxReturn_PersonalDescr5, TxtBx_TaxWizard_FederalPolitical, TxtBx_TaxWizard_ProvincialPolitical, LRkFi8waVM, XRws7CZ2Pf;
+		private TextBox TxtBx_TaxWizard_Sched11Prov, TB_WzrdTaxReturn_PersonalDiscover3, TB_WzrdTaxReturn_PersonalDiscover4, TB_WzrdTaxReturn_PersonalDescr5, TxtBx_TaxWizard_FederalPolitical, TxtBx_TaxWizard_ProvincialPolitical, postBankruptcyIncomeTextBox, descriptionTextBox;
 
 		// The same controls under the other names the handler files use for them.
-		private Crownwood.Magic.Controls.WizardPage YQlcYPrgt7 { get { return personalInfoPage; } }
-		private ComboBox su { get { return choiceComboBox1; } }
-		private ComboBox HPGKB0dp5S { get { return choiceComboBox2; } }
-		private TextBox TxtBx_TaxWizard_PersonalPstlCode { get { return pMCKyUs57X; } }
-		private TextBox TxtBx_TaxWizard_PersonalPstlCode2 { get { return tg; } }
-		private TextBox TxtBx_TaxWizard_TaxReturn { get { return sP08w7o5JM; } }
+		private TextBox TxtBx_TaxWizard_PersonalPstlCode { get { return postalCode1TextBox; } }
+		private TextBox TxtBx_TaxWizard_PersonalPstlCode2 { get { return postalCode2TextBox; } }
+		private TextBox TxtBx_TaxWizard_TaxReturn { get { return homePhone1TextBox; } }
 		private ComboBox Comp_TaxWizard_Province { get { return residenceProvinceComboBox; } }
-		private ComboBox DjBKXHiqPN { get { return selfEmployedProvinceComboBox; } }
-		private Crownwood.Magic.Controls.WizardPage Jyl8zVF1R6 { get { return tlichoPage; } }
 		private Label RadBtn_TaxWizard_PersonalForeignPayer { get { return tlichoQuestionLabel; } }
 		private CheckBox Radio_TaxWizard_PersonalLive { get { return tlichoYesCheckBox; } }
 		private CheckBox RadBtn_TaxWizard_PersonalForeignPayerNo { get { return tlichoNoCheckBox; } }
 		private GroupBox chkLBL_TaxWizard_PersonalInn { get { return tlichoGroupBox; } }
-		private Crownwood.Magic.Controls.WizardPage wGgcafX88e { get { return maritalStatusPage; } }
-		private ComboBox kiBsmngQFq { get { return maritalStatusComboBox; } }
 		private ComboBox cmbMaritalStatus { get { return maritalStatusComboBox; } }
 		private ComboBox Comp_TaxWizard_FamilyStatus { get { return maritalStatusComboBox; } }
-		private CheckBox ui { get { return linkedReturnCheckBox; } }
 		private CheckBox chkB_Taxz_PersonDebt { get { return linkedReturnCheckBox; } }
-		private Panel Sncsk0Lwys { get { return ownColorPanel; } }
-		private Panel gX7sl3NGxb { get { return spouseColorPanel; } }
-		private Panel AKhsuKnI32 { get { return linkedReturnPanel; } }
 		private TextBox TB_TaxWizard_PersonalProvince_spouse { get { return spouseFirstNameTextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity_spouse { get { return spouseLastNameTextBox; } }
-		private TextBox KYySX51q8t { get { return spouseSin1TextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode_spouse { get { return spouseSin1TextBox; } }
-		private TextBox YRfSWZum1w { get { return spouseSin2TextBox; } }
 		private TextBox TB_TaxWizard_PersonalProvince { get { return spouseSin2TextBox; } }
-		private TextBox lgVS6eNkSv { get { return spouseSin3TextBox; } }
 		private TextBox TB_TaxWizard_PersonalCity { get { return spouseSin3TextBox; } }
 		private TextBox TB_TaxWizard_PersonalPstlCode { get { return spouseBirthYearTextBox; } }
 		private ComboBox Comp_TaxWizard_AssignPA { get { return spouseBirthMonthComboBox; } }
@@ -94,13 +81,9 @@ namespace ZenleRex
 		private ComboBox choiceComboBox3 { get { return spouseBirthDayComboBox; } }
 		private CheckBox chkSpouseSelfEmployed { get { return spouseSelfEmployedCheckBox; } }
 		private CheckBox chkB_Taxz_PersonSplitIncome { get { return spouseSelfEmployedCheckBox; } }
-		private CheckBox naGS9niGBB { get { return netfileOptionCheckBox; } }
 		private CheckBox chkB_Taxz_PersonSpouseClaim { get { return netfileOptionCheckBox; } }
 		private GroupBox TB_TaxWizard_PersonalDep { get { return spouseInfoGroupBox; } }
-		private Crownwood.Magic.Controls.WizardPage sr { get { return spouseIncomePage; } }
-		private TextBox uQaK2Dh8ue { get { return txtSpouseNetIncome; } }
 		private TextBox TxtBx_TaxWizard_PersonalNetMarital { get { return txtSpouseNetIncome; } }
-		private CheckBox qkpS8VlRgG { get { return chkSpouseNoIncome3207; } }
 		private CheckBox chkB_Taxz_PersonNoIncome { get { return chkSpouseNoIncome3207; } }
 		private Crownwood.Magic.Controls.WizardPage m_oLanguagePage { get { return craQuestionsPage; } }
 		private RadioButton RadBtn_TaxWizard_Question1Yes { get { return rdbEnglish; } }
@@ -117,8 +100,6 @@ namespace ZenleRex
 		private CheckBox ckbFirstNo { get { return citizenNoCheckBox; } }
 		private CheckBox ckbVotedElectionYes { get { return electionsYesCheckBox; } }
 		private CheckBox ckbVotedElectionNo { get { return electionsNoCheckBox; } }
-		private Crownwood.Magic.Controls.WizardPage sYBSMkHTIh { get { return additionalInfoPage; } }
-		private Crownwood.Magic.Controls.WizardPage wA7Syjocui { get { return provincialInfoPage; } }
 		private CheckBox es_FederalPensionCredit { get { return politicalCheckBox; } }
 		private CheckBox es_LumpSum { get { return dependantsCheckBox; } }
 		private CheckBox es_Softwood { get { return rrspCheckBox; } }
@@ -153,24 +134,15 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbForWorkerPersonalProperty { get { return t5008Page; } }
 		private Crownwood.Magic.Controls.WizardPage m_OnelinerT5013 { get { return t5013Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbNotePromisy { get { return t5013Page; } }
-		private Crownwood.Magic.Controls.WizardPage gRfFABfBQu { get { return rl1Page; } }
 		private Crownwood.Magic.Controls.WizardPage m_Oneliner_RL { get { return rl1Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbT1OTHER { get { return rl1Page; } }
-		private Crownwood.Magic.Controls.WizardPage RCKsd6vye6 { get { return rl2Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSpouceRRSP { get { return rl2Page; } }
-		private Crownwood.Magic.Controls.WizardPage ZF1srNbdJ4 { get { return rl3Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbRRIFRRSPIncome { get { return rl3Page; } }
-		private Crownwood.Magic.Controls.WizardPage on6sNIiHKA { get { return rl5Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbAllowanceFelonsOlder { get { return rl5Page; } }
-		private Crownwood.Magic.Controls.WizardPage BLqsbE1Eep { get { return rl6Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbChangeWorkProvince { get { return rl6Page; } }
-		private Crownwood.Magic.Controls.WizardPage uq { get { return rl16Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbHousing { get { return rl16Page; } }
-		private Crownwood.Magic.Controls.WizardPage aHusZtXcmD { get { return rl18Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbMovedToCanada { get { return rl18Page; } }
-		private Crownwood.Magic.Controls.WizardPage ur { get { return rl22Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSellHouse { get { return rl22Page; } }
-		private Crownwood.Magic.Controls.WizardPage AGHsyWfNjB { get { return rl25Page; } }
 		private Crownwood.Magic.Controls.WizardPage rdbInterestPension { get { return rl25Page; } }
 		private Crownwood.Magic.Controls.WizardPage Create_TaxWzrd_RRSP { get { return rrspPage; } }
 		private Crownwood.Magic.Controls.WizardPage rdbSoftwood { get { return rrspPage; } }
@@ -180,51 +152,29 @@ namespace ZenleRex
 		private Crownwood.Magic.Controls.WizardPage rdbPatronageCertific { get { return donationsPage; } }
 		private CharitableDonations ctrl_TaxWizard_Deductions { get { return charitableDonations1; } }
 		private Crownwood.Magic.Controls.WizardPage rdbFederalPensionCredit { get { return politicalPage; } }
-		private Crownwood.Magic.Controls.WizardPage ur7FtrS34D { get { return medicalExpensesPage; } }
 		private Crownwood.Magic.Controls.WizardPage rdbInterestCertific { get { return medicalExpensesPage; } }
-		private CheckBox XD8FkmqqsO { get { return bankruptcyYesCheckBox; } }
-		private CheckBox UOCFRIx2dd { get { return deceasedYesCheckBox; } }
-		private RadioButton ugfFyYrZZX { get { return businessAddressNoticeRadioButton; } }
-		private RadioButton PkoFM8QB8M { get { return businessAddressRefundRadioButton; } }
-		private RadioButton MNqFZbW7gF { get { return mailingAddressNoticeRadioButton; } }
-		private RadioButton mCUFeCOPIp { get { return mailingAddressRefundRadioButton; } }
-		private RadioButton VF9scQY4mx { get { return preContactFaxRadioButton; } }
-		private RadioButton oogswGhkhE { get { return preContactMailRadioButton; } }
-		private RadioButton Um5st2aVuE { get { return preContactClientRadioButton; } }
-		private RadioButton vpBsF66tS1 { get { return postContactFaxRadioButton; } }
-		private RadioButton ax5sSuRwJ7 { get { return postContactMailRadioButton; } }
-		private RadioButton esGs8kKblH { get { return postContactClientRadioButton; } }
-		private Crownwood.Magic.Controls.WizardPage qeCSRmFRYp { get { return spouseReturnPage; } }
-		private Crownwood.Magic.Controls.WizardPage McmSVywE5B { get { return linkedReturnPage; } }
 
 		// Load guards of the pages (each set on a page's first Enter and cleared on its Leave).
-		private bool cWLQteSHjL, us, QQXQhM71jc, dTRQTjP6KE, TVPQLM1O3H, uy, XSpQvWGI37, maritalStatusPageLoaded;
+		private bool personalInfoPageLoaded, addressPageLoaded, linkedReturnPageLoaded, spouseReturnPageLoaded, specialSituationsPageLoaded, medicalExpensesPageLoaded, taxProfessionalPageLoaded, maritalStatusPageLoaded;
 		private bool m_bSpNetIncomeLockEvent, m_bLanguageLockEvent, m_bCitizenLockEvent, m_blockSlipsEvents, m_ListTabPaintLockEvent;
 		private bool m_bLockRRSPEnter, m_bLockChildCareEnter, m_bLockInfoEnter, m_bLockPoliticalEnter, m_bLockDeductionsEnter, m_bLockDependant, m_bLockRetAge;
 		/// <summary>Set while a slip screen is open from a slip page; cleared when the page is left.</summary>
 		private bool m_bSlipOpened;
 		private bool m_bQuebecWarningShown;
 		/// <summary>True once the wizard has switched to the linked spouse's return.</summary>
-		private bool oVNKqB1oFH;
+		private bool spouseReturnActive;
 		// Values of the personal page as loaded (first name, last name, SIN), and the WizardInfo copy of the slips page.
-		private string SANKELyu0r = "", Yc4KU4Ucu7 = "";
-		private int sv, m_UI2Control;
+		private string loadedFirstName = "", loadedLastName = "";
+		private int loadedSin, m_UI2Control;
 		private Crownwood.Magic.Controls.WizardPage m_oCurrentPage;
 
 		// The same flags under the other names the handler files use.
-		private bool UQ8K7T55tu { get { return cancelPressed; } set { cancelPressed = value; } }
 		private bool m_bIgnoreUiEvents { get { return cancelPressed; } }
 		private bool m_bCloseCancel { get { return cancelPressed; } }
-		private bool sw { get { return requiresRefresh; } set { requiresRefresh = value; } }
 		private bool m_bSpouseIncomeChanged { get { return requiresRefresh; } set { requiresRefresh = value; } }
-		private bool WUCKPNdgYF { get { return isNewReturn; } set { isNewReturn = value; } }
 		private bool m_bDisableFinish { get { return isNewReturn; } }
 		private bool m_bAllowCouple { get { return isNewReturn; } }
 		private bool m_bLockTSlip { get { return m_bSlipOpened; } set { m_bSlipOpened = value; } }
-		private bool AyNQQHsYrw { get { return m_bSlipOpened; } set { m_bSlipOpened = value; } }
-		private bool f76QPLWeyj { get { return maritalStatusPageLoaded; } set { maritalStatusPageLoaded = value; } }
-		private MedicalExpensesCtl sx { get { return medicalExpensesCtl1; } set { medicalExpensesCtl1 = value; } }
-		private OpenFileDialog tw { get { return openFileDialog1; } }
 
 		/// <summary>Items of the title list, which the designer filled.</summary>
 		private static readonly object[] englishTitles = { "Mr.", "Mrs.", "Miss", "Ms." };
@@ -233,14 +183,12 @@ namespace ZenleRex
 		// Helpers that one handler file calls under another name than the file that holds them.
 		private void CheckPersonalInfo() { UpdateAddressNextButton(); }
 		private void CheckSpouseInfo() { ValidateSpouseInfo(); }
-		private void SbKw4GZ60g() { ValidateSpouseInfo(); }
 		private void UpdateSpouseInfo() { ValidateSpouseInfo(); }
 		private void UpdateNetIncome() { UpdateStatusNextButton(); }
 		private void UpdateSpouseIncomeState() { UpdateStatusNextButton(); }
 		private void UpdateSpouseControls() { OptionCheckBox_CheckedChanged(this, EventArgs.Empty); }
 		private void SetTitle(string firstName, string lastName) { SetWizardTitle(firstName, lastName); }
 		private void UpdateTextBoxes(string firstName, string lastName) { SetWizardTitle(firstName, lastName); }
-		private string vt(object province) { return TranslateProvince(province); }
 		private bool IsLetter(string name) { return IsValidName(name); }
 		/// <summary>
 		/// Finish leaves the shown page as Next does (WizardPageLeave saves the personal page when it
@@ -268,50 +216,50 @@ namespace ZenleRex
 			this.titleLabel = new Label();
 			this.titleComboBox = new ComboBox();
 			this.firstNameLabel = new Label();
-			this.wbEcbfR0y4 = new TextBox();
+			this.firstNameTextBox = new TextBox();
 			this.lastNameLabel = new Label();
-			this.ss = new TextBox();
+			this.lastNameTextBox = new TextBox();
 			this.initialLabel = new Label();
-			this.to = new TextBox();
+			this.initialTextBox = new TextBox();
 			this.firstReturnCheckBox = new CheckBox();
 			this.nameChangedCheckBox = new CheckBox();
 			this.nameUnchangedCheckBox = new CheckBox();
 			this.sinLabel = new Label();
-			this.ZCXKQW8OKk = new TextBox();
-			this.RFEKjvNh0t = new TextBox();
-			this.XitKCeT5SI = new TextBox();
+			this.sin1TextBox = new TextBox();
+			this.sin2TextBox = new TextBox();
+			this.sin3TextBox = new TextBox();
 			this.birthDateLabel = new Label();
 			this.birthYearLabel = new Label();
-			this.Vv2Kwx9Qw6 = new TextBox();
+			this.birthYearTextBox = new TextBox();
 			this.birthMonthLabel = new Label();
 			this.birthMonthComboBox = new ComboBox();
 			this.birthDayLabel = new Label();
 			this.choiceComboBox1 = new ComboBox();
 			this.addressPage = new Crownwood.Magic.Controls.WizardPage();
 			this.careOfLabel = new Label();
-			this.Cu6sEBnbx1 = new TextBox();
+			this.careOfTextBox = new TextBox();
 			this.streetLabel = new Label();
-			this.FWGKLQ843u = new TextBox();
+			this.streetTextBox = new TextBox();
 			this.poBoxLabel = new Label();
-			this.syj8fUg602 = new TextBox();
+			this.poBoxTextBox = new TextBox();
 			this.rrLabel = new Label();
-			this.T9bFpo37wI = new TextBox();
+			this.rrTextBox = new TextBox();
 			this.cityLabel = new Label();
-			this.J4yK97Y1dJ = new TextBox();
+			this.cityTextBox = new TextBox();
 			this.provinceLabel = new Label();
 			this.choiceComboBox2 = new ComboBox();
 			this.postalCodeLabel = new Label();
-			this.pMCKyUs57X = new TextBox();
-			this.tg = new TextBox();
+			this.postalCode1TextBox = new TextBox();
+			this.postalCode2TextBox = new TextBox();
 			this.addressGroupBox = new GroupBox();
 			this.homePhoneLabel = new Label();
-			this.sP08w7o5JM = new TextBox();
-			this.tf = new TextBox();
-			this.ZHe8c7NfIe = new TextBox();
+			this.homePhone1TextBox = new TextBox();
+			this.homePhone2TextBox = new TextBox();
+			this.homePhone3TextBox = new TextBox();
 			this.workPhoneLabel = new Label();
-			this.ps08tQuNJ6 = new TextBox();
-			this.K32KMuaZdR = new TextBox();
-			this.bO18KslOds = new TextBox();
+			this.workPhone1TextBox = new TextBox();
+			this.workPhone2TextBox = new TextBox();
+			this.workPhone3TextBox = new TextBox();
 			this.residenceProvinceLabel = new Label();
 			this.residenceProvinceComboBox = new ComboBox();
 			this.currentProvinceLabel = new Label();
@@ -468,22 +416,22 @@ namespace ZenleRex
 			this.bankruptcyQuestionLabel = new Label();
 			this.bankruptcyYesCheckBox = new CheckBox();
 			this.bankruptcyDateLabel = new Label();
-			this.X3QFVupvCK = new DateTimePicker();
+			this.bankruptcyDatePicker = new DateTimePicker();
 			this.postBankruptcyIncomeLabel = new Label();
-			this.LRkFi8waVM = new TextBox();
+			this.postBankruptcyIncomeTextBox = new TextBox();
 			this.bankruptcyNoteLabel = new Label();
 			this.deceasedQuestionLabel = new Label();
 			this.deceasedYesCheckBox = new CheckBox();
 			this.deathDateLabel = new Label();
-			this.ZkkF2afX1h = new DateTimePicker();
+			this.deathDatePicker = new DateTimePicker();
 			this.deceasedNoteLabel = new Label();
 			this.residencyChangeLabel = new Label();
-			this.RtHF4Athab = new CheckBox();
+			this.entryDateCheckBox = new CheckBox();
 			this.entryDateLabel = new Label();
-			this.MyhF0da7d6 = new DateTimePicker();
-			this.XjXFgkPiIG = new CheckBox();
+			this.entryDatePicker = new DateTimePicker();
+			this.departureDateCheckBox = new CheckBox();
 			this.departureDateLabel = new Label();
-			this.P4AFuuZjQj = new DateTimePicker();
+			this.departureDatePicker = new DateTimePicker();
 			this.residencyNoteLabel = new Label();
 			this.y95FcS4hQD = new RadioButton();
 			this.UGpSjoVpJ3 = new RadioButton();
@@ -502,10 +450,10 @@ namespace ZenleRex
 			this.postContactMailRadioButton = new RadioButton();
 			this.postContactClientRadioButton = new RadioButton();
 			this.postAssessmentContactGroupBox = new GroupBox();
-			this.wc8sjKOIme = new Label();
-			this.uf = new DateTimePicker();
+			this.t183eDateLabel = new Label();
+			this.t183eDatePicker = new DateTimePicker();
 			this.descriptionLabel = new Label();
-			this.XRws7CZ2Pf = new TextBox();
+			this.descriptionTextBox = new TextBox();
 			this.spouseReturnPage = new Crownwood.Magic.Controls.WizardPage();
 			this.spouseReturnLabel = new Label();
 			this.linkedReturnPage = new Crownwood.Magic.Controls.WizardPage();
@@ -528,50 +476,50 @@ namespace ZenleRex
 			this.titleLabel.Location = new Point(12, 8); this.titleLabel.Size = new Size(200, 20); this.titleLabel.Text = "Title:"; this.personalInfoPage.Controls.Add(this.titleLabel);
 			this.titleComboBox.Location = new Point(218, 8); this.titleComboBox.Size = new Size(150, 21); this.personalInfoPage.Controls.Add(this.titleComboBox);
 			this.firstNameLabel.Location = new Point(12, 35); this.firstNameLabel.Size = new Size(200, 20); this.firstNameLabel.Text = "First name:"; this.personalInfoPage.Controls.Add(this.firstNameLabel);
-			this.wbEcbfR0y4.Location = new Point(218, 35); this.wbEcbfR0y4.Size = new Size(120, 20); this.personalInfoPage.Controls.Add(this.wbEcbfR0y4);
+			this.firstNameTextBox.Location = new Point(218, 35); this.firstNameTextBox.Size = new Size(120, 20); this.personalInfoPage.Controls.Add(this.firstNameTextBox);
 			this.lastNameLabel.Location = new Point(12, 61); this.lastNameLabel.Size = new Size(200, 20); this.lastNameLabel.Text = "Last name:"; this.personalInfoPage.Controls.Add(this.lastNameLabel);
-			this.ss.Location = new Point(218, 61); this.ss.Size = new Size(120, 20); this.personalInfoPage.Controls.Add(this.ss);
+			this.lastNameTextBox.Location = new Point(218, 61); this.lastNameTextBox.Size = new Size(120, 20); this.personalInfoPage.Controls.Add(this.lastNameTextBox);
 			this.initialLabel.Location = new Point(12, 87); this.initialLabel.Size = new Size(200, 20); this.initialLabel.Text = "Initial:"; this.personalInfoPage.Controls.Add(this.initialLabel);
-			this.to.Location = new Point(218, 87); this.to.Size = new Size(30, 20); this.to.MaxLength = 1; this.personalInfoPage.Controls.Add(this.to);
+			this.initialTextBox.Location = new Point(218, 87); this.initialTextBox.Size = new Size(30, 20); this.initialTextBox.MaxLength = 1; this.personalInfoPage.Controls.Add(this.initialTextBox);
 			this.firstReturnCheckBox.Location = new Point(12, 113); this.firstReturnCheckBox.Size = new Size(560, 22); this.firstReturnCheckBox.Text = "Check if this is your first return or"; this.personalInfoPage.Controls.Add(this.firstReturnCheckBox);
 			this.nameChangedCheckBox.Location = new Point(12, 141); this.nameChangedCheckBox.Size = new Size(560, 22); this.nameChangedCheckBox.Text = "Check if your name has changed since your last return."; this.personalInfoPage.Controls.Add(this.nameChangedCheckBox);
 			this.nameUnchangedCheckBox.Location = new Point(12, 169); this.nameUnchangedCheckBox.Size = new Size(560, 22); this.nameUnchangedCheckBox.Text = "Otherwise, check to confirm that your name has not changed since your last return"; this.personalInfoPage.Controls.Add(this.nameUnchangedCheckBox);
 			this.sinLabel.Location = new Point(12, 197); this.sinLabel.Size = new Size(200, 20); this.sinLabel.Text = "Enter your SIN"; this.personalInfoPage.Controls.Add(this.sinLabel);
-			this.ZCXKQW8OKk.Location = new Point(218, 197); this.ZCXKQW8OKk.Size = new Size(40, 20); this.ZCXKQW8OKk.MaxLength = 3; this.personalInfoPage.Controls.Add(this.ZCXKQW8OKk);
-			this.RFEKjvNh0t.Location = new Point(264, 197); this.RFEKjvNh0t.Size = new Size(40, 20); this.RFEKjvNh0t.MaxLength = 3; this.personalInfoPage.Controls.Add(this.RFEKjvNh0t);
-			this.XitKCeT5SI.Location = new Point(310, 197); this.XitKCeT5SI.Size = new Size(40, 20); this.XitKCeT5SI.MaxLength = 3; this.personalInfoPage.Controls.Add(this.XitKCeT5SI);
+			this.sin1TextBox.Location = new Point(218, 197); this.sin1TextBox.Size = new Size(40, 20); this.sin1TextBox.MaxLength = 3; this.personalInfoPage.Controls.Add(this.sin1TextBox);
+			this.sin2TextBox.Location = new Point(264, 197); this.sin2TextBox.Size = new Size(40, 20); this.sin2TextBox.MaxLength = 3; this.personalInfoPage.Controls.Add(this.sin2TextBox);
+			this.sin3TextBox.Location = new Point(310, 197); this.sin3TextBox.Size = new Size(40, 20); this.sin3TextBox.MaxLength = 3; this.personalInfoPage.Controls.Add(this.sin3TextBox);
 			this.birthDateLabel.Location = new Point(12, 223); this.birthDateLabel.Size = new Size(576, 20); this.birthDateLabel.Text = "Enter your date of birth"; this.personalInfoPage.Controls.Add(this.birthDateLabel);
 			this.birthYearLabel.Location = new Point(12, 249); this.birthYearLabel.Size = new Size(200, 20); this.birthYearLabel.Text = "Enter the year:"; this.personalInfoPage.Controls.Add(this.birthYearLabel);
-			this.Vv2Kwx9Qw6.Location = new Point(218, 249); this.Vv2Kwx9Qw6.Size = new Size(50, 20); this.Vv2Kwx9Qw6.MaxLength = 4; this.personalInfoPage.Controls.Add(this.Vv2Kwx9Qw6);
+			this.birthYearTextBox.Location = new Point(218, 249); this.birthYearTextBox.Size = new Size(50, 20); this.birthYearTextBox.MaxLength = 4; this.personalInfoPage.Controls.Add(this.birthYearTextBox);
 			this.birthMonthLabel.Location = new Point(12, 275); this.birthMonthLabel.Size = new Size(200, 20); this.birthMonthLabel.Text = "Choose the month:"; this.personalInfoPage.Controls.Add(this.birthMonthLabel);
 			this.birthMonthComboBox.Location = new Point(218, 275); this.birthMonthComboBox.Size = new Size(150, 21); this.personalInfoPage.Controls.Add(this.birthMonthComboBox);
 			this.birthDayLabel.Location = new Point(12, 302); this.birthDayLabel.Size = new Size(200, 20); this.birthDayLabel.Text = "Choose the day:"; this.personalInfoPage.Controls.Add(this.birthDayLabel);
 			this.choiceComboBox1.Location = new Point(218, 302); this.choiceComboBox1.Size = new Size(150, 21); for (int day = 1; day <= 31; day++) this.choiceComboBox1.Items.Add(day.ToString()); this.personalInfoPage.Controls.Add(this.choiceComboBox1);
 			this.addressPage.SubTitle = "Personal information - Address"; this.addressPage.AutoScroll = true;
 			this.careOfLabel.Location = new Point(10, 20); this.careOfLabel.Size = new Size(200, 20); this.careOfLabel.Text = "Care of:"; this.addressGroupBox.Controls.Add(this.careOfLabel);
-			this.Cu6sEBnbx1.Location = new Point(216, 20); this.Cu6sEBnbx1.Size = new Size(280, 20); this.addressGroupBox.Controls.Add(this.Cu6sEBnbx1);
+			this.careOfTextBox.Location = new Point(216, 20); this.careOfTextBox.Size = new Size(280, 20); this.addressGroupBox.Controls.Add(this.careOfTextBox);
 			this.streetLabel.Location = new Point(10, 46); this.streetLabel.Size = new Size(257, 20); this.streetLabel.Text = "Mailing address: apt. no. and street:"; this.addressGroupBox.Controls.Add(this.streetLabel);
-			this.FWGKLQ843u.Location = new Point(273, 46); this.FWGKLQ843u.Size = new Size(280, 20); this.addressGroupBox.Controls.Add(this.FWGKLQ843u);
+			this.streetTextBox.Location = new Point(273, 46); this.streetTextBox.Size = new Size(280, 20); this.addressGroupBox.Controls.Add(this.streetTextBox);
 			this.poBoxLabel.Location = new Point(10, 72); this.poBoxLabel.Size = new Size(200, 20); this.poBoxLabel.Text = "PO Box"; this.addressGroupBox.Controls.Add(this.poBoxLabel);
-			this.syj8fUg602.Location = new Point(216, 72); this.syj8fUg602.Size = new Size(120, 20); this.addressGroupBox.Controls.Add(this.syj8fUg602);
+			this.poBoxTextBox.Location = new Point(216, 72); this.poBoxTextBox.Size = new Size(120, 20); this.addressGroupBox.Controls.Add(this.poBoxTextBox);
 			this.rrLabel.Location = new Point(342, 72); this.rrLabel.Size = new Size(37, 20); this.rrLabel.Text = "RR"; this.addressGroupBox.Controls.Add(this.rrLabel);
-			this.T9bFpo37wI.Location = new Point(385, 72); this.T9bFpo37wI.Size = new Size(120, 20); this.addressGroupBox.Controls.Add(this.T9bFpo37wI);
+			this.rrTextBox.Location = new Point(385, 72); this.rrTextBox.Size = new Size(120, 20); this.addressGroupBox.Controls.Add(this.rrTextBox);
 			this.cityLabel.Location = new Point(10, 98); this.cityLabel.Size = new Size(200, 20); this.cityLabel.Text = "City:"; this.addressGroupBox.Controls.Add(this.cityLabel);
-			this.J4yK97Y1dJ.Location = new Point(216, 98); this.J4yK97Y1dJ.Size = new Size(200, 20); this.addressGroupBox.Controls.Add(this.J4yK97Y1dJ);
+			this.cityTextBox.Location = new Point(216, 98); this.cityTextBox.Size = new Size(200, 20); this.addressGroupBox.Controls.Add(this.cityTextBox);
 			this.provinceLabel.Location = new Point(10, 124); this.provinceLabel.Size = new Size(200, 20); this.provinceLabel.Text = "Province or territory:"; this.addressGroupBox.Controls.Add(this.provinceLabel);
 			this.choiceComboBox2.Location = new Point(216, 124); this.choiceComboBox2.Size = new Size(150, 21); this.choiceComboBox2.Items.AddRange(new object[] { "AB", "BC", "MB", "NB", "NL", "NS", "NT", "NU", "ON", "PE", "QC", "SK", "YT" }); this.addressGroupBox.Controls.Add(this.choiceComboBox2);
 			this.postalCodeLabel.Location = new Point(10, 151); this.postalCodeLabel.Size = new Size(200, 20); this.postalCodeLabel.Text = "Postal code:"; this.addressGroupBox.Controls.Add(this.postalCodeLabel);
-			this.pMCKyUs57X.Location = new Point(216, 151); this.pMCKyUs57X.Size = new Size(40, 20); this.pMCKyUs57X.MaxLength = 3; this.addressGroupBox.Controls.Add(this.pMCKyUs57X);
-			this.tg.Location = new Point(262, 151); this.tg.Size = new Size(40, 20); this.tg.MaxLength = 3; this.addressGroupBox.Controls.Add(this.tg);
+			this.postalCode1TextBox.Location = new Point(216, 151); this.postalCode1TextBox.Size = new Size(40, 20); this.postalCode1TextBox.MaxLength = 3; this.addressGroupBox.Controls.Add(this.postalCode1TextBox);
+			this.postalCode2TextBox.Location = new Point(262, 151); this.postalCode2TextBox.Size = new Size(40, 20); this.postalCode2TextBox.MaxLength = 3; this.addressGroupBox.Controls.Add(this.postalCode2TextBox);
 			this.addressGroupBox.Location = new Point(12, 8); this.addressGroupBox.Size = new Size(580, 179); this.addressGroupBox.Text = "Address"; this.addressPage.Controls.Add(this.addressGroupBox);
 			this.homePhoneLabel.Location = new Point(12, 193); this.homePhoneLabel.Size = new Size(200, 20); this.homePhoneLabel.Text = "Home phone:"; this.addressPage.Controls.Add(this.homePhoneLabel);
-			this.sP08w7o5JM.Location = new Point(218, 193); this.sP08w7o5JM.Size = new Size(40, 20); this.sP08w7o5JM.MaxLength = 3; this.addressPage.Controls.Add(this.sP08w7o5JM);
-			this.tf.Location = new Point(264, 193); this.tf.Size = new Size(40, 20); this.tf.MaxLength = 3; this.addressPage.Controls.Add(this.tf);
-			this.ZHe8c7NfIe.Location = new Point(310, 193); this.ZHe8c7NfIe.Size = new Size(50, 20); this.ZHe8c7NfIe.MaxLength = 4; this.addressPage.Controls.Add(this.ZHe8c7NfIe);
+			this.homePhone1TextBox.Location = new Point(218, 193); this.homePhone1TextBox.Size = new Size(40, 20); this.homePhone1TextBox.MaxLength = 3; this.addressPage.Controls.Add(this.homePhone1TextBox);
+			this.homePhone2TextBox.Location = new Point(264, 193); this.homePhone2TextBox.Size = new Size(40, 20); this.homePhone2TextBox.MaxLength = 3; this.addressPage.Controls.Add(this.homePhone2TextBox);
+			this.homePhone3TextBox.Location = new Point(310, 193); this.homePhone3TextBox.Size = new Size(50, 20); this.homePhone3TextBox.MaxLength = 4; this.addressPage.Controls.Add(this.homePhone3TextBox);
 			this.workPhoneLabel.Location = new Point(12, 219); this.workPhoneLabel.Size = new Size(200, 20); this.workPhoneLabel.Text = "Work phone:"; this.addressPage.Controls.Add(this.workPhoneLabel);
-			this.ps08tQuNJ6.Location = new Point(218, 219); this.ps08tQuNJ6.Size = new Size(40, 20); this.ps08tQuNJ6.MaxLength = 3; this.addressPage.Controls.Add(this.ps08tQuNJ6);
-			this.K32KMuaZdR.Location = new Point(264, 219); this.K32KMuaZdR.Size = new Size(40, 20); this.K32KMuaZdR.MaxLength = 3; this.addressPage.Controls.Add(this.K32KMuaZdR);
-			this.bO18KslOds.Location = new Point(310, 219); this.bO18KslOds.Size = new Size(50, 20); this.bO18KslOds.MaxLength = 4; this.addressPage.Controls.Add(this.bO18KslOds);
+			this.workPhone1TextBox.Location = new Point(218, 219); this.workPhone1TextBox.Size = new Size(40, 20); this.workPhone1TextBox.MaxLength = 3; this.addressPage.Controls.Add(this.workPhone1TextBox);
+			this.workPhone2TextBox.Location = new Point(264, 219); this.workPhone2TextBox.Size = new Size(40, 20); this.workPhone2TextBox.MaxLength = 3; this.addressPage.Controls.Add(this.workPhone2TextBox);
+			this.workPhone3TextBox.Location = new Point(310, 219); this.workPhone3TextBox.Size = new Size(50, 20); this.workPhone3TextBox.MaxLength = 4; this.addressPage.Controls.Add(this.workPhone3TextBox);
 			this.residenceProvinceLabel.Location = new Point(12, 245); this.residenceProvinceLabel.Size = new Size(576, 36); this.residenceProvinceLabel.Text = "Enter the province or territory where you resided on December 31, " + TaxEngineManager.TAX_YEARST + ":"; this.addressPage.Controls.Add(this.residenceProvinceLabel);
 			this.residenceProvinceComboBox.Location = new Point(12, 287); this.residenceProvinceComboBox.Size = new Size(200, 21); this.addressPage.Controls.Add(this.residenceProvinceComboBox);
 			this.currentProvinceLabel.Location = new Point(12, 314); this.currentProvinceLabel.Size = new Size(576, 36); this.currentProvinceLabel.Text = "Enter the province or territory where you currently reside if it is not the one in your mailing address:"; this.addressPage.Controls.Add(this.currentProvinceLabel);
@@ -659,9 +607,9 @@ namespace ZenleRex
 			this.provincialInfoPage.SubTitle = "Provincial information"; this.provincialInfoPage.AutoScroll = true;
 			this.checklistPage.SubTitle = "Please check the boxes that apply to you"; this.checklistPage.AutoScroll = true;
 			this.tabPage1.AutoScroll = true; this.tabPage1.Text = "Slips"; this.tabControl1.Controls.Add(this.tabPage1);
-			this.checkedListBox1.Location = new Point(10, 20); this.checkedListBox1.Size = new Size(540, 140); this.checkedListBox1.Items.AddRange(sn); this.checkedListBox1.CheckOnClick = true; this.slipsGroupBox.Controls.Add(this.checkedListBox1);
+			this.checkedListBox1.Location = new Point(10, 20); this.checkedListBox1.Size = new Size(540, 140); this.checkedListBox1.Items.AddRange(englishExtraOptions); this.checkedListBox1.CheckOnClick = true; this.slipsGroupBox.Controls.Add(this.checkedListBox1);
 			this.slipsGroupBox.Location = new Point(8, 8); this.slipsGroupBox.Size = new Size(560, 168); this.slipsGroupBox.Text = "Slips"; this.tabPage1.Controls.Add(this.slipsGroupBox);
-			this.checkedListBox2.Location = new Point(10, 20); this.checkedListBox2.Size = new Size(540, 100); this.checkedListBox2.Items.AddRange(so); this.checkedListBox2.CheckOnClick = true; this.releveGroupBox.Controls.Add(this.checkedListBox2);
+			this.checkedListBox2.Location = new Point(10, 20); this.checkedListBox2.Size = new Size(540, 100); this.checkedListBox2.Items.AddRange(englishReleves); this.checkedListBox2.CheckOnClick = true; this.releveGroupBox.Controls.Add(this.checkedListBox2);
 			this.releveGroupBox.Location = new Point(8, 182); this.releveGroupBox.Size = new Size(560, 128); this.releveGroupBox.Text = "Relevés"; this.tabPage1.Controls.Add(this.releveGroupBox);
 			this.tabPage2.AutoScroll = true; this.tabPage2.Text = "Common tax information"; this.tabControl1.Controls.Add(this.tabPage2);
 			this.politicalCheckBox.Location = new Point(10, 20); this.politicalCheckBox.Size = new Size(540, 22); this.politicalCheckBox.Text = "Political: check if you are claiming political contributions"; this.commonTaxInfoGroupBox.Controls.Add(this.politicalCheckBox);
@@ -728,22 +676,22 @@ namespace ZenleRex
 			this.bankruptcyQuestionLabel.Location = new Point(12, 8); this.bankruptcyQuestionLabel.Size = new Size(226, 20); this.bankruptcyQuestionLabel.Text = "Is this a pre-bankruptcy return?"; this.specialSituationsPage.Controls.Add(this.bankruptcyQuestionLabel);
 			this.bankruptcyYesCheckBox.Location = new Point(244, 8); this.bankruptcyYesCheckBox.Size = new Size(65, 22); this.bankruptcyYesCheckBox.Text = "Yes"; this.specialSituationsPage.Controls.Add(this.bankruptcyYesCheckBox);
 			this.bankruptcyDateLabel.Location = new Point(12, 36); this.bankruptcyDateLabel.Size = new Size(207, 20); this.bankruptcyDateLabel.Text = "Enter the date of bankruptcy:"; this.specialSituationsPage.Controls.Add(this.bankruptcyDateLabel);
-			this.X3QFVupvCK.Location = new Point(225, 36); this.X3QFVupvCK.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.X3QFVupvCK);
+			this.bankruptcyDatePicker.Location = new Point(225, 36); this.bankruptcyDatePicker.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.bankruptcyDatePicker);
 			this.postBankruptcyIncomeLabel.Location = new Point(12, 62); this.postBankruptcyIncomeLabel.Size = new Size(320, 20); this.postBankruptcyIncomeLabel.Text = "Enter the net income for the post-bankruptcy period:"; this.specialSituationsPage.Controls.Add(this.postBankruptcyIncomeLabel);
-			this.LRkFi8waVM.Location = new Point(338, 62); this.LRkFi8waVM.Size = new Size(120, 20); this.specialSituationsPage.Controls.Add(this.LRkFi8waVM);
+			this.postBankruptcyIncomeTextBox.Location = new Point(338, 62); this.postBankruptcyIncomeTextBox.Size = new Size(120, 20); this.specialSituationsPage.Controls.Add(this.postBankruptcyIncomeTextBox);
 			this.bankruptcyNoteLabel.Location = new Point(12, 88); this.bankruptcyNoteLabel.Size = new Size(576, 20); this.bankruptcyNoteLabel.Text = "Please note that many credits are prorated by the number of days before the date of bankruptcy."; this.specialSituationsPage.Controls.Add(this.bankruptcyNoteLabel);
 			this.deceasedQuestionLabel.Location = new Point(12, 114); this.deceasedQuestionLabel.Size = new Size(257, 20); this.deceasedQuestionLabel.Text = "Is this return for a deceased person?"; this.specialSituationsPage.Controls.Add(this.deceasedQuestionLabel);
 			this.deceasedYesCheckBox.Location = new Point(275, 114); this.deceasedYesCheckBox.Size = new Size(65, 22); this.deceasedYesCheckBox.Text = "Yes"; this.specialSituationsPage.Controls.Add(this.deceasedYesCheckBox);
 			this.deathDateLabel.Location = new Point(12, 142); this.deathDateLabel.Size = new Size(200, 20); this.deathDateLabel.Text = "Enter the date of death:"; this.specialSituationsPage.Controls.Add(this.deathDateLabel);
-			this.ZkkF2afX1h.Location = new Point(218, 142); this.ZkkF2afX1h.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.ZkkF2afX1h);
+			this.deathDatePicker.Location = new Point(218, 142); this.deathDatePicker.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.deathDatePicker);
 			this.deceasedNoteLabel.Location = new Point(12, 168); this.deceasedNoteLabel.Size = new Size(576, 20); this.deceasedNoteLabel.Text = "Please note that some credits are not allowed"; this.specialSituationsPage.Controls.Add(this.deceasedNoteLabel);
 			this.residencyChangeLabel.Location = new Point(12, 194); this.residencyChangeLabel.Size = new Size(576, 36); this.residencyChangeLabel.Text = "If you became or ceased to be a resident of Canada in " + TaxEngineManager.TAX_YEARST + ", give:"; this.specialSituationsPage.Controls.Add(this.residencyChangeLabel);
-			this.RtHF4Athab.Location = new Point(12, 236); this.RtHF4Athab.Size = new Size(20, 22); this.specialSituationsPage.Controls.Add(this.RtHF4Athab);
+			this.entryDateCheckBox.Location = new Point(12, 236); this.entryDateCheckBox.Size = new Size(20, 22); this.specialSituationsPage.Controls.Add(this.entryDateCheckBox);
 			this.entryDateLabel.Location = new Point(38, 236); this.entryDateLabel.Size = new Size(144, 20); this.entryDateLabel.Text = "Your date of entry:"; this.specialSituationsPage.Controls.Add(this.entryDateLabel);
-			this.MyhF0da7d6.Location = new Point(188, 236); this.MyhF0da7d6.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.MyhF0da7d6);
-			this.XjXFgkPiIG.Location = new Point(12, 264); this.XjXFgkPiIG.Size = new Size(20, 22); this.specialSituationsPage.Controls.Add(this.XjXFgkPiIG);
+			this.entryDatePicker.Location = new Point(188, 236); this.entryDatePicker.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.entryDatePicker);
+			this.departureDateCheckBox.Location = new Point(12, 264); this.departureDateCheckBox.Size = new Size(20, 22); this.specialSituationsPage.Controls.Add(this.departureDateCheckBox);
 			this.departureDateLabel.Location = new Point(38, 264); this.departureDateLabel.Size = new Size(169, 20); this.departureDateLabel.Text = "Your date of departure:"; this.specialSituationsPage.Controls.Add(this.departureDateLabel);
-			this.P4AFuuZjQj.Location = new Point(213, 264); this.P4AFuuZjQj.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.P4AFuuZjQj);
+			this.departureDatePicker.Location = new Point(213, 264); this.departureDatePicker.Size = new Size(150, 20); this.specialSituationsPage.Controls.Add(this.departureDatePicker);
 			this.residencyNoteLabel.Location = new Point(12, 292); this.residencyNoteLabel.Size = new Size(576, 20); this.residencyNoteLabel.Text = "Please note that many credits are prorated by the number of days spent in Canada."; this.specialSituationsPage.Controls.Add(this.residencyNoteLabel);
 			this.y95FcS4hQD.Location = new Point(12, 318); this.y95FcS4hQD.Size = new Size(51, 22); this.y95FcS4hQD.Text = "1"; this.specialSituationsPage.Controls.Add(this.y95FcS4hQD);
 			this.UGpSjoVpJ3.Location = new Point(69, 318); this.UGpSjoVpJ3.Size = new Size(51, 22); this.UGpSjoVpJ3.Text = "2"; this.specialSituationsPage.Controls.Add(this.UGpSjoVpJ3);
@@ -765,10 +713,10 @@ namespace ZenleRex
 			this.postContactMailRadioButton.Location = new Point(158, 20); this.postContactMailRadioButton.Size = new Size(149, 22); this.postContactMailRadioButton.Text = "Contact by mail"; this.postAssessmentContactGroupBox.Controls.Add(this.postContactMailRadioButton);
 			this.postContactClientRadioButton.Location = new Point(313, 20); this.postContactClientRadioButton.Size = new Size(170, 22); this.postContactClientRadioButton.Text = "Contact the client"; this.postAssessmentContactGroupBox.Controls.Add(this.postContactClientRadioButton);
 			this.postAssessmentContactGroupBox.Location = new Point(12, 268); this.postAssessmentContactGroupBox.Size = new Size(580, 50); this.postAssessmentContactGroupBox.Text = "Method to contact the tax preparer about the post-assessment review"; this.taxProfessionalPage.Controls.Add(this.postAssessmentContactGroupBox);
-			this.wc8sjKOIme.Location = new Point(12, 324); this.wc8sjKOIme.Size = new Size(200, 20); this.wc8sjKOIme.Text = "Date:"; this.taxProfessionalPage.Controls.Add(this.wc8sjKOIme);
-			this.uf.Location = new Point(218, 324); this.uf.Size = new Size(150, 20); this.taxProfessionalPage.Controls.Add(this.uf);
+			this.t183eDateLabel.Location = new Point(12, 324); this.t183eDateLabel.Size = new Size(200, 20); this.t183eDateLabel.Text = "Date:"; this.taxProfessionalPage.Controls.Add(this.t183eDateLabel);
+			this.t183eDatePicker.Location = new Point(218, 324); this.t183eDatePicker.Size = new Size(150, 20); this.taxProfessionalPage.Controls.Add(this.t183eDatePicker);
 			this.descriptionLabel.Location = new Point(12, 350); this.descriptionLabel.Size = new Size(200, 20); this.descriptionLabel.Text = "Description:"; this.taxProfessionalPage.Controls.Add(this.descriptionLabel);
-			this.XRws7CZ2Pf.Location = new Point(218, 350); this.XRws7CZ2Pf.Size = new Size(400, 20); this.taxProfessionalPage.Controls.Add(this.XRws7CZ2Pf);
+			this.descriptionTextBox.Location = new Point(218, 350); this.descriptionTextBox.Size = new Size(400, 20); this.taxProfessionalPage.Controls.Add(this.descriptionTextBox);
 			this.spouseReturnPage.SubTitle = "Your spouse's return"; this.spouseReturnPage.AutoScroll = true; this.spouseReturnPage.Tag = "N";
 			this.spouseReturnLabel.Location = new Point(12, 8); this.spouseReturnLabel.Size = new Size(576, 20); this.spouseReturnLabel.Text = "Click Next to enter your spouse's information in the linked return."; this.spouseReturnPage.Controls.Add(this.spouseReturnLabel);
 			this.linkedReturnPage.SubTitle = "Linked return"; this.linkedReturnPage.AutoScroll = true; this.linkedReturnPage.Tag = "N";
@@ -825,39 +773,39 @@ namespace ZenleRex
 			this.wizardControl1.WizardPages.Add(this.linkedReturnPage);
 			this.wizardControl1.WizardPages.Add(this.finishPage);
 
-			this.wbEcbfR0y4.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.wbEcbfR0y4.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
-			this.ss.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.ss.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
+			this.firstNameTextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.firstNameTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
+			this.lastNameTextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.lastNameTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
 			this.firstReturnCheckBox.CheckedChanged += new EventHandler(this.PersonalInfo_Changed);
 			this.nameChangedCheckBox.CheckedChanged += new EventHandler(this.PersonalInfo_Changed);
 			this.nameUnchangedCheckBox.CheckedChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.ZCXKQW8OKk.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
-			this.ZCXKQW8OKk.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.RFEKjvNh0t.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
-			this.RFEKjvNh0t.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.XitKCeT5SI.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
-			this.XitKCeT5SI.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.Vv2Kwx9Qw6.TextChanged += new EventHandler(this.PersonalInfo_Changed);
-			this.Vv2Kwx9Qw6.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
+			this.sin1TextBox.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
+			this.sin1TextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.sin2TextBox.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
+			this.sin2TextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.sin3TextBox.KeyPress += new KeyPressEventHandler(this.SinTextBox_KeyPress);
+			this.sin3TextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.birthYearTextBox.TextChanged += new EventHandler(this.PersonalInfo_Changed);
+			this.birthYearTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_KeyPress);
 			this.birthMonthComboBox.SelectedIndexChanged += new EventHandler(this.PersonalInfo_Changed);
 			this.choiceComboBox1.SelectedIndexChanged += new EventHandler(this.PersonalInfo_Changed);
 			this.addressPage.Enter += new EventHandler(this.AddressPage_Enter);
 			this.addressPage.Leave += new EventHandler(this.SaveAddressInfo);
-			this.Cu6sEBnbx1.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
-			this.FWGKLQ843u.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
-			this.syj8fUg602.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
-			this.T9bFpo37wI.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
-			this.J4yK97Y1dJ.TextChanged += new EventHandler(this.PersonalInfo_TaxWizard_Changed);
+			this.careOfTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
+			this.streetTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
+			this.poBoxTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
+			this.rrTextBox.KeyPress += new KeyPressEventHandler(this.PersonalInfo_TaxWizard_KeyPress);
+			this.cityTextBox.TextChanged += new EventHandler(this.PersonalInfo_TaxWizard_Changed);
 			this.choiceComboBox2.SelectedIndexChanged += new EventHandler(this.Province_TaxWizard_Personal_TextChanged);
-			this.pMCKyUs57X.KeyPress += new KeyPressEventHandler(this.PostalCode_TaxWizard_Personal_KeyPress);
-			this.tg.KeyPress += new KeyPressEventHandler(this.PostalCode2_TaxWizard_Personal_KeyPress);
-			this.sP08w7o5JM.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
-			this.tf.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
-			this.ZHe8c7NfIe.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
-			this.ps08tQuNJ6.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
-			this.K32KMuaZdR.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
-			this.bO18KslOds.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.postalCode1TextBox.KeyPress += new KeyPressEventHandler(this.PostalCode_TaxWizard_Personal_KeyPress);
+			this.postalCode2TextBox.KeyPress += new KeyPressEventHandler(this.PostalCode2_TaxWizard_Personal_KeyPress);
+			this.homePhone1TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.homePhone2TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.homePhone3TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.workPhone1TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.workPhone2TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
+			this.workPhone3TextBox.KeyPress += new KeyPressEventHandler(this.DigitOnly_TaxWizard_Personal_KeyPress);
 			this.residenceProvinceComboBox.SelectedIndexChanged += new EventHandler(this.Province_TaxWizard_Personal_SelectedIndexChanged);
 			this.residenceProvinceComboBox.KeyPress += new KeyPressEventHandler(this.ComboBox_TaxWizard_KeyPress);
 			this.currentProvinceComboBox.SelectedIndexChanged += new EventHandler(this.Province_TaxWizard_Personal_TextChangedSpouse);
@@ -986,8 +934,8 @@ namespace ZenleRex
 			this.specialSituationsPage.Leave += new EventHandler(this.Rehab_Leaving);
 			this.bankruptcyYesCheckBox.CheckedChanged += new EventHandler(this.DateOfBankruptcyCB_CheckedChanged);
 			this.deceasedYesCheckBox.CheckedChanged += new EventHandler(this.DateOfDeathCb_CheckedChanged);
-			this.RtHF4Athab.CheckedChanged += new EventHandler(this.EntryCB_CheckedChanged);
-			this.XjXFgkPiIG.CheckedChanged += new EventHandler(this.DepartureCB_CheckedChanged);
+			this.entryDateCheckBox.CheckedChanged += new EventHandler(this.EntryCB_CheckedChanged);
+			this.departureDateCheckBox.CheckedChanged += new EventHandler(this.DepartureCB_CheckedChanged);
 			this.y95FcS4hQD.CheckedChanged += new EventHandler(this.radioButtonEligible2W_CheckedChanged);
 			this.UGpSjoVpJ3.CheckedChanged += new EventHandler(this.on_rb1_CheckedChanged);
 			this.LjjSQ1xcAs.CheckedChanged += new EventHandler(this.on_rb2_CheckedChanged);

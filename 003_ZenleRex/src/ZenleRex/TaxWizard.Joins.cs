@@ -1,16 +1,18 @@
 namespace ZenleRex
 {
-	using System.Drawing;
 	using System.Windows.Forms;
 	using Crownwood.Magic.Controls;
 	using global::ZenleRex.TaxEngine;
 
 	/// <summary>
 	/// Joins for TaxWizard, whose partial files come from two decompiles: the handler files name
-	/// the same things under obfuscated names (TaxWizard.2/.6/.7) and readable ones (.3/.4/.5),
+	/// the same things under obfuscated names (TaxWizard.PersonalInfo, .SpouseAndSpecialSituations,
+	/// .TaxProfessionalAndReleves) and readable ones (.QuestionPages, .SlipsAndDeductions,
+	/// .LoadAndMaritalStatus),
 	/// and TaxWizard.cs declares its controls under generic designer names. Here each name the
-	/// handlers use for one thing is pointed at the one object: the wizard control, the engine
-	/// accessor, the shared lookup lists (filled by the static constructor in TaxWizard.7).
+	/// handlers use for one thing is pointed at the one object: the wizard control and the engine
+	/// accessor. The shared lookup lists (filled by the static constructor in
+	/// TaxWizard.TaxProfessionalAndReleves) are here too.
 	/// The remaining control fields, InitializeComponent (page order, layout, event wiring) and
 	/// the helpers the files call under other names (CheckPersonalInfo, CheckSpouseInfo, ...) are
 	/// in TaxWizard.Designer.cs.
@@ -26,9 +28,8 @@ namespace ZenleRex
 			InitializeComponent();
 		}
 
-		// The wizard control under the three names the handler files use.
+		// The wizard control under the other names the handler files use.
 		private WizardControl wizardControl { get { return wizardControl1; } }
-		private WizardControl rXRcVJXEAI { get { return wizardControl1; } }
 		private WizardControl ccnBTN_WizTaxReturn_Next { get { return wizardControl1; } }
 
 		// The current engine manager under the names the handler files use.
@@ -36,31 +37,20 @@ namespace ZenleRex
 		private TaxEngineManager GetTaxReturn() { return EngineManager; }
 		private TaxEngineManager GetProvFedIn() { return EngineManager; }
 		private TaxEngineManager GetTaxData() { return EngineManager; }
-		private TaxEngineManager AafcWW1PC7() { return EngineManager; }
 
-		// Lookup lists filled once by the static constructor (TaxWizard.7).
-		private static object[] sn, Fo9c1xSfQN, so, sp, KqycR3gqIh, XGbc0fA581, sq, XfdcgBYnhf, AoDc43EPCv, Vsvcl0rYDK;
-		// The type-level colour of TaxWizard.cs under the name the static constructor uses.
-		private static Color aVkckZfTWE { get { return sharedColor; } set { sharedColor = value; } }
-
-		// The same lists under the readable names of TaxWizard.5.
-		private static object[] englishExtraOptions { get { return sn; } }
-		private static object[] frenchExtraOptions { get { return Fo9c1xSfQN; } }
-		private static object[] englishMonths { get { return KqycR3gqIh; } }
-		private static object[] frenchMonths { get { return XGbc0fA581; } }
-		private static object[] englishProvinces { get { return sq; } }
-		private static object[] frenchProvinces { get { return XfdcgBYnhf; } }
-		private static object[] englishMaritalStatuses { get { return AoDc43EPCv; } }
-		private static object[] frenchMaritalStatuses { get { return Vsvcl0rYDK; } }
+		// Lookup lists filled once by the static constructor (TaxWizard.TaxProfessionalAndReleves);
+		// TaxWizard.LoadAndMaritalStatus fills the combo boxes from them.
+		private static object[] englishExtraOptions, frenchExtraOptions, englishReleves, frenchReleves, englishMonths, frenchMonths, englishProvinces, frenchProvinces, englishMaritalStatuses, frenchMaritalStatuses;
 
 		/// <summary>Month names in English, for other dialogs' date pickers (ChildCare).</summary>
-		public static object[] EnglishMonths { get { return KqycR3gqIh; } }
+		public static object[] EnglishMonths { get { return englishMonths; } }
 
 		/// <summary>Month names in French, for other dialogs' date pickers (ChildCare).</summary>
-		public static object[] FrenchMonths { get { return XGbc0fA581; } }
-			// Controls named in both schemes. The readable name (TaxWizard.5, which fills lists and
-		// captions) is the field; the obfuscated name (TaxWizard.2/.6, which load and save the
-		// values) points at it. Matched by the engine field each side reads or writes.
+		public static object[] FrenchMonths { get { return frenchMonths; } }
+		// Controls named in both schemes, declared under the readable name of
+		// TaxWizard.LoadAndMaritalStatus (which fills lists and captions); TaxWizard.PersonalInfo and
+		// .SpouseAndSpecialSituations, which load and save the values, use it too.
+		// Matched by the engine field each side reads or writes.
 		private ComboBox titleComboBox;                 // UserInfo.Title
 		private ComboBox residenceProvinceComboBox;     // UserInfo.ResDec31 (province on December 31)
 		private ComboBox currentProvinceComboBox;       // UserInfo.ResCur (province of residence now)
@@ -74,24 +64,10 @@ namespace ZenleRex
 		private TextBox spouseBirthYearTextBox;         // year of UserInfo.SpouseDOB
 		private ComboBox spouseBirthMonthComboBox;      // month of UserInfo.SpouseDOB
 		private ComboBox spouseBirthDayComboBox;        // day of UserInfo.SpouseDOB
-
-		private ComboBox yP88VcwYIW { get { return titleComboBox; } }
-		private ComboBox PVCKe2VlR0 { get { return residenceProvinceComboBox; } }
-		private ComboBox ta { get { return currentProvinceComboBox; } }
-		private CheckBox Dfdsh6Ukrn { get { return maritalStatusChangedCheckBox; } }
-		private CheckBox LAm8pI9e5U { get { return nameChangedCheckBox; } }
-		private CheckBox FAT8a0c3OY { get { return nameUnchangedCheckBox; } }
-		private CheckBox JgFssIvjum { get { return firstReturnCheckBox; } }
-		private ComboBox nYYSTjh9so { get { return birthMonthComboBox; } }
-		private TextBox xvrSIg9ptp { get { return spouseFirstNameTextBox; } }
-		private TextBox KVaS2JEYYS { get { return spouseLastNameTextBox; } }
-		private TextBox rsmSHLoADa { get { return spouseBirthYearTextBox; } }
-		private ComboBox op7SBQdbDG { get { return spouseBirthMonthComboBox; } }
-		private ComboBox T9MSAikXcn { get { return spouseBirthDayComboBox; } }
 	}
 }
 
-// Namespaces that TaxWizard.7 names in using directives but from which it uses nothing
+// Namespaces that TaxWizard.TaxProfessionalAndReleves names in using directives but from which it uses nothing
 // (declared empty, as Namespaces.cs does for the main window's files).
 namespace ZenleRex.TaxFormGraphics { }
 namespace ZenleRex.PrintEngine { }

@@ -15,7 +15,7 @@ namespace ZenleRex {
 			e.SetData("UserInfo","SpouseLastName",0, GetProvFedIn().GetData("UserInfo","LastName"));
 			e.SetData("UserInfo","SpouseSIN",0, GetProvFedIn().GetData("UserInfo","SIN"));
 			e.SetData("UserInfo","SpouseDOB",0,GetProvFedIn().GetData("UserInfo","DateOfBirth"));
-			if (WUCKPNdgYF){
+			if (isNewReturn){
 				e.SetData("UserInfo","MaritalStatus",0,GetProvFedIn().GetData("UserInfo","MaritalStatus"));
 				e.SetData("UserInfo","LinkedReturn",0,"No");
 				e.SetData("UserInfo","LinkedReturn",0,"Yes");
@@ -33,57 +33,57 @@ namespace ZenleRex {
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void UpdateMaritalStatus(Object sender, System.EventArgs e){
-				f76QPLWeyj=false;
-				if (UQ8K7T55tu)
+				maritalStatusPageLoaded=false;
+				if (cancelPressed)
 					return;
 				// Only list indexes 0 and 1 keep spouse details. Every other status hides the
 				// spouse pages.
-				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
-					this.wGgcafX88e.Tag="N";
-					this.sr.Tag="N";
-					this.McmSVywE5B.Tag="N";
-					this.qeCSRmFRYp.Tag="N";
+				if (maritalStatusComboBox.SelectedIndex!=0 && maritalStatusComboBox.SelectedIndex!=1){
+					this.maritalStatusPage.Tag="N";
+					this.spouseIncomePage.Tag="N";
+					this.linkedReturnPage.Tag="N";
+					this.spouseReturnPage.Tag="N";
 				}
 				else{
-					if (ui.Checked){
-						this.wGgcafX88e.Tag="N";
-						this.sr.Tag="N";
-						this.McmSVywE5B.Tag="Y";
-						if (!oVNKqB1oFH && WUCKPNdgYF)
-							this.qeCSRmFRYp.Tag="Y";
+					if (linkedReturnCheckBox.Checked){
+						this.maritalStatusPage.Tag="N";
+						this.spouseIncomePage.Tag="N";
+						this.linkedReturnPage.Tag="Y";
+						if (!spouseReturnActive && isNewReturn)
+							this.spouseReturnPage.Tag="Y";
 						else{
-							this.qeCSRmFRYp.Tag="N";
-							rXRcVJXEAI.EnableBackButton=WizardControl.Status.Yes;
+							this.spouseReturnPage.Tag="N";
+							wizardControl1.EnableBackButton=WizardControl.Status.Yes;
 						}
 					}
 					else{
-						this.wGgcafX88e.Tag="Y";
-						this.sr.Tag="Y";
-						this.qeCSRmFRYp.Tag="N";
-						this.McmSVywE5B.Tag="N";
+						this.maritalStatusPage.Tag="Y";
+						this.spouseIncomePage.Tag="Y";
+						this.spouseReturnPage.Tag="N";
+						this.linkedReturnPage.Tag="N";
 					}
 				}
 
-				if (kiBsmngQFq.SelectedIndex!=-1){
+				if (maritalStatusComboBox.SelectedIndex!=-1){
 					string oldMaritalStatus =GetProvFedIn().GetData("UserInfo","MaritalStatus").ToString();
 					// Marital status is stored as the list index plus one, as a string, so index 0
 					// is stored as "1".
-					string newMaritalStatus = Convert.ToString(kiBsmngQFq.SelectedIndex+1);
+					string newMaritalStatus = Convert.ToString(maritalStatusComboBox.SelectedIndex+1);
 					// The flag is set only on a real change, so reselecting the same status does
 					// not mark the return as modified.
 					if (!newMaritalStatus.Equals(oldMaritalStatus)){
 						GetProvFedIn().SetData("UserInfo","MaritalStatus",0,newMaritalStatus);
-						sw=true;
+						requiresRefresh=true;
 					}
 				}
-				if (this.Dfdsh6Ukrn.Checked)
+				if (this.maritalStatusChangedCheckBox.Checked)
 					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"Yes");
 				else
 					GetProvFedIn().SetData("UserInfo","MaritStChg",0,"No");
 				// For statuses without a spouse, all spouse fields are wiped and the return is
 				// unlinked. The early return skips the Netfile answer below, which is cleared here
 				// instead.
-				if (kiBsmngQFq.SelectedIndex!=0 && kiBsmngQFq.SelectedIndex!=1){
+				if (maritalStatusComboBox.SelectedIndex!=0 && maritalStatusComboBox.SelectedIndex!=1){
 					GetProvFedIn().SetData("UserInfo","SpouseSelfEmployed",0,"nil");
 					GetProvFedIn().SetData("UserInfo","SpouceNetIncome",0,0.0);					
 					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,"");
@@ -95,22 +95,22 @@ namespace ZenleRex {
 					return;
 				}
 				else{
-					if (xvrSIg9ptp.Text.Length!=0 && !IsLetter(xvrSIg9ptp.Text))
-						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,xvrSIg9ptp.Text);
-					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,xvrSIg9ptp.Text);
-					if (KVaS2JEYYS.Text.Length!=0 && !IsLetter(KVaS2JEYYS.Text))
-						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,KVaS2JEYYS.Text);
-					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,KVaS2JEYYS.Text);
+					if (spouseFirstNameTextBox.Text.Length!=0 && !IsLetter(spouseFirstNameTextBox.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,spouseFirstNameTextBox.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseFirstName",0,spouseFirstNameTextBox.Text);
+					if (spouseLastNameTextBox.Text.Length!=0 && !IsLetter(spouseLastNameTextBox.Text))
+						GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SPOUSE_BASIC,spouseLastNameTextBox.Text);
+					GetProvFedIn().SetData("UserInfo","SpouseLastName",0,spouseLastNameTextBox.Text);
 					string newDOB="";
-					if (rsmSHLoADa.Text.Length==4 && op7SBQdbDG.SelectedIndex!=-1 && T9MSAikXcn.SelectedIndex!=-1) {
+					if (spouseBirthYearTextBox.Text.Length==4 && spouseBirthMonthComboBox.SelectedIndex!=-1 && spouseBirthDayComboBox.SelectedIndex!=-1) {
 						// The date is built as yyyymmdd from zero-based list indexes, padding
 						// single digits. For example, year "1980" with month index 2 and day index
 						// 8 gives "19800309".
-						newDOB = rsmSHLoADa.Text + ((op7SBQdbDG.SelectedIndex<9) ? "0" : "") + Convert.ToString(op7SBQdbDG.SelectedIndex+1) +  ((T9MSAikXcn.SelectedIndex<9) ? "0" : "") + Convert.ToString(T9MSAikXcn.SelectedIndex+1);
+						newDOB = spouseBirthYearTextBox.Text + ((spouseBirthMonthComboBox.SelectedIndex<9) ? "0" : "") + Convert.ToString(spouseBirthMonthComboBox.SelectedIndex+1) +  ((spouseBirthDayComboBox.SelectedIndex<9) ? "0" : "") + Convert.ToString(spouseBirthDayComboBox.SelectedIndex+1);
 						// The tables are refreshed only when the date actually differs from the
 						// stored value, so an unchanged date does not trigger recalculation.
 						if (!newDOB.Equals(((Object)GetProvFedIn().GetData("UserInfo","SpouseDOB")).ToString()) ){
-							sw=true;
+							requiresRefresh=true;
 							GetProvFedIn().SetData("UserInfo","SpouseDOB",0,newDOB);
 							//the following two updates have been added to make sure that the same rules as in tax engine are followed
 							GetProvFedIn().RefreshTable("PS2");
@@ -118,11 +118,11 @@ namespace ZenleRex {
 						}
 					}
 					
-					if (KYySX51q8t.Text.Length!=0 || YRfSWZum1w.Text.Length!=0 || lgVS6eNkSv.Text.Length!=0){
+					if (spouseSin1TextBox.Text.Length!=0 || spouseSin2TextBox.Text.Length!=0 || spouseSin3TextBox.Text.Length!=0){
 						// The SIN is the three boxes joined together. It is stored only when
 						// exactly 9 digits result. Any other length raises a warning and puts
 						// focus back on the first box.
-						string sp_SIN = KYySX51q8t.Text + YRfSWZum1w.Text + lgVS6eNkSv.Text;
+						string sp_SIN = spouseSin1TextBox.Text + spouseSin2TextBox.Text + spouseSin3TextBox.Text;
 						int SIN;
 						if (!int.TryParse(sp_SIN, out SIN))
 							sp_SIN = "";
@@ -131,29 +131,29 @@ namespace ZenleRex {
 						
 						if (sp_SIN.Length != 9){
 							GetProvFedIn().ReportError(TaxEngineSeverity.Warning,MSGID.MSG_CHECK_SIN);
-							KYySX51q8t.Focus();
+							spouseSin1TextBox.Focus();
 						}
-						else if (ui.Checked){
+						else if (linkedReturnCheckBox.Checked){
 							int pId = GetProvFedIn().SpouseReturnId;
 							// A new spouse return is created only when none exists yet and the
 							// flag allows it. Otherwise the existing spouse return id is reused,
 							// so repeated visits never create a second spouse return.
-							if (!oVNKqB1oFH && pId==-1){
+							if (!spouseReturnActive && pId==-1){
 								pId = GetProvFedIn().NewSpouseReturn();
 							}
 							else
 								pId = GetProvFedIn().SpouseReturnId;
 							GetProvFedIn().SetData("UserInfo","LinkedReturn",0,"Yes");
-							GetProvFedIn().SetData("UserInfo","ThemeCL",0,Sncsk0Lwys.BackColor.ToArgb());
+							GetProvFedIn().SetData("UserInfo","ThemeCL",0,ownColorPanel.BackColor.ToArgb());
 							// The spouse engine gets the SIN both as data and through its SIN
 							// property.
 							TaxEngineManager eSpouse = TaxApplication.EngineForId(pId);
 							eSpouse.SetData("UserInfo","SIN",0,SIN);
 							eSpouse.SIN = SIN;
-							GetProvFedIn().SetData(pId,"UserInfo","FirstName",0,xvrSIg9ptp.Text);
-							GetProvFedIn().SetData(pId,"UserInfo","LastName",0,KVaS2JEYYS.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","FirstName",0,spouseFirstNameTextBox.Text);
+							GetProvFedIn().SetData(pId,"UserInfo","LastName",0,spouseLastNameTextBox.Text);
 							GetProvFedIn().SetData(pId,"UserInfo","DateOfBirth",0,newDOB);
-							GetProvFedIn().SetData(pId,"UserInfo","ThemeCL",0,gX7sl3NGxb.BackColor.ToArgb());
+							GetProvFedIn().SetData(pId,"UserInfo","ThemeCL",0,spouseColorPanel.BackColor.ToArgb());
 							// After the spouse's own identity is set, this return's details are
 							// copied into the spouse return as its spouse, which makes the link go
 							// both ways.
@@ -168,7 +168,7 @@ namespace ZenleRex {
 						GetProvFedIn().SetData("UserInfo","SpouseSIN",0,0);	
 					}
 				}
-				string value = this.naGS9niGBB.Checked ? "Yes" : "No";
+				string value = this.netfileOptionCheckBox.Checked ? "Yes" : "No";
 				GetProvFedIn().SetData("Netfile","L5527_1",0,value);
 				GetProvFedIn().RefreshTable("NETFILE");
 		}
@@ -176,48 +176,48 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void MaritalStatus_Entering(Object sender, System.EventArgs e){
 			// The guard makes entry run once. It is cleared again in the matching Leaving handler.
-			if (this.QQXQhM71jc)
+			if (this.linkedReturnPageLoaded)
 				return;
-			QQXQhM71jc=true;
-			this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.No;
+			linkedReturnPageLoaded=true;
+			this.wizardControl1.EnableNextButton=WizardControl.Status.No;
 		}
 		 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void MaritalStatus_Leaving(Object sender, System.EventArgs e){
-			QQXQhM71jc=false;
-			if (UQ8K7T55tu)
+			linkedReturnPageLoaded=false;
+			if (cancelPressed)
 				return;
 			// When the flag is set, leaving this page switches the wizard to the spouse return.
-			if (WUCKPNdgYF){
-				this.rXRcVJXEAI.EnableNextButton=WizardControl.Status.Yes;
+			if (isNewReturn){
+				this.wizardControl1.EnableNextButton=WizardControl.Status.Yes;
 				GetProvFedIn().ActivateSpouseReturn();
 			}
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBirth_Entering(Object sender, System.EventArgs e){
-			if (dTRQTjP6KE)
+			if (spouseReturnPageLoaded)
 				return;
-			dTRQTjP6KE=true;
-			this.rXRcVJXEAI.EnableBackButton=WizardControl.Status.No;
-			this.rXRcVJXEAI.EnableFinishButton=WizardControl.Status.No;
+			spouseReturnPageLoaded=true;
+			this.wizardControl1.EnableBackButton=WizardControl.Status.No;
+			this.wizardControl1.EnableFinishButton=WizardControl.Status.No;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBirth_Leaving(Object sender, System.EventArgs e){
-			dTRQTjP6KE=false;
-			if (UQ8K7T55tu)
+			spouseReturnPageLoaded=false;
+			if (cancelPressed)
 				return;
 			// After switching to the spouse return, the flags are flipped and the marital status
 			// controls are disabled, so the spouse return cannot be created or the status changed
 			// a second time.
-			if (WUCKPNdgYF){
+			if (isNewReturn){
 				GetProvFedIn().ActivateSpouseReturn();
 				UpdateTextBoxes(GetProvFedIn().GetString("UserInfo","FirstName"),GetProvFedIn().GetString("UserInfo","LastName"));
-				oVNKqB1oFH=true;
-				WUCKPNdgYF=false;
-				kiBsmngQFq.Enabled=false;
-				PVCKe2VlR0.Enabled=false;
+				spouseReturnActive=true;
+				isNewReturn=false;
+				maritalStatusComboBox.Enabled=false;
+				residenceProvinceComboBox.Enabled=false;
 			}
 		}
 		
@@ -237,14 +237,14 @@ namespace ZenleRex {
 				// the dialog.
 				fileParts = first.Split('|');
 				string file = fileParts[1];
-				tw.InitialDirectory = file.Substring(0,file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
-				tw.FileName = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
+				openFileDialog1.InitialDirectory = file.Substring(0,file.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+				openFileDialog1.FileName = file.Substring(file.LastIndexOf(System.IO.Path.DirectorySeparatorChar)+1);
 			}
-			DialogResult result = tw.ShowDialog();
+			DialogResult result = openFileDialog1.ShowDialog();
 			if (result!=DialogResult.OK)
 				return false;
 			try{
-				string file = tw.FileName;
+				string file = openFileDialog1.FileName;
 				if (!System.IO.File.Exists(file)){
 					GetProvFedIn().ReportError1(TaxEngineSeverity.Warning,MSGID.MSG_OPEN_LAST_YEAR_FILE,file);
 					return false;
@@ -266,7 +266,7 @@ namespace ZenleRex {
 				string password="";
 				try{
 					this.Cursor = Cursors.WaitCursor;
-					GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+					GetProvFedIn().ImportFromLastYear(openFileDialog1.FileName,password);						
 					this.Cursor = Cursors.Default;
 				}
 				catch(Exception e){
@@ -285,7 +285,7 @@ namespace ZenleRex {
 								throw e;
 							password = getPassword.Password;
 							this.Cursor = Cursors.WaitCursor;
-							GetProvFedIn().ImportFromLastYear(tw.FileName,password);						
+							GetProvFedIn().ImportFromLastYear(openFileDialog1.FileName,password);						
 							this.Cursor = Cursors.Default;
 							break;
 						}
@@ -312,13 +312,13 @@ namespace ZenleRex {
 				return false;
 			}
 			// On success the wizard moves forward one page.
-			rXRcVJXEAI.SelectedIndex+=1;
+			wizardControl1.SelectedIndex+=1;
 			return true;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void ClearIsSelfEmployedSelection(Object sender, System.EventArgs e){
-			DjBKXHiqPN.SelectedIndex = -1;
+			selfEmployedProvinceComboBox.SelectedIndex = -1;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -329,9 +329,9 @@ namespace ZenleRex {
 		private void extraInfoPage_Entering(Object sender, System.EventArgs e){
 			// The federal control is rebuilt on every entry, so it always reads the current return
 			// data.
-			this.sYBSMkHTIh.Controls.Clear();
-			this.sYBSMkHTIh.Controls.Add(new FedExtraInfo(GetProvFedIn()));
-			this.wA7Syjocui.Tag="N";
+			this.additionalInfoPage.Controls.Clear();
+			this.additionalInfoPage.Controls.Add(new FedExtraInfo(GetProvFedIn()));
+			this.provincialInfoPage.Tag="N";
 			// The provincial page is tagged "Y" only for the six provinces that
 			// InitializeExtraInfoPage builds a control for. Both lists must stay the same.
 			switch (GetProvFedIn().ProvSymbol){
@@ -341,7 +341,7 @@ namespace ZenleRex {
 				case "NL":
 				case "NS":
 				case "PE":
-					this.wA7Syjocui.Tag="Y";
+					this.provincialInfoPage.Tag="Y";
 					break;
 			}
 		}
@@ -350,25 +350,25 @@ namespace ZenleRex {
 		private void InitializeExtraInfoPage(Object sender, System.EventArgs e){
 			// Clearing first ensures at most one provincial control is shown. Other provinces
 			// leave the page empty.
-			this.wA7Syjocui.Controls.Clear();
+			this.provincialInfoPage.Controls.Clear();
 			switch (GetProvFedIn().ProvSymbol){
 				case "ON":
-					this.wA7Syjocui.Controls.Add(new OnExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new OnExtraInfo(GetProvFedIn()));
 					break;				
 				case "MB":
-					this.wA7Syjocui.Controls.Add(new MBExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new MBExtraInfo(GetProvFedIn()));
 					break;
 				case "NB":
-					this.wA7Syjocui.Controls.Add(new NBExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NBExtraInfo(GetProvFedIn()));
 					break;
 				case "NL":
-					this.wA7Syjocui.Controls.Add(new NLExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NLExtraInfo(GetProvFedIn()));
 					break;
 				case "NS":
-					this.wA7Syjocui.Controls.Add(new NSExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new NSExtraInfo(GetProvFedIn()));
 					break;
 				case "PE":
-					this.wA7Syjocui.Controls.Add(new PEExtraInfo(GetProvFedIn()));
+					this.provincialInfoPage.Controls.Add(new PEExtraInfo(GetProvFedIn()));
 					break;
 				default:
 					break;
@@ -378,25 +378,25 @@ namespace ZenleRex {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Medical_Entering(Object sender, System.EventArgs e){
 			// The guard keeps the medical control from being rebuilt until Leaving clears it.
-			if (uy)
+			if (medicalExpensesPageLoaded)
 				return;
-			uy=true;
+			medicalExpensesPageLoaded=true;
 			// A fresh control is created on each entry and replaces the previous one.
-			this.ur7FtrS34D.Controls.Clear();
-			this.sx = new MedicalExpensesCtl(GetProvFedIn());
-			this.sx.Location = new Point(0,0);
-			this.ur7FtrS34D.Controls.Add(this.sx);
+			this.medicalExpensesPage.Controls.Clear();
+			this.medicalExpensesCtl1 = new MedicalExpensesCtl(GetProvFedIn());
+			this.medicalExpensesCtl1.Location = new Point(0,0);
+			this.medicalExpensesPage.Controls.Add(this.medicalExpensesCtl1);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Medical_Leaving(Object sender, System.EventArgs e){
-			uy=false;
-			if (UQ8K7T55tu)
+			medicalExpensesPageLoaded=false;
+			if (cancelPressed)
 				return;
 			// Edits are written back to the return only on leaving, and not when the flag checked
 			// above makes the handler return early.
-			if (this.sx!=null)
-				this.sx.commit();
+			if (this.medicalExpensesCtl1!=null)
+				this.medicalExpensesCtl1.commit();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -440,33 +440,33 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Rehab_Entering(Object sender, System.EventArgs e){
-			if (this.TVPQLM1O3H)
+			if (this.specialSituationsPageLoaded)
 				return;
-			this.TVPQLM1O3H=true;
+			this.specialSituationsPageLoaded=true;
 			Object depart = GetProvFedIn().GetData("UserInfo","DepartureDate");
 			// Departure and entry dates are stored as four-character MMDD, and the year always
 			// comes from TAX_YEAR. For example, "0715" loads as July 15 of the tax year.
 			if (depart.ToString().Length == 4){
 				int m = Convert.ToInt32(depart.ToString().Substring(0,2));
 				int d = Convert.ToInt32(depart.ToString().Substring(2,2));
-				this.XjXFgkPiIG.Checked = true;
-				this.P4AFuuZjQj.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				this.departureDateCheckBox.Checked = true;
+				this.departureDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
 			}
 			else{
-				XjXFgkPiIG.Checked=false;
+				departureDateCheckBox.Checked=false;
 				// Without a stored date, the picker is disabled until its check box is ticked.
-				P4AFuuZjQj.Enabled = false;
+				departureDatePicker.Enabled = false;
 			}
 			Object entry = GetProvFedIn().GetData("UserInfo","EntryDate");
 			if (entry.ToString().Length == 4){
 				int m = Convert.ToInt32(entry.ToString().Substring(0,2));
 				int d = Convert.ToInt32(entry.ToString().Substring(2,2));
-				this.RtHF4Athab.Checked = true;
-				this.MyhF0da7d6.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				this.entryDateCheckBox.Checked = true;
+				this.entryDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
 			}
 			else{
-				RtHF4Athab.Checked=false;
-				MyhF0da7d6.Enabled = false;
+				entryDateCheckBox.Checked=false;
+				entryDatePicker.Enabled = false;
 			}
 			Object deceased = GetProvFedIn().GetData("UserInfo","DateOfDeath");
 			// The date of death is stored as yyyymmdd and keeps its own year.
@@ -474,12 +474,12 @@ namespace ZenleRex {
 				int m = Convert.ToInt32(deceased.ToString().Substring(4,2));
 				int d = Convert.ToInt32(deceased.ToString().Substring(6,2));
 				int y = Convert.ToInt32(deceased.ToString().Substring(0,4));
-				this.UOCFRIx2dd.Checked = true;
-				this.ZkkF2afX1h.Value = new System.DateTime(y,m,d);
+				this.deceasedYesCheckBox.Checked = true;
+				this.deathDatePicker.Value = new System.DateTime(y,m,d);
 			}
 			else{
-				this.UOCFRIx2dd.Checked=false;
-				ZkkF2afX1h.Enabled = false;
+				this.deceasedYesCheckBox.Checked=false;
+				deathDatePicker.Enabled = false;
 			}
 			Object bankrupt = GetProvFedIn().GetData("UserInfo","DateOfBankrupt");
 			// The bankruptcy date is stored as yyyymmdd, but only month and day are read back. The
@@ -487,56 +487,56 @@ namespace ZenleRex {
 			if (bankrupt.ToString().Length == 8){
 				int m = Convert.ToInt32(bankrupt.ToString().Substring(4,2));
 				int d = Convert.ToInt32(bankrupt.ToString().Substring(6,2));
-				this.XD8FkmqqsO.Checked = true;
-				this.X3QFVupvCK.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
-				LRkFi8waVM.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
+				this.bankruptcyYesCheckBox.Checked = true;
+				this.bankruptcyDatePicker.Value = new System.DateTime(TaxEngineManager.TAX_YEAR,m,d);
+				postBankruptcyIncomeTextBox.Text = string.Format("{0:#.##}", GetProvFedIn().GetData("UserInfo","PostBankruptInc").ToString());
 			}
 			else{
-				XD8FkmqqsO.Checked=false;
-				X3QFVupvCK.Enabled = false;
-				LRkFi8waVM.Text = "";
+				bankruptcyYesCheckBox.Checked=false;
+				bankruptcyDatePicker.Enabled = false;
+				postBankruptcyIncomeTextBox.Text = "";
 			}
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Rehab_Leaving(Object sender, System.EventArgs e){
-			this.TVPQLM1O3H = false;
+			this.specialSituationsPageLoaded = false;
 			string moveDate;
 			double bankIncome;
-			if (XjXFgkPiIG.Checked){
-				System.DateTime tempDate = P4AFuuZjQj.Value;
+			if (departureDateCheckBox.Checked){
+				System.DateTime tempDate = departureDatePicker.Value;
 				// Month and day are zero-padded to MMDD. For example, March 5 is saved as "0305".
-				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Month) + (P4AFuuZjQj.Value.Day<10?"0":"") + Convert.ToString(P4AFuuZjQj.Value.Day);
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(departureDatePicker.Value.Month) + (departureDatePicker.Value.Day<10?"0":"") + Convert.ToString(departureDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DepartureDate",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","DepartureDate",0,"");
 
-			if (RtHF4Athab.Checked){
-				System.DateTime tempDate = MyhF0da7d6.Value;
-				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Month) + (MyhF0da7d6.Value.Day<10?"0":"") + Convert.ToString(MyhF0da7d6.Value.Day);
+			if (entryDateCheckBox.Checked){
+				System.DateTime tempDate = entryDatePicker.Value;
+				moveDate = (tempDate.Month<10?"0":"") + Convert.ToString(entryDatePicker.Value.Month) + (entryDatePicker.Value.Day<10?"0":"") + Convert.ToString(entryDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","EntryDate",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","EntryDate",0,"");
 
-			if (UOCFRIx2dd.Checked){
-				moveDate = Convert.ToString(ZkkF2afX1h.Value.Year) + (ZkkF2afX1h.Value.Month<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Month) + (ZkkF2afX1h.Value.Day<10?"0":"") + Convert.ToString(ZkkF2afX1h.Value.Day);
+			if (deceasedYesCheckBox.Checked){
+				moveDate = Convert.ToString(deathDatePicker.Value.Year) + (deathDatePicker.Value.Month<10?"0":"") + Convert.ToString(deathDatePicker.Value.Month) + (deathDatePicker.Value.Day<10?"0":"") + Convert.ToString(deathDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,moveDate);
 			}
 			else
 				GetProvFedIn().SetData("UserInfo","DateOfDeath",0,"");
 
-			if (XD8FkmqqsO.Checked){
+			if (bankruptcyYesCheckBox.Checked){
 				// The bankruptcy year is always written from TAX_YEARST, whatever year the picker
 				// shows.
-				moveDate = TaxEngineManager.TAX_YEARST + (X3QFVupvCK.Value.Month<10?"0":"")+Convert.ToString(X3QFVupvCK.Value.Month) + (X3QFVupvCK.Value.Day<10?"0":"") + Convert.ToString(X3QFVupvCK.Value.Day);
+				moveDate = TaxEngineManager.TAX_YEARST + (bankruptcyDatePicker.Value.Month<10?"0":"")+Convert.ToString(bankruptcyDatePicker.Value.Month) + (bankruptcyDatePicker.Value.Day<10?"0":"") + Convert.ToString(bankruptcyDatePicker.Value.Day);
 				GetProvFedIn().SetData("UserInfo","DateOfBankrupt",0,moveDate);
 				bankIncome = 0.0;
 				// Empty or unparsable income is saved as 0.0. TryParse leaves the value at zero
 				// when it fails.
-				if (LRkFi8waVM.Text.Length!=0)
-					double.TryParse(LRkFi8waVM.Text,out bankIncome);
+				if (postBankruptcyIncomeTextBox.Text.Length!=0)
+					double.TryParse(postBankruptcyIncomeTextBox.Text,out bankIncome);
 				GetProvFedIn().SetData("UserInfo","PostBankruptInc",0,bankIncome);
 			}
 			else{
@@ -549,38 +549,38 @@ namespace ZenleRex {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfDeathCb_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.UOCFRIx2dd.Checked)
-				this.ZkkF2afX1h.Enabled=true;
+			if (this.deceasedYesCheckBox.Checked)
+				this.deathDatePicker.Enabled=true;
 			else
-				this.ZkkF2afX1h.Enabled=false;
+				this.deathDatePicker.Enabled=false;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DateOfBankruptcyCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.XD8FkmqqsO.Checked){
-				this.X3QFVupvCK.Enabled=true;
-				this.LRkFi8waVM.Enabled=true;
+			if (this.bankruptcyYesCheckBox.Checked){
+				this.bankruptcyDatePicker.Enabled=true;
+				this.postBankruptcyIncomeTextBox.Enabled=true;
 			}
 			else{
-				this.X3QFVupvCK.Enabled=false;
-				this.LRkFi8waVM.Enabled=false;
+				this.bankruptcyDatePicker.Enabled=false;
+				this.postBankruptcyIncomeTextBox.Enabled=false;
 			}
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void EntryCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.RtHF4Athab.Checked)
-				this.MyhF0da7d6.Enabled=true;
+			if (this.entryDateCheckBox.Checked)
+				this.entryDatePicker.Enabled=true;
 			else
-				this.MyhF0da7d6.Enabled=false;
+				this.entryDatePicker.Enabled=false;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void DepartureCB_CheckedChanged(Object sender, System.EventArgs e){
-			if (this.XjXFgkPiIG.Checked)
-				this.P4AFuuZjQj.Enabled=true;
+			if (this.departureDateCheckBox.Checked)
+				this.departureDatePicker.Enabled=true;
 			else
-				this.P4AFuuZjQj.Enabled=false;
+				this.departureDatePicker.Enabled=false;
 		}
 	}
 }
