@@ -83,10 +83,8 @@ namespace ZenleRex
 
                 // A negative amount takes the next row's colour, so it differs from a positive bar
                 // in the same slot.
-                if (amounts[i] < 0)
-                    brush = new SolidBrush(Color.FromArgb(barColors[(i + 1) % barColors.GetLength(0), 0], barColors[(i + 1) % barColors.GetLength(0), 1], barColors[(i + 1) % barColors.GetLength(0), 2]));
-                else
-                    brush = new SolidBrush(Color.FromArgb(barColors[i % barColors.GetLength(0), 0], barColors[i % barColors.GetLength(0), 1], barColors[i % barColors.GetLength(0), 2]));
+                int c = (amounts[i] < 0 ? i + 1 : i) % barColors.GetLength(0);
+                brush = new SolidBrush(Color.FromArgb(barColors[c, 0], barColors[c, 1], barColors[c, 2]));
 
                 // Heights scale against amounts[0], so the first bar always fills the chart
                 // height. For example, with a height of 200 and amounts 1000 and 250, the bars are
