@@ -91,6 +91,23 @@ namespace ZenleRex.Tests
             Assert.Equal(new[] { false, false, false }, enabled);
         }
 
+        // The button bar of the dialogs (MainFrame.VN) ends a dialog as its buttons say: Cancel
+        // with Cancel, Done with OK. Here the block picker A.JO, whose caller acts only on OK.
+        [Fact]
+        public void ButtonBarCancelCancelsAndDoneAccepts()
+        {
+            A.ZS data = new A.ZS(ZenleRex.TaxEngine.TaxApplication.NewReturn(true));
+            List<DialogResult> results = new List<DialogResult>();
+            foreach (string button in new[] { "cancelButton", "closeButton" })
+                using (A.JO dialog = new A.JO(data, 0))
+                {
+                    dialog.Shown += delegate { Get<Button>(Get<Control>(dialog, "bottomPanel"), button).PerformClick(); };
+                    results.Add(dialog.ShowDialog());
+                }
+
+            Assert.Equal(new[] { DialogResult.Cancel, DialogResult.OK }, results.ToArray());
+        }
+
         // Starts the program through ZenleRexApp.Main, with `args` as its command line, on its own
         // UI thread and returns its window once it is up.
         internal static Form StartWindow(out Thread ui, params string[] args)

@@ -222,7 +222,7 @@ namespace MainFrame
 			Form parentForm			=	Parent as Form;
 			if(parentForm!=null)
 			{
-				parentForm.DialogResult		=	DialogResult.OK;
+				parentForm.DialogResult		=	DialogResult.Cancel;
 				if(!cancelIsConnected)
 				{
 					parentForm.Hide();
@@ -235,7 +235,7 @@ namespace MainFrame
 			Form parentForm			=	Parent as Form;
 			if(parentForm!=null)
 			{
-				parentForm.DialogResult		=	DialogResult.Cancel;
+				parentForm.DialogResult		=	DialogResult.OK;
 				if(!okIsConnected)
 				{
 					parentForm.Hide();
