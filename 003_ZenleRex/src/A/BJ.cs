@@ -292,11 +292,18 @@ namespace A
 		/// <param name="sender">Object requesting the Click event</param>
 		/// <param name="e">Click event arguments</param>
 		private void SaveButton_Click(object sender, System.EventArgs e){
-			// The existing file is deleted only after the user answers Yes. No returns before any
-			// AT is created.
+			// The existing file is deleted only after the user answers Yes. No, or a file that
+			// cannot be deleted (locked or read-only: its error is shown), returns before any AT
+			// is created.
 			if(File.Exists(this.fileNameTextBox.Text)){
 				if(System.Windows.Forms.MessageBox.Show(PO.B(142),PO.B(346), MessageBoxButtons.YesNo)==DialogResult.Yes){
-					File.Delete(this.fileNameTextBox.Text);
+					try{
+						File.Delete(this.fileNameTextBox.Text);
+					}
+					catch(Exception ex){
+						System.Windows.Forms.MessageBox.Show(ex.Message,PO.B(346), MessageBoxButtons.OK);
+						return;
+					}
 				}
 				else{
 					return;
