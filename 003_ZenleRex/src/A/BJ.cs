@@ -334,7 +334,14 @@ namespace A
 			if(string.IsNullOrWhiteSpace(this.fileNameTextBox.Text)){
 				return;
 			}
-			if(!System.IO.Path.IsPathRooted(System.IO.Path.GetFullPath(this.fileNameTextBox.Text))){
+			// A name that GetFullPath refuses (a character that paths do not allow) is no usable
+			// file name either.
+			try{
+				if(!System.IO.Path.IsPathRooted(System.IO.Path.GetFullPath(this.fileNameTextBox.Text))){
+					return;
+				}
+			}
+			catch(Exception){
 				return;
 			}
 
