@@ -71,10 +71,11 @@ namespace A
                                 // in an int. Leading zeros are lost, so "012", "345", "678"
                                 // becomes 12345678.
                                 int enteredSsn = Convert.ToInt32(LB.Text + MB.Text + NB.Text);
-                                int spouseSsn;
+                                int spouseSsn = 0;
                                 // Only a number that differs from the one ME returns is passed to
                                 // BD. When BD reports it, the number is refused unless TB is set
-                                // and it matches the number ME returns for YN.BC.
+                                // and it matches the number ME returns for YN.BC; a number so
+                                // accepted goes on to the checks below like any other.
                                 if (storedSsn != enteredSsn)
                                 {
                                     if (this.YN.BD(enteredSsn))
@@ -82,17 +83,16 @@ namespace A
                                         if (TB)
                                         {
                                             spouseSsn = Convert.ToInt32(this.YN.ME(this.YN.BC, global::A.PO.B(2624), global::A.PO.B(36673)));
-                                            if (spouseSsn == enteredSsn)
-                                            {
-                                                return;
-                                            }
                                         }
-                                        this.YN.TE(global::A.QR.Error, global::A.RR.K32_INVALID_SSN);
-                                        // All three boxes are cleared, so the whole number is
-                                        // retyped starting from the first box.
-                                        LB.Text = MB.Text = NB.Text = "";
-                                        LB.Focus();
-                                        return;
+                                        if (!TB || spouseSsn != enteredSsn)
+                                        {
+                                            this.YN.TE(global::A.QR.Error, global::A.RR.K32_INVALID_SSN);
+                                            // All three boxes are cleared, so the whole number is
+                                            // retyped starting from the first box.
+                                            LB.Text = MB.Text = NB.Text = "";
+                                            LB.Focus();
+                                            return;
+                                        }
                                     }
                                 }
                                 // Zero and numbers that GFU.BI rejects are refused whether or not
