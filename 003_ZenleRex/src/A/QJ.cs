@@ -148,13 +148,22 @@ namespace A
 
         private void OnCreateClick(object sender, EventArgs e)
         {
-            // An existing file is deleted only after the user answers Yes. Answering No leaves it
-            // in place and creates nothing.
+            // An existing file is deleted only after the user answers Yes. Answering No, or a file
+            // that cannot be deleted (locked or read-only: its error is shown), leaves it in place
+            // and creates nothing.
             if (File.Exists(this.fileNameTextBox.Text))
             {
                 if (MessageBox.Show(PO.B(142), PO.B(346), MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    File.Delete(this.fileNameTextBox.Text);
+                    try
+                    {
+                        File.Delete(this.fileNameTextBox.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, PO.B(346), MessageBoxButtons.OK);
+                        return;
+                    }
                 }
                 else
                 {
@@ -179,8 +188,16 @@ namespace A
         private void OnFileNameChanged(object sender, EventArgs e)
         {
             // Buttons are only ever enabled here, never disabled, so they stay on until
-            // ClearFields runs.
-            if (!Path.IsPathRooted(Path.GetFullPath(this.fileNameTextBox.Text)))
+            // ClearFields runs. A name that GetFullPath refuses (blank, or a character that paths
+            // do not allow) is no usable file name either.
+            try
+            {
+                if (!Path.IsPathRooted(Path.GetFullPath(this.fileNameTextBox.Text)))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
             {
                 return;
             }
