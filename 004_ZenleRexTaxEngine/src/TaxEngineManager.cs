@@ -1665,6 +1665,7 @@ namespace ZenleRex.TaxEngine
                 // get the original return back in case the caller
                 // wants to use this engine...
                 med = orgMem;
+                loading = false;
 
                 // Rethrow the exception.
                 throw te;

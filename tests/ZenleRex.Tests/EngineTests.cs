@@ -146,6 +146,21 @@ namespace ZenleRex.Tests
             Assert.Equal("PASSWORD", wrong.Message);
         }
 
+        // A file that is not a return fails to load; the engine keeps its return, and a later
+        // change to it is still computed.
+        [Fact]
+        public void ChangesAfterAFileFailedToLoadAreStillComputed()
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            string file = NewReturnFile();
+            File.WriteAllText(file, "not a return");
+            Assert.ThrowsAny<Exception>(() => engine.Load(file));
+
+            engine.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 65000.0);
+            Assert.Equal(65000.0, engine.GetValue(Names.UserIncome.TableName, Names.UserIncome.Line150Column.ColumnName), 2);
+        }
+
         // A filer married to `spouseSin`, the two returns prepared together (as Link returns
         // leaves them).
         static TaxEngineManager LinkedReturn(int sin, string first, int spouseSin)
