@@ -751,9 +751,8 @@ namespace ZenleRex.TaxEngine
             if (rr.Line28 > rr.Line27) 
                 rr.Line28=rr.Line27;
             rr.Line30=DolMultiply(rr.Line28,0.375);
-            // Line31 is read as a percentage and then overwritten with the resulting dollar
-            // amount, so recomputing without re-entry reapplies the already-converted value.
-            rr.Line8=rr.Line31=DolMultiply(rr.Line30,(rr.Line31/100.0));
+            // Line31 is the percentage entered; only Line8 takes the resulting dollar amount.
+            rr.Line8=DolMultiply(rr.Line30,(rr.Line31/100.0));
             rr.Line9=rr.Line7+rr.Line8;
             // Line10 is capped at Line9 only outside loading, so saved values load unchanged.
             if (!engMgr.Loading)

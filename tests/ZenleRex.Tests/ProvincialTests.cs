@@ -121,6 +121,23 @@ namespace ZenleRex.Tests
             Assert.Equal("LEO DOE", engine.GetString(Names.MBDep.TableName, slot));
         }
 
+        // Ontario's T1219: line 31 is the percentage of line 30 (37.5% of the smaller of lines 26
+        // and 27) that line 8 takes. Lines 148 and 149 of 10,000 give line 30 3,750, and 50% of it is
+        // 1,875 on every recompute, with line 31 left at the 50 entered.
+        [Fact]
+        public void OntarioT1219PercentageOnLine31StaysAPercentageOnRecompute()
+        {
+            TaxEngineManager engine = ProvincialReturn("Ontario");
+            engine.SetData("P1", "Line148", 10000.0);
+            engine.SetData("P1", "Line149", 10000.0);
+            engine.SetData(Names.ONT1219.TableName, Names.ONT1219.Line31Column.ColumnName, 50.0);
+            SetIncome(engine, 30000.0);
+            SetIncome(engine, 31000.0);
+
+            Assert.Equal(50.0, engine.GetValue(Names.ONT1219.TableName, Names.ONT1219.Line31Column.ColumnName), 2);
+            Assert.Equal(1875.0, engine.GetValue(Names.ONT1219.TableName, Names.ONT1219.Line8Column.ColumnName), 2);
+        }
+
         // The bracket rows of the provincial tax table: only the bracket of the income keeps
         // values (the clearing step stopped on cells named outside the table).
         [Theory]
