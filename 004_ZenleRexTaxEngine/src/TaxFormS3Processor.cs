@@ -92,9 +92,8 @@ namespace ZenleRex.TaxEngine
             GetT5008Amounts();
             SetValue("Schedule3", "TotalClDp", GetValue("Schedule3", "TotalClDp") + tclddp);
             SetValue("Schedule3", "TotalProceeds", GetValue("Schedule3", "TotalProceeds") + tpd);
-            // Only columns 1 to 8 get a computed line, Line107 to Line114. Line115 and Line116 are
-            // read as they stand in the sum below.
-            for (int i = 1; i <= 8; i++)
+            // Each of the ten columns gets its computed line, Line107 to Line116.
+            for (int i = 1; i <= 10; i++)
                 row["Line" + (106 + i)] = Convert.ToDouble(row["ColA" + i]) - Convert.ToDouble(row["ColB" + i]) - Convert.ToDouble(row["ColC" + i]);
             double tt = 0;
             for (int i = 1; i <= 10; i++)

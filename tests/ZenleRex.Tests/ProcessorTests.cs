@@ -150,6 +150,26 @@ namespace ZenleRex.Tests
             Assert.Equal(credit, engine.GetValue(Names.UserNetFederalTax.TableName, Names.UserNetFederalTax.Line410Column.ColumnName), 2);
         }
 
+        // Schedule 3's share rows: each row's gain is its proceeds (ColA) less cost (ColB) and
+        // outlays (ColC), lines 107 to 116, and line 132 is their sum. Rows 9 and 10 are lines 115
+        // and 116.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(9)]
+        [InlineData(10)]
+        public void ScheduleThreeShareRowGainIsItsLineAndInLine132(int shareRow)
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            string gains = Names.UserCapitalGain.TableName;
+            engine.SetData(gains, "ColA" + shareRow, 1000.0);
+            engine.SetData(gains, "ColB" + shareRow, 400.0);
+            engine.SetData(gains, "ColC" + shareRow, 100.0);
+
+            Assert.Equal(500.0, engine.GetValue(gains, "Line" + (106 + shareRow)), 2);
+            Assert.Equal(1000.0, engine.GetValue(gains, Names.UserCapitalGain.Line131Column.ColumnName), 2);
+            Assert.Equal(500.0, engine.GetValue(gains, Names.UserCapitalGain.Line132Column.ColumnName), 2);
+        }
+
         [Fact]
         public void NetfileIsWrittenWithTheEmbeddedLineTables()
         {
