@@ -186,9 +186,9 @@ namespace ZenleRex.TaxEngine
                             value = GetValue(row["dbTable"].ToString(), row["dbRow"].ToString());
                         }
                         value = Math.Round(value, 2);
-                        // The value is rounded to cents first. A near-zero value or a whole-dollar
-                        // part that is nonzero marks the line, so exact zero also counts here.
-                        if (Zero(value) || (int)value != 0)
+                        // The value is rounded to cents first. Any nonzero amount marks the line,
+                        // and zero leaves it unmarked.
+                        if (Nzero(value) || (int)value != 0)
                             LinkLinesToIndices(Int32.Parse(row["Line"].ToString()));
                         break;
                     case "LT":
