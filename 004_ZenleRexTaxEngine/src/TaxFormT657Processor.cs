@@ -14,13 +14,11 @@ namespace ZenleRex.TaxEngine
             // The Schedule 3 row is not checked here, although it is read further down.
             if (t657p1Row == null || t657p2Row == null || t657p3Row == null)
                 return "";
-            t657p3Row.F8 = Sub(t657p3Row.C1, t657p3Row.D1);
-            t657p3Row.F9 = Sub(t657p3Row.C2, t657p3Row.D2);
             string j;
             double d1 = 0;
             int i;
             // Columns C minus D for rows 5 to 14 are summed into Line26. Rows 1 and 2 fill F8 and
-            // F9 and stay out of that sum.
+            // F9 after the loop, as rows 8 and 9 write those columns too, and stay out of that sum.
             for (i = 5; i <= 14; i++)
             {
                 j = Convert.ToString(i);
@@ -28,6 +26,8 @@ namespace ZenleRex.TaxEngine
                 t657p3Row["F" + j] = temp;
                 d1 += temp;
             }
+            t657p3Row.F8 = Sub(t657p3Row.C1, t657p3Row.D1);
+            t657p3Row.F9 = Sub(t657p3Row.C2, t657p3Row.D2);
             t657p1Row.Line26 = d1;
 
             // For example, Lb = 1,000 with Ld = Lf = 0 gives Lk = La + 750. Lh and Lj are added,

@@ -109,6 +109,18 @@ namespace ZenleRex.Tests
             Assert.Equal(6000.0, Value(engine, "UserTaxableIncome", "Line254"), 2);
         }
 
+        // Part 3's rows 1 and 2 (C less D) are F8 and F9; rows 5 to 14 are summed into line 26.
+        [Fact]
+        public void T657PartThreesFirstTwoRowsAreKeptInF8AndF9()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "T657P3", "C1", 1000.0);
+            Enter(engine, "T657P3", "C2", 700.0);
+
+            Assert.Equal(1000.0, Value(engine, "T657P3", "F8"), 2);
+            Assert.Equal(700.0, Value(engine, "T657P3", "F9"), 2);
+        }
+
         // A statement's processor computes it when its form changes, as the return's own table names
         // it: the rental (T776) and farming (T1163) lines of the return, the employment expenses
         // (T777) total, Schedule 3's taxable gain (line 127).
