@@ -216,6 +216,14 @@ namespace ZenleRex.TaxEngine
             formRow.Line22 = formRow.Line17 + formRow.Line18 + formRow.Line19 + formRow.Line20 + formRow.Line21;
             formRow.Line23_1 = formRow.Line22 - formRow.Line23;
             formRow.Line24 = formRow.Line23_2 + formRow.Line23_1;
+
+            formRow.L9281 = formRow.Line16;
+            formRow.L8523 = formRow.L8523_1 * .5;
+            formRow.L1777 = formRow.A9_1;
+            // Line 2 is rebuilt from L9281 (line 16) and L1777 (A9_1), which are set just above,
+            // before line 25 reads it.
+            formRow.Line2 = formRow.L8862 + formRow.L8520 + formRow.L9281 + formRow.L8523 + formRow.L9200 + formRow.L8910
+                 + formRow.L8810 + formRow.L9270 + formRow.L1770 + formRow.L9131 + formRow.L1776 + formRow.L1777 + formRow.L9973;
             formRow.Line25 = Sub(formRow.Line25_1, formRow.Line2);
             formRow.Line26 = Sub(formRow.Line24, formRow.Line25);
 
@@ -223,15 +231,6 @@ namespace ZenleRex.TaxEngine
             formRow.L9945 = formRow.Line24;
             if (formRow.L9945 > formRow.Line25)
                 formRow.L9945 = formRow.Line25;
-
-            formRow.L9281 = formRow.Line16;
-            formRow.L8523 = formRow.L8523_1 * .5;
-            formRow.L1777 = formRow.A9_1;
-            // Line 2 is rebuilt from L9281 (line 16) and L1777 (A9_1), which are set just above.
-            // However, line 25 read line 2 earlier in this pass, so a change to line 2 reaches
-            // line 25 only on the next call.
-            formRow.Line2 = formRow.L8862 + formRow.L8520 + formRow.L9281 + formRow.L8523 + formRow.L9200 + formRow.L8910
-                 + formRow.L8810 + formRow.L9270 + formRow.L1770 + formRow.L9131 + formRow.L1776 + formRow.L1777 + formRow.L9973;
 
             // The total must come after line 2 and L9945 are final. It also decides HasSFDRecords.
             formRow.L9368 = formRow.Line2 + formRow.L9945;

@@ -121,6 +121,21 @@ namespace ZenleRex.Tests
             Assert.Equal(700.0, Value(engine, "T657P3", "F9"), 2);
         }
 
+        // Line 25 is line 25_1 less line 2, as line 2 stands after the amount just entered (1,500):
+        // 3,500, so line 24 (4,000) is limited to it, and the total is 1,500 + 3,500.
+        [Fact]
+        public void T777sLine25TakesTheLine2OfTheSamePass()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "T777", "Line25_1", 5000.0);
+            Enter(engine, "T777", "Line17", 4000.0);
+            Enter(engine, "T777", "L8862", 1500.0);
+
+            Assert.Equal(3500.0, Value(engine, "T777", "Line25"), 2);
+            Assert.Equal(3500.0, Value(engine, "T777", "L9945"), 2);
+            Assert.Equal(5000.0, Value(engine, "T777", "L9368"), 2);
+        }
+
         // A statement's processor computes it when its form changes, as the return's own table names
         // it: the rental (T776) and farming (T1163) lines of the return, the employment expenses
         // (T777) total, Schedule 3's taxable gain (line 127).
