@@ -28,7 +28,7 @@ namespace ZenleRex.TaxEngine
             }
 
             double totalCol6 = 0.0f, totalCol7 = 0.0f;
-            DataTable t2222AttTable = (DataTable)engMgr.RawData.Tables["T2222Att"];
+            DataTable t2222AttTable = engMgr.RawData.T2222Att;
             if (t2222AttTable != null)
             {
                 try

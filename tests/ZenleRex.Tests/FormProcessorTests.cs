@@ -136,6 +136,22 @@ namespace ZenleRex.Tests
             Assert.Equal(5000.0, Value(engine, "T777", "L9368"), 2);
         }
 
+        // A zone A trip on the attachment: the least of its columns 3, 4 and 5 is line 18, and
+        // with no residency days it is all of line 255.
+        [Fact]
+        public void NorthernResidentsZoneATripIsLine18()
+        {
+            TaxEngineManager engine = AlbertaReturn();
+            Enter(engine, "UserIncome", "Line104", 60000.0);
+            Enter(engine, "T2222Att", "Col3", 1000.0);
+            Enter(engine, "T2222Att", "Col4", 2000.0);
+            Enter(engine, "T2222Att", "Col5", 3000.0);
+            Enter(engine, "T2222Att", "Zone", "A");
+
+            Assert.Equal(1000.0, Value(engine, "T2222", "Line18"), 2);
+            Assert.Equal(1000.0, Value(engine, "UserTaxableIncome", "Line255"), 2);
+        }
+
         // A statement's processor computes it when its form changes, as the return's own table names
         // it: the rental (T776) and farming (T1163) lines of the return, the employment expenses
         // (T777) total, Schedule 3's taxable gain (line 127).
