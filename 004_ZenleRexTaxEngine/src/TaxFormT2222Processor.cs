@@ -87,10 +87,11 @@ namespace ZenleRex.TaxEngine
                 }
                 catch(Exception)
                 {
+                    engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.UnexpectedError);
                 }
             }
             // Assigned after the try, so a row that throws still leaves the partial sums gathered
-            // before it.
+            // before it, and the error is reported.
             t2222Form.Col6T = totalCol6;
             t2222Form.Col7T = totalCol7;
         }
