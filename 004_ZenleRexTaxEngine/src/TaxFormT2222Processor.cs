@@ -28,7 +28,7 @@ namespace ZenleRex.TaxEngine
             }
 
             double totalCol6 = 0.0f, totalCol7 = 0.0f;
-            DataTable t2222AttTable = (DataTable)engMgr.RawData.Tables["T2222Att"];
+            DataTable t2222AttTable = engMgr.RawData.T2222Att;
             if (t2222AttTable != null)
             {
                 try
@@ -87,10 +87,11 @@ namespace ZenleRex.TaxEngine
                 }
                 catch(Exception)
                 {
+                    engMgr.ReportError(TaxEngineSeverity.ERROR, MSGID.UnexpectedError);
                 }
             }
             // Assigned after the try, so a row that throws still leaves the partial sums gathered
-            // before it.
+            // before it, and the error is reported.
             t2222Form.Col6T = totalCol6;
             t2222Form.Col7T = totalCol7;
         }
