@@ -999,11 +999,11 @@ namespace ZenleRex
 				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "NOM", engineManager.GetData("UserInfo", "LastName").ToString());
 				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "PRENOM", engineManager.GetData("UserInfo", "FirstName").ToString());
 				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "AUTORISATION", "VN");
-				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE199", "54258.45");
-				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE275", "46214.32");
-				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE299", "45278.14");
-				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE399", "4872.11");
-				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE478", "478.41");
+				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE199", engineManager.GetValue("TP_D", "Line199").ToString("0.00"));
+				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE275", engineManager.GetValue("TP_D", "Line275").ToString("0.00"));
+				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE299", engineManager.GetValue("TP_D", "Line299").ToString("0.00"));
+				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE399", engineManager.GetValue("TP_D", "Line399").ToString("0.00"));
+				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "LIGNE478", engineManager.GetValue("TP_D", "Line478").ToString("0.00"));
 				data2D = MRQ_R4S001D05.ModifierValeurDonnee(data2D, "APPORT", "TRUE");
 
 				// Pending drawing is flushed so the bar code routine draws onto a synchronized
