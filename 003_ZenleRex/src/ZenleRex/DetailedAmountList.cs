@@ -105,6 +105,9 @@ namespace ZenleRex
                 }
                 catch (Exception)
                 {
+                    // A failed write goes on to the caller rather than passing as saved; the
+                    // finally still ends the transaction.
+                    throw;
                 }
             }
             finally
