@@ -14,8 +14,8 @@ namespace ZenleRex
 	public class NLExtraInfo : UserControl
 	{
 		/// <summary>
-		/// Never assigned in the shown code; the handlers below throw if it is still null when they
-		/// fire.
+		/// The return whose P428 the panel edits, set by the engine constructor (which the wizard's
+		/// provincial page calls); the parameterless constructor alone leaves it null.
 		/// </summary>
 		private TaxEngineManager form428;
 
