@@ -210,6 +210,9 @@ namespace ZenleRex
             }
             catch (Exception)
             {
+                // A failed write goes on to the caller rather than passing as saved, as in
+                // DetailedAmountList.Commit.
+                throw;
             }
             finally
             {
