@@ -511,6 +511,21 @@ namespace ZenleRex.TaxEngine
             return TypedName(dt, name);
         }
 
+        /// <summary>
+        /// The name in dt of other's column name, where dt and other are two copies of one typed
+        /// table (TaxQCDataRep's TP_* and ZenleRexDB's, of which one may name a column by a hidden
+        /// string and the other plainly): the column of dt's typed accessor for that column.
+        /// </summary>
+        internal static string ColumnName(DataTable dt, DataTable other, string name)
+        {
+            if (dt == null || other == null || dt.Columns.Contains(name) || dt.GetType().Name != other.GetType().Name)
+                return name;
+            foreach (PropertyInfo p in other.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                if (p.PropertyType == typeof(DataColumn) && ((DataColumn)p.GetValue(other, null)).ColumnName == name)
+                    return TypedName(dt, p.Name.Substring(0, p.Name.Length - "Column".Length));
+            return name;
+        }
+
         private static string TypedName(DataTable dt, string name)
         {
             if (dt.Columns.Contains(name))
@@ -527,17 +542,18 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// The federal table tName, else the provincial one, else the table of the typed accessor
-        /// named tName in any case, as the DataSet's own lookup finds a table (where the DataSet
+        /// The provincial table tName (the copy that the province's processor fills), else the
+        /// federal one, else the table of the typed accessor named tName in any case, the
+        /// provincial DataSet's first, as the DataSet's own lookup finds a table (where the DataSet
         /// names that table by a hidden string), else null.
         /// </summary>
         public DataTable FindTable(string tName)
         {
-            if (Tables.Contains(tName))
-                return Tables[tName];
             if (m_provincialDataDb != null && m_provincialDataDb.Tables.Contains(tName))
                 return m_provincialDataDb.Tables[tName];
-            foreach (DataSet ds in new DataSet[] { this, m_provincialDataDb })
+            if (Tables.Contains(tName))
+                return Tables[tName];
+            foreach (DataSet ds in new DataSet[] { m_provincialDataDb, this })
             {
                 PropertyInfo p = ds == null ? null : ds.GetType().GetProperty(tName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                 if (p != null && typeof(DataTable).IsAssignableFrom(p.PropertyType))

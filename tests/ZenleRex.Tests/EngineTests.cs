@@ -90,6 +90,28 @@ namespace ZenleRex.Tests
             Assert.NotNull(opened.ProvTables);
         }
 
+        // Québec's TP-1 (TP_D) and its worksheet (TP_GR), typed and read by name as their form pages
+        // and the bar code do: the lines read are the ones the processor computes, a line typed on
+        // the page enters its totals, and the entries are in the return's file when it is opened.
+        [Fact]
+        public void QuebecTp1LinesReadByNameAreTheProcessorsAndAreSaved()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SetData(Names.UserInfo.TableName, Names.UserInfo.ResDec31Column.ColumnName, "Québec");
+            new QuebecTaxProcessor(engine, engine.ID, true);
+            engine.SetData("TP_D", "Line128", 1000.0);   // taxable dividends
+            engine.SetData("TP_GR", "L142_1", 250.0);
+            TaxQCDataRep.TP_DRow tp1 = ((TaxQCDataRep)engine.ProvTables[0].DataSet).TP_D[0];
+
+            Assert.Equal(9745.0, engine.GetValue("TP_D", "Line350"));
+            Assert.Equal(1000.0, tp1.Line199);
+            Assert.Equal(tp1.Line199, engine.GetValue("TP_D", "Line199"));
+
+            TaxEngineManager opened = Open(Save(engine, null), null);
+            Assert.Equal(1000.0, opened.GetValue("TP_D", "Line128"));
+            Assert.Equal(250.0, opened.GetValue("TP_GR", "L142_1"));
+        }
+
         [Fact]
         public void ChangesSavedIntoTheReturnsFileReplaceTheOldValues()
         {

@@ -410,14 +410,15 @@ namespace ZenleRex.TaxEngine_old
 
                         foreach (DataColumn dataColumn in dataTable.Columns)
                         {
+                            string column = TaxDatabase.ColumnName(engineTable, dataTable, dataColumn.ColumnName);
                             if (!dataRow.IsNull(dataColumn.ColumnName) &&
-                                (engineTable == null || engineTable.Columns.Contains(dataColumn.ColumnName)))
+                                (engineTable == null || engineTable.Columns.Contains(column)))
                             {
                                 if (hasSeq)
-                                    m_engine.SetData(text, dataColumn.ColumnName, seq,
+                                    m_engine.SetData(text, column, seq,
                                                      dataRow[dataColumn.ColumnName]);
                                 else
-                                    m_engine.SetData(text, dataColumn.ColumnName,
+                                    m_engine.SetData(text, column,
                                                      dataRow[dataColumn.ColumnName]);
                                 if (hasSeq && !IsEmpty(dataRow[dataColumn.ColumnName], false))
                                 {
@@ -555,17 +556,18 @@ namespace ZenleRex.TaxEngine_old
 
                     for (int i = 0; i < dataTable.Columns.Count; i++)
                     {
+                        string column = TaxDatabase.ColumnName(engineTable, dataTable, dataTable.Columns[i].ColumnName);
                         if (!dataTable.Columns[i].ColumnName.Equals(TaxDatabase.SinName(dataTable)))
                         {
                             if (dataTable.Columns[i].ColumnName.Equals(TaxDatabase.SeqName(dataTable)))
                             {
                                 newRow[i] =
-                                    dataRow[dataTable.Columns[i].ColumnName];
+                                    dataRow[column];
                             }
-                            else if (!IsEmpty(dataRow[dataTable.Columns[i].ColumnName], true))
+                            else if (!IsEmpty(dataRow[column], true))
                             {
                                 newRow[i] =
-                                    dataRow[dataTable.Columns[i].ColumnName];
+                                    dataRow[column];
                             }
                         }
                     }
@@ -890,10 +892,11 @@ namespace ZenleRex.TaxEngine_old
 
         private void UpdateRow(DataRow p_row, TaxEngineManager.ProcessColumnChangedEventArgs e)
         {
+            string column = TaxDatabase.ColumnName(p_row.Table, m_engine.FindTable(e.tableName), e.columnName);
             if (e.row != -1)
-                p_row[e.columnName] = m_engine.GetData(e.tableName, e.columnName, e.row);
+                p_row[column] = m_engine.GetData(e.tableName, e.columnName, e.row);
             else
-                p_row[e.columnName] = m_engine.GetData(e.tableName, e.columnName);
+                p_row[column] = m_engine.GetData(e.tableName, e.columnName);
         }
 
 
@@ -906,7 +909,8 @@ namespace ZenleRex.TaxEngine_old
             if (m_userDb.Tables.Contains(text))
             {
                 DataTable dataTable = m_userDb.Tables[text];
-                if (dataTable.Columns.Contains(e.columnName))
+                string column = TaxDatabase.ColumnName(dataTable, m_engine.FindTable(e.tableName), e.columnName);
+                if (dataTable.Columns.Contains(column))
                 {
                     int number = m_engine.GetNumber(m_userDb.UserInfo.TableName, "SIN");
                     if (number != m_currReturn)
@@ -928,9 +932,9 @@ namespace ZenleRex.TaxEngine_old
                                 {
                                     DataRow dataRow = InsertRow(dataTable, number, e.row);
                                     if (hasRow)
-                                        dataRow[e.columnName] = m_engine.GetData(e.tableName, e.columnName, e.row);
+                                        dataRow[column] = m_engine.GetData(e.tableName, e.columnName, e.row);
                                     else
-                                        dataRow[e.columnName] = m_engine.GetData(e.tableName, e.columnName);
+                                        dataRow[column] = m_engine.GetData(e.tableName, e.columnName);
                                 }
                             }
                             else
@@ -953,7 +957,7 @@ namespace ZenleRex.TaxEngine_old
                                         return;
 
                                     DataRow newRow = InsertRow(dataTable, number, e.row);
-                                    newRow[e.columnName] =
+                                    newRow[column] =
                                         m_engine.GetData(e.tableName, e.columnName, e.row);
                                 }
                                 else
