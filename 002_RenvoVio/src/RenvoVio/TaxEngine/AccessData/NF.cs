@@ -134,6 +134,8 @@ namespace RenvoVio.TaxEngine.AccessData
 			{
 				DataTable tb;
 				string conString = Properties.Resources.ConnectionStringNF + _baseName;
+				if(!String.IsNullOrEmpty(_defaultPass))
+					conString += Properties.Resources.NFPasswordPart + _defaultPass;
 				_CON = new OleDbConnection(conString);
 				_CON.Open();
 				// Set before the schema and header reads, so a failure in those still leaves the
@@ -338,15 +340,16 @@ namespace RenvoVio.TaxEngine.AccessData
 					name = Properties.Resources.NFDbFieldAlias;
 				sb.Append(Properties.Resources.SqlColumnSeparator + name + Properties.Resources.SqlColumnNameEnd);
 
-				// Int32, Double and String map to SQL types, strings sized by MaxLength; a column
-				// of any other type gets its name with no type appended.
+				// Int32, Double and String map to SQL types, strings sized by MaxLength (a string of
+				// no set length is a long text); a column of any other type gets its name with no
+				// type appended.
 				string typeName = c.DataType.Name;
 				if(typeName == Properties.Resources.NFInt32TypeName)
 					sb.Append(Properties.Resources.SqlIntegerType);
 				else if(typeName == Properties.Resources.NFDoubleTypeName)
 					sb.Append(Properties.Resources.SqlDoubleType);
 				else if(typeName == Properties.Resources.NFStringTypeName)
-					sb.Append(Properties.Resources.SqlVarCharTypeBegin + c.MaxLength + Properties.Resources.ClosingBrace);
+					sb.Append(c.MaxLength < 0 ? Properties.Resources.SqlLongTextType : Properties.Resources.SqlVarCharTypeBegin + c.MaxLength + Properties.Resources.ClosingBrace);
 			}
 			sb.Append(Properties.Resources.ClosingBrace);
 

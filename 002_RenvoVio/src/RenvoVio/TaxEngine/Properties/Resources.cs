@@ -19,6 +19,7 @@ namespace RenvoVio.TaxEngine.Properties
         internal const string CreateDBString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
         internal const string CreateDBStringEnd = ";Jet OLEDB:Engine Type=5";
         internal const string ConnectionStringNF = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
+        internal const string NFPasswordPart = ";Jet OLEDB:Database Password=";
         internal const string TablesSchema = "Tables";
         internal const string TABLE_NAME = "TABLE_NAME";
 
@@ -71,6 +72,7 @@ namespace RenvoVio.TaxEngine.Properties
         internal const string SqlIntegerType = "INTEGER";
         internal const string SqlDoubleType = "DOUBLE";
         internal const string SqlVarCharTypeBegin = "VARCHAR(";
+        internal const string SqlLongTextType = "LONGTEXT";
         internal const string OpeningBrace = " (";
         internal const string ClosingBrace = ")";
         internal const string NFCreationAppendix = " (SIN INTEGER NOT NULL, [Name] VARCHAR(255) NOT NULL, Seq INTEGER NOT NULL, [Type] INTEGER, " +
