@@ -819,9 +819,9 @@ namespace ZenleRex.TaxEngine
                 outStream.Write("#" + conAddress + street + "#" + pcode + end_ch);
                 segCount++;
             }
-            // This uses P1.AccMethod directly, which throws if it is null, whereas NetfileErrors
-            // reports it as missing. GetBarCode does the same.
-            if (P1.AccMethod.Equals(strCash))
+            // A method not yet chosen (NetfileErrors reports it as missing) is written as not cash,
+            // as GetBarCode does.
+            if (!P1.IsAccMethodNull() && P1.AccMethod.Equals(strCash))
             {
                 outStream.Write("#098Y" + end_ch);
             }
@@ -919,7 +919,7 @@ namespace ZenleRex.TaxEngine
             // order shifts every field after it.
             String strBar = conT2042;
             strBar += conDoPrint;
-            if (P1.AccMethod.Equals(strCash))
+            if (!P1.IsAccMethodNull() && P1.AccMethod.Equals(strCash))
                 strBar += conPrint;
             else
                 strBar += conNoPrint;

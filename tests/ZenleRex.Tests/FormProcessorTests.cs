@@ -84,6 +84,21 @@ namespace ZenleRex.Tests
             Assert.Equal(record, File.ReadAllText(file).Contains("#113X"));
         }
 
+        // An accounting method not yet chosen is not cash in the statement's bar code and netfile
+        // record 098 (NetfileErrors reports it as missing).
+        [Fact]
+        public void FarmStatementWithNoAccountingMethodIsNotCash()
+        {
+            AlbertaTaxProcessor processor;
+            TaxEngineManager engine = ProcessorTests.AlbertaReturn(out processor);
+            Enter(engine, "T2042P1", "L9371", 10000.0);
+            string file = Path.Combine(Path.GetTempPath(), "zr-netfile-" + Guid.NewGuid().ToString("N") + ".txt");
+            processor.GenNetFile(file, new ProcessorTests.Steps());
+
+            Assert.Contains("T01T204210", processor.GenBarCodeDataForSFD(true));
+            Assert.Contains("#098N", File.ReadAllText(file));
+        }
+
         [Theory]
         [InlineData(1000.0, 1000.0, 2000.0)]
         [InlineData(5000.0, 3000.0, 0.0)]   // no more than the year's net capital loss
