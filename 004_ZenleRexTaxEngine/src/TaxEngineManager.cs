@@ -325,7 +325,7 @@ namespace ZenleRex.TaxEngine
             {
                 if (med == null)
                     return true;
-                return !med.ioDb.dataLoaded;
+                return med.ioDb == null ? !med.needsSave : !med.ioDb.dataLoaded;
             }
         }
 

@@ -4475,7 +4475,7 @@ namespace ZenleRex.TaxEngine
                 {
                     val21 = "2";
                 }
-                result += val21;
+                result += val21.PadLeft(2, '0');
                 string pstCode = "00000";
                 val21 = "0";
                 if (ProvSymbol.Equals("YT"))

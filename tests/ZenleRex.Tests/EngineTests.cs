@@ -322,5 +322,21 @@ namespace ZenleRex.Tests
 
             Assert.Equal("60000", read.Tables[Names.UserIncome.TableName].Rows[0][Names.UserIncome.Line104Column.ColumnName]);
         }
+
+        // A return in the single-file format, read by TaxApplication.Load(file, password): it is
+        // saved as read, and no longer once it is changed.
+        [Fact]
+        public void ReturnReadFromASingleFileIsSavedUntilItIsChanged()
+        {
+            TaxEngineManager engine = FilledReturn();
+            engine.SIN = 946180554;
+            string file = NewReturnFile();
+            engine.Save(file);
+
+            TaxEngineManager opened = TaxApplication.EngineForId(TaxApplication.Load(file, ""));
+            Assert.True(opened.DataSaved);
+            opened.SetData(Names.UserIncome.TableName, Names.UserIncome.Line104Column.ColumnName, 70000.0);
+            Assert.False(opened.DataSaved);
+        }
     }
 }
