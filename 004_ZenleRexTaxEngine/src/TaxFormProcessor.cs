@@ -188,7 +188,7 @@ namespace ZenleRex.TaxEngine
                         value = Math.Round(value, 2);
                         // The value is rounded to cents first. Any nonzero amount marks the line,
                         // and zero leaves it unmarked.
-                        if (Nzero(value) || (int)value != 0)
+                        if (Nzero(value))
                             LinkLinesToIndices(Int32.Parse(row["Line"].ToString()));
                         break;
                     case "LT":
